@@ -1,0 +1,296 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+using System.IO;
+
+namespace Zenrilin
+{
+    public partial class CatalogImportForm : CollectionForm { 
+
+        private void ExportCatalog3()
+        {
+            // The import runs only when formatted codes are used or the licence is valid;
+            // otherwise the form closes with Cancel.
+            if (!UseFormattedCodes && !IsLicenseValid())
+            {
+                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.DialogResult = DialogResult.Cancel;
+                this.Close();
+                return;
+            }
+            try
+                {
+                    // On the first run numbering starts at 1; later runs continue after the
+                    // records already in the catalog file, so numbers stay unique across repeated
+                    // imports.
+                    if (isFirstRun)
+                        noteIndex = 1;
+                    else
+                        noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr") ;
+                    // The writer appends, so earlier records are kept; the file is opened after
+                    // the next number is read from it.
+                    using (StreamWriter sw = new StreamWriter(basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                    {
+                        foreach (string cell in lines)
+                        {
+                            // The first row is skipped once, as a header, unless the user chose to
+                            // import it; skipFirstRow is cleared here, so a second import run in
+                            // the same form no longer skips it.
+                            if (!chkImportovatPrvniRadek.Checked && skipFirstRow)
+                            {
+                                skipFirstRow = false;
+                            }
+                            else
+                            {
+                                // The leading ";" shifts every value one place right, so column
+                                // indices count from 1 and fields[0] is always empty.
+                                string row = ";" + cell;
+                                string[] fields = null;
+                                fields = row.Split(';');
+                                string year = string.Empty,
+                                    month = string.Empty,
+                                    day = string.Empty,
+                                    picture = string.Empty;
+                                #region Datum
+                                // A date that cannot be parsed only warns; year, month and day
+                                // stay empty and the row is still written.
+                                try
+                                {
+                                    if (!string.IsNullOrEmpty(fields[columns.dhgsfufskdfhgdfsd]))
+                                    {
+                                        // Convert.ToDateTime parses with the current culture, so
+                                        // the same text can give a different date or fail on
+                                        // another regional setting.
+                                        DateTime parsedDate = Convert.ToDateTime(fields[columns.dhgsfufskdfhgdfsd]);
+                                        year = parsedDate.Year.ToString();
+                                        month = parsedDate.Month.ToString();
+                                        day = parsedDate.Day.ToString();
+                                    }
+                                }
+                                catch
+                                {
+                                    MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                }
+                                // Today's date as day-month-year without leading zeros, e.g.
+                                // 5-3-2024.
+                                string datum = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
+                                #endregion
+                                #region Člověk
+                                // ShowImages decides which of the two columns supplies the picture
+                                // value.
+                                if (ShowImages)
+                                    picture = fields[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                                else
+                                    picture = fields[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+                                #endregion
+                                StringBuilder record = new StringBuilder();
+                                // Every value has ";" replaced by SemicolonMarker so no value can
+                                // add an extra field to the record; the empty separators keep each
+                                // value at its fixed position.
+                                record.AppendLine(BanknotesCategory + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + DigitOne + FieldSeparator2 + DigitZero + FieldSeparator2 + fields[columns.dfhkrfghfjkdherf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfherfgjksdhfjkd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgfrezfjdshjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfgrzfskdjhdfdsff].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.fdjkherfkjhfjsdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdjkfhreuhkfjdhjfhd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfhrfgjhjkdfhgjdfg].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + fields[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dfhfhdsjkfherfjkfd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfjkherufhsdkjfhsdjf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sfjkdhfgrkfghdjfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgsfzsdgfsdhfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dsfjkdfjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dgfjkhwejkfhwejkwe].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.gdsfrgfwjkgfhgrf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.djfgeruifkwejhfjkhf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgffwkjhfwjkhekjfh].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dhsfjkdhjkferkhfsjkdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + picture + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.fgrkshdfjdkfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfgerfhksdfjhdjkf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dhgferjfgkwjhfkhewfk].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.jhgfjrgjwefekfhwejkf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dghferfjgwjgjhegfew].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + fields[columns.dgfuzjsdfghsdfgs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdgfuzrgsjkdfhsd].Replace(";", SemicolonMarker) + FieldSeparator2 + year + FieldSeparator2 + month + FieldSeparator2 + day + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + datum + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
+                                // All line breaks are stripped after building, so each record
+                                // occupies exactly one line of the catalog file; a multi-line
+                                // field must already be converted to EnterMarker before this point
+                                // or its breaks are lost.
+                                sw.Write(record.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+                                // The note goes to its own file named after the catalog and the
+                                // record number, e.g. name_7.ptr for record 7.
+                                WriteTextFile(basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                noteIndex++;
+                            }
+                        }
+                        sw.Close();
+                    }
+                    // Only after a full pass without exception do later runs continue numbering
+                    // from the file.
+                    isFirstRun = false;
+                }
+                catch (Exception e)
+                {
+                    // Any failure stops the rest of the import, but rows already written stay in
+                    // the catalog file.
+                    MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                }
+        }
+
+        private void ExportByMode(string mode)
+        {
+            // The import runs only when formatted codes are used or the licence is valid;
+            // otherwise the form closes with Cancel.
+            if (!UseFormattedCodes && !IsLicenseValid())
+            {
+                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.DialogResult = DialogResult.Cancel;
+                this.Close();
+                return;
+            }
+            try
+            {
+                // On the first run numbering starts at 1; later runs continue after the records
+                // already in the catalog file.
+                if (isFirstRun)
+                    noteIndex = 1;
+                else
+                    noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr");
+                using (StreamWriter sw = new StreamWriter(basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                {
+                    foreach (string cell in lines)
+                    {
+                        if (!chkImportovatPrvniRadek.Checked && skipFirstRow)
+                        {
+                            skipFirstRow = false;
+                        }
+                        else
+                        {
+                            // The leading ";" shifts every value one place right, so column
+                            // indices count from 1 and fields[0] is always empty; an index of 0
+                            // therefore reads an empty cell.
+                            string row = ";" + cell;
+                            string[] fields = null;
+                            fields = row.Split(';');
+                            
+                            string year = string.Empty,
+                                month = string.Empty,
+                                day = string.Empty,
+                                marker = string.Empty,
+                                picture = string.Empty;
+                            string detail1 = string.Empty, detail2 = string.Empty, detail3 = string.Empty;
+
+                            // Position of the record within its row, counting from 1; used as the
+                            // sub-number in the record and the note file name.
+                            int idxPrgDs = 1;
+
+                            #region Datum
+                            try
+                            {
+                                if (!string.IsNullOrEmpty(fields[columns.dhgsfufskdfhgdfsd]))
+                                {
+                                    DateTime parsedDate = Convert.ToDateTime(fields[columns.dhgsfufskdfhgdfsd]);
+                                    year = parsedDate.Year.ToString();
+                                    month = parsedDate.Month.ToString();
+                                    day = parsedDate.Day.ToString();
+
+                                    // In this mode a row with a parsed date gets the marker set.
+                                    if (mode == Messages.sdgfzrsfkhdfjkdhfsjkd)
+                                    {
+                                        marker = DigitOne;
+                                    }
+                                }
+                            }
+                            catch
+                            {
+                                MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            }
+
+                            string datum = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
+                            string kategorie = string.Empty;
+                            #endregion
+                            #region Člověk
+                            // The mode decides the category and which columns supply the three
+                            // detail values; a mode matching none leaves category and details
+                            // empty.
+                            if (mode == Messages.sadgfrfasjgfsdgfsdh)
+                            {
+                                detail1 = fields[columns.dhsjkfhjkhsdjkghdfgd].Replace(";", SemicolonMarker);
+                                detail2 = "";
+                                detail3 = "";
+                                kategorie = CoinsMemoryType;
+                            }
+                            else if (mode == Messages.sdfrgezufskdhfjhdsfj)
+                            {
+                                detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
+                                detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
+                                detail3 = fields[columns.dgfgfjhdgfsdfewe].Replace(";", SemicolonMarker);
+                                kategorie = CoinsCategory;
+                            }
+                            else if (mode == Messages.sdgfzrsfkhdfjkdhfsjkd)
+                            {
+                                detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
+                                detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
+                                detail3 = fields[columns.dgfgfjhdgfsdfewe].Replace(";", SemicolonMarker);
+                                kategorie = CoinsChapterCategory;
+                                // In this mode the marker is also set when any of these three
+                                // columns has a value, even without a date.
+                                if (!string.IsNullOrEmpty(fields[columns.dgfuzjsdfghsdfgs]))
+                                    marker = DigitOne;
+                                else if (!string.IsNullOrEmpty(fields[columns.jgdfzsjdfhsdgfs]))
+                                    marker = DigitOne;
+                                else if (!string.IsNullOrEmpty(fields[columns.sdgfuzrgsjkdfhsd]))
+                                    marker = DigitOne;
+                            }
+                            #endregion
+                            #region Kolem
+
+                            if (ShowImages)
+                                picture = fields[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                            else
+                                picture = fields[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+
+                            // With no combo columns chosen, index 0 stands in so each row still
+                            // produces exactly one record; this changes the shared list, so it
+                            // stays at 0 for later runs.
+                            if(comboIndices.Count == 0)
+                                comboIndices.Add(0);
+                            foreach (int ind in comboIndices)
+                            {
+                                // Index 0 (the default added when no combo columns are chosen)
+                                // always writes one record; a positive index writes a record only
+                                // when that cell has a value, so one row can yield several records
+                                // or none.
+                                if (ind <= 0 || (!string.IsNullOrEmpty(fields[ind])))
+                                {
+                                    string name = fields[columns.dhfgefjsdfshdgfd].Replace(";", SemicolonMarker);
+                                    #region
+                                    StringBuilder record = new StringBuilder();
+                                    // Index 1 is the first real column and is not appended to the
+                                    // name; only indices above 1 extend the name with the cell's
+                                    // value.
+                                    if (ind > 1)
+                                    {
+                                        name = name + " " + fields[ind].Replace(";", SemicolonMarker);
+                                    }
+                                    record.AppendLine(kategorie + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + idxPrgDs.ToString() + FieldSeparator2 + DigitZero + FieldSeparator2 + fields[columns.dgfrfjhgjhdgf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.gjfuzfgjsdfsdfd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.hdffkdhfjkdhfsf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfjkhrgksjdfhjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + name + FieldSeparator2 + fields[columns.dsfgerzfgksdhfjksdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgsfzsdgfsdhfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[ind].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.jhgfezrgjsdgfhdfs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.gsdjffjsdgfdfsddfdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.gsdcfegzfjgdfsghdjf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhferfgdjkhfjkdhfs].Replace(";", SemicolonMarker) + FieldSeparator2 + detail1 + FieldSeparator2 + detail2 + FieldSeparator2 + detail3 + FieldSeparator2 + fields[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhsfjkdhjkferkhfsjkdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + picture + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.fgrkshdfjdkfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfgerfhksdfjhdjkf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dhfgrfgksdhhjdfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sgjdefgfgjhsdgsdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdfgerzfkjsdhsdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + fields[columns.dgfuzjsdfghsdfgs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdgfuzrgsjkdfhsd].Replace(";", SemicolonMarker) + FieldSeparator2 + year + FieldSeparator2 + month + FieldSeparator2 + day + FieldSeparator2 + marker + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + datum + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
+
+                                    sw.Write(record.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+
+                                    // In these two modes each written record takes its own number,
+                                    // so a row with three matching combo columns consumes three
+                                    // numbers and writes the same note three times.
+                                    if (mode == Messages.sdfrgezufskdhfjhdsfj || mode == Messages.sadgfrfasjgfsdgfsdh)
+                                    {
+                                        WriteTextFile(
+                                            basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                        noteIndex++;
+                                    }
+                                    if (mode == Messages.sdgfzrsfkhdfjkdhfsjkd)
+                                    {
+                                        // In this mode all records of one row share noteIndex and
+                                        // are told apart by idxPrgDs, so each gets its own note
+                                        // file named with both numbers, e.g. name_5_1.ptr,
+                                        // name_5_2.ptr.
+                                        WriteTextFile(
+                                            basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + "_" + idxPrgDs.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                        // noteIndex is not advanced in this mode, so the next row
+                                        // would reuse the same record number unless it is advanced
+                                        // elsewhere.
+                                        idxPrgDs++;
+                                    }
+                                    #endregion
+                                }
+                            }
+                        }
+                    }
+                    sw.Close();
+                }
+                // Only after a full pass without exception do later runs continue numbering from
+                // the file.
+                isFirstRun = false;
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,489 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+
+namespace Zenrilin
+{
+	public partial class CatalogImportForm : CollectionForm
+	{
+        /// <summary>
+        /// Appends one catalog record per imported row and writes notes, ingredients and procedure
+        /// side files named by the same record number. An exception in any row ends the whole
+        /// import through the outer catch. Records already written stay in the catalog, because the
+        /// writer appends.
+        /// </summary>
+        private void WriteCatalog()
+		{
+            // Without formatted codes a valid licence is needed. Otherwise the form closes with
+            // Cancel before anything is written.
+            if (!UseFormattedCodes && !IsLicenseValid())
+            {
+                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.DialogResult = DialogResult.Cancel;
+                this.Close();
+                return;
+            }
+
+			try
+			{
+				// On the first run numbering starts at 1. Later runs continue from the number the
+				// existing catalog file yields, so they don't reuse side file names.
+				if (isFirstRun)
+				{
+					noteIndex = 1;
+				}
+				else
+				{
+					noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+				}
+				// Opened in append mode, so earlier records in the catalog are kept.
+				using (StreamWriter sr = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+				{
+					foreach (string radek in lines)
+					{
+						// skipFirstRow is cleared after the first skipped row, so only one header
+						// row is dropped. It stays cleared for later calls unless it is set again
+						// elsewhere.
+						if (!chkImportovatPrvniRadek.Checked && skipFirstRow)
+						{
+							skipFirstRow = false;
+							continue;
+						}
+						// The leading separator makes field 0 empty, so the column indices count
+						// from 1. For "a;b", index 1 is "a" and index 2 is "b".
+						string riadka = ";" + radek;
+						string[] polia = null;
+						polia = riadka.Split(new char[] { ';' });
+
+						string year = string.Empty;
+						string month = string.Empty;
+						string day = string.Empty;
+
+						// An unparsable date only warns, once per row. The record is still written
+						// with empty year, month and day.
+						try
+						{
+                            if (!string.IsNullOrEmpty(polia[columns.dhgsfufskdfhgdfsd]))
+                            {
+                                DateTime dt = Convert.ToDateTime(polia[columns.dhgsfufskdfhgdfsd]);
+                                year = dt.Year.ToString();
+                                month = dt.Month.ToString();
+                                day = dt.Day.ToString();
+                            }
+						}
+						catch
+						{
+							MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						}
+
+                        // Day and month are written without leading zeros, for example 5-3-
+                        // followed by the year.
+                        string today = (DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString());
+
+                        string firstGrade = string.Empty;
+                        string secondGrade = string.Empty;
+                        // Only the digits of the grade are kept, and the value is clamped to
+                        // 1..10. So "0" becomes ☺1, "7" becomes ☺7 and "12" becomes ☺10. An empty
+                        // cell also gives ☺1. If the digits don't form a number, Convert.ToInt32
+                        // throws and the outer catch ends the import.
+                        if (!string.IsNullOrEmpty(polia[columns.dfgrzfjskfhsdfgd]))
+                        {
+                            int firstGradeValue = Convert.ToInt32(ExtractDigits(polia[columns.dfgrzfjskfhsdfgd]));
+                            if (firstGradeValue < 2) { firstGrade = "☺1"; } else if (firstGradeValue > 9) { firstGrade = "☺10"; } else { firstGrade = "☺" + firstGradeValue.ToString(); }
+                        }
+                        else
+                        {
+                            firstGrade = "☺1";
+                        }
+
+                        // Same clamping to 1..10 as the first grade, but with the ☻ prefix.
+                        if (!string.IsNullOrEmpty(polia[columns.dsgfuzgsjgdfsdhhfg]))
+                        {
+                            int secondGradeValue = Convert.ToInt32(ExtractDigits(polia[columns.dsgfuzgsjgdfsdhhfg]));
+                            if (secondGradeValue < 2) { secondGrade = "☻1"; } else if (secondGradeValue > 9) { secondGrade = "☻10"; } else { secondGrade = "☻" + secondGradeValue.ToString(); }
+                        }
+                        else
+                        {
+                            secondGrade = "☻1";
+                        }
+
+						string pictureValue;
+						// The picture is taken from one of two columns, depending on ShowImages.
+						if (ShowImages)
+						{
+						    pictureValue = polia[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+						}
+						else
+						{
+						    pictureValue = polia[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+						}
+
+						// Uredjovanie a zapis zaznamu
+
+                        StringBuilder record = new StringBuilder();
+
+                        // The position of each field is fixed by the count of separators. Every
+                        // empty FieldSeparator2 pair keeps later fields in their slots, so adding
+                        // or removing one shifts every field after it.
+                        record.AppendLine(RecipeCategory
+                            + FieldSeparator2
+                            + Manufacturer
+                            + FieldSeparator2
+                            + Series
+                            + FieldSeparator2
+                            + Variant2
+                            + FieldSeparator2
+                            + System.Convert.ToString(noteIndex)
+                            + FieldSeparator2
+                            + DigitOne
+                            + FieldSeparator2
+                            + DigitZero
+                            + FieldSeparator2
+                            + polia[columns.dgferuefkwehjkfrhf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.dfjkhdfsdfeww].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.dfgrsjkdfshdgfjsd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dsgfuzrfsjkdfhdg].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dgfuzrfjskdfhsdgf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dsghfurfskhdfjsd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dsgfuzerjfsgdgfjsdg].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.jsdfgrzfgjsgdfsd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.sdfgrejgfsdhfgd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + pictureValue
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + secondGrade
+                            + FieldSeparator2
+                            + polia[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker)
+                            + FieldSeparator2
+                            + firstGrade
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + year
+                            + FieldSeparator2
+                            + month
+                            + FieldSeparator2
+                            + day
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + today
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2);
+
+                        // Line breaks left inside fields, and the one added by AppendLine, are
+                        // removed so each record takes exactly one line. Then a single CRLF ends
+                        // the record.
+                        sr.Write(record.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+
+                        // Side files use the same noteIndex as the record, so they stay matched to
+                        // it.
+                        WriteTextFile(basePath
+                            + "\\Poznamky\\"
+                            + fileName
+                            + "_"
+                            + noteIndex.ToString()
+                            + ".ptr", polia[columns.hfgrdfgksdfhjsdf]);
+
+                        // A trailing space is appended to the ingredients text, so this file gets
+                        // a non-empty body even when the cell is empty.
+                        WriteTextFile(basePath
+                            + "\\Ingredience\\"
+                            + fileName
+                            + "_"
+                            + noteIndex.ToString()
+                            + ".ptr", polia[columns.dgsfrfjsdhfdffs] + " ");
+
+                        WriteTextFile(basePath
+                            + "\\Postupy\\"
+                            + fileName
+                            + "_"
+                            + noteIndex.ToString()
+                            + ".ptr", polia[columns.dgfuzerfjsgdfghd]);
+
+                        // The index is raised only after the record and all its side files are
+                        // written.
+                        noteIndex++;
+					}
+					sr.Close();
+				}
+				// Set only after a run without exceptions, so a failed first run starts at 1 again
+				// next time.
+				isFirstRun = false;
+			}
+			catch (Exception er)
+			{
+				MessageBox.Show(er.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+        /// <summary>
+        /// Like WriteCatalog, but each record gets a new GUID as its item number. The catalogType
+        /// decides which columns fill the three text fields and which category is written. Only a
+        /// notes side file is written.
+        /// </summary>
+        private void WriteGuidCatalog(string catalogType)
+        {
+            // Without formatted codes a valid licence is needed. Otherwise the form closes with
+            // Cancel before anything is written.
+            if (!UseFormattedCodes && !IsLicenseValid())
+            {
+                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.DialogResult = DialogResult.Cancel;
+                this.Close();
+                return;
+            }
+
+            try
+            {
+                // On the first run numbering starts at 1. Later runs continue from the existing
+                // catalog, so notes file names aren't reused.
+                if (isFirstRun)
+                {
+                    noteIndex = 1;
+                }
+                else
+                {
+                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                }
+                using (StreamWriter sr = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+                {
+                    foreach (string radek in lines)
+                    {
+                        // Only one header row is skipped, because the flag is cleared after the
+                        // first skip.
+                        if (!chkImportovatPrvniRadek.Checked && skipFirstRow)
+                        {
+                            skipFirstRow = false;
+                            continue;
+                        }
+                        // The leading separator makes the column indices count from 1.
+                        string riadka = ";" + radek;
+                        string[] polia = null;
+                        polia = riadka.Split(new char[] { ';' });
+
+                        string year = string.Empty;
+                        string month = string.Empty;
+                        string day = string.Empty;
+                        string mainText = string.Empty;
+                        string secondText = string.Empty;
+                        string thirdText = string.Empty;
+
+                        // A bad date warns but still writes the record, with empty date parts.
+                        try
+                        {
+                            if (!string.IsNullOrEmpty(polia[columns.dhgsfufskdfhgdfsd]))
+                            {
+                                DateTime dt = Convert.ToDateTime(polia[columns.dhgsfufskdfhgdfsd]);
+                                year = dt.Year.ToString();
+                                month = dt.Month.ToString();
+                                day = dt.Day.ToString();
+                            }
+                        }
+                        catch
+                        {
+                            MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
+
+                        string today = (DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString());
+
+                        // A fresh GUID for every row. CurrentItemNumber keeps the last row's value
+                        // after the loop.
+                        Guid itemGuid = Guid.NewGuid();
+                        CurrentItemNumber = itemGuid.ToString();
+
+                        string category = string.Empty;
+
+                        // Any catalogType other than this message value is treated as medals.
+                        if (catalogType == Messages.dsghfzrufkhsdjhfd)
+                        {
+                            mainText = polia[columns.dgfrfjhgjhdgf].Replace(";", SemicolonMarker);
+                            secondText = polia[columns.dhfgefjsdfshdgfd].Replace(";", SemicolonMarker);
+                            thirdText = polia[columns.sdhgfuzsjkdgfshdgf].Replace(";", SemicolonMarker);
+                            category = CoinsMemoryTradeType;
+                        }
+                        else
+                        {
+                            mainText = polia[columns.dghfzwkejhfkhfre].Replace(";", SemicolonMarker);
+                            secondText = polia[columns.dfheruidkfsdhfhsdjkf].Replace(";", SemicolonMarker);
+                            thirdText = polia[columns.dfhkjerhgeksdhhsdfg].Replace(";", SemicolonMarker);
+                            category = MedalsTradeCategory;
+                        }
+
+                        string pictureValue;
+                        if (ShowImages)
+                        {
+                            pictureValue = polia[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                        }
+                        else
+                        {
+                            pictureValue = polia[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+                        }
+
+                        StringBuilder sr2 = new StringBuilder();
+
+                        // Field positions depend on the exact count of separators. Keep the empty
+                        // slots when editing.
+                        sr2.AppendLine(category
+                            + FieldSeparator2
+                            + Manufacturer
+                            + FieldSeparator2
+                            + Series
+                            + FieldSeparator2
+                            + Variant2
+                            + FieldSeparator2
+                            + System.Convert.ToString(noteIndex)
+                            + FieldSeparator2
+                            + DigitOne
+                            + FieldSeparator2
+                            + CurrentItemNumber
+                            + FieldSeparator2
+                            + mainText
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.gjfuzfgjsdfsdfd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.hdffkdhfjkdhfsf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dhfjkhrgksjdfhjksdhf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.sdfgurzskdjfhjkdfhksd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.dsfgegfjgsfgsjd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + secondText
+                            + FieldSeparator2
+                            + polia[columns.dsfgerzfgksdhfjksdf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + thirdText
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.dgsfuzefgjfhsgdfg].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.hsdgfuzwefjsfhsdgh].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dgfwegfjfgdkfhhgfsd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.dhsjkfhjkhsdjkghdfgd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.gfrsjdfhsdfgsdhf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.dhsfjkdhjkferkhfsjkdhf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + pictureValue
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.dhfgrfgksdhhjdfsd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.sgjdefgfgjhsdgsdf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.sdfgerzfkjsdhsdf].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + year
+                            + FieldSeparator2
+                            + month
+                            + FieldSeparator2
+                            + day
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + today
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + FieldSeparator2);
+
+                        // Embedded line breaks are removed so that each record is exactly one
+                        // line.
+                        sr.Write(sr2.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+
+                        WriteTextFile(basePath
+                            + "\\Poznamky\\"
+                            + fileName
+                            + "_"
+                            + noteIndex.ToString()
+                            + ".ptr", polia[columns.hfgrdfgksdfhjsdf]);
+
+                        // Raised after the notes file is written, so the record and its notes
+                        // share one number.
+                        noteIndex++;
+                    }
+                    sr.Close();
+                }
+                // Only a run that completes sets isFirstRun to false. A failed first run restarts
+                // numbering at 1.
+                isFirstRun = false;
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(er.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+	}
+}

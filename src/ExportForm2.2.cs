@@ -1,0 +1,1901 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace Zenrilin
+{
+    public partial class ExportForm2 : CollectionForm
+    {
+        /// <summary>
+        /// Metoda distributed - true je distribuovane reseni, false je Zenrilinsky by default
+        /// </summary>
+        private void BuildCatalogHtml(bool distributed)
+        {
+            // Builds the whole catalogue page into htmlBuilder, one entry per matching record
+            // line. It is cleared first because later steps treat an empty builder as "no entry
+            // written yet": the first entry gets the full page from BuildPrintPage and every later
+            // one only item cells. Without the clear, a second run would add cells to the old page
+            // and never emit a new page head.
+            htmlBuilder.Remove(0, htmlBuilder.Length);
+            string imageRoot = string.Empty;
+            DirectoryInfo catalogDirectory = new DirectoryInfo(AppFolder + @"\Katalogy\");
+            // One renderer serves every entry and the closing search script, so all parts of the
+            // page come from the same template set.
+            Zenrilin.Html.HtmlRenderer renderer = new Zenrilin.Html.HtmlRenderer();
+            // The row state lives outside the item loop so that odd and even rows alternate across
+            // the whole export, not restarting for each item file.
+            bool isOddRow = true;
+            int rowPairCount = 0;
+            // The units start empty and are only set when the units box is checked, so with the
+            // box cleared no unit text is appended to sizes or weights.
+            string sizeUnit = string.Empty;
+            string weightUnit = string.Empty;
+            // Items are exported in the order of catalogEntries. Each item reads its own record
+            // file, so the page order follows that list and not the file contents.
+            foreach (CatalogItem item in catalogEntries)
+            {
+                // The record file name joins three item members with the ".ptr" suffix under the
+                // Katalogy folder. The file must exist, because StreamReader throws when it is
+                // missing. Several items that map to the same file each reopen and rescan it.
+                StreamReader reader = new StreamReader(AppFolder + @"\Katalogy\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + ".ptr");
+                string line = "";
+                while (!reader.EndOfStream)
+                {
+                    line = reader.ReadLine();
+                    string[] fields = null;
+                    // Records are semicolon separated. A semicolon inside a value is stored as
+                    // SemicolonMarker and is turned back into ";" only where a value is shown, as
+                    // with the prices and the type suffix in field 19.
+                    fields = line.Split(new char[1] { ';' });
+                    bool skipLine = true;
+                    // A line belongs to the current item only when fields 1 to 3 equal the three
+                    // item members and field 4, read as an integer, equals the fourth member.
+                    // Every line must therefore have at least five fields, and field 4 must be
+                    // numeric even on lines that do not match, or Convert.ToInt32 throws. When
+                    // several lines match, each one produces its own entry.
+                    if (item.fhkgghkdfhgf == Convert.ToInt32(fields[4]) && item.hgruigkhdfgkdf == fields[1] && item.dfhghgjkger == fields[2] && item.fdhgthkhdfjgfhg == fields[3]) { skipLine = false; }
+                    if (skipLine == false)
+                    {
+                        // Lines of the coins chapter category are exported only when field 52
+                        // equals DigitOne or the "all" box is checked. Field 52 is read only for
+                        // that category because of short-circuit evaluation, so only those lines
+                        // need at least 53 fields.
+                        if (fields[0] != CoinsChapterCategory || fields[52] == DigitOne || chkListyVse.Checked)
+                        {
+
+                            string priceText = string.Empty;
+                            string conditionText = string.Empty;
+                            // The three radio buttons choose which stored price feeds both the
+                            // price filter and the displayed price: field 48, then 39, then 40.
+                            // With none of them checked the price stays empty, so the "only with
+                            // price" filter drops every filtered line.
+                            if (rbPorizovaciCena.Checked) { priceText = Convert.ToString(fields[48]).Replace(SemicolonMarker, ";"); }
+                            else if (rbAktualniCena.Checked) { priceText = Convert.ToString(fields[39]).Replace(SemicolonMarker, ";"); }
+                            else if (rbProdejniCena.Checked) { priceText = Convert.ToString(fields[40]).Replace(SemicolonMarker, ";"); }
+
+                            // The recipe, subscriber and trade categories bypass the price filter,
+                            // so they are exported whether or not a price is present.
+                            if (fields[0] != RecipeCategory && fields[0] != Subscriber2Category && fields[0] != SubscriberCategory && fields[0] != CoinsMemoryTradeType && fields[0] != MedalsTradeCategory && fields[0] != BadgesTradeCategory && fields[0] != CommemorativesTradeType)
+                            {
+                                // The continue statements here skip only the current line and move
+                                // to the next line of the same file. The item loop itself goes on.
+                                if (rbJenSCenou.Checked)
+                                {
+                                    if (string.IsNullOrEmpty(priceText)) { continue; }
+                                }
+                                else if (rbJenBezCeny.Checked)
+                                {
+                                    if (!string.IsNullOrEmpty(priceText))
+                                    {
+                                        priceText = string.Empty;
+                                        continue;
+                                    }
+                                }
+                            }
+                            // konec rozdeleni podle ceny
+                            if (chkZobrazitMerneJednotky.Checked)
+                            {
+                                // The units are reassigned for every exported line, so a statue
+                                // line and the lines after it each get the pair that matches their
+                                // own category. The statue pair differs from the pair used by
+                                // every other category.
+                                if (fields[0] == StatueCategory)
+                                {
+                                    sizeUnit = " " + Messages.uizrtkgkhjkghfkghe;
+                                    weightUnit = " " + Messages.dshfgjhdfjhdgfhgfew;
+                                }
+                                else
+                                {
+                                    sizeUnit = " " + Messages.dhfjskdhfjkdfjkdhfj;
+                                    weightUnit = " " + Messages.refjksdfhjkghfkhfjk;
+                                }
+                            }
+                            // The price is shown as ", label: value". When prices are shown but
+                            // the chosen price is empty, the label still appears with nothing
+                            // after it. When prices are hidden the text is cleared, even though it
+                            // was already used by the filter above.
+                            if (chkZobrazitCeny.Checked) { priceText = ", " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + priceText + ""; } //ceny vloz pokud je zaskrknuto zobrazit ceny
+                            else { priceText = string.Empty; } //pokud neni, necha ceny prazdne
+                            // The condition always comes from field 47, whatever price column was
+                            // chosen.
+                            if (chkZobrazitStavy.Checked) { conditionText = ", " + Messages.dshgrusdklfjklsdjfs.ToLower() + ": " + Convert.ToString(fields[47]) + ""; }
+                            else { conditionText = string.Empty; }
+                            // Example of the row counters: rows one to four leave rowPairCount at
+                            // 0, 1, 1 and 2. The counter goes up on every second row.
+                            if (isOddRow == true) { isOddRow = false; }
+                            else { isOddRow = true; rowPairCount = rowPairCount + 1; }
+                            // A distributed export looks for pictures under AppFolder. The default
+                            // export looks under ExtraNotes, and its paths are made relative
+                            // further down.
+                            if (distributed == true) { imageRoot = AppFolder; }
+                            else { imageRoot = ExtraNotes; }
+                            if (fields[0] == CoinsChapterCategory)
+                            {
+                                // The first picture is the first file that exists among the
+                                // extensions jpg, bmp, gif, png and tif, tried in that order. The
+                                // name is fields 1 to 3 joined, then "_", field 4 and "a".
+                                // Example: fields "AB", "C", "D" and 7 give "ABCD_7a.jpg". When
+                                // none of the files exists, the slot is set to an empty string so
+                                // the entry does not reuse the previous record's picture.
+                                if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.jpg")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.jpg"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.bmp")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.bmp"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.gif")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.gif"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.png")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.png"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.tif")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.tif"; }
+                                else { RecordLines[1] = ""; }
+                                //druhy obrazek
+                                if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.jpg")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.jpg"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.bmp")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.bmp"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.gif")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.gif"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.png")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.png"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.tif")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.tif"; }
+                                else { RecordLines[2] = ""; }
+                            }
+                            else
+                            {
+                                // This is the same lookup as in the coins chapter branch. The
+                                // second picture uses the same name with "b" in place of "a", and
+                                // it is held in RecordLines[2].
+                                if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.jpg")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.jpg"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.bmp")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.bmp"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.gif")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.gif"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.png")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.png"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.tif")) { RecordLines[1] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "a.tif"; }
+                                else { RecordLines[1] = ""; }
+                                //druhy obrazek
+                                if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.jpg")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.jpg"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.bmp")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.bmp"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.gif")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.gif"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.png")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.png"; }
+                                else if (!IsFileMissing(imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.tif")) { RecordLines[2] = imageRoot + @"\Obrazky\" + fields[1] + fields[2] + fields[3] + "_" + fields[4] + "b.tif"; }
+                                else { RecordLines[2] = ""; }
+                            }
+                            // In the default export the image root is removed so the page links to
+                            // pictures relative to that root. Example: with root "R",
+                            // "R\Obrazky\ABCD_7a.jpg" becomes "Obrazky\ABCD_7a.jpg". An empty path
+                            // stays empty.
+                            if (distributed == false)
+                            {
+                                RecordLines[1] = RecordLines[1].Replace(imageRoot + "\\", "");
+                                RecordLines[2] = RecordLines[2].Replace(imageRoot + @"\", "");
+                            }
+                            // Only one dimension of each picture is constrained: the height to 98
+                            // or the width to 133. The browser then scales the other dimension and
+                            // keeps the aspect ratio.
+                            string maxWidth = "133";
+                            string maxHeight = "98";
+                            string typeLabel = "";
+                            if (fields[0] == CoinsChapterCategory || fields[0] == CoinsCategory || fields[0] == CoinsMemoryType)
+                            {
+                                string page = string.Empty;
+                                string diameterText = string.Empty;
+                                string weightText = string.Empty;
+                                string yearText = string.Empty;
+                                // The first entry written gets the full page from BuildPrintPage,
+                                // and all later ones only the item cells. This relies on
+                                // htmlBuilder being empty only before the first AppendLine.
+                                // Skipped lines and empty category branches append nothing, so the
+                                // first entry actually written still gets the page head.
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                if (fields[0] == CoinsMemoryType)
+                                {
+                                    yearText = ", " + Messages.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[30]);
+                                }
+                                // These three placeholders receive the same fixed message texts in
+                                // every category branch.
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                // Backslashes become forward slashes so the paths work as URLs in
+                                // the HTML picture source.
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    // The attribute name and its value are filled as a pair:
+                                    // HEIGHT with 98 when IsImageSuitable accepts the first
+                                    // picture, otherwise WIDTH with 133. Both placeholders must be
+                                    // replaced, or a placeholder is left in the page.
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                // The second picture is sized by the same rule through its own
+                                // pair of placeholders, so the two pictures of an entry can be
+                                // constrained differently.
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                // The type label is added only when the type box is checked. It is
+                                // empty otherwise because typeLabel starts as "" for every line.
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfrgezufskdhfjhdsfj + @": "; }
+                                // The description is joined from labelled fields. Optional parts
+                                // such as diameter, weight, year, price and condition carry their
+                                // own leading ", ", so a hidden part leaves no separator behind.
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + yearText + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                // The @CelyRadek placeholder gets the whole record joined back by
+                                // JoinCatalogFields, separate from the selected fields shown in
+                                // the description.
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                // AppendLine adds a line break after every entry. From this point
+                                // htmlBuilder is no longer empty, so later entries use
+                                // BuildItemCells.
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory || fields[0] == BadgesTradeCategory || fields[0] == CommemorativesTradeType)
+                            {
+                                string page = string.Empty;
+                                string sizeText = string.Empty;
+                                string weightText = string.Empty;
+                                string materialLabel = string.Empty;
+                                string nameLabel = string.Empty;
+                                string sizePrefix = string.Empty;
+                                string mintLabel = string.Empty;
+                                string yearLabel = string.Empty;
+                                string issuerLabel = string.Empty;
+                                // This is the same first-entry rule as in the other branches. Each
+                                // branch checks it on its own, because only one branch runs per
+                                // line.
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    // Coins and medals show a diameter mark. Badges and
+                                    // commemoratives show a size label instead.
+                                    if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory) { sizePrefix = "ø "; }
+                                    else { sizePrefix = Messages.dhfgerifhsdfjkdhfw.ToLower() + ": "; }
+                                    // Badges show two dimensions, fields 11 and 13, joined by "x".
+                                    // Example: "30" and "20" give "30x20" followed by the unit.
+                                    // The other trade categories show only field 11.
+                                    if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory || fields[0] == CommemorativesTradeType) { sizeText = ", " + sizePrefix + Convert.ToString(fields[11]) + sizeUnit; }
+                                    else { sizeText = ", " + sizePrefix + Convert.ToString(fields[11]) + "x" + Convert.ToString(fields[13]) + sizeUnit; }
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                // The labels differ per trade category even where the same field
+                                // is printed. For example field 20 is labelled through
+                                // materialLabel, whose message depends on the category.
+                                if (fields[0] == CoinsMemoryTradeType)
+                                {
+                                    yearLabel = Messages.dasfgerfikshdfjksdf.ToLower() + ": ";
+                                    materialLabel = Messages.sdhgfrzfsjkdgfhsdghf.ToLower() + ": ";
+                                    nameLabel = Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": ";
+                                    issuerLabel = Messages.sdhfgzsjdgfsdgjfsjdhfshd.ToLower() + ": ";
+                                    mintLabel = Messages.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
+                                }
+                                else if (fields[0] == MedalsTradeCategory)
+                                {
+                                    yearLabel = Messages.dasfgerfikshdfjksdf.ToLower() + ": ";
+                                    materialLabel = Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
+                                    nameLabel = Messages.asdfguzfshkdfjsd.ToLower() + ": ";
+                                    issuerLabel = Messages.hjcfgerzfgsjdfhsdgfhsd.ToLower() + ": ";
+                                    mintLabel = Messages.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
+                                }
+                                else if (fields[0] == BadgesTradeCategory || fields[0] == CommemorativesTradeType)
+                                {
+                                    yearLabel = Messages.asdfguzfshkdfjsd.ToLower() + ": ";
+                                    materialLabel = Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
+                                    nameLabel = Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": ";
+                                    issuerLabel = Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": ";
+                                    mintLabel = Messages.dsfgrzfjksdfjhdfksdsf.ToLower() + ": ";
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    if (fields[0] == CoinsMemoryTradeType) { typeLabel = Messages.dsghfzrufkhsdjhfd + ": "; }
+                                    else if (fields[0] == MedalsTradeCategory) { typeLabel = Messages.jdfguzkshadfhjdgfsdgfhsg + ": "; }
+                                    else if (fields[0] == BadgesTradeCategory) { typeLabel = Messages.hgsdfzjsdgfhsdgfjsgd + ": "; }
+                                    else if (fields[0] == CommemorativesTradeType) { typeLabel = Messages.dsgfuzfsjkdfjsdkfsd + ": "; }
+                                }
+                                // The year comes from field 30 for coin and medal trades and from
+                                // field 8 for badge and commemorative trades. The prefix ", " is
+                                // added here, not when the label is chosen.
+                                if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory) { yearLabel = ", " + yearLabel + Convert.ToString(fields[30]); }
+                                else { yearLabel = ", " + yearLabel + Convert.ToString(fields[8]); }
+                                // Trade entries print fields 26, 27 and 28 as three labelled
+                                // prices plus field 47, and they never append the priceText or
+                                // conditionText chosen above.
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + nameLabel + Convert.ToString(fields[7]) + yearLabel + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + materialLabel + Convert.ToString(fields[20]) + ", " + issuerLabel + Convert.ToString(fields[23]) + ", " + mintLabel + Convert.ToString(fields[21]) + ", " + Messages.dsfguziskdhfdfkshd.ToLower() + ": " + Convert.ToString(fields[47]) + ", " + Messages.jkdsfhgerzfsdkhfdgfs.ToLower() + " " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Messages.cvsdzsgjkgcfuzsgsdfe.ToLower() + " " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[27]) + ", " + Messages.fgurzfskdgfdjfsdg.Replace(" ", "").ToLower() + " " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[28]), 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == CoinsMediumCategory || fields[0] == CoinsCirculationCategory)
+                            {
+                                string page = string.Empty;
+                                string diameterText = string.Empty;
+                                string weightText = string.Empty;
+                                string valueLabel = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                // Any other line in this branch belongs to the circulation
+                                // category, so the second label serves it.
+                                if (fields[0] == CoinsMediumCategory) { valueLabel = Messages.hgffkdjsdhfsjdh.ToLower(); }
+                                //jinak je to CoinsCirculationCategory
+                                else { valueLabel = Messages.rfhksdfhdfjksddgdg.ToLower(); }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfrgezufskdhfjhdsfj + @": "; }
+                                // Here fields 9, 14, 8, 7 and 10 come in that order. This differs
+                                // from the coin branch, so a field index cannot be copied between
+                                // branches.
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + valueLabel + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdgfuzfjsdfhdgfds.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.grfjdgfsdhgfshdg.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.ksdhfkdhfksdhfkjsdhf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == UniversalCategory)
+                            {
+                                string page = string.Empty;
+                                string extraFirst = string.Empty;
+                                string extraSecond = string.Empty;
+                                string extraThird = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                // The universal category takes its labels from the
+                                // NastaveniUniverzalniA.ptr settings file, which is reread for
+                                // every exported universal line. When the file is missing, the
+                                // description placeholder is left unreplaced and only the whole
+                                // record line is filled.
+                                if (!IsFileMissing(AppFolder + @"\\Nastaveni\\NastaveniUniverzalniA.ptr"))
+                                {
+                                    StreamReader settingsReader = new StreamReader(AppFolder + @"\\Nastaveni\\NastaveniUniverzalniA.ptr");
+                                    string settingsLine = "";
+                                    string[] settingFields = null;
+                                    while (!settingsReader.EndOfStream)
+                                    {
+                                        settingsLine = settingsReader.ReadLine();
+                                        // Empty settings lines are skipped, because splitting them
+                                        // would leave no field 1 to compare.
+                                        if (!string.IsNullOrEmpty(settingsLine))
+                                        {
+                                            settingFields = settingsLine.Split(new char[1] { ';' });
+                                            // A settings line applies when its field 1,
+                                            // lowercased, equals field 21 of the record. Field 21
+                                            // is not lowercased, so it must already be stored in
+                                            // lower case to match.
+                                            if (settingFields[1].ToString().ToLower() == fields[21].ToString())
+                                            {
+                                                if (chkZobrazitTyp.Checked) { typeLabel = settingFields[0].ToString() + ": "; }
+                                                // Field 22 of the settings line gives the number of
+                                                // shown fields: "8" adds field 13, "9" adds fields
+                                                // 13 and 14, "10" adds fields 13 to 15. Any other
+                                                // value adds none. A settings line therefore needs
+                                                // at least 23 fields.
+                                                if (settingFields[22].ToString() == "8" || settingFields[22].ToString() == "9" || settingFields[22].ToString() == "10")
+                                                {
+                                                    extraFirst = ", " + settingFields[8].ToString().ToLower() + ": " + Convert.ToString(fields[13]) + "";
+                                                }
+                                                if (settingFields[22].ToString() == "9" || settingFields[22].ToString() == "10")
+                                                {
+                                                    extraSecond = ", " + settingFields[9].ToString().ToLower() + ": " + Convert.ToString(fields[14]) + "";
+                                                }
+                                                if (settingFields[22].ToString() == "10")
+                                                {
+                                                    extraThird = ", " + settingFields[10].ToString().ToLower() + ": " + Convert.ToString(fields[15]) + "";
+                                                }
+                                                // Fields 2 to 7 of the settings line label record
+                                                // fields 7 to 12 in the same order. After a first
+                                                // matching line has replaced the placeholder, a
+                                                // later matching line finds nothing left to replace.
+                                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + settingFields[2].ToString().ToLower() + ": " + Convert.ToString(fields[7]) + ", " + settingFields[3].ToString().ToLower() + ": " + Convert.ToString(fields[8]) + ", " + settingFields[4].ToString().ToLower() + ": " + Convert.ToString(fields[9]) + ", " + settingFields[5].ToString().ToLower() + ": " + Convert.ToString(fields[10]) + ", " + settingFields[6].ToString().ToLower() + ": " + Convert.ToString(fields[11]) + ", " + settingFields[7].ToString().ToLower() + ": " + Convert.ToString(fields[12]) + extraFirst + extraSecond + extraThird + priceText + conditionText, 0, false));
+                                            }
+                                        }
+                                    }
+                                    // The settings reader is closed before the entry is appended,
+                                    // so the next universal line can open the file again.
+                                    settingsReader.Close();
+                                }
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == PostcardsCategory || fields[0] == PostcardsBCategory)
+                            {
+                                string page = string.Empty;
+                                string sizeText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    // Postcards show a single size value, field 11, with no
+                                    // weight.
+                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdgfuzsrfjksdfhgsdf + ": "; }
+                                string backText = string.Empty;
+                                string frontText = string.Empty;
+                                // Each flag text is set only when its field equals DigitOne. When
+                                // a flag is off, the text is empty and leaves ", , " in the
+                                // description, which the comma cleanup at the end collapses.
+                                if (Convert.ToString(fields[31]) == DigitOne) { frontText = Messages.dhfgerfgksjdfhjskdfsd.ToLower(); }
+                                if (Convert.ToString(fields[32]) == DigitOne) { backText = Messages.asdfgerfgjsgdgdsdfsds.ToLower(); }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.sdfjrgjsgdfhsgdfdds.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + frontText + ", " + backText + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == MedalsCategory || fields[0] == TokensCategory || fields[0] == PlaquesCategory)
+                            {
+                                string page = string.Empty;
+                                string diameterText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    // The three checks are independent ifs. Only one can match,
+                                    // because field 0 holds a single category.
+                                    if (fields[0] == MedalsCategory) { typeLabel = Messages.sdhgfuzrfsjkdghsdgfs + ": "; }
+                                    if (fields[0] == TokensCategory) { typeLabel = Messages.dshgferzfksdhfjfsdfsdj + ": "; }
+                                    if (fields[0] == PlaquesCategory) { typeLabel = Messages.sdhgferjfksfhsdjkssdsdf + ": "; }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdfgreufikshdjsdkfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == UtilityStampCategory || fields[0] == EmergencyCoinsCategory || fields[0] == StampAlbumCategory)
+                            {
+                                string page = string.Empty;
+                                string diameterText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                // In this branch the sizes are computed after the pictures. The
+                                // order does not matter, because the sizes only feed the
+                                // description.
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                string secondLabel = string.Empty;
+                                string thirdLabel = string.Empty;
+                                // secondLabel and thirdLabel are set only when the type box is
+                                // checked. With it cleared, fields 8 and 23 are printed after a
+                                // bare ": ".
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    if (fields[0] == UtilityStampCategory)
+                                    {
+                                        typeLabel = Messages.sdfgrzfsdjkfhsdjsd + ": ";
+                                        secondLabel = Messages.ghfuzrfskdgfgrjhfg;
+                                        thirdLabel = Messages.fguzrfhksdgfrgfgser;
+                                    }
+                                    if (fields[0] == EmergencyCoinsCategory)
+                                    {
+                                        typeLabel = Messages.dshfgrzfksjdfjdfshd + ": ";
+                                        secondLabel = Messages.dgfrufgsdfdghfjhfge;
+                                        thirdLabel = Messages.fguzrfhksdgfrgfgser;
+                                    }
+                                    if (fields[0] == StampAlbumCategory)
+                                    {
+                                        typeLabel = Messages.jhfgrufskhfjgrfgrg + ": ";
+                                        secondLabel = Messages.ghfuzrfskdgfgrjhfg;
+                                        thirdLabel = Messages.dsgjfuzrfdghfjrgf;
+                                    }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + secondLabel.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + thirdLabel.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == DogStampCategory)
+                            {
+                                string page = string.Empty;
+                                string widthText = string.Empty;
+                                string heightText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    // Width uses field 11, height field 13 and weight field 12.
+                                    // Width and height share the size unit.
+                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dshfgursfjkdgfdhfs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == CommemorativesCategory || fields[0] == CommemorativesBCategory)
+                            {
+                                string page = string.Empty;
+                                string sizeText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.shfgrzsjkdfsdgjsfhdfjh + ": "; }
+                                string firstFlagText = string.Empty;
+                                string secondFlagText = string.Empty;
+                                // The first flag reads field 13 for both categories. The second
+                                // flag reads field 14 and applies only to CommemorativesCategory.
+                                // Both texts are lowercased when joined.
+                                if (Convert.ToString(fields[13]) == DigitOne) { firstFlagText = ", " + Messages.dgfsjdfegfsgefwesdf; }
+                                if (fields[0] == CommemorativesCategory && Convert.ToString(fields[14]) == DigitOne) { secondFlagText = ", " + Messages.dgfeurfsjkdgfjhrfgjhgf; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + firstFlagText.ToLower() + secondFlagText.ToLower() + ", " + Messages.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Messages.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == BanknotesCategory)
+                            {
+                                string page = string.Empty;
+                                string sizeText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                }
+                                // Banknotes print field 20 before field 19. This order differs
+                                // from the commemoratives branch.
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.hfgerufkhsdhjkdhf + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfhksdsdjkf.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Messages.sdjhfkjhrjkhlksjfk.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.dshfriuhksdhfjksdhf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.fjdghfhgkdshfhgd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == TrainsCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfgzskjdhfjkdhshds + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.fguzrfksjdhfjksdhfs.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdghfzrfksdjfsdkfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.sdhgfzrfksdfjsdkfhsd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.sahgffkasjhjkhdasda.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == HolidayStampCategory)
+                            {
+                                string page = string.Empty;
+                                string widthText = string.Empty;
+                                string heightText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.asfguzrfksjdhfjdfks + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == fgerkwegherwggferre)
+                            {
+                                string page = string.Empty;
+                                string widthText = string.Empty;
+                                string heightText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.kdjsfhguiskdhfjkdhfs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsgfjrfksdhfsdjkf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[17]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == PostalStampCategory)
+                            {
+                                string page = string.Empty;
+                                string sizeText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                }
+                                // The issue date is written only when day, month and year are all
+                                // present, in the order year, month, day joined by "-", with no
+                                // padding. With any part missing the label is printed with nothing
+                                // after it.
+                                string issueDate = string.Empty;
+                                string issueDay = string.Empty;
+                                string issueMonth = string.Empty;
+                                string issueYear = string.Empty;
+                                issueDay = Convert.ToString(fields[36]);
+                                issueMonth = Convert.ToString(fields[37]);
+                                issueYear = Convert.ToString(fields[38]);
+                                if (!string.IsNullOrEmpty(issueDay) && !string.IsNullOrEmpty(issueMonth) && !string.IsNullOrEmpty(issueYear))
+                                {
+                                    issueDate = issueYear + "-" + issueMonth + "-" + issueDay;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dhsgfuzrfjsdgfhgdsfj + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.fgzrfsjkdhhsdkjsfdd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.fgerzfjksdhfjksdfhsdf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dcfgrzskjdhfjdhfsjf.ToLower() + ": " + issueDate + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == BadgesCategory)
+                            {
+                                string page = string.Empty;
+                                string widthText = string.Empty;
+                                string heightText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sadfgurzsfjdfgsdhgs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == InvestmentItemsCategory)
+                            {
+                                string page = string.Empty;
+                                string sizeText = string.Empty;
+                                string weightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdghfsdkjfhsdjkfhksdjhf + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + Messages.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Messages.jhfgrzfgkhfjkdhfjksdfh.ToLower() + ": " + Convert.ToString(fields[21]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == LiteratureCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.fdhgfhdskfrgkhsdfd + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Messages.dshfgrhksdfjkhdjf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == ModelsCategory || fields[0] == CivilianModelsCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    // The type label is the base message, followed by field 19
+                                    // when field 19 is not empty, with stored semicolons restored.
+                                    // Example: base "T" and field 19 "X" give "T X: ". An empty
+                                    // field 19 gives "T: ".
+                                    typeLabel = Messages.sgfkahsjdadkasdgs;
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = typeLabel + ": "; }
+                                }
+                                // Models print field 43 last. This index is past the common range
+                                // of fields 7 to 28, so model lines need at least 44 fields.
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.sgfkahsjdadkasdgs.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.fguzefjksdgfhsdgjfsgd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.wefgzujgasdgfdgfjsgd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == PhotosACategory || fields[0] == PhotosBCategory)
+                            {
+                                string page = string.Empty;
+                                string sizeText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.hdgferzfkajsdhdfjf + ": "; }
+                                string secondFlagText = string.Empty;
+                                string firstFlagText = string.Empty;
+                                // The first flag reads field 31 and the second field 30, and they
+                                // are printed in that order. An unset flag leaves an empty item
+                                // that the comma cleanup collapses.
+                                if (Convert.ToString(fields[31]) == DigitOne) { firstFlagText = Messages.dsfguzrfsdfhgdjs.ToLower(); }
+                                if (Convert.ToString(fields[30]) == DigitOne) { secondFlagText = Messages.dhsgfuzksdhfjkdfksd.ToLower(); }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdfhgukdfhgjdfghdkjfhg.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + sizeText + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Messages.dsfguirkfsdhfbjdfhsdjkf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + firstFlagText + ", " + secondFlagText + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == PictureCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dsjkfdfjksdhffs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == WatchesCategory)
+                            {
+                            }
+                            else if (fields[0] == MusicCarrierCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    // When field 19 is empty a fixed message stands alone.
+                                    // Otherwise a different message is followed by field 19.
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Messages.sdfguzsjdfhdgsdds + ": "; }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsghfuzrsfkjdfhd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dsfguzfsjdgfghdf.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Messages.dshgfufkjsdhfhdfjs.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdhfguerfjksdfhjgfs.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.sdfguzrsjkdhfgsdg.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Messages.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.sdhgfrzsdghfdghfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == MineralsCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                // Minerals always get their type label, whether or not the type
+                                // box is checked.
+                                typeLabel = Messages.dsfgrfkhsdfhjkdfhsdf + ": ";
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dsgfweuifhksdfjhfsjkd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Messages.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == MeteoritesCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                // Meteorites always get their type label, whether or not the type
+                                // box is checked.
+                                typeLabel = Messages.dsghfuzrskdfjhdkfdfs + ": ";
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dgfrfsjdfsdsghfsfdgsd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Messages.sdgfuzrfsjkdfhdjsfhsdg.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == PicturesACategory)
+                            {
+                            }
+                            else if (fields[0] == PicturesBCategory)
+                            {
+                            }
+                            else if (fields[0] == BeerCoastersCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Messages.dsgfuzfkjdfhdjkfds + ": "; }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.fgzurskdhfjkhdfksd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.sdgfruiufkhsdfhsjf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dsgfuzfsdjkfgdhfgsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.hasdgfzfgjksdjkdfdfs.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == CoverHeadingsCategory)
+                            {
+                            }
+                            else if (fields[0] == PuzzleBadgesCategory)
+                            {
+                                string page = string.Empty;
+                                string widthText = string.Empty;
+                                string heightText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Messages.sdhfgiufskdhfhsjdkh + ": "; }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.hsdgfrufksdhfjhsdjfk.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dsfguirkhfsdfjsdf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dsghfrfushkdkfjskdf.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dshfgiusdhkfjsfhsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dfguzrfskjdfjkdfsdf.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[14]) + widthText + heightText + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == SecondaryWeaponsCategory)
+                            {
+                            }
+                            else if (fields[0] == CupCategory || fields[0] == StatueCategory || fields[0] == FigurineCategory)
+                            {
+                                string page = string.Empty;
+                                string widthText = string.Empty;
+                                string heightText = string.Empty;
+                                string firstSizeText = string.Empty;
+                                string secondSizeText = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitVelicinyVSeznamech.Checked)
+                                {
+                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    // This pair uses fields 11 and 12 with the size unit and the
+                                    // weight unit respectively, so it follows the units chosen for
+                                    // the line at the top of the loop.
+                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                }
+                                // Statues and cups label fields 14 and 15 with one pair of
+                                // messages. Figurines use another pair for the same fields.
+                                if (fields[0] == StatueCategory || fields[0] == CupCategory) { firstSizeText = ", " + Messages.dshferkhfsdfjksdf.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]); }
+                                else { firstSizeText = ", " + Messages.gsfuzsdfjkdfjsdhfsdj.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Messages.sdhgfruzfksdfhsdjdsf.ToLower() + ": " + Convert.ToString(fields[15]); }
+
+                                // The type label is set here whether or not the type box is
+                                // checked.
+                                if (fields[0] == StatueCategory) { typeLabel = Messages.sdkjdfhdfhkjsdhfsjd + ": "; }
+                                else if (fields[0] == CupCategory) { typeLabel = Messages.dfhgeruifhksdhfjsdh + ": "; }
+                                else if (fields[0] == FigurineCategory) { typeLabel = Messages.fghdjkfghdhfksdfhsdh + ": "; }
+
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + firstSizeText + secondSizeText + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + widthText + heightText + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == FirearmWeaponsCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Messages.sdfgirufhksdhfjhdfjk + ": "; }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sfguzrdskhfjsdfhdj.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dsjfgzurfksdhfjhsdjkf.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.sdhgfuzrfksdfhjksd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.dsgfruikhdhfkjsdfh.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.sdhgfurifgkshdjfhjds.ToLower() + ": " + Convert.ToString(fields[28]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == MechanicalToysCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfgruifhksdhfjksd + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sahdgfrzufskdjfhd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dsgffjksddjfjdsdgh.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dsghfzruifkshdjhfsdj.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Messages.sdkjfhgerfskhdfjd.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dgfrfiuksdfjdfkshd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == TechnologyCategory)
+                            {
+                            }
+                            else if (fields[0] == UniformCategory)
+                            {
+                            }
+                            else if (fields[0] == StoneFossilsCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    typeLabel = Messages.dsgfzurfksdhfjhdfjks;
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = typeLabel + ": "; }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dhgfrsjkdfhsdjhfjksd.ToLower() + ": " + Convert.ToString(fields[28]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == MusclesCategory || fields[0] == LeatherCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    if (fields[0] == MusclesCategory) { typeLabel = Messages.sdhfgerzkshdjdfshdf + ": "; }
+                                    else if (fields[0] == LeatherCategory) { typeLabel = Messages.sdfgzrfskdjjdhfjksd + ": "; }
+                                }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == RecipeCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    typeLabel = Messages.dshfgrusfhkdhjkfsd;
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = typeLabel + ": "; }
+                                }
+                                // Recipes print fields 23 and 24 between fixed messages, and they
+                                // append neither price nor condition. This matches their exemption
+                                // from the price filter.
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsgfuzfkjsdhfjksdfdj.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.hsdgfuzsfjkdfhjksdh.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Messages.sdgfuzrfksdjhfjksd.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.sdfhgrzfskdhfjkdhfs.ToLower() + ": " + Convert.ToString(fields[23]) + " " + Messages.dsgfzuerfksjdsfhdjf + " " + Convert.ToString(fields[24]) + " " + Messages.fgreuzfjsdfgdhsded + ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.fdhgfhdskfrgkhsdfd.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdhfguzrfsjkdfdk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == Subscriber2Category || fields[0] == SubscriberCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked)
+                                {
+                                    if (fields[0] == Subscriber2Category) { typeLabel = Messages.dsjkfhdhfjksdfhksdf + ": "; }
+                                    else if (fields[0] == SubscriberCategory) { typeLabel = Messages.hfgrzfskdfsdjkfhs + ": "; }
+                                }
+                                string publisherText = string.Empty;
+                                string volumeText = string.Empty;
+                                string titleText = string.Empty;
+                                // For Subscriber2Category the title comes first with no leading
+                                // comma, and neither publisher nor volume is shown.
+                                // SubscriberCategory starts with the publisher and puts commas
+                                // before the title and volume.
+                                if (fields[0] == Subscriber2Category)
+                                {
+                                    titleText = Messages.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
+                                }
+                                else if (fields[0] == SubscriberCategory)
+                                {
+                                    publisherText = Messages.dgjfuzriskdhfdkjfhs.ToLower() + ": " + Convert.ToString(fields[10]);
+                                    titleText = ", " + Messages.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
+                                    volumeText = ", " + Messages.sdfguskdfgjdgfsdh.ToLower() + ": " + Convert.ToString(fields[13]);
+                                }
+                                // Subscriber entries, like recipes, append neither price nor
+                                // condition.
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + publisherText + titleText + ", " + Messages.dgfuzfskdfgjsdgjkfsgdfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dfjgzrfskdhfdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsfguzskdfdgjfjsgdf.ToLower() + ": " + Convert.ToString(fields[12]) + volumeText + ", " + Messages.sdhgfuzfsjkdhsdkf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dsfguzrfkhsdfhgsdhg.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Messages.sadgfksdfhdjsdsdfgrg.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.jsefgurzksdhfsjkdhfkhs.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dhfgerzfksdhjfhjfk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                            else if (fields[0] == SportsCardCategory)
+                            {
+                            }
+                            else if (fields[0] == LotteryCategory)
+                            {
+                                string page = string.Empty;
+                                if (string.IsNullOrEmpty(htmlBuilder.ToString()))
+                                {
+                                    page = renderer.BuildPrintPage(embedFilterCheck.Checked);
+                                }
+                                else
+                                {
+                                    page = renderer.BuildItemCells(embedFilterCheck.Checked);
+                                }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
+                                page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
+                                if (IsImageSuitable(RecordLines[1]) == true)
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "HEIGHT").Replace("@bcvdfskjgirufshkdgfkhfsd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@bdscvdksjhdfsdkhfsdfgsjdf", "WIDTH").Replace("@bcvdfskjgirufshkdgfkhfsd", maxWidth);
+                                }
+                                if (IsImageSuitable(RecordLines[2]) == true)
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "HEIGHT").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxHeight);
+                                }
+                                else
+                                {
+                                    page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
+                                }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dfjkhgerhfkhfjw + ": "; }
+                                // Lottery entries print field 20 under the same label used for
+                                // photos, followed by field 9 and field 15.
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dhkfgtuirhwkferjge.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dfgrzfkfjkerhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.shdfjkdhfjsdfsdfurdf.ToLower() + ": " + Convert.ToString(fields[15]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
+                                htmlBuilder.AppendLine(page);
+                            }
+                        }
+                    }
+                }
+                // The record file is closed after all its lines are read, so the next item can
+                // reopen the same file.
+                reader.Close();
+            }
+            // The search script is appended once, after all entries. It is added even when no
+            // entry was written, in which case the page has no head from BuildPrintPage.
+            htmlBuilder.AppendLine(renderer.BuildSearchScript(embedFilterCheck.Checked));
+            // These placeholders are replaced across the whole builder, so they may stand in any
+            // entry or template part, not only in the script.
+            htmlBuilder = htmlBuilder.Replace("@Hledani", Messages.sdgfuzsjkdjfdkfdsfgd);
+            htmlBuilder = htmlBuilder.Replace("@VamiPozadovanaPolozka", Messages.dfgfhkdfsdjkfhsdjkfh);
+            // The passes run from the longest run of spaces to the shortest and cover the whole
+            // page, including the script. Example: six spaces become two after the first pass and
+            // one after the last. A run longer than the passes can shrink keeps more than one
+            // space.
+            htmlBuilder = htmlBuilder.Replace("     ", " ").Replace("    ", " ").Replace("   ", " ").Replace("  ", " ");
+            // This collapses the empty list items left by hidden or empty optional parts. Example:
+            // "a, , b" becomes "a, b", and ",,," or ",," becomes ",". It also applies to every
+            // comma in the script and in the whole record text.
+            htmlBuilder = htmlBuilder.Replace(", ,", ",").Replace(",,,", ",").Replace(",,", ",");
+
+            // columnCount receives the character length of the finished page.
+            columnCount = htmlBuilder.Length;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Zenrilin
+{
+    public partial class LabelProvider
+    {
+        /// <summary>
+        /// Returns a new LocalizedTexts on every call, never a shared instance.
+        /// </summary>
+        public LocalizedTexts Create()
+        {
+            LocalizedTexts texts = new LocalizedTexts();
+            return texts;
+        }
+    }
+}
