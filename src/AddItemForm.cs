@@ -99,15 +99,15 @@ namespace Zenrilin
                         {
                             vysledekRozpadnuty = vysledek.Split(';');
 
-                            if (vysledekRozpadnuty[0].ToString() == this.MedalsTradeCategory || vysledekRozpadnuty[0].ToString() == this.CoinsMemoryTradeType ||
-                                vysledekRozpadnuty[0].ToString() == this.BadgesTradeCategory || vysledekRozpadnuty[0].ToString() == this.CommemorativesTradeType)
+                            if (vysledekRozpadnuty[0].ToString() == MedalsTradeCategory || vysledekRozpadnuty[0].ToString() == CoinsMemoryTradeType ||
+                                vysledekRozpadnuty[0].ToString() == BadgesTradeCategory || vysledekRozpadnuty[0].ToString() == CommemorativesTradeType)
                             {
                                 // Records whose field 54 equals DigitOne are never offered.
                                 if (System.Convert.ToString(vysledekRozpadnuty[54]) != this.DigitOne)
                                 {
                                     // Coins memory and medals records keep their name in field 30;
                                     // all other accepted types use field 7.
-                                    if (vysledekRozpadnuty[0] == this.CoinsMemoryTradeType || vysledekRozpadnuty[0] == this.MedalsTradeCategory)
+                                    if (vysledekRozpadnuty[0] == CoinsMemoryTradeType || vysledekRozpadnuty[0] == MedalsTradeCategory)
                                     {
                                         if (vysledekRozpadnuty[30].ToLower().IndexOf(this.txtPredmet.Text.ToLower()) == -1)
                                         {
@@ -147,8 +147,8 @@ namespace Zenrilin
                                         if (Convert.ToInt32(vysledekRozpadnuty[21]) - Convert.ToInt32(odecetPrvni) -
                                             Convert.ToInt32(odecetDruhy) - Convert.ToInt32(odecetTreti) > 0)
                                         {
-                                            if (vysledekRozpadnuty[0] == this.CoinsMemoryTradeType ||
-                                            vysledekRozpadnuty[0] == this.MedalsTradeCategory)
+                                            if (vysledekRozpadnuty[0] == CoinsMemoryTradeType ||
+                                            vysledekRozpadnuty[0] == MedalsTradeCategory)
                                             {
                                                 // Row format is "name; catalogue no; remaining;
                                                 // field 4", with SemicolonMarker shown as a comma.
@@ -239,7 +239,7 @@ namespace Zenrilin
                             // order. Name, catalogue number and field 4 must all match. Every raw
                             // line that matches is written, so duplicate catalogue lines give
                             // several trade lines.
-                            if (((vysledekRozpadnuty[0] == this.CoinsMemoryTradeType || vysledekRozpadnuty[0] == this.MedalsTradeCategory) &&
+                            if (((vysledekRozpadnuty[0] == CoinsMemoryTradeType || vysledekRozpadnuty[0] == MedalsTradeCategory) &&
                                 vysledekRozpadnuty[30].Replace(this.SemicolonMarker, ",") == pole[0] &&
                                 vysledekRozpadnuty[34].Replace(this.SemicolonMarker, ",") == pole[1].Substring(1, pole[1].Length - 1) &&
                                 vysledekRozpadnuty[4].Replace(this.SemicolonMarker, ",") == pole[3].Substring(1, pole[3].Length - 1)) ||

@@ -10,13 +10,9 @@ namespace Zenrilin
 {
 	public partial class CatalogImportForm : CollectionForm
 	{
-		private ColumnMap columns;
 
-		private CheckBox chkImportovatPrvniRadek;
 
-		private List<string> lines;
 
-		private bool skipFirstRow;
 
 		private void ExportCatalog()
 		{

@@ -115,7 +115,7 @@ namespace Zenrilin
                                 array[(int)columns.Column4].Replace(";", this.SemicolonMarker);
                                 text9 = array[(int)columns.Column7].Replace(";", this.SemicolonMarker);
                                 text10 = array[(int)columns.Column8].Replace(";", this.SemicolonMarker);
-                                category = this.HolidayStampCategory;
+                                category = HolidayStampCategory;
                             }
                             // ShowImages picks which source column supplies the picture slot. Both
                             // columns are read into the same position.
@@ -303,7 +303,7 @@ namespace Zenrilin
                             // This is a fixed-position record. DigitZero fills the slot that holds
                             // a GUID in ExportRecords, and bare separators keep empty slots
                             // aligned.
-                            stringBuilder.AppendLine(this.DogStampCategory + this.FieldSeparator2
+                            stringBuilder.AppendLine(DogStampCategory + this.FieldSeparator2
                                 + this.Manufacturer + this.FieldSeparator2
                                 + this.Series + this.FieldSeparator2
                                 + this.Variant2 + this.FieldSeparator2

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Zenrilin;
 using System.Management;
-using ntutzaskjhdcaskd;
 namespace Zenrilin
 {
     public partial class CoinCatalogForm : CollectionForm

@@ -282,7 +282,7 @@ namespace Zenrilin
         /// is set. A filled box gets its full width back and every error on this provider is
         /// cleared. The default height is 20, and 21 for combo boxes.
         /// </summary>
-        internal void ShowTextBoxError(TextBox textBox, string message, ErrorProvider errorProvider, int width, int? height)
+        internal void ShowTextBoxError(TextBox textBox, string message, ErrorProvider errorProvider, int width, int? height = null)
         {
             errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             // The icon is built from image 48 of the shared list on every call.
@@ -1562,7 +1562,7 @@ namespace Zenrilin
         /// Disables inputs for read-only viewing. Only the close and photo buttons stay active, and
         /// the context menus of the given pictures are removed. Null pictures are skipped.
         /// </summary>
-        internal void LockFormForReadOnly(Form form, PictureBox picture1, PictureBox picture2, PictureBox picture3, PictureBox picture4, PictureBox picture5, PictureBox picture6, PictureBox picture7, PictureBox picture8, PictureBox picture9, PictureBox picture10)
+        internal void LockFormForReadOnly(Form form, PictureBox picture1, PictureBox picture2, PictureBox picture3 = null, PictureBox picture4 = null, PictureBox picture5 = null, PictureBox picture6 = null, PictureBox picture7 = null, PictureBox picture8 = null, PictureBox picture9 = null, PictureBox picture10 = null)
         {
             Control control = null;
             while ((control = form.GetNextControl(control, true)) != null)

@@ -87,7 +87,7 @@ namespace Zenrilin
                             }
 
                             //Mince
-                            if (sloupce[0] == this.CoinsChapterCategory)
+                            if (sloupce[0] == CoinsChapterCategory)
                             {
                                 //Pokud je v X/0, nebo pokud je v X/Y a zaškrtnuto Seznamy Všechny tak se bude sčítat
                                 if (sloupce[52] == this.DigitOne || (sloupce[52] != this.DigitOne && this.chkListyVse.Checked == true))
@@ -108,7 +108,7 @@ namespace Zenrilin
                             if (this.chkUzavrene.Checked == false && sloupce[53] == this.DigitOne) { continue; }
 
                             //Mince
-                            if (sloupce[0] == this.CoinsCategory || sloupce[0] == this.CoinsMemoryType || sloupce[0] == this.CoinsMediumCategory || sloupce[0] == this.CoinsCirculationCategory)
+                            if (sloupce[0] == CoinsCategory || sloupce[0] == CoinsMemoryType || sloupce[0] == CoinsMediumCategory || sloupce[0] == CoinsCirculationCategory)
                             {
                                 // In every category, column 48 is added to the acquisition total,
                                 // column 39 to the current value and column 40 to the selling
@@ -122,7 +122,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniMince.Text = (System.Convert.ToDouble(this.txtCenaProdejniMince.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Pohlednice
-                            else if (sloupce[0] == this.PostcardsCategory || sloupce[0] == this.PostcardsBCategory)
+                            else if (sloupce[0] == PostcardsCategory || sloupce[0] == PostcardsBCategory)
                             {
                                 // Both postcard codes share one count and one set of price boxes.
                                 this.txtPocetPohlednice.Text = (System.Convert.ToInt32(this.txtPocetPohlednice.Text) + 1).ToString();
@@ -131,7 +131,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniPohlednice.Text = (System.Convert.ToDouble(this.txtCenaProdejniPohlednice.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Medaile
-                            else if (sloupce[0] == this.MedalsCategory)
+                            else if (sloupce[0] == MedalsCategory)
                             {
                                 this.txtPocetMedaile.Text = (System.Convert.ToInt32(this.txtPocetMedaile.Text) + 1).ToString();
                                 this.txtCenaZiskanoMedaile.Text = (System.Convert.ToDouble(this.txtCenaZiskanoMedaile.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -139,7 +139,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniMedaile.Text = (System.Convert.ToDouble(this.txtCenaProdejniMedaile.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Žetony
-                            else if (sloupce[0] == this.TokensCategory)
+                            else if (sloupce[0] == TokensCategory)
                             {
                                 this.txtPocetZetony.Text = (System.Convert.ToInt32(this.txtPocetZetony.Text) + 1).ToString();
                                 this.txtCenaZiskanoZetony.Text = (System.Convert.ToDouble(this.txtCenaZiskanoZetony.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -147,7 +147,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniZetony.Text = (System.Convert.ToDouble(this.txtCenaProdejniZetony.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Účelové známky a nálepky
-                            else if (sloupce[0] == this.UtilityStampCategory)
+                            else if (sloupce[0] == UtilityStampCategory)
                             {
                                 this.txtPocetUceloveZnamky.Text = (System.Convert.ToInt32(this.txtPocetUceloveZnamky.Text) + 1).ToString();
                                 this.txtCenaZiskanoUceloveZnamky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoUceloveZnamky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -155,7 +155,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniUceloveZnamky.Text = (System.Convert.ToDouble(this.txtCenaProdejniUceloveZnamky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Nouzové platidlo/platidla/náhradní platidla
-                            else if (sloupce[0] == this.EmergencyCoinsCategory)
+                            else if (sloupce[0] == EmergencyCoinsCategory)
                             {
                                 this.txtPocetNouzoveMince.Text = (System.Convert.ToInt32(this.txtPocetNouzoveMince.Text) + 1).ToString();
                                 this.txtCenaZiskanoNouzoveMince.Text = (System.Convert.ToDouble(this.txtCenaZiskanoNouzoveMince.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -163,7 +163,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniNouzoveMince.Text = (System.Convert.ToDouble(this.txtCenaProdejniNouzoveMince.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Psí známky
-                            else if (sloupce[0] == this.DogStampCategory)
+                            else if (sloupce[0] == DogStampCategory)
                             {
                                 this.txtPocetPsiZnamky.Text = (System.Convert.ToInt32(this.txtPocetPsiZnamky.Text) + 1).ToString();
                                 this.txtCenaZiskanoPsiZnamky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoPsiZnamky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -171,7 +171,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniPsiZnamky.Text = (System.Convert.ToDouble(this.txtCenaProdejniPsiZnamky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Plakety
-                            else if (sloupce[0] == this.PlaquesCategory)
+                            else if (sloupce[0] == PlaquesCategory)
                             {
                                 this.txtPocetPlakety.Text = (System.Convert.ToInt32(this.txtPocetPlakety.Text) + 1).ToString();
                                 this.txtCenaZiskanoPlakety.Text = (System.Convert.ToDouble(this.txtCenaZiskanoPlakety.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -179,7 +179,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniPlakety.Text = (System.Convert.ToDouble(this.txtCenaProdejniPlakety.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Vyznamenani/odměny
-                            else if (sloupce[0] == this.CommemorativesCategory || sloupce[0] == this.CommemorativesBCategory)
+                            else if (sloupce[0] == CommemorativesCategory || sloupce[0] == CommemorativesBCategory)
                             {
                                 // Both commemorative codes add into the decorations and awards
                                 // boxes.
@@ -189,7 +189,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniVyznamenani.Text = (System.Convert.ToDouble(this.txtCenaProdejniVyznamenani.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Bankovky/listky
-                            else if (sloupce[0] == this.BanknotesCategory)
+                            else if (sloupce[0] == BanknotesCategory)
                             {
                                 this.txtPocetBankovky.Text = (System.Convert.ToInt32(this.txtPocetBankovky.Text) + 1).ToString();
                                 // Banknotes use the same column mapping as every other category:
@@ -199,7 +199,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniBankovky.Text = (System.Convert.ToDouble(this.txtCenaProdejniBankovky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Vlacky
-                            else if (sloupce[0] == this.TrainsCategory)
+                            else if (sloupce[0] == TrainsCategory)
                             {
                                 this.txtPocetVlacky.Text = (System.Convert.ToInt32(this.txtPocetVlacky.Text) + 1).ToString();
                                 this.txtCenaZiskanoVlacky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoVlacky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -207,7 +207,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniVlacky.Text = (System.Convert.ToDouble(this.txtCenaProdejniVlacky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Modely
-                            else if (sloupce[0] == this.ModelsCategory || sloupce[0] == this.CivilianModelsCategory)
+                            else if (sloupce[0] == ModelsCategory || sloupce[0] == CivilianModelsCategory)
                             {
                                 // Models and civilian models are totalled together.
                                 this.txtPocetModely.Text = (System.Convert.ToInt32(this.txtPocetModely.Text) + 1).ToString();
@@ -216,7 +216,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniModely.Text = (System.Convert.ToDouble(this.txtCenaProdejniModely.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Známky taboru
-                            else if (sloupce[0] == this.StampAlbumCategory)
+                            else if (sloupce[0] == StampAlbumCategory)
                             {
                                 this.txtPocetZnamkyTaboru.Text = (System.Convert.ToInt32(this.txtPocetZnamkyTaboru.Text) + 1).ToString();
                                 this.txtCenaZiskanoZnamkyTaboru.Text = (System.Convert.ToDouble(this.txtCenaZiskanoZnamkyTaboru.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -224,7 +224,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniZnamkyTaboru.Text = (System.Convert.ToDouble(this.txtCenaProdejniZnamkyTaboru.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Svatostky
-                            else if (sloupce[0] == this.HolidayStampCategory)
+                            else if (sloupce[0] == HolidayStampCategory)
                             {
                                 this.txtPocetSvatostky.Text = (System.Convert.ToInt32(this.txtPocetSvatostky.Text) + 1).ToString();
                                 this.txtCenaZiskanoSvatostky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoSvatostky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -240,7 +240,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniTuristickeStitky.Text = (System.Convert.ToDouble(this.txtCenaProdejniTuristickeStitky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Postovni znamky
-                            else if (sloupce[0] == this.PostalStampCategory)
+                            else if (sloupce[0] == PostalStampCategory)
                             {
                                 this.txtPocetPostovniZnamky.Text = (System.Convert.ToInt32(this.txtPocetPostovniZnamky.Text) + 1).ToString();
                                 this.txtCenaZiskanoPostovniZnamky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoPostovniZnamky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -248,7 +248,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniPostovniZnamky.Text = (System.Convert.ToDouble(this.txtCenaProdejniPostovniZnamky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Odznaky
-                            else if (sloupce[0] == this.BadgesCategory)
+                            else if (sloupce[0] == BadgesCategory)
                             {
                                 this.txtPocetOdznaky.Text = (System.Convert.ToInt32(this.txtPocetOdznaky.Text) + 1).ToString();
                                 this.txtCenaZiskanoOdznaky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoOdznaky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -256,7 +256,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniOdznaky.Text = (System.Convert.ToDouble(this.txtCenaProdejniOdznaky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Investicni predmety
-                            else if (sloupce[0] == this.InvestmentItemsCategory)
+                            else if (sloupce[0] == InvestmentItemsCategory)
                             {
                                 this.txtPocetInvesticniPredmety.Text = (System.Convert.ToInt32(this.txtPocetInvesticniPredmety.Text) + 1).ToString();
                                 this.txtCenaZiskanoInvesticniPredmety.Text = (System.Convert.ToDouble(this.txtCenaZiskanoInvesticniPredmety.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -264,7 +264,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniInvesticniPredmety.Text = (System.Convert.ToDouble(this.txtCenaProdejniInvesticniPredmety.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Literatura
-                            else if (sloupce[0] == this.LiteratureCategory)
+                            else if (sloupce[0] == LiteratureCategory)
                             {
                                 this.txtPocetLiteratura.Text = (System.Convert.ToInt32(this.txtPocetLiteratura.Text) + 1).ToString();
                                 this.txtCenaZiskanoLiteratura.Text = (System.Convert.ToDouble(this.txtCenaZiskanoLiteratura.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -272,7 +272,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniLiteratura.Text = (System.Convert.ToDouble(this.txtCenaProdejniLiteratura.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Fotografie
-                            else if (sloupce[0] == this.PhotosACategory || sloupce[0] == this.PhotosBCategory || sloupce[0] == this.PictureCategory)
+                            else if (sloupce[0] == PhotosACategory || sloupce[0] == PhotosBCategory || sloupce[0] == PictureCategory)
                             {
                                 // Three category codes, two photo kinds and the picture code, all
                                 // add into the photographs boxes.
@@ -282,7 +282,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniFotografie.Text = (System.Convert.ToDouble(this.txtCenaProdejniFotografie.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Hodinky
-                            else if (sloupce[0] == this.WatchesCategory)
+                            else if (sloupce[0] == WatchesCategory)
                             {
                                 this.txtPocetHodinky.Text = (System.Convert.ToInt32(this.txtPocetHodinky.Text) + 1).ToString();
                                 this.txtCenaZiskanoHodinky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoHodinky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -290,7 +290,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniHodinky.Text = (System.Convert.ToDouble(this.txtCenaProdejniHodinky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Hudebni nosice
-                            else if (sloupce[0] == this.MusicCarrierCategory)
+                            else if (sloupce[0] == MusicCarrierCategory)
                             {
                                 this.txtPocetHudebniNosice.Text = (System.Convert.ToInt32(this.txtPocetHudebniNosice.Text) + 1).ToString();
                                 this.txtCenaZiskanoHudebniNosice.Text = (System.Convert.ToDouble(this.txtCenaZiskanoHudebniNosice.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -298,7 +298,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniHudebniNosice.Text = (System.Convert.ToDouble(this.txtCenaProdejniHudebniNosice.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Mineraly
-                            else if (sloupce[0] == this.MineralsCategory)
+                            else if (sloupce[0] == MineralsCategory)
                             {
                                 this.txtPocetMineraly.Text = (System.Convert.ToInt32(this.txtPocetMineraly.Text) + 1).ToString();
                                 this.txtCenaZiskanoMineraly.Text = (System.Convert.ToDouble(this.txtCenaZiskanoMineraly.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -306,7 +306,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniMineraly.Text = (System.Convert.ToDouble(this.txtCenaProdejniMineraly.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Obrazy
-                            else if (sloupce[0] == this.PicturesACategory || sloupce[0] == this.PicturesBCategory)
+                            else if (sloupce[0] == PicturesACategory || sloupce[0] == PicturesBCategory)
                             {
                                 // Both picture codes share the one set of pictures boxes.
                                 this.txtPocetObrazy.Text = (System.Convert.ToInt32(this.txtPocetObrazy.Text) + 1).ToString();
@@ -315,7 +315,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniObrazy.Text = (System.Convert.ToDouble(this.txtCenaProdejniObrazy.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Pivni kuriozity
-                            else if (sloupce[0] == this.BeerCoastersCategory)
+                            else if (sloupce[0] == BeerCoastersCategory)
                             {
                                 this.txtPocetPivniKuriozity.Text = (System.Convert.ToInt32(this.txtPocetPivniKuriozity.Text) + 1).ToString();
                                 this.txtCenaZiskanoPivniKuriozity.Text = (System.Convert.ToDouble(this.txtCenaZiskanoPivniKuriozity.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -323,7 +323,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniPivniKuriozity.Text = (System.Convert.ToDouble(this.txtCenaProdejniPivniKuriozity.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Pokryvky hlavy
-                            else if (sloupce[0] == this.CoverHeadingsCategory)
+                            else if (sloupce[0] == CoverHeadingsCategory)
                             {
                                 this.txtPocetPokryvkyHlavy.Text = (System.Convert.ToInt32(this.txtPocetPokryvkyHlavy.Text) + 1).ToString();
                                 this.txtCenaZiskanoPokryvkyHlavy.Text = (System.Convert.ToDouble(this.txtCenaZiskanoPokryvkyHlavy.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -331,7 +331,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniPokryvkyHlavy.Text = (System.Convert.ToDouble(this.txtCenaProdejniPokryvkyHlavy.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Rozlisovaci znaky
-                            else if (sloupce[0] == this.PuzzleBadgesCategory)
+                            else if (sloupce[0] == PuzzleBadgesCategory)
                             {
                                 this.txtPocetRozlisovaciZnaky.Text = (System.Convert.ToInt32(this.txtPocetRozlisovaciZnaky.Text) + 1).ToString();
                                 this.txtCenaZiskanoRozlisovaciZnaky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoRozlisovaciZnaky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -339,7 +339,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniRozlisovaciZnaky.Text = (System.Convert.ToDouble(this.txtCenaProdejniRozlisovaciZnaky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Secne zbrane
-                            else if (sloupce[0] == this.SecondaryWeaponsCategory)
+                            else if (sloupce[0] == SecondaryWeaponsCategory)
                             {
                                 this.txtPocetSecneZbrane.Text = (System.Convert.ToInt32(this.txtPocetSecneZbrane.Text) + 1).ToString();
                                 this.txtCenaZiskanoSecneZbrane.Text = (System.Convert.ToDouble(this.txtCenaZiskanoSecneZbrane.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -347,7 +347,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniSecneZbrane.Text = (System.Convert.ToDouble(this.txtCenaProdejniSecneZbrane.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Sochy a sosky
-                            else if (sloupce[0] == this.CupCategory || sloupce[0] == this.StatueCategory || sloupce[0] == this.FigurineCategory)
+                            else if (sloupce[0] == CupCategory || sloupce[0] == StatueCategory || sloupce[0] == FigurineCategory)
                             {
                                 // Cups, statues and figurines are combined into the statues and
                                 // figurines boxes.
@@ -357,7 +357,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniSochyASosky.Text = (System.Convert.ToDouble(this.txtCenaProdejniSochyASosky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Strelne zbrane
-                            else if (sloupce[0] == this.FirearmWeaponsCategory)
+                            else if (sloupce[0] == FirearmWeaponsCategory)
                             {
                                 this.txtPocetStrelneZbrane.Text = (System.Convert.ToInt32(this.txtPocetStrelneZbrane.Text) + 1).ToString();
                                 this.txtCenaZiskanoStrelneZbrane.Text = (System.Convert.ToDouble(this.txtCenaZiskanoStrelneZbrane.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -365,7 +365,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniStrelneZbrane.Text = (System.Convert.ToDouble(this.txtCenaProdejniStrelneZbrane.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Mechanické budíky
-                            else if (sloupce[0] == this.MechanicalToysCategory)
+                            else if (sloupce[0] == MechanicalToysCategory)
                             {
                                 this.txtPocetMechanickeBudiky.Text = (System.Convert.ToInt32(this.txtPocetMechanickeBudiky.Text) + 1).ToString();
                                 this.txtCenaZiskanoMechanickeBudiky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoMechanickeBudiky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -373,7 +373,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniMechanickeBudiky.Text = (System.Convert.ToDouble(this.txtCenaProdejniMechanickeBudiky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Technika
-                            else if (sloupce[0] == this.TechnologyCategory)
+                            else if (sloupce[0] == TechnologyCategory)
                             {
                                 this.txtPocetTechnika.Text = (System.Convert.ToInt32(this.txtPocetTechnika.Text) + 1).ToString();
                                 this.txtCenaZiskanoTechnika.Text = (System.Convert.ToDouble(this.txtCenaZiskanoTechnika.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -381,7 +381,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniTechnika.Text = (System.Convert.ToDouble(this.txtCenaProdejniTechnika.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Uniformy
-                            else if (sloupce[0] == this.UniformCategory)
+                            else if (sloupce[0] == UniformCategory)
                             {
                                 this.txtPocetUniformy.Text = (System.Convert.ToInt32(this.txtPocetUniformy.Text) + 1).ToString();
                                 this.txtCenaZiskanoUniformy.Text = (System.Convert.ToDouble(this.txtCenaZiskanoUniformy.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -389,7 +389,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniUniformy.Text = (System.Convert.ToDouble(this.txtCenaProdejniUniformy.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Zkameneliny
-                            else if (sloupce[0] == this.StoneFossilsCategory)
+                            else if (sloupce[0] == StoneFossilsCategory)
                             {
                                 this.txtPocetZkameneliny.Text = (System.Convert.ToInt32(this.txtPocetZkameneliny.Text) + 1).ToString();
                                 this.txtCenaZiskanoZkameneliny.Text = (System.Convert.ToDouble(this.txtCenaZiskanoZkameneliny.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -397,7 +397,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniZkameneliny.Text = (System.Convert.ToDouble(this.txtCenaProdejniZkameneliny.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Mušle
-                            else if (sloupce[0] == this.MusclesCategory || sloupce[0] == this.LeatherCategory)
+                            else if (sloupce[0] == MusclesCategory || sloupce[0] == LeatherCategory)
                             {
                                 // The shells boxes also collect LeatherCategory rows.
                                 this.txtPocetMusle.Text = (System.Convert.ToInt32(this.txtPocetMusle.Text) + 1).ToString();
@@ -406,7 +406,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniMusle.Text = (System.Convert.ToDouble(this.txtCenaProdejniMusle.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Meteority
-                            else if (sloupce[0] == this.MeteoritesCategory)
+                            else if (sloupce[0] == MeteoritesCategory)
                             {
                                 this.txtPocetMeteority.Text = (System.Convert.ToInt32(this.txtPocetMeteority.Text) + 1).ToString();
                                 this.txtCenaZiskanoMeteority.Text = (System.Convert.ToDouble(this.txtCenaZiskanoMeteority.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -414,7 +414,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniMeteority.Text = (System.Convert.ToDouble(this.txtCenaProdejniMeteority.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Sportovni karticky
-                            else if (sloupce[0] == this.SportsCardCategory)
+                            else if (sloupce[0] == SportsCardCategory)
                             {
                                 this.txtPocetSportovniKarticky.Text = (System.Convert.ToInt32(this.txtPocetSportovniKarticky.Text) + 1).ToString();
                                 this.txtCenaZiskanoSportovniKarticky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoSportovniKarticky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -422,7 +422,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniSportovniKarticky.Text = (System.Convert.ToDouble(this.txtCenaProdejniSportovniKarticky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Losy
-                            else if (sloupce[0] == this.LotteryCategory)
+                            else if (sloupce[0] == LotteryCategory)
                             {
                                 this.txtPocetLosy.Text = (System.Convert.ToInt32(this.txtPocetLosy.Text) + 1).ToString();
                                 this.txtCenaZiskanoLosy.Text = (System.Convert.ToDouble(this.txtCenaZiskanoLosy.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -430,7 +430,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniLosy.Text = (System.Convert.ToDouble(this.txtCenaProdejniLosy.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Univerzalni
-                            else if (sloupce[0] == this.UniversalCategory)
+                            else if (sloupce[0] == UniversalCategory)
                             {
                                 this.txtPocetUniverzalni.Text = (System.Convert.ToInt32(this.txtPocetUniverzalni.Text) + 1).ToString();
                                 this.txtCenaZiskanoUniverzalni.Text = (System.Convert.ToDouble(this.txtCenaZiskanoUniverzalni.Text) + this.ParseCzechNumber(sloupce[48])).ToString();
@@ -438,7 +438,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniUniverzalni.Text = (System.Convert.ToDouble(this.txtCenaProdejniUniverzalni.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Recepty
-                            else if (sloupce[0] == this.RecipeCategory)
+                            else if (sloupce[0] == RecipeCategory)
                             {
                                 // Recipes are counted but carry no value. All three price boxes
                                 // are set back to "0" on every matching row, not added to.
@@ -450,7 +450,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniRecepty.Text = "0";
                             }
                             //Zakaznici
-                            else if (sloupce[0] == this.Subscriber2Category || sloupce[0] == this.SubscriberCategory)
+                            else if (sloupce[0] == Subscriber2Category || sloupce[0] == SubscriberCategory)
                             {
                                 // Customers are handled like recipes: each row adds one to the
                                 // count, and their three price boxes are reset to "0" rather than
@@ -461,7 +461,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniZakaznici.Text = "0";
                             }
                             //Obchodni
-                            else if (sloupce[0] == this.CoinsMemoryTradeType || sloupce[0] == this.MedalsTradeCategory || sloupce[0] == this.BadgesTradeCategory || sloupce[0] == this.CommemorativesTradeType)
+                            else if (sloupce[0] == CoinsMemoryTradeType || sloupce[0] == MedalsTradeCategory || sloupce[0] == BadgesTradeCategory || sloupce[0] == CommemorativesTradeType)
                             {
                                 // A trade row with an empty quantity adds nothing at all, not even
                                 // to its price tiers.

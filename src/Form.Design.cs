@@ -1,6 +1,6 @@
 namespace Zenrilin
 {
-    public class LabelProvider
+    public partial class LabelProvider
     {
         public LocalizedTexts CreateLabels()
         {
@@ -770,7 +770,7 @@ namespace Zenrilin
                  dshgfiufhkdfjsdhfds = "Náhľad položiek",
 
                 dsghfghskfdjfhskdjf = "po 6",
-                shfgrzfksjdfhsjkdfdfs = "po 12",
+                shfgrzfksjdhfsjkdfdfs = "po 12",
                 dgfurzufksjdfjdhfsd = "po 24",
                 dfgjskdfhjdhjksdhfjsd = "po 48",
                 dghfusufkdfhsdjks = "po 96",

@@ -989,10 +989,10 @@ namespace Zenrilin
 	        
 	        try {
 	            
-	            butCapsLock.Text = Texts2.CapsLockCaption;
+	            butCapsLock.Text = Texts2.dfgrzfksdhfjkshdfs;
 	            
-	            butVlozit.Text = Texts2.InsertCaption;
-	            butZavrit.Text = Texts2.CloseCaption;
+	            butVlozit.Text = Texts2.sdgferzfjksdhfjhsdkf;
+	            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
 	        }
 	        
 	        catch (Exception ex) {   MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);   }

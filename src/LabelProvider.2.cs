@@ -10,5 +10,13 @@ namespace Zenrilin
             LocalizedTexts texts = new LocalizedTexts();
             return texts;
         }
+
+        /// <summary>
+        /// České texty: výchozí hodnoty LocalizedTexts.
+        /// </summary>
+        public LocalizedTexts GetTexts()
+        {
+            return new LocalizedTexts();
+        }
     }
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Zenrilin
 {
-    public class LabelProvider
+    public partial class LabelProvider
     {
         public LocalizedTexts CreateLabels3()
         {
@@ -349,7 +349,7 @@ namespace Zenrilin
                            dshgfiufhkdfjsdhfds = "Preview items",
                            dfgrgfjksdhfjksdhkfsd = "Preview items by 12",
                            sdghferufkdsfhkdjfs = "Preview items by 24",
-                           jhfgrzskdfjdhfjsdf = "Preview items by 48",
+                           jhfgrzskdhfjdhfjsdf = "Preview items by 48",
                            fgerzfksdfhksdjhfsdj = "Preview items by 6",
                            dsgfuzfgjsdfsdghhd = "Preview items by 96",
                            sdfdfgrzsdjkjfhdsd = "Settings",

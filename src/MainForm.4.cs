@@ -5,15 +5,6 @@ namespace Zenrilin
 {
 	public partial class MainForm : CollectionForm
 	{
-		private System.Windows.Forms.ComboBox comboKapitola;
-		private System.Windows.Forms.ComboBox comboSoubor;
-		private System.Windows.Forms.ComboBox comboKatalog;
-		private System.Windows.Forms.CheckBox chkRychleVkladani;
-		/// <summary>
-		/// Supplies the limit message text and is handed to every entry dialog.
-		/// </summary>
-		public LocalizedTexts Texts;
-
 		/// <summary>
 		/// Shared add path for a category passed in by the caller. The quick dialog or MainForm2 is
 		/// chosen by the quick-entry check box.
@@ -98,14 +89,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.StoneFossilsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, StoneFossilsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				FolderInsertDialog detailForm = new FolderInsertDialog(this.AppFolder, 0, this.Texts, this.StoneFossilsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				FolderInsertDialog detailForm = new FolderInsertDialog(this.AppFolder, 0, this.Texts, StoneFossilsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -137,14 +128,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.UniformCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, UniformCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, this.UniformCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, UniformCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -175,14 +166,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.TechnologyCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, TechnologyCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, this.TechnologyCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, TechnologyCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -213,14 +204,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.FirearmWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, FirearmWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				WeaponDetailForm detailForm = new WeaponDetailForm(this.AppFolder, 0, this.Texts, this.FirearmWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				WeaponDetailForm detailForm = new WeaponDetailForm(this.AppFolder, 0, this.Texts, FirearmWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -232,17 +223,17 @@ namespace Zenrilin
 
 		private void OnFirstClick(object sender, EventArgs e)
 		{
-			this.ImportEntry(this.CupCategory);
+			this.ImportEntry(CupCategory);
 		}
 
 		private void OnSecondClick(object sender, EventArgs e)
 		{
-			this.ImportEntry(this.StatueCategory);
+			this.ImportEntry(StatueCategory);
 		}
 
 		private void OnThirdClick(object sender, EventArgs e)
 		{
-			this.ImportEntry(this.FigurineCategory);
+			this.ImportEntry(FigurineCategory);
 		}
 
 		/// <summary>
@@ -305,14 +296,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.SecondaryWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, SecondaryWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, this.SecondaryWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, SecondaryWeaponsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -343,14 +334,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.PuzzleBadgesCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, PuzzleBadgesCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				BadgeEditForm detailForm = new BadgeEditForm(this.AppFolder, 0, this.Texts, this.PuzzleBadgesCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				BadgeEditForm detailForm = new BadgeEditForm(this.AppFolder, 0, this.Texts, PuzzleBadgesCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -381,14 +372,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.CoverHeadingsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, CoverHeadingsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, this.CoverHeadingsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, CoverHeadingsCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -419,14 +410,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.BeerCoastersCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, BeerCoastersCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				CollectionItemForm detailForm = new CollectionItemForm(this.AppFolder, 0, this.Texts, this.BeerCoastersCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				CollectionItemForm detailForm = new CollectionItemForm(this.AppFolder, 0, this.Texts, BeerCoastersCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -457,14 +448,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.PicturesBCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, PicturesBCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, this.PicturesBCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, PicturesBCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -498,7 +489,7 @@ namespace Zenrilin
 				// Quick mode here opens ImageInsertDialog instead of QuickEntryForm. This call
 				// passes ShowImages and IsExporting and has no empty-string argument. The button
 				// colour still comes before the background colour, as in QuickEntryForm.
-				ImageInsertDialog quickForm = new ImageInsertDialog(this.AppFolder, this.Texts, this.PictureCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				ImageInsertDialog quickForm = new ImageInsertDialog(this.AppFolder, this.Texts, PictureCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
@@ -507,7 +498,7 @@ namespace Zenrilin
 			{
 				// PhotoDetailForm follows the detail-form argument order, with the background
 				// colour before the button colour.
-				PhotoDetailForm detailForm = new PhotoDetailForm(this.AppFolder, 0, this.Texts, this.PictureCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				PhotoDetailForm detailForm = new PhotoDetailForm(this.AppFolder, 0, this.Texts, PictureCategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -538,14 +529,14 @@ namespace Zenrilin
 			// rychle vkladani dat
 			if (this.chkRychleVkladani.Checked)
 			{
-				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, this.PicturesACategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
+				QuickEntryForm quickForm = new QuickEntryForm(this.AppFolder, this.Texts, PicturesACategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, this.UseFormattedCodes, string.Empty, this.ShowImages);
 				quickForm.ShowDialog();
 				this.UseFormattedCodes = quickForm.UseFormattedCodes;
 			}
 			// standardni vkladani dat
 			else
 			{
-				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, this.PicturesACategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
+				DecorationForm detailForm = new DecorationForm(this.AppFolder, 0, this.Texts, PicturesACategory, this.comboSoubor.Text, this.comboKatalog.Text, this.comboKapitola.Text, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.ShowImages, this.IsExporting);
 				if (detailForm.ShowDialog() == DialogResult.Cancel)
 					return;
 
@@ -557,12 +548,12 @@ namespace Zenrilin
 
 		private void OnEleventhClick(object sender, EventArgs e)
 		{
-			this.ReplaceEntry(this.MineralsCategory);
+			this.ReplaceEntry(MineralsCategory);
 		}
 
 		private void OnTwelfthClick(object sender, EventArgs e)
 		{
-			this.ReplaceEntry(this.MeteoritesCategory);
+			this.ReplaceEntry(MeteoritesCategory);
 		}
 
 		/// <summary>

@@ -2618,12 +2618,12 @@ namespace Zenrilin
         {
             try
             {
-                if (this.ItemKey == this.MusclesCategory)
+                if (this.ItemKey == MusclesCategory)
                 {
                     this.Text = this.Texts2.MusclesTitle;
                 }
 
-                if (this.ItemKey == this.LeatherCategory)
+                if (this.ItemKey == LeatherCategory)
                 {
                     this.Text = this.Texts2.LeatherTitle;
                 }

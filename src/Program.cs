@@ -1,6 +1,6 @@
 namespace Zenrilin
 {
-    public class LabelProvider
+    public partial class LabelProvider
     { 
         public LocalizedTexts CreateLabels2()
         {

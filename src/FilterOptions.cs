@@ -1,0 +1,6 @@
+namespace Zenrilin
+{
+    public class FilterOptions
+    {
+    }
+}
