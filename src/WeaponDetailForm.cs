@@ -1556,7 +1556,7 @@ namespace Zenrilin
         public WeaponDetailForm(string appFolder, int recordNumber, LocalizedTexts texts, string itemKey, string manufacturer, string series, string variant, System.Drawing.Color backgroundColor, System.Drawing.Color buttonColor, System.Drawing.Color textBoxColor, bool useFormattedCodes, bool showImages, bool isExporting)
         {
             AppFolder = appFolder;
-            RecordNumber = recordNumber;
+            PageSize = recordNumber;
             Texts2 = new LocalizedTexts();
             Texts2 = texts;
             ItemKey = itemKey;
@@ -1663,11 +1663,11 @@ namespace Zenrilin
                 UpdateTextBoxTooltip(txtZiskanoStav);
             //
             txtZiskanoCena.TextChanged += (s, ev) =>
-                SetLabeledTooltip(txtZiskanoCena, Texts2.AcquiredPriceTip);
+                SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
             txtAktualniCena.TextChanged += (s, ev) =>
-                SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTip);
+                SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
             txtProdejniCena.TextChanged += (s, ev) =>
-                SetLabeledTooltip(txtProdejniCena, Texts2.SellingPriceTip);
+                SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
         }
         #endregion
         #region RUCNI ZASAH UZIVATELE DO KODU
@@ -1690,7 +1690,7 @@ namespace Zenrilin
         {
             // ZADAVANI UZIVATELSKYCH ZASAHU
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.UnlockMenuText);
+            System.Windows.Forms.ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
             unlockItem.Image = this.smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
@@ -1698,9 +1698,9 @@ namespace Zenrilin
 
             // ZPRACOVANE FOTOGRAFIE
             ContextMenuStrip menu1 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.SelectPictureMenuText);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemovePictureMenuText);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenPictureMenuText);
+            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             selectItem1.Image = this.smallImageList.Images[53];
             clearItem1.Image = this.smallImageList.Images[19];
             openItem1.Image = this.smallImageList.Images[54];
@@ -1718,9 +1718,9 @@ namespace Zenrilin
             this.emptyPicture1.ContextMenuStrip = menu1;
             //
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.SelectPictureMenuText);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemovePictureMenuText);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenPictureMenuText);
+            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             selectItem2.Image = this.smallImageList.Images[53];
             clearItem2.Image = this.smallImageList.Images[19];
             openItem2.Image = this.smallImageList.Images[54];
@@ -1736,9 +1736,9 @@ namespace Zenrilin
             this.obrazek2.ContextMenuStrip = menu2;
             this.emptyPicture2.ContextMenuStrip = menu2;
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.SelectPictureMenuText);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemovePictureMenuText);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenPictureMenuText);
+            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             selectItem3.Image = this.smallImageList.Images[53];
             clearItem3.Image = this.smallImageList.Images[19];
             openItem3.Image = this.smallImageList.Images[54];
@@ -1755,9 +1755,9 @@ namespace Zenrilin
             this.emptyPicture3.ContextMenuStrip = menu3;
             //
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.SelectPictureMenuText);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemovePictureMenuText);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenPictureMenuText);
+            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             selectItem4.Image = this.smallImageList.Images[53];
             clearItem4.Image = this.smallImageList.Images[19];
             openItem4.Image = this.smallImageList.Images[54];
@@ -1774,9 +1774,9 @@ namespace Zenrilin
             this.emptyPicture4.ContextMenuStrip = menu4;
             //
             ContextMenuStrip menu5 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.SelectPictureMenuText);
-            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.RemovePictureMenuText);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenPictureMenuText);
+            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             selectItem5.Image = this.smallImageList.Images[53];
             clearItem5.Image = this.smallImageList.Images[19];
             openItem5.Image = this.smallImageList.Images[54];
@@ -1818,8 +1818,8 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenuText, Texts2.PasteMenuText);
-            AddCopyPasteContextMenu(txtPouziti, Texts2.CopyMenuText, Texts2.PasteMenuText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPouziti, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -1851,7 +1851,7 @@ namespace Zenrilin
             ItemCode = Manufacturer + Series + Variant2;
             BuildContextMenus();
             //
-            if (RecordNumber > 0)
+            if (PageSize > 0)
                 LoadRecord();
             else
                 IsReadOnly =
@@ -1870,15 +1870,15 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtNazev, Texts2.RequiredFieldText, 
+            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, 
                 TextErrorProvider, NameErrorOffset, null);
-            ShowTextBoxError(txtVzor, Texts2.RequiredFieldText, 
+            ShowTextBoxError(txtVzor, Texts2.dsfguierhfkjsdjk, 
                 RequiredErrorProvider, ModelErrorOffset, null);
-            ShowTextBoxError(txtTypProTisk, Texts2.RequiredFieldText, 
+            ShowTextBoxError(txtTypProTisk, Texts2.dsfguierhfkjsdjk, 
                 DateErrorProvider, PrintNameErrorOffset, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.RequiredFieldText, 
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, 
                 ComboErrorProvider, RegistrationNumberErrorOffset, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.RequiredFieldText, 
+            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, 
                 GeneralErrorProvider, CatalogNumberErrorOffset, null);
         }
 
@@ -1931,7 +1931,7 @@ namespace Zenrilin
         #region NACTENI ZAPISU
         /// <summary>
         /// Loads picture paths and then the catalogue line whose field 0 equals ItemKey and field 4
-        /// equals RecordNumber. Every matching line is applied in turn, so the last match wins. Any
+        /// equals PageSize. Every matching line is applied in turn, so the last match wins. Any
         /// exception, including a non-numeric field 4 or a line with fewer fields than indexed
         /// here, is shown as a message box.
         /// </summary>
@@ -1945,23 +1945,23 @@ namespace Zenrilin
             // means no picture, and the select, clear, open and drop handlers all rely on this.
             RecordLines[1] = LoadImageByExtension(obrazek1,
                 AppFolder + @"\Obrazky\" + ItemCode + "_"
-                + RecordNumber.ToString() + "a",
+                + PageSize.ToString() + "a",
                 false);
             RecordLines[2] = LoadImageByExtension(obrazek2,
                 AppFolder + @"\Obrazky\" + ItemCode + "_"
-                + RecordNumber.ToString() + "b",
+                + PageSize.ToString() + "b",
                 false);
             RecordLines[3] = LoadImageByExtension(obrazek3,
                 AppFolder + @"\Obrazky\" + ItemCode + "_"
-                + RecordNumber.ToString() + "c",
+                + PageSize.ToString() + "c",
                 false);
             RecordLines[4] = LoadImageByExtension(obrazek4,
                 AppFolder + @"\Obrazky\" + ItemCode + "_"
-                + RecordNumber.ToString() + "d",
+                + PageSize.ToString() + "d",
                 false);
             RecordLines[5] = LoadImageByExtension(obrazek5,
                 AppFolder + @"\Obrazky\" + ItemCode + "_"
-                + RecordNumber.ToString() + "e",
+                + PageSize.ToString() + "e",
                 false);
             try
             {
@@ -1981,7 +1981,7 @@ namespace Zenrilin
                         if (Convert.ToString(fields[0])
                             == ItemKey
                             && Convert.ToInt32(fields[4])
-                            == RecordNumber)
+                            == PageSize)
                         {
                             // Stored text has ';' replaced by SemicolonMarker, which SaveRecord
                             // writes and this restores. Both sides must use the same marker.
@@ -2068,7 +2068,7 @@ namespace Zenrilin
                                 chkMimoSbirku.Checked = true;
                             txtPoznamkaDetail.Text =
                                 ReadTextFile(AppFolder + @"\Poznamky\" 
-                                + ItemCode + "_" + RecordNumber.ToString()
+                                + ItemCode + "_" + PageSize.ToString()
                                 + ".ptr");
                             // Older lines kept the note inline in field 42 with escaped semicolons
                             // and line breaks. It is used only when the note file gives nothing.
@@ -2079,7 +2079,7 @@ namespace Zenrilin
                                     .Replace(EnterMarker, "\r\n");
                             txtPouziti.Text =
                                 ReadTextFile(AppFolder + @"\Pouziti\"
-                                    + ItemCode + "_" + RecordNumber.ToString()
+                                    + ItemCode + "_" + PageSize.ToString()
                                     + ".ptr");
                             txtZiskanoKde.Text =
                                 Convert.ToString(fields[46])
@@ -2131,20 +2131,20 @@ namespace Zenrilin
                             // The title is rebuilt from the print name when there is one, which
                             // replaces the base title set in Load.
                             if (!string.IsNullOrEmpty(txtTypProTisk.Text))
-                                this.Text = Texts2.PrintPrefixText + " "
+                                this.Text = Texts2.sdfgirufhksdhfjhdfjk + " "
                                     + txtTypProTisk.Text + " " + BaseCatalogNumber;
                             if (!string.IsNullOrEmpty(
                                 Convert.ToString(fields[55])))
                             {
                                 SourceNotes =
                                     Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.SourceNotesCaption
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk
                                     + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(
                                 Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.ChangedCaption
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs
                                     + Convert.ToString(fields[56]);
                             }
                             // Field 57 is optional. Lines written before it existed are shorter,
@@ -2186,7 +2186,7 @@ namespace Zenrilin
             {
                 if (!CheckWriteLicence())
                 {
-                    MessageBox.Show(Texts2.WriteNotAllowedText, string.Empty,
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty,
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     DialogResult = DialogResult.Cancel;
                     Close();
@@ -2222,7 +2222,7 @@ namespace Zenrilin
                 string DatumPoznamky =
                     DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString()
                     + "-" + DateTime.Now.Year.ToString();
-                if (RecordNumber > 0)
+                if (PageSize > 0)
                 {
                     //Jedna se o editaci
                     System.Text.StringBuilder sb =
@@ -2230,7 +2230,7 @@ namespace Zenrilin
                     // Nejprve se z puvodniho katalogu zapisou vsechny zaznamy mimo editovany.
                     List<string> zaznamy =
                         ReadRecordsExcludingNumber(AppFolder
-                            + @"\Katalogy\" + ItemCode + ".ptr", RecordNumber, false);
+                            + @"\Katalogy\" + ItemCode + ".ptr", PageSize, false);
                     // The writer appends, so the Temp file must not exist yet. It is deleted right
                     // after it is copied over the catalogue.
                     System.IO.StreamWriter sw =
@@ -2259,7 +2259,7 @@ namespace Zenrilin
                             + FieldSeparator2 + Manufacturer
                             + FieldSeparator2 + Series
                             + FieldSeparator2 + Variant2
-                            + FieldSeparator2 + Convert.ToString(RecordNumber)
+                            + FieldSeparator2 + Convert.ToString(PageSize)
                             + FieldSeparator2 + DigitOne
                             + FieldSeparator2 + DigitZero
                             + FieldSeparator2 + txtNazev.Text.Replace(";", SemicolonMarker)
@@ -2329,19 +2329,19 @@ namespace Zenrilin
                     DeleteFile(AppFolder + @"\\Temp\\"
                         + ItemCode + ".ptr");
                     WriteTextFile(AppFolder + @"\Poznamky\"
-                       + ItemCode + "_" + RecordNumber.ToString()
+                       + ItemCode + "_" + PageSize.ToString()
                        + ".ptr", txtPoznamkaDetail.Text);
                     WriteTextFile(AppFolder + @"\Pouziti\"
                         + ItemCode + "_" 
-                        + RecordNumber.ToString() + ".ptr", txtPouziti.Text);
+                        + PageSize.ToString() + ".ptr", txtPouziti.Text);
                 }
                 else
                 {
                     // Jedna se o novy zaznam.
                     if (IsReadOnly)
-                        RecordNumber = 1;
+                        PageSize = 1;
                     else
-                        RecordNumber = GetNextRecordNumber(AppFolder
+                        PageSize = GetNextRecordNumber(AppFolder
                             + @"\Katalogy\" + ItemCode + ".ptr");
                     System.Text.StringBuilder sb =
                         new System.Text.StringBuilder();
@@ -2358,7 +2358,7 @@ namespace Zenrilin
                             + FieldSeparator2 + Manufacturer
                             + FieldSeparator2 + Series
                             + FieldSeparator2 + Variant2
-                            + FieldSeparator2 + Convert.ToString(RecordNumber)
+                            + FieldSeparator2 + Convert.ToString(PageSize)
                             + FieldSeparator2 + DigitOne
                             + FieldSeparator2 + DigitZero
                             + FieldSeparator2 + txtNazev.Text.Replace(";", SemicolonMarker)
@@ -2419,11 +2419,11 @@ namespace Zenrilin
                     // numbered from its contents.
                     IsReadOnly = false;
                     WriteTextFile(AppFolder + @"\Poznamky\"
-                        + ItemCode + "_" + RecordNumber.ToString()
+                        + ItemCode + "_" + PageSize.ToString()
                         + ".ptr", txtPoznamkaDetail.Text);
                     WriteTextFile(AppFolder + @"\Pouziti\"
                         + ItemCode + "_" 
-                        + RecordNumber.ToString() + ".ptr", txtPouziti.Text);
+                        + PageSize.ToString() + ".ptr", txtPouziti.Text);
                 }
             }
             catch (Exception error)
@@ -2484,7 +2484,7 @@ namespace Zenrilin
             OpenFileDialog searcher =
                 new OpenFileDialog();
             searcher.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-                Texts2.ImageFilesText);
+                Texts2.sdfjksfhdsjkfhjkd);
             searcher.FilterIndex = 1;
             searcher.Multiselect = false;
             if (searcher.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -2500,13 +2500,13 @@ namespace Zenrilin
                 emptyPicture.Visible = false;
                 // A new record is saved first because the picture file name contains the record
                 // number.
-                if (RecordNumber < 1)
+                if (PageSize < 1)
                     SaveRecord();
                 MoveImageToFolder(strObrazek, AppFolder,
-                       ItemCode + "_" + RecordNumber.ToString()
+                       ItemCode + "_" + PageSize.ToString()
                       + suffix + strTyp, sfilenameObrazek, string.Empty);
                 strObrazek = AppFolder + @"\Obrazky\"
-                      + ItemCode + "_" + RecordNumber.ToString()
+                      + ItemCode + "_" + PageSize.ToString()
                       + suffix + strTyp;
             }
             else
@@ -2719,66 +2719,66 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.WeaponTitle;
-                gbFotografie1.Text = Texts2.PhotographsText;
-                gbFotgrafie2.Text = Texts2.PhotographsText;
-                gbDetail1.Text = Texts2.DetailText;
-                gbDetail2.Text = Texts2.DetailText;
-                gbDetail3.Text = Texts2.DetailText;
-                gbZakladniInfo.Text = Texts2.BasicInfoText;
-                lblNazev.Text = Texts2.NameText;
-                lblVzor.Text = Texts2.ModelText;
-                lblStat.Text = Texts2.CountryText;
-                lblMaterial.Text = Texts2.MaterialText;
-                lblCelkovaDelka.Text = Texts2.TotalLengthText;
-                lblMilimetru1.Text = Texts2.MillimetresText;
-                lblHmotnost.Text = Texts2.WeightText;
-                lblGramu.Text = Texts2.GramsText;
-                lblDelkaHlavne.Text = Texts2.BarrelLengthText;
-                lblMilimetru2.Text = Texts2.MillimetresText;
-                lblSystem.Text = Texts2.SystemText;
-                lblZasobovani.Text = Texts2.FeedText;
-                lblLiteratura.Text = Texts2.LiteratureText;
-                lblTyp.Text = Texts2.TypeText;
-                lblRaze.Text = Texts2.CalibreText;
-                lblMilimetru3.Text = Texts2.MillimetresText;
-                lblTypProTisk.Text = Texts2.PrintNameText;
-                lblVyrabene.Text = Texts2.ProducedText;
-                lblVyvrtHlavne.Text = Texts2.BoreText;
-                lblUstovaRychlost.Text = Texts2.MuzzleVelocityText;
-                lblMetruZaSekundu.Text = Texts2.MetresPerSecondText;
-                lblVyrobce.Text = Texts2.ManufacturerText;
-                lblObdobi.Text = Texts2.PeriodText;
-                lblKapacitaNaboju.Text = Texts2.MagazineCapacityText;
-                lblCena.Text = Texts2.PriceText;
-                lblSerioveCislo.Text = Texts2.SerialNumberText;
-                lblUlozeni.Text = Texts2.StorageText;
+                this.Text = Texts2.sdfgirufhksdhfjhdfjk;
+                gbFotografie1.Text = Texts2.hdgferzfkajsdhdfjf;
+                gbFotgrafie2.Text = Texts2.hdgferzfkajsdhdfjf;
+                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail3.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
+                lblVzor.Text = Texts2.hfkhjksdhfjdfewe;
+                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                lblCelkovaDelka.Text = Texts2.dfguzfkdfjsdfjksdfjh;
+                lblMilimetru1.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
+                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
+                lblDelkaHlavne.Text = Texts2.dshgffksdjfsdkfsd;
+                lblMilimetru2.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblSystem.Text = Texts2.dsjfgzurfksdhfjhsdjkf;
+                lblZasobovani.Text = Texts2.sdhgfuzrfksdfhjksd;
+                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+                lblTyp.Text = Texts2.asdfguzfshkdfjsd;
+                lblRaze.Text = Texts2.sfguzrdskhfjsdfhdj;
+                lblMilimetru3.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                lblVyrabene.Text = Texts2.dsgfruikhdhfkjsdfh;
+                lblVyvrtHlavne.Text = Texts2.fghkhdfdjgdfkhgjdf;
+                lblUstovaRychlost.Text = Texts2.dsghfirukhsdjhfjkdh;
+                lblMetruZaSekundu.Text = Texts2.dshfgiurefkhsdhfkd;
+                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
+                lblObdobi.Text = Texts2.dsgfzersfjkdshgfdghfsd;
+                lblKapacitaNaboju.Text = Texts2.dsfhgierukhsdhfjsdh;
+                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
+                lblSerioveCislo.Text = Texts2.sdhgfurifgkshdjfhjds;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
                 // ShowImages chooses between the registration-number and inventory-number label
                 // for the same field.
                 if (ShowImages)
-                    lblEvidCislo.Text = Texts2.RegistrationNumberText;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 else
-                    lblEvidCislo.Text = Texts2.InventoryNumberText;
-                lblKatalogCislo.Text = Texts2.CatalogNumberText;
-                lblPoznamkaDetail.Text = Texts2.NoteText;
-                lblPouziti.Text = Texts2.UsageText;
-                gbZiskano.Text = Texts2.AcquiredText;
-                lblDatumZiskani.Text = Texts2.DateText;
-                lblKdeZiskano.Text = Texts2.WhereText;
-                lblStavZiskano.Text = Texts2.ConditionText;
-                lblCenaZiskano.Text = Texts2.PriceText;
-                chkMimoSbirku.Text = Texts2.OutsideCollectionText;
-                chkNetisknout.Text = Texts2.DoNotPrintText;
-                chkUzavreno.Text = Texts2.ClosedText;
-                chkSmazano.Text = Texts2.DeletedText;
-                butCeny.Text = Texts2.PriceText;
-                butKopirovat.Text = Texts2.CopyButtonText;
-                butUlozit.Text = Texts2.SaveButtonText;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseButtonText;
-                butZavrit.Text = Texts2.CloseButtonText;
-                butPresunout.Text = Texts2.MoveButtonText;
-                butFotografie.Text = Texts2.PhotographsButtonText;
-                butDokumenty.Text = Texts2.DocumentsButtonText;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                lblPouziti.Text = Texts2.djfgrufkshdjsfsdhsd;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
             }
             catch
             {
@@ -2836,14 +2836,14 @@ namespace Zenrilin
                 // total.
                 if (CountCatalogRecords() > 49)
                 {
-                    MessageBox.Show(Texts2.RecordLimitText, string.Empty,
+                    MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
             }
             if (EditItemDetails(Texts2))
             {
-                RecordNumber = 0;
+                PageSize = 0;
                 emptyPicture1.Visible = true;
                 obrazek1.Visible = false;
                 RecordLines[1] = string.Empty;
@@ -3096,15 +3096,15 @@ namespace Zenrilin
         /// </summary>
         private void butCeny_Click(object sender, EventArgs e)
         {
-            if (RecordNumber == 0)
+            if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstText, string.Empty,
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
                 PriceEditorForm priceForm = new PriceEditorForm(AppFolder,
-                    RecordNumber, 0, Texts2, ItemKey,
+                    PageSize, 0, Texts2, ItemKey,
                     Manufacturer, Series, Variant2, BackgroundColor,
                     ButtonColor, TextBoxColor, UseFormattedCodes);
                 priceForm.ShowDialog();
@@ -3113,15 +3113,15 @@ namespace Zenrilin
 
         private void butFotografie_Click(object sender, EventArgs e)
         {
-            if (RecordNumber == 0)
+            if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstText, string.Empty,
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
                 PhotoForm photoForm = new PhotoForm(AppFolder,
-                    RecordNumber, 0, Texts2, ItemKey,
+                    PageSize, 0, Texts2, ItemKey,
                     Manufacturer, Series, Variant2, BackgroundColor,
                     ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked,
                     chkSmazano.Checked, IsExporting);
@@ -3220,7 +3220,7 @@ namespace Zenrilin
             {
                 if (CountCatalogRecords() > 49)
                 {
-                    MessageBox.Show(Texts2.RecordLimitText, string.Empty,
+                    MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
@@ -3230,12 +3230,12 @@ namespace Zenrilin
             // The old code and number must be captured before EditItemDetails and the new save
             // change them, because the price file and image copy need both.
             string oldItemCode = ItemCode;
-            int oldRecordNumber = RecordNumber;
+            int oldRecordNumber = PageSize;
             if (EditItemDetails(Texts2))
             {
                 // Zero makes SaveRecord append a new line instead of rewriting the old one.
                 // Clearing SourceNotes keeps the old line's notes field off the new one.
-                RecordNumber = 0;
+                PageSize = 0;
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
@@ -3249,10 +3249,10 @@ namespace Zenrilin
                     emptyPicture1.Visible = false;
                     obrazek1.Visible = true;
                     MoveImageToFolder(RecordLines[1], AppFolder,
-                           ItemCode + "_" + RecordNumber.ToString()
+                           ItemCode + "_" + PageSize.ToString()
                           + "a." + strTyp, fileName, string.Empty);
                     RecordLines[1] = AppFolder + @"\Obrazky\"
-                          + ItemCode + "_" + RecordNumber.ToString()
+                          + ItemCode + "_" + PageSize.ToString()
                           + "a." + strTyp;
                 }
                 if (!string.IsNullOrEmpty(RecordLines[2]))
@@ -3263,10 +3263,10 @@ namespace Zenrilin
                     emptyPicture2.Visible = false;
                     obrazek2.Visible = true;
                     MoveImageToFolder(RecordLines[2], AppFolder,
-                           ItemCode + "_" + RecordNumber.ToString()
+                           ItemCode + "_" + PageSize.ToString()
                           + "b." + strTyp2, fileName, string.Empty);
                     RecordLines[2] = AppFolder + @"\Obrazky\"
-                          + ItemCode + "_" + RecordNumber.ToString()
+                          + ItemCode + "_" + PageSize.ToString()
                           + "b." + strTyp2;
                 }
                 if (!string.IsNullOrEmpty(RecordLines[3]))
@@ -3277,10 +3277,10 @@ namespace Zenrilin
                     emptyPicture3.Visible = false;
                     obrazek3.Visible = true;
                     MoveImageToFolder(RecordLines[3], AppFolder,
-                           ItemCode + "_" + RecordNumber.ToString()
+                           ItemCode + "_" + PageSize.ToString()
                           + "c." + strTyp3, fileName, string.Empty);
                     RecordLines[3] = AppFolder + @"\Obrazky\"
-                          + ItemCode + "_" + RecordNumber.ToString()
+                          + ItemCode + "_" + PageSize.ToString()
                           + "c." + strTyp3;
                 }
                 if (!string.IsNullOrEmpty(RecordLines[4]))
@@ -3291,10 +3291,10 @@ namespace Zenrilin
                     emptyPicture4.Visible = false;
                     obrazek4.Visible = true;
                     MoveImageToFolder(RecordLines[4], AppFolder,
-                           ItemCode + "_" + RecordNumber.ToString()
+                           ItemCode + "_" + PageSize.ToString()
                           + "d." + strTyp4, fileName, string.Empty);
                     RecordLines[4] = AppFolder + @"\Obrazky\"
-                          + ItemCode + "_" + RecordNumber.ToString()
+                          + ItemCode + "_" + PageSize.ToString()
                           + "d." + strTyp4;
                 }
                 if (!string.IsNullOrEmpty(RecordLines[5]))
@@ -3305,10 +3305,10 @@ namespace Zenrilin
                     emptyPicture5.Visible = false;
                     obrazek5.Visible = true;
                     MoveImageToFolder(RecordLines[5], AppFolder,
-                           ItemCode + "_" + RecordNumber.ToString()
+                           ItemCode + "_" + PageSize.ToString()
                           + "e." + strTyp5, fileName, string.Empty);
                     RecordLines[5] = AppFolder + @"\Obrazky\"
-                          + ItemCode + "_" + RecordNumber.ToString()
+                          + ItemCode + "_" + PageSize.ToString()
                           + "e." + strTyp5;
                 }
                 if (!IsFileMissing(AppFolder + @"\Ceny\" + oldItemCode
@@ -3319,11 +3319,11 @@ namespace Zenrilin
                     string priceFilePath = AppFolder + @"\Ceny\" + oldItemCode
                         + "_" + oldRecordNumber.ToString() + ".ptr";
                     MoveImageSafely(priceFilePath, AppFolder,
-                        ItemCode + "_" + RecordNumber.ToString()
+                        ItemCode + "_" + PageSize.ToString()
                         + ".ptr", priceFileName, "Ceny");
                 }
                 CopyAllImageFormats(AppFolder, oldItemCode,
-                    ItemCode, oldRecordNumber, RecordNumber);
+                    ItemCode, oldRecordNumber, PageSize);
             }
             else
             {
@@ -3421,8 +3421,8 @@ namespace Zenrilin
                     return;
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    DialogResult answer = MessageBox.Show(Texts2.ReplacePictureText,
-                        Texts2.ReplacePictureCaption, MessageBoxButtons.OKCancel,
+                    DialogResult answer = MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf,
+                        Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel,
                         MessageBoxIcon.Question);
                     if (answer == DialogResult.Cancel)
                         return;
@@ -3433,18 +3433,18 @@ namespace Zenrilin
                     {
                         // The save may fail or be refused by the licence check. The record number
                         // then stays below 1 and nothing is copied.
-                        if (RecordNumber < 1)
+                        if (PageSize < 1)
                             SaveRecord();
-                        if (RecordNumber < 1)
+                        if (PageSize < 1)
                             return;
                         if (LoadPictureFromFile(strFiles[0], picture, emptyPicture,
-                           @"\" + folder + @"\" + ItemCode + "_" + RecordNumber.ToString()
+                           @"\" + folder + @"\" + ItemCode + "_" + PageSize.ToString()
                           + suffix, Texts2, out File_Type))
                         {
                             // Stored as the folder path plus code, number, suffix and the type
                             // reported by the loader, for example "...\Obrazky\code_7a.png".
                             RecordLines[index] = AppFolder + @"\" + folder + @"\"
-                          + ItemCode + "_" + RecordNumber.ToString()
+                          + ItemCode + "_" + PageSize.ToString()
                           + suffix + "." + File_Type;
                         }
                     }
@@ -3453,23 +3453,23 @@ namespace Zenrilin
                 {
                     string sContent =
                         dragArgs.Data.GetData(DataFormats.Text).ToString();
-                    if (RecordNumber < 1)
+                    if (PageSize < 1)
                         SaveRecord();
-                    if (RecordNumber < 1)
+                    if (PageSize < 1)
                         return;
                     if (LoadPictureFromUrl(sContent, picture, emptyPicture,
-                           @"\" + folder + @"\" + ItemCode + "_" + RecordNumber.ToString()
+                           @"\" + folder + @"\" + ItemCode + "_" + PageSize.ToString()
                           + suffix, Texts2, out File_Type))
                     {
                         RecordLines[index] = AppFolder + @"\" + folder + @"\"
-                          + ItemCode + "_" + RecordNumber.ToString()
+                          + ItemCode + "_" + PageSize.ToString()
                           + suffix + "." + File_Type;
                     }
                 }
             }
             catch
             {
-                MessageBox.Show(Texts2.PictureErrorText, string.Empty,
+                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
