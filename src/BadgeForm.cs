@@ -1832,7 +1832,7 @@ namespace Zenrilin
                         NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         dialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = dialog.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1855,7 +1855,7 @@ namespace Zenrilin
                         NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         dialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = dialog.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1880,7 +1880,7 @@ namespace Zenrilin
                     NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     dialog.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = dialog.NoteTextBox.Text;
+                    txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

@@ -2264,7 +2264,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -2285,7 +2285,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -2308,7 +2308,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

@@ -1650,7 +1650,7 @@ namespace Zenrilin
 							UseFormattedCodes);
 						noteEditor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+						txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1682,7 +1682,7 @@ namespace Zenrilin
 							UseFormattedCodes);
 						noteEditor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+						txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1715,7 +1715,7 @@ namespace Zenrilin
 							UseFormattedCodes);
 						noteEditor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+						txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 				else

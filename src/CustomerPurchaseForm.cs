@@ -3575,7 +3575,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 184, this.txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        this.txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         this.txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3596,7 +3596,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 184, txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        this.txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         this.txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3618,7 +3618,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    this.txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                    this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                     this.txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

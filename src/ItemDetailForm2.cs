@@ -3650,7 +3650,7 @@ namespace Zenrilin
                         noteDialog.ShowDialog();
 
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3684,7 +3684,7 @@ namespace Zenrilin
                         noteDialog.ShowDialog();
 
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3718,7 +3718,7 @@ namespace Zenrilin
                     noteDialog.ShowDialog();
 
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteDialog.NoteTextBox.Text;
+                    txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

@@ -3193,7 +3193,7 @@ namespace Zenrilin
                         noteEditor.ShowDialog();
                         this.ShowToolTips = false;
 
-                        this.txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3216,7 +3216,7 @@ namespace Zenrilin
                         noteEditor.ShowDialog();
                         this.ShowToolTips = false;
 
-                        this.txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3239,7 +3239,7 @@ namespace Zenrilin
                     noteEditor.ShowDialog();
                     this.ShowToolTips = false;
 
-                    this.txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                    this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                     this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     return;
                 }

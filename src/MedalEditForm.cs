@@ -1100,7 +1100,7 @@ namespace Zenrilin
             NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, minLength, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
             dialog.ShowDialog();
             ShowToolTips = false;
-            txtPoznamkaDetail.Text = dialog.NoteTextBox.Text;
+            txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
             txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
         }
 

@@ -2010,7 +2010,7 @@ public partial class MedalSaleForm : CollectionForm
                         // on.
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = pcdplhnj.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = pcdplhnj.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -2035,7 +2035,7 @@ public partial class MedalSaleForm : CollectionForm
 
                     ShowToolTips = false;
 
-                    txtPoznamkaDetail.Text = pcdplhnj.NoteTextBox.Text;
+                    txtPoznamkaDetail.Text = pcdplhnj.dksjfljgkldfj.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else
@@ -2060,7 +2060,7 @@ public partial class MedalSaleForm : CollectionForm
 
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = pcdplhnj.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = pcdplhnj.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }

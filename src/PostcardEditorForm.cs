@@ -1122,7 +1122,7 @@ namespace Zenrilin {
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 460, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 } else {
@@ -1137,7 +1137,7 @@ namespace Zenrilin {
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 460, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 } else {
@@ -1151,7 +1151,7 @@ namespace Zenrilin {
                     NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteDialog.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteDialog.NoteTextBox.Text;
+                    txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 } else {
                     ShowToolTips = true;

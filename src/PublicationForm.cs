@@ -1425,7 +1425,7 @@ namespace Zenrilin
 
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
 
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 
@@ -1458,7 +1458,7 @@ namespace Zenrilin
 
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
 
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 
@@ -1500,7 +1500,7 @@ namespace Zenrilin
 
                     ShowToolTips = false;
 
-                    txtPoznamkaDetail.Text = noteEditor.NoteTextBox.Text;
+                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
 
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }

@@ -1922,7 +1922,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						editor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = editor.EditorTextBox.Text;
+						txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1945,7 +1945,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor,135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						editor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = editor.EditorTextBox.Text;
+						txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1968,7 +1968,7 @@ namespace Zenrilin
 					NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					ShowToolTips = false;
-					txtPoznamkaDetail.Text = editor.EditorTextBox.Text;
+					txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
 					txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 				else
@@ -1995,7 +1995,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPostup, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 600, txtPostup.MaxLength, AppFolder, "Postup.txt",UseFormattedCodes);
 						editor.ShowDialog();
 						UseDefaultColors = false;
-						txtPostup.Text = editor.EditorTextBox.Text;
+						txtPostup.Text = editor.dksjfljgkldfj.Text;
 						txtPostup.Select(txtPostup.TextLength, 0);
 					}
 				}
@@ -2019,7 +2019,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPostup, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 600, txtPostup.MaxLength, AppFolder, "Postup.txt", UseFormattedCodes);
 						editor.ShowDialog();
 						UseDefaultColors = false;
-						txtPostup.Text = editor.EditorTextBox.Text;
+						txtPostup.Text = editor.dksjfljgkldfj.Text;
 						txtPostup.Select(txtPostup.TextLength, 0);
 					}
 				}
@@ -2040,7 +2040,7 @@ namespace Zenrilin
 					NoteEditorDialog editor = new NoteEditorDialog(txtPostup, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPostup.MaxLength, AppFolder, "Postup.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					UseDefaultColors = false;
-					txtPostup.Text = editor.EditorTextBox.Text;
+					txtPostup.Text = editor.dksjfljgkldfj.Text;
 					txtPostup.Select(txtPostup.TextLength, 0);
 				}
 				else

@@ -80,7 +80,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					ShowToolTips = false;
-					txtPoznamkaDetail.Text = editor.NoteTextBox.Text;
+					txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
 					txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 			} else {
@@ -96,7 +96,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					ShowToolTips = false;
-					txtPoznamkaDetail.Text = editor.NoteTextBox.Text;
+					txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
 					txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 			} else {
@@ -113,7 +113,7 @@ public partial class RecordEditForm : CollectionForm
 				NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 				editor.ShowDialog();
 				ShowToolTips = false;
-				txtPoznamkaDetail.Text = editor.NoteTextBox.Text;
+				txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
 				txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 			} else {
 				ShowToolTips = true;
@@ -141,7 +141,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtSeznamInterpretu, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtSeznamInterpretu.MaxLength, AppFolder, "SeznamInterpretu.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					UseDefaultColors = false;
-					txtSeznamInterpretu.Text = editor.NoteTextBox.Text;
+					txtSeznamInterpretu.Text = editor.dksjfljgkldfj.Text;
 					txtSeznamInterpretu.Select(txtSeznamInterpretu.TextLength, 0);
 				}
 			} else {
@@ -157,7 +157,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtSeznamInterpretu, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtSeznamInterpretu.MaxLength, AppFolder, "SeznamInterpretu.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					UseDefaultColors = false;
-					txtSeznamInterpretu.Text = editor.NoteTextBox.Text;
+					txtSeznamInterpretu.Text = editor.dksjfljgkldfj.Text;
 					txtSeznamInterpretu.Select(txtSeznamInterpretu.TextLength, 0);
 				}
 			} else {
@@ -172,7 +172,7 @@ public partial class RecordEditForm : CollectionForm
 				NoteEditorDialog editor = new NoteEditorDialog(txtSeznamInterpretu, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtSeznamInterpretu.MaxLength, AppFolder, "SeznamInterpretu.txt", UseFormattedCodes);
 				editor.ShowDialog();
 				UseDefaultColors = false;
-				txtSeznamInterpretu.Text = editor.NoteTextBox.Text;
+				txtSeznamInterpretu.Text = editor.dksjfljgkldfj.Text;
 				txtSeznamInterpretu.Select(txtSeznamInterpretu.TextLength, 0);
 			} else {
 				UseDefaultColors = true;

@@ -3153,7 +3153,7 @@ namespace Zenrilin
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.EditorTextBox.Text;
+                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3176,7 +3176,7 @@ namespace Zenrilin
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.EditorTextBox.Text;
+                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3200,7 +3200,7 @@ namespace Zenrilin
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteEditor.EditorTextBox.Text;
+                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else
@@ -3350,7 +3350,7 @@ namespace Zenrilin
                             AppFolder, "Pouziti.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         UseDefaultColors = false;
-                        txtPouziti.Text = noteEditor.EditorTextBox.Text;
+                        txtPouziti.Text = noteEditor.dksjfljgkldfj.Text;
                         txtPouziti.Select(txtPouziti.TextLength, 0);
                     }
                 }
@@ -3373,7 +3373,7 @@ namespace Zenrilin
                             AppFolder, "Pouziti.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         UseDefaultColors = false;
-                        txtPouziti.Text = noteEditor.EditorTextBox.Text;
+                        txtPouziti.Text = noteEditor.dksjfljgkldfj.Text;
                         txtPouziti.Select(txtPouziti.TextLength, 0);
                     }
                 }
@@ -3394,7 +3394,7 @@ namespace Zenrilin
                             AppFolder, "Pouziti.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     UseDefaultColors = false;
-                    txtPouziti.Text = noteEditor.EditorTextBox.Text;
+                    txtPouziti.Text = noteEditor.dksjfljgkldfj.Text;
                     txtPouziti.Select(txtPouziti.TextLength, 0);
                 }
                 else

@@ -1490,7 +1490,7 @@ namespace Zenrilin
 						NoteEditorDialog rozsirit = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						rozsirit.ShowDialog();
 						ShowToolTips = false;
-						this.txtPoznamkaDetail.Text = rozsirit.NoteTextBox.Text;
+						this.txtPoznamkaDetail.Text = rozsirit.dksjfljgkldfj.Text;
 						this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1512,7 +1512,7 @@ namespace Zenrilin
 						NoteEditorDialog rozsirit = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						rozsirit.ShowDialog();
 						ShowToolTips = false;
-						this.txtPoznamkaDetail.Text = rozsirit.NoteTextBox.Text;
+						this.txtPoznamkaDetail.Text = rozsirit.dksjfljgkldfj.Text;
 						this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1535,7 +1535,7 @@ namespace Zenrilin
 					NoteEditorDialog rozsirit = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					rozsirit.ShowDialog();
 					ShowToolTips = false;
-					this.txtPoznamkaDetail.Text = rozsirit.NoteTextBox.Text;
+					this.txtPoznamkaDetail.Text = rozsirit.dksjfljgkldfj.Text;
 					this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 				}
 				else
