@@ -1147,9 +1147,9 @@ namespace Zenrilin
             txtZiskanoKde.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoKde); };
             txtZiskanoStav.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoStav); };
             // The three price boxes get a labelled tooltip instead of one showing the plain text.
-            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.AcquiredPriceTip); };
-            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTip); };
-            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPriceTip); };
+            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };
+            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };
+            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };
         }
 
         /// <summary>
@@ -1173,16 +1173,16 @@ namespace Zenrilin
         private void SetupContextMenus()
         {
             System.Windows.Forms.ContextMenuStrip buttonsMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.UnlockMenuText);
+            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
 
             System.Windows.Forms.ContextMenuStrip image1Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.SelectImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem remove1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem open1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImageMenuText);
+            System.Windows.Forms.ToolStripMenuItem select1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            System.Windows.Forms.ToolStripMenuItem remove1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            System.Windows.Forms.ToolStripMenuItem open1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             select1Item.Image = smallImageList.Images[53];
             remove1Item.Image = smallImageList.Images[19];
             open1Item.Image = smallImageList.Images[54];
@@ -1196,9 +1196,9 @@ namespace Zenrilin
             emptyImage1.ContextMenuStrip = image1Menu;
 
             System.Windows.Forms.ContextMenuStrip image2Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.SelectImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem remove2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem open2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImageMenuText);
+            System.Windows.Forms.ToolStripMenuItem select2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            System.Windows.Forms.ToolStripMenuItem remove2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            System.Windows.Forms.ToolStripMenuItem open2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             select2Item.Image = smallImageList.Images[53];
             remove2Item.Image = smallImageList.Images[19];
             open2Item.Image = smallImageList.Images[54];
@@ -1212,9 +1212,9 @@ namespace Zenrilin
             emptyImage2.ContextMenuStrip = image2Menu;
 
             System.Windows.Forms.ContextMenuStrip image3Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.SelectImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem remove3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem open3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImageMenuText);
+            System.Windows.Forms.ToolStripMenuItem select3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            System.Windows.Forms.ToolStripMenuItem remove3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            System.Windows.Forms.ToolStripMenuItem open3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             select3Item.Image = smallImageList.Images[53];
             remove3Item.Image = smallImageList.Images[19];
             open3Item.Image = smallImageList.Images[54];
@@ -1228,9 +1228,9 @@ namespace Zenrilin
             emptyImage3.ContextMenuStrip = image3Menu;
 
             System.Windows.Forms.ContextMenuStrip image4Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.SelectImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem remove4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem open4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImageMenuText);
+            System.Windows.Forms.ToolStripMenuItem select4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            System.Windows.Forms.ToolStripMenuItem remove4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            System.Windows.Forms.ToolStripMenuItem open4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             select4Item.Image = smallImageList.Images[53];
             remove4Item.Image = smallImageList.Images[19];
             open4Item.Image = smallImageList.Images[54];
@@ -1244,9 +1244,9 @@ namespace Zenrilin
             emptyImage4.ContextMenuStrip = image4Menu;
 
             System.Windows.Forms.ContextMenuStrip image5Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.SelectImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem remove5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem open5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImageMenuText);
+            System.Windows.Forms.ToolStripMenuItem select5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            System.Windows.Forms.ToolStripMenuItem remove5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            System.Windows.Forms.ToolStripMenuItem open5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             select5Item.Image = smallImageList.Images[53];
             remove5Item.Image = smallImageList.Images[19];
             open5Item.Image = smallImageList.Images[54];
@@ -1282,7 +1282,7 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenuText, Texts2.PasteMenuText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
             AddFullContextMenu(txtZeleznicniSprava, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
@@ -1333,10 +1333,10 @@ namespace Zenrilin
         private void ValidateRequiredFields()
         {
             int descriptionWidth = this.gbZakladniInfo.Size.Width - 75;
-            ShowTextBoxError(txtPopis, Texts2.RequiredFieldMessage, TextErrorProvider, descriptionWidth, null);
-            ShowTextBoxError(txtOznaceni, Texts2.RequiredFieldMessage, RequiredErrorProvider, WideFieldWidth, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.RequiredFieldMessage, ComboErrorProvider, InventoryNumberWidth, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.RequiredFieldMessage, GeneralErrorProvider, CatalogNumberWidth, null);
+            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, descriptionWidth, null);
+            ShowTextBoxError(txtOznaceni, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, WideFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, InventoryNumberWidth, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, CatalogNumberWidth, null);
         }
 
         private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -1460,11 +1460,11 @@ namespace Zenrilin
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.CreatedLabel + SourceNotes;
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.ChangedLabel + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
                             }
                             // A line with fewer than 58 columns throws here. The exception is
                             // swallowed, so do-not-print stays unchecked while the rest of the
@@ -1502,7 +1502,7 @@ namespace Zenrilin
             // closes the form with Cancel without saving.
             if (!UseFormattedCodes && !CheckLicense())
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.LicenseInvalidMessage, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.sgfuzrfksdfjhfke, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 this.Close();
                 return;
@@ -1635,7 +1635,7 @@ namespace Zenrilin
                 if (picture.Name == "obrazek5" && !string.IsNullOrEmpty(RecordLines[5])) { Process.Start(RecordLines[5]); return RecordLines[5]; }
             }
             OpenFileDialog openDialog = new OpenFileDialog();
-            openDialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImageFilterName);
+            openDialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
             openDialog.FilterIndex = 1;
             openDialog.Multiselect = false;
             if (openDialog.ShowDialog() == DialogResult.OK)
@@ -1762,7 +1762,7 @@ namespace Zenrilin
         {
             bool known = false;
             string[] knownKeys = null;
-            knownKeys = Texts2.KnownKeys.Split(';');
+            knownKeys = Texts2.jfherukfgkjhfjkdf.Split(';');
             foreach (string knownKey in knownKeys)
             {
                 if (key == knownKey)
@@ -1798,64 +1798,64 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.ItemFormTitle;
-                gbObrazek1.Text = Texts2.ImageGroupText;
-                gbObrazek2.Text = Texts2.ImageGroupText;
-                gbDetail1.Text = Texts2.DetailGroupText;
-                gbDetail2.Text = Texts2.DetailGroupText;
-                gbDetail3.Text = Texts2.DetailGroupText;
-                gbZakladniInfo.Text = Texts2.BasicInfoText;
-                lblPopis.Text = Texts2.DescriptionText;
-                lblPoskozeni.Text = Texts2.DamageText;
-                lblRozmery.Text = Texts2.DimensionsText;
-                lblMilimetru.Text = Texts2.MillimetresText;
-                lblDelkaPresNarazniky.Text = Texts2.LengthOverBuffersText;
-                lblMilimetru2.Text = Texts2.MillimetresText;
-                lblOznaceni.Text = Texts2.DesignationText;
-                lblDruh.Text = Texts2.TypeText;
-                lblVyrobceModelu.Text = Texts2.ModelMakerText;
-                lblLiteratura.Text = Texts2.LiteratureText;
-                lblEpocha.Text = Texts2.EpochText;
-                lblBarva.Text = Texts2.ColourText;
-                lblRokVyroby.Text = Texts2.YearOfMakeText;
-                lblMeritko.Text = Texts2.ScaleText;
-                lblDruhDekoderu.Text = Texts2.DecoderTypeText;
-                lblUchyceniSprahadel.Text = Texts2.CouplerMountText;
-                lblCena.Text = Texts2.PriceText;
-                lblMaterial.Text = Texts2.MaterialText;
-                chkDigital.Text = Texts2.DigitalText;
-                chkZvuk.Text = Texts2.SoundText;
-                chkKourovyGenerator.Text = Texts2.SmokeGeneratorText;
-                chkOsvetleni.Text = Texts2.LightingText;
-                lblUlozeni.Text = Texts2.StorageText;
+                this.Text = Texts2.sdfgzskjdhfjkdhshds;
+                gbObrazek1.Text = Texts2.dsjkfdfjksdhffs;
+                gbObrazek2.Text = Texts2.dsjkfdfjksdhffs;
+                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail3.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                lblPoskozeni.Text = Texts2.dsfhsdfjfhsdjhfsdfdfe;
+                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
+                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblDelkaPresNarazniky.Text = Texts2.dgfzursfkdjfhjfsds;
+                lblMilimetru2.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblOznaceni.Text = Texts2.fguzrfksjdhfjksdhfs;
+                lblDruh.Text = Texts2.sdghfzrfksdjfsdkfsd;
+                lblVyrobceModelu.Text = Texts2.sahgffkasjhjkhdasda;
+                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+                lblEpocha.Text = Texts2.sdhgfzrfksdfjsdkfhsd;
+                lblBarva.Text = Texts2.dsgfuzsjdfgdhfgsjd;
+                lblRokVyroby.Text = Texts2.dsfhkjsdfhsjdhfjksd;
+                lblMeritko.Text = Texts2.sdgfuirfkshdfhdjk;
+                lblDruhDekoderu.Text = Texts2.dghfdjkshfjksdkfsdh;
+                lblUchyceniSprahadel.Text = Texts2.sdghfuzrfksjdhfjsd;
+                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
+                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                chkDigital.Text = Texts2.dsfgzrksdfjsdksfh;
+                chkZvuk.Text = Texts2.sdhfgzrfjkasdhfjkd;
+                chkKourovyGenerator.Text = Texts2.sdfgrzfjksdfjksdsf;
+                chkOsvetleni.Text = Texts2.dshgfrufksdhjfsdh;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.InventoryNumberText;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.RecordNumberText;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
                 }
-                lblKatalogCislo.Text = Texts2.CatalogNumberText;
-                lblZeleznicniSprava.Text = Texts2.RailwayAdminText;
-                lblPoznamkaDetail.Text = Texts2.NoteText;
-                gbZiskano.Text = Texts2.AcquiredText;
-                lblDatumZiskani.Text = Texts2.DateText;
-                lblKdeZiskano.Text = Texts2.WhereText;
-                lblStavZiskano.Text = Texts2.ConditionText;
-                lblCenaZiskano.Text = Texts2.PricesText;
-                chkMimoSbirku.Text = Texts2.OutsideCollectionText;
-                chkNetisknout.Text = Texts2.DoNotPrintText;
-                chkUzavreno.Text = Texts2.ClosedText;
-                chkSmazano.Text = Texts2.DeletedText;
-                butCeny.Text = Texts2.PricesText;
-                butKopirovat.Text = Texts2.CopyText;
-                butUlozit.Text = Texts2.SaveText;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseText;
-                butZavrit.Text = Texts2.CloseText;
-                butPresunout.Text = Texts2.MoveText;
-                butFotografie.Text = Texts2.PhotosText;
-                butDokumenty.Text = Texts2.DocumentsText;
+                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+                lblZeleznicniSprava.Text = Texts2.sdkfhsdjfhjksdhfjs;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
             }
             catch
             {
@@ -1890,7 +1890,7 @@ namespace Zenrilin
             // more lines. Blank lines count too.
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.TrialLimitMessage, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             if (EditItemDetails(Texts2))
@@ -2136,7 +2136,7 @@ namespace Zenrilin
             // open them.
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.SaveFirstMessage, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm priceForm = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -2146,7 +2146,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.SaveFirstMessage, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -2166,7 +2166,7 @@ namespace Zenrilin
         {
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.TrialLimitMessage, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             chkSmazano.Checked = true;
@@ -2337,7 +2337,7 @@ namespace Zenrilin
                 // slot as it is.
                 if (!String.IsNullOrEmpty(RecordLines[slot]))
                 {
-                    if (System.Windows.Forms.MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageTitle, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel)
+                    if (System.Windows.Forms.MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel)
                     {
                         return;
                     }
@@ -2381,7 +2381,7 @@ namespace Zenrilin
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.ImageLoadError, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
         private void panel1_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)

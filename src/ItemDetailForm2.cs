@@ -203,15 +203,15 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += delegate (object sender, EventArgs e) { UpdateTextBoxTooltip(txtZiskanoStav); };
             txtZiskanoCena.TextChanged += delegate (object sender, EventArgs e)
                                           {
-                                              SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePriceTooltip);
+                                              SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
                                           };
             txtAktualniCena.TextChanged += delegate (object sender, EventArgs e)
                                            {
-                                               SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTooltip);
+                                               SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
                                            };
             txtProdejniCena.TextChanged += delegate (object sender, EventArgs e)
                                            {
-                                               SetLabeledTooltip(txtProdejniCena, Texts2.SellingPriceTooltip);
+                                               SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
                                            };
         }
         #endregion
@@ -1397,7 +1397,7 @@ namespace Zenrilin
             ContextMenuStrip buttonMenu = new ContextMenuStrip();
 
             ToolStripMenuItem unlockItem = new ToolStripMenuItem(
-                Texts2.UnlockMenuText
+                Texts2.dsfhjdfhjksdhfjksdhfjk
                 );
 
             // Images come from smallImageList by index, so reordering that list changes these
@@ -1413,15 +1413,15 @@ namespace Zenrilin
             ContextMenuStrip menuA = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemA = new ToolStripMenuItem(
-                Texts2.LoadImageMenuText
+                Texts2.dhfkerugkhdjhgfger
                 );
 
             ToolStripMenuItem removeItemA = new ToolStripMenuItem(
-                Texts2.RemoveImageMenuText
+                Texts2.dhfrfgkjshdjkhsdfk
                 );
 
             ToolStripMenuItem openItemA = new ToolStripMenuItem(
-                Texts2.OpenImageMenuText
+                Texts2.dhfkeruifhkdfdjkhjf
                 );
 
             loadItemA.Image = smallImageList.Images[53];
@@ -1455,15 +1455,15 @@ namespace Zenrilin
             ContextMenuStrip menuB = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemB = new ToolStripMenuItem(
-                Texts2.LoadImageMenuText
+                Texts2.dhfkerugkhdjhgfger
                 );
 
             ToolStripMenuItem removeItemB = new ToolStripMenuItem(
-                Texts2.RemoveImageMenuText
+                Texts2.dhfrfgkjshdjkhsdfk
                 );
 
             ToolStripMenuItem openItemB = new ToolStripMenuItem(
-                Texts2.OpenImageMenuText
+                Texts2.dhfkeruifhkdfdjkhjf
                 );
 
             loadItemB.Image = smallImageList.Images[53];
@@ -1499,15 +1499,15 @@ namespace Zenrilin
             ContextMenuStrip menuC = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemC = new ToolStripMenuItem(
-                Texts2.LoadImageMenuText
+                Texts2.dhfkerugkhdjhgfger
                 );
 
             ToolStripMenuItem removeItemC = new ToolStripMenuItem(
-                Texts2.RemoveImageMenuText
+                Texts2.dhfrfgkjshdjkhsdfk
                 );
 
             ToolStripMenuItem openItemC = new ToolStripMenuItem(
-                Texts2.OpenImageMenuText
+                Texts2.dhfkeruifhkdfdjkhjf
                 );
 
             loadItemC.Image = smallImageList.Images[53];
@@ -1541,15 +1541,15 @@ namespace Zenrilin
             ContextMenuStrip menuD = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemD = new ToolStripMenuItem(
-                Texts2.LoadImageMenuText
+                Texts2.dhfkerugkhdjhgfger
                 );
 
             ToolStripMenuItem removeItemD = new ToolStripMenuItem(
-                Texts2.RemoveImageMenuText
+                Texts2.dhfrfgkjshdjkhsdfk
                 );
 
             ToolStripMenuItem openItemD = new ToolStripMenuItem(
-                Texts2.OpenImageMenuText
+                Texts2.dhfkeruifhkdfdjkhjf
                 );
 
             loadItemD.Image = smallImageList.Images[53];
@@ -1735,8 +1735,8 @@ namespace Zenrilin
 
             AddCopyPasteContextMenu(
                 txtPoznamkaDetail,
-                Texts2.CopyMenuText,
-                Texts2.PasteMenuText
+                Texts2.dgfjksdhjkfhdjkf,
+                Texts2.dghfzrfgkjdhsfjkerw
                 );
 
             AddFullContextMenu(
@@ -1762,7 +1762,7 @@ namespace Zenrilin
 
             // The dated field maps to column 17 for library items and 20 otherwise, the same split
             // as in LoadRecord and SaveRecord.
-            if (ItemKey == LibraryKey)
+            if (ItemKey == TouristBadgeType)
             {
                 AddFullContextMenu(
                     txtDatovano,
@@ -1790,7 +1790,7 @@ namespace Zenrilin
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            if (ItemKey == LibraryKey)
+            if (ItemKey == TouristBadgeType)
             {
                 txtLic.Size = new Size(WideFieldWidth, 20);
 
@@ -1846,25 +1846,25 @@ namespace Zenrilin
         {
             ShowTextBoxError(
                 txtMisto,
-                Texts2.RequiredFieldMessage,
+                Texts2.dsfguierhfkjsdjk,
                 TextErrorProvider,
                 235
                 );
 
             ShowTextBoxError(
                 txtPopis,
-                Texts2.RequiredFieldMessage,
+                Texts2.dsfguierhfkjsdjk,
                 RequiredErrorProvider,
                 235
                 );
 
             // In library mode txtLic is required and widened. Otherwise the dated field is
             // required.
-            if (ItemKey == LibraryKey)
+            if (ItemKey == TouristBadgeType)
             {
                 ShowTextBoxError(
                     txtLic,
-                    Texts2.RequiredFieldMessage,
+                    Texts2.dsfguierhfkjsdjk,
                     NumberErrorProvider,
                     WideFieldWidth
                     );
@@ -1873,7 +1873,7 @@ namespace Zenrilin
             {
                 ShowTextBoxError(
                     txtDatovano,
-                    Texts2.RequiredFieldMessage,
+                    Texts2.dsfguierhfkjsdjk,
                     NumberErrorProvider,
                     235
                     );
@@ -1881,14 +1881,14 @@ namespace Zenrilin
 
             ShowTextBoxError(
                 txtEvidCislo,
-                Texts2.RequiredFieldMessage,
+                Texts2.dsfguierhfkjsdjk,
                 ComboErrorProvider,
                 235
                 );
 
             ShowTextBoxError(
                 txtKatalogCislo,
-                Texts2.RequiredFieldMessage,
+                Texts2.dsfguierhfkjsdjk,
                 GeneralErrorProvider,
                 235
                 );
@@ -2000,7 +2000,7 @@ namespace Zenrilin
                             txtPopis.Text = Convert.ToString(fields[18]).Replace(
                                 SemicolonMarker, ";");
 
-                            if (ItemKey == LibraryKey)
+                            if (ItemKey == TouristBadgeType)
                             {
                                 txtDatovano.Text = Convert.ToString(fields[17]).Replace(
                                     SemicolonMarker, ";");
@@ -2117,13 +2117,13 @@ namespace Zenrilin
 
                                 // The title gets its suffixes only after ApplyLocalization in the
                                 // Load handler has already reset Text.
-                                this.Text = this.Text + Texts2.SourceTitlePrefix +
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk +
                                     SourceNotes;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.ModifiedTitlePrefix +
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs +
                                     Convert.ToString(fields[56]);
                             }
 
@@ -2164,7 +2164,7 @@ namespace Zenrilin
             if (!UseFormattedCodes && !CheckLicense())
             {
                 MessageBox.Show(
-                    Texts2.LicenseInvalidMessage,
+                    Texts2.sgfuzrfksdfjhfke,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation
@@ -2217,7 +2217,7 @@ namespace Zenrilin
                     acquiredDay = dateZiskanoKdy.Value.Day.ToString();
                 }
 
-                if (ItemKey == LibraryKey)
+                if (ItemKey == TouristBadgeType)
                 {
                     libraryDated = txtDatovano.Text.Replace(";",
                         SemicolonMarker);
@@ -2529,79 +2529,79 @@ namespace Zenrilin
         {
             try
             {
-                if (ItemKey == LibraryKey)
+                if (ItemKey == TouristBadgeType)
                 {
                     // Knihovna
-                    this.Text = Texts2.LibraryTitle;
-                    lblRegion.Text = Texts2.LibraryRegionLabel;
-                    lblDatovano.Text = Texts2.LibraryDatedLabel;
-                    lblPopis.Text = Texts2.LibraryDescriptionLabel;
-                    lblLic.Text = Texts2.DescriptionLabel;
+                    this.Text = Texts2.kdjsfhguiskdhfjkdhfs;
+                    lblRegion.Text = Texts2.dsgfjrfksdhfsdjkf;
+                    lblDatovano.Text = Texts2.sdfgriksdfjdfhsdjfdf;
+                    lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblLic.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
                 }
                 else
                 {
                     // Sbírka
-                    this.Text = Texts2.CollectionTitle;
-                    lblRegion.Text = Texts2.RegionLabel;
-                    lblDatovano.Text = Texts2.DatedLabel;
-                    lblPopis.Text = Texts2.DescriptionLabel;
-                    lblLic.Text = Texts2.ObverseLabel;
+                    this.Text = Texts2.asfguzrfksjdhfjdfks;
+                    lblRegion.Text = Texts2.dfewrfjsdgfhdgfdghf;
+                    lblDatovano.Text = Texts2.sgdfrzfjsdfsdhgfsd;
+                    lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
                 }
 
-                gbLic.Text = Texts2.ObverseLabel;
-                gbRub.Text = Texts2.ReverseLabel;
-                gbDetail1.Text = Texts2.DetailLabel;
-                gbDetail2.Text = Texts2.DetailLabel;
-                gbZakladniInfo.Text = Texts2.BasicInfoLabel;
+                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                gbRub.Text = Texts2.djfherukfhsdhfsd;
+                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
 
-                lblMisto.Text = Texts2.PlaceLabel;
-                lblStat.Text = Texts2.CountryLabel;
-                lblMaterial.Text = Texts2.MaterialLabel;
-                lblVyska.Text = Texts2.HeightLabel;
-                lblMilimetruVyska.Text = Texts2.MillimetreLabel;
-                lblSirka.Text = Texts2.WidthLabel;
-                lblMilimetruSirka.Text = Texts2.MillimetreLabel;
-                lblHmotnost.Text = Texts2.WeightLabel;
-                lblGramu.Text = Texts2.GramLabel;
-                lblTvar.Text = Texts2.ShapeLabel;
-                lblRub.Text = Texts2.ReverseLabel;
-                lblAutor.Text = Texts2.AuthorLabel;
-                lblLiteratura.Text = Texts2.LiteratureLabel;
-                lblVyrobce.Text = Texts2.ManufacturerLabel;
-                lblVyrobenoKusu.Text = Texts2.MintageLabel;
-                lblCena.Text = Texts2.PriceLabel;
-                lblVzacnost.Text = Texts2.RarityLabel;
-                lblUlozeni.Text = Texts2.StorageLabel;
+                lblMisto.Text = Texts2.dshfguzrfsjdfjhdfsjk;
+                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                lblVyska.Text = Texts2.dfguzrfsjkdfhjksdhfsjkd;
+                lblMilimetruVyska.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblSirka.Text = Texts2.sdfgrjkfhsdfjhdkfjhsd;
+                lblMilimetruSirka.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
+                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
+                lblTvar.Text = Texts2.hfkrjsfhdhfgsdjkfhdjfs;
+                lblRub.Text = Texts2.djfherukfhsdhfsd;
+                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
+                lblVyrobenoKusu.Text = Texts2.dsfgrzfjksdfjhdfksdsf;
+                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
+                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
 
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.RegistrationNumberLabel;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.RecordNumberLabel;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
                 }
 
-                lblKatalogCislo.Text = Texts2.CatalogueNumberLabel;
-                lblPoznamkaDetail.Text = Texts2.NoteLabel;
-                gbZiskano.Text = Texts2.AcquiredLabel;
-                lblDatumZiskani.Text = Texts2.DateLabel;
-                lblKdeZiskano.Text = Texts2.WhereLabel;
-                lblStavZiskano.Text = Texts2.ConditionLabel;
-                lblCenaZiskano.Text = Texts2.PricesLabel;
+                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
 
-                chkMimoSbirku.Text = Texts2.OutsideCollectionLabel;
-                chkNetisknout.Text = Texts2.DoNotPrintLabel;
-                chkUzavreno.Text = Texts2.ClosedLabel;
-                chkSmazano.Text = Texts2.DeletedLabel;
-                butKopirovat.Text = Texts2.CopyButtonText;
-                butUlozit.Text = Texts2.SaveButtonText;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseButtonText;
-                butZavrit.Text = Texts2.CloseButtonText;
-                butPresunout.Text = Texts2.MoveButtonText;
-                butCeny.Text = Texts2.PricesLabel;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
 
-                butFotografie.Text = Texts2.PhotosButtonText;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
             }
             catch
             {
@@ -2658,7 +2658,7 @@ namespace Zenrilin
             OpenFileDialog openDialog = new OpenFileDialog();
             openDialog.Filter = string.Format(
                 "{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-                Texts2.ImageFilterName
+                Texts2.sdfjksfhdsjkfhjkd
             );
             openDialog.FilterIndex = 1;
             openDialog.Multiselect = false;
@@ -2760,7 +2760,7 @@ namespace Zenrilin
             if (UseFormattedCodes && CountAllRecords() > 49)
             {
                 MessageBox.Show(
-                    Texts2.RecordLimitMessage,
+                    Texts2.fdghtuighskhgkrtjgre,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Asterisk
@@ -3425,7 +3425,7 @@ namespace Zenrilin
             if (PageSize == 0)
             {
                 MessageBox.Show(
-                    Texts2.SaveRecordFirstMessage,
+                    Texts2.sdfgrzfsjkdfhsdhsfjd,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation
@@ -3458,7 +3458,7 @@ namespace Zenrilin
             if (UseFormattedCodes && CountAllRecords() > 49)
             {
                 MessageBox.Show(
-                    Texts2.RecordLimitMessage,
+                    Texts2.fdghtuighskhgkrtjgre,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Asterisk
@@ -3733,7 +3733,7 @@ namespace Zenrilin
             if (PageSize == 0)
             {
                 MessageBox.Show(
-                    Texts2.SaveRecordFirstMessage,
+                    Texts2.sdfgrzfsjkdfhsdhsfjd,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation
@@ -3789,8 +3789,8 @@ namespace Zenrilin
                 // Replacing an existing image needs confirmation, and Cancel leaves it as it was.
                 if (!string.IsNullOrEmpty(RecordLines[imageIndex])
                     && MessageBox.Show(
-                    Texts2.ReplaceImageQuestion,
-                    Texts2.ReplaceImageTitle,
+                    Texts2.dsfhruieshdfhsdsdjkf,
+                    Texts2.dsfhsdkhsdfskdhfgdf,
                     MessageBoxButtons.OKCancel,
                     MessageBoxIcon.Question
                     ) == DialogResult.Cancel)
@@ -3868,7 +3868,7 @@ namespace Zenrilin
             catch
             {
                 MessageBox.Show(
-                    Texts2.ImageDropErrorMessage,
+                    Texts2.fgsdjfgjdgrfwejf,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Hand
