@@ -1513,9 +1513,9 @@ namespace Zenrilin
             this.txtHolotyp.TextChanged += new EventHandler((s, ev) => UpdateTextBoxTooltip(this.txtHolotyp));
             this.txtZiskanoKde.TextChanged += new EventHandler((s, ev) => UpdateTextBoxTooltip(this.txtZiskanoKde));
             this.txtZiskanoStav.TextChanged += new EventHandler((s, ev) => UpdateTextBoxTooltip(this.txtZiskanoStav));
-            this.txtZiskanoCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtZiskanoCena, Texts2.AcquiredPriceTip));
-            this.txtAktualniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtAktualniCena, Texts2.CurrentPriceTip));
-            this.txtProdejniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtProdejniCena, Texts2.SellingPriceTip));
+            this.txtZiskanoCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtZiskanoCena, Texts2.djfhgerufksdhfjde));
+            this.txtAktualniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtAktualniCena, Texts2.eghfuzgsddfgje));
+            this.txtProdejniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf));
         }
         #endregion
         
@@ -1541,16 +1541,16 @@ namespace Zenrilin
             // The buttons group gets an unlock menu. The five photo slots get attach, remove and
             // open menus. Each menu is shared by the picture box and its empty placeholder.
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(this.Texts2.UnlockMenuText);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(this.Texts2.dsfhjdfhjksdhfjksdhfjk);
             unlockItem.Image = this.smallImageList.Images[34];
             unlockItem.Click += new EventHandler(this.UnlockMenuItem_Click);
             buttonsMenu.Items.Add(unlockItem);
             this.gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip photoMenu1 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem1 = new ToolStripMenuItem(this.Texts2.AttachPhotoMenuText);
-            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(this.Texts2.RemovePhotoMenuText);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(this.Texts2.OpenPhotoMenuText);
+            ToolStripMenuItem attachItem1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
 
             attachItem1.Image = this.smallImageList.Images[53];
             removeItem1.Image = this.smallImageList.Images[19];
@@ -1567,9 +1567,9 @@ namespace Zenrilin
             this.prazdnyObrazek1.ContextMenuStrip = photoMenu1;
 
             ContextMenuStrip photoMenu2 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem2 = new ToolStripMenuItem(this.Texts2.AttachPhotoMenuText);
-            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(this.Texts2.RemovePhotoMenuText);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(this.Texts2.OpenPhotoMenuText);
+            ToolStripMenuItem attachItem2 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
 
             attachItem2.Image = this.smallImageList.Images[53];
             removeItem2.Image = this.smallImageList.Images[19];
@@ -1586,9 +1586,9 @@ namespace Zenrilin
             this.prazdnyObrazek2.ContextMenuStrip = photoMenu2;
 
             ContextMenuStrip photoMenu3 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem3 = new ToolStripMenuItem(this.Texts2.AttachPhotoMenuText);
-            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(this.Texts2.RemovePhotoMenuText);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(this.Texts2.OpenPhotoMenuText);
+            ToolStripMenuItem attachItem3 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
 
             attachItem3.Image = this.smallImageList.Images[53];
             removeItem3.Image = this.smallImageList.Images[19];
@@ -1605,9 +1605,9 @@ namespace Zenrilin
             this.prazdnyObrazek3.ContextMenuStrip = photoMenu3;
 
             ContextMenuStrip photoMenu4 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem4 = new ToolStripMenuItem(this.Texts2.AttachPhotoMenuText);
-            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(this.Texts2.RemovePhotoMenuText);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(this.Texts2.OpenPhotoMenuText);
+            ToolStripMenuItem attachItem4 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
 
             attachItem4.Image = this.smallImageList.Images[53];
             removeItem4.Image = this.smallImageList.Images[19];
@@ -1624,9 +1624,9 @@ namespace Zenrilin
             this.prazdnyObrazek4.ContextMenuStrip = photoMenu4;
 
             ContextMenuStrip photoMenu5 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem5 = new ToolStripMenuItem(this.Texts2.AttachPhotoMenuText);
-            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(this.Texts2.RemovePhotoMenuText);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(this.Texts2.OpenPhotoMenuText);
+            ToolStripMenuItem attachItem5 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
 
             attachItem5.Image = this.smallImageList.Images[53];
             removeItem5.Image = this.smallImageList.Images[19];
@@ -1671,7 +1671,7 @@ namespace Zenrilin
             this.AddFullContextMenu(this.txtAktualniCena, 39, this.Texts2, this.UseFormattedCodes);
             this.AddFullContextMenu(this.txtProdejniCena, 40, this.Texts2, this.UseFormattedCodes);
 
-            this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.CopyMenuText, this.Texts2.PasteMenuText);
+            this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.dgfjksdhjkfhdjkf, this.Texts2.dghfzrfgkjdhsfjkerw);
             this.AddFullContextMenu(this.txtZiskanoKde, 46, this.Texts2, this.UseFormattedCodes);
             this.AddFullContextMenu(this.txtZiskanoCena, 48, this.Texts2, this.UseFormattedCodes);
             this.AddFullContextMenu(this.txtZiskanoStav, 47, this.Texts2, this.UseFormattedCodes);
@@ -1728,11 +1728,11 @@ namespace Zenrilin
 
         private void ValidateUniqueFields()
         {
-            this.ShowTextBoxError(this.txtNazev, this.Texts2.UniqueFieldMessage, this.TextErrorProvider, WideFieldWidth);
-            this.ShowTextBoxError(this.txtRod, this.Texts2.UniqueFieldMessage, this.RequiredErrorProvider, GenusFieldWidth);
-            this.ShowTextBoxError(this.txtDruh, this.Texts2.UniqueFieldMessage, this.NumberErrorProvider, SpeciesFieldWidth);
-            this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.UniqueFieldMessage, this.ComboErrorProvider, RecordNumberFieldWidth);
-            this.ShowTextBoxError(this.txtHolotyp, this.Texts2.UniqueFieldMessage, this.GeneralErrorProvider, HolotypeFieldWidth);
+            this.ShowTextBoxError(this.txtNazev, this.Texts2.dsfguierhfkjsdjk, this.TextErrorProvider, WideFieldWidth);
+            this.ShowTextBoxError(this.txtRod, this.Texts2.dsfguierhfkjsdjk, this.RequiredErrorProvider, GenusFieldWidth);
+            this.ShowTextBoxError(this.txtDruh, this.Texts2.dsfguierhfkjsdjk, this.NumberErrorProvider, SpeciesFieldWidth);
+            this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.dsfguierhfkjsdjk, this.ComboErrorProvider, RecordNumberFieldWidth);
+            this.ShowTextBoxError(this.txtHolotyp, this.Texts2.dsfguierhfkjsdjk, this.GeneralErrorProvider, HolotypeFieldWidth);
         }
 
         private void UniqueField_TextChanged(object sender, EventArgs e)
@@ -1879,11 +1879,11 @@ namespace Zenrilin
                             if (string.IsNullOrEmpty(Convert.ToString(fields[55])) == false)
                             {
                                 this.SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + this.Texts2.CreatedCaption + this.SourceNotes;
+                                this.Text = this.Text + this.Texts2.dhferuihkdhjksdhfk + this.SourceNotes;
                             }
                             if (string.IsNullOrEmpty(Convert.ToString(fields[56])) == false)
                             {
-                                this.Text = this.Text + this.Texts2.ModifiedCaption + Convert.ToString(fields[56]);
+                                this.Text = this.Text + this.Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
                             }
                             // Field 57 has its own try, so a line with fewer fields still loads.
                             // Only the "do not print" flag is lost when that field is missing.
@@ -1917,7 +1917,7 @@ namespace Zenrilin
             if (this.UseFormattedCodes == false && this.CheckLicense() == false)
             {
                 //možná změnil hardware
-                MessageBox.Show(this.Texts2.LicenseInvalidMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this.Texts2.sgfuzrfksdfjhfke, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
             }
@@ -2231,7 +2231,7 @@ namespace Zenrilin
                 {
                     OpenFileDialog dialog1 = new OpenFileDialog();
 
-                    dialog1.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.ImageFilterName);
+                    dialog1.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.sdfjksfhdsjkfhjkd);
                     dialog1.FilterIndex = 1;
                     dialog1.Multiselect = false;        //nesmí vybrat více obrázků najednou
 
@@ -2620,83 +2620,83 @@ namespace Zenrilin
             {
                 if (this.ItemKey == MusclesCategory)
                 {
-                    this.Text = this.Texts2.MusclesTitle;
+                    this.Text = this.Texts2.sdhfgerzkshdjdfshdf;
                 }
 
                 if (this.ItemKey == LeatherCategory)
                 {
-                    this.Text = this.Texts2.LeatherTitle;
+                    this.Text = this.Texts2.sdfgzrfskdjjdhfjksd;
                 }
 
-                this.gbFotografie1.Text = this.Texts2.PhotoCaption;
-                this.gbFotografie2.Text = this.Texts2.PhotoCaption;
+                this.gbFotografie1.Text = this.Texts2.hdgferzfkajsdhdfjf;
+                this.gbFotografie2.Text = this.Texts2.hdgferzfkajsdhdfjf;
 
-                this.gbDetail1.Text = this.Texts2.DetailCaption;
-                this.gbDetail2.Text = this.Texts2.DetailCaption;
-                this.gbDetail3.Text = this.Texts2.DetailCaption;
+                this.gbDetail1.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
+                this.gbDetail2.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
+                this.gbDetail3.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
 
-                this.gbZakladniInfo.Text = this.Texts2.BasicInfoCaption;
-                this.lblNazev.Text = this.Texts2.NameLabel;
-                this.lblRad.Text = this.Texts2.OrderLabel;
-                this.lblCena.Text = this.Texts2.PriceLabel;
-                this.lblTrida.Text = this.Texts2.ClassLabel;
-                this.lblRozmery.Text = this.Texts2.DimensionsLabel;
-                this.lblMilimetru.Text = this.Texts2.MillimetersLabel;
-                this.lblRod.Text = this.Texts2.GenusLabel;
-                this.lblDruh.Text = this.Texts2.SpeciesLabel;
-                this.lblPodDruh.Text = this.Texts2.SubspeciesLabel;
-                this.lblLiteratura.Text = this.Texts2.LiteratureLabel;
-                this.lblPredpoklad.Text = this.Texts2.AssumptionLabel;
-                this.lblLokalita.Text = this.Texts2.LocalityLabel;
-                this.lblVzacnost.Text = this.Texts2.RarityLabel;
-                this.lblRegion.Text = this.Texts2.RegionLabel;
-                this.lblStat.Text = this.Texts2.CountryLabel;
-                this.lblMisto.Text = this.Texts2.PlaceLabel;
-                this.lblGPS.Text = this.Texts2.GpsLabel;
-                this.lblCeled.Text = this.Texts2.FamilyLabel;
+                this.gbZakladniInfo.Text = this.Texts2.hfgeiruhkdfjkdhfs;
+                this.lblNazev.Text = this.Texts2.dfgusjdfhjksdhfjksd;
+                this.lblRad.Text = this.Texts2.sdjfgruiksdfjdhfksjdf;
+                this.lblCena.Text = this.Texts2.dsfhjhfwhdjkfhsdj;
+                this.lblTrida.Text = this.Texts2.dshfguzrskdhfjksdfhs;
+                this.lblRozmery.Text = this.Texts2.dhfgerifhsdfjkdhfw;
+                this.lblMilimetru.Text = this.Texts2.dhfjskdhfjkdfjkdhfj;
+                this.lblRod.Text = this.Texts2.jhsdgfuzskdjfhsdkjhf;
+                this.lblDruh.Text = this.Texts2.hfgzersfkdhfjkfshd;
+                this.lblPodDruh.Text = this.Texts2.dhfgriksdhfjksdsf;
+                this.lblLiteratura.Text = this.Texts2.fdhgfhdskfrgkhsdfd;
+                this.lblPredpoklad.Text = this.Texts2.dshfguzfskdhfjdhfsjkdh;
+                this.lblLokalita.Text = this.Texts2.dsfgrzskdjfdfhddfds;
+                this.lblVzacnost.Text = this.Texts2.dsfhguikdhjkdfhgd;
+                this.lblRegion.Text = this.Texts2.dfewrfjsdgfhdgfdghf;
+                this.lblStat.Text = this.Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                this.lblMisto.Text = this.Texts2.dshfguzrfsjdfjhdfsjk;
+                this.lblGPS.Text = this.Texts2.dsfgrskdjhfdhkfshdj;
+                this.lblCeled.Text = this.Texts2.dsfguzrtksdhgdfjghdjkf;
                 if (this.ShowImages == true)
                 {
-                    this.lblEvidCislo.Text = this.Texts2.CatalogNumberLabel;
+                    this.lblEvidCislo.Text = this.Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    this.lblEvidCislo.Text = this.Texts2.RecordNumberLabel;
+                    this.lblEvidCislo.Text = this.Texts2.dgfuzrfskjdhfjdkd;
                 }
-                this.lblUlozeni.Text = this.Texts2.StorageLabel;
-                this.lblHolotyp.Text = this.Texts2.HolotypeLabel;
-                this.lblPopis.Text = this.Texts2.DescriptionLabel;
-                this.lblBarva.Text = this.Texts2.ColorLabel;
-                this.lblNalezl.Text = this.Texts2.FinderLabel;
-                this.lblHmotnost.Text = this.Texts2.WeightLabel;
-                this.lblGramu.Text = this.Texts2.GramsLabel;
+                this.lblUlozeni.Text = this.Texts2.dsfgruiskdjfhjdfsdzd;
+                this.lblHolotyp.Text = this.Texts2.dsgfuskdjhfjsdfsd;
+                this.lblPopis.Text = this.Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                this.lblBarva.Text = this.Texts2.dsgfuzsjdfgdhfgsjd;
+                this.lblNalezl.Text = this.Texts2.dsfgrufksdfjdsfdhds;
+                this.lblHmotnost.Text = this.Texts2.dghfrifukhsdfhsdkjfhs;
+                this.lblGramu.Text = this.Texts2.refjksdfhjkghfkhfjk;
 
-                this.lblRad.Text = this.Texts2.ShellOrderLabel;
-                this.lblCeled.Text = this.Texts2.ShellFamilyLabel;
-                this.lblBarva.Text = this.Texts2.ShellColorLabel;
+                this.lblRad.Text = this.Texts2.sdjfgruiksdfjdhfksjdf;
+                this.lblCeled.Text = this.Texts2.dsfguzrtksdhgdfjghdjkf;
+                this.lblBarva.Text = this.Texts2.dsgfuzsjdfgdhfgsjd;
 
-                this.lblPoznamkaDetail.Text = this.Texts2.NoteLabel;
+                this.lblPoznamkaDetail.Text = this.Texts2.sdfgrzfskdhfjdhdf;
 
-                this.gbZiskano.Text = this.Texts2.AcquiredCaption;
-                this.lblDatumZiskani.Text = this.Texts2.DateLabel;
-                this.lblKdeZiskano.Text = this.Texts2.WhereLabel;
-                this.lblStavZiskano.Text = this.Texts2.ConditionLabel;
-                this.lblCenaZiskano.Text = this.Texts2.PricesLabel;
+                this.gbZiskano.Text = this.Texts2.djfguzrfskdfshdjfs;
+                this.lblDatumZiskani.Text = this.Texts2.fjdghfhgkdshfhgd;
+                this.lblKdeZiskano.Text = this.Texts2.dgfrifskdfjhsdkfjd;
+                this.lblStavZiskano.Text = this.Texts2.dshgrusdklfjklsdjfs;
+                this.lblCenaZiskano.Text = this.Texts2.fdhdjkhkjdfgrkje;
 
-                this.chkMimoSbirku.Text = this.Texts2.OutsideCollectionText;
-                this.chkNetisknout.Text = this.Texts2.DoNotPrintText;
-                this.chkUzavreno.Text = this.Texts2.ClosedText;
-                this.chkSmazano.Text = this.Texts2.DeletedText;
+                this.chkMimoSbirku.Text = this.Texts2.defgzsdfjkhfkjefh;
+                this.chkNetisknout.Text = this.Texts2.dsgfuzfuikshdkjfsd;
+                this.chkUzavreno.Text = this.Texts2.dgfuzskdjhfsjkdhfs;
+                this.chkSmazano.Text = this.Texts2.dsfgezfskjdfjkdfdsf;
 
-                this.butCeny.Text = this.Texts2.PricesLabel;
-                this.butKopirovat.Text = this.Texts2.CopyButtonText;
-                this.butUlozit.Text = this.Texts2.SaveButtonText;
-                this.butUlozitAZavrit.Text = this.Texts2.SaveAndCloseButtonText;
-                this.butZavrit.Text = this.Texts2.CloseButtonText;
-                this.butPresunout.Text = this.Texts2.MoveButtonText;
-                this.butFotografie.Text = this.Texts2.PhotosButtonText;
-                this.butDokumenty.Text = this.Texts2.DocumentsButtonText;
+                this.butCeny.Text = this.Texts2.fdhdjkhkjdfgrkje;
+                this.butKopirovat.Text = this.Texts2.sdfguzefjkasfhsdgfh;
+                this.butUlozit.Text = this.Texts2.sdhgfuzerfskdhfjsdhf;
+                this.butUlozitAZavrit.Text = this.Texts2.sdgfuzrfksdfjsdfhsd;
+                this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
+                this.butPresunout.Text = this.Texts2.dshfgerzfjksdfhjsdkf;
+                this.butFotografie.Text = this.Texts2.dsgfurfksdfjksdhdf;
+                this.butDokumenty.Text = this.Texts2.djshgukshdjfhddsfdhg;
 
-                this.chkVlastni.Text = this.Texts2.OwnText;
+                this.chkVlastni.Text = this.Texts2.sdfgrfkhsdfhdkfhsdf;
 
             }
             catch
@@ -2739,7 +2739,7 @@ namespace Zenrilin
             // it.
             if (this.UseFormattedCodes == true && this.CountOtherRecords() > 49)
             {
-                MessageBox.Show(this.Texts2.DemoLimitMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this.Texts2.fdghtuighskhgkrtjgre, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -3035,7 +3035,7 @@ namespace Zenrilin
             // before they can be used.
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.SaveRecordFirstMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
@@ -3050,7 +3050,7 @@ namespace Zenrilin
         {
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.SaveRecordFirstMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
@@ -3071,7 +3071,7 @@ namespace Zenrilin
         {
             if (this.UseFormattedCodes == true && this.CountOtherRecords() > 49)
             {
-                MessageBox.Show(this.Texts2.DemoLimitMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this.Texts2.fdghtuighskhgkrtjgre, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
             {
@@ -3269,7 +3269,7 @@ namespace Zenrilin
                 }
                 else if (string.IsNullOrEmpty(this.RecordLines[pictureIndex]) == false)
                 {
-                    if (MessageBox.Show(this.Texts2.ReplacePhotoQuestion, this.Texts2.ReplacePhotoCaption, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(this.Texts2.dsfhruieshdfhsdsdjkf, this.Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -3326,7 +3326,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(this.Texts2.PhotoLoadErrorMessage, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

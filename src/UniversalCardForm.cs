@@ -117,9 +117,9 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += new EventHandler((object s, EventArgs ev) => { UpdateTextBoxTooltip(txtZiskanoStav); });
             // The three price boxes use a labelled tooltip, which adds a hint saying which price
             // the number is.
-            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.AcquiredPriceHint); });
-            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceHint); });
-            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SalePriceHint); });
+            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); });
+            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); });
+            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); });
             #endregion
         }
         #endregion
@@ -150,7 +150,7 @@ namespace Zenrilin
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
 
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.UnlockMenuText);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
             // Icons are taken by position in smallImageList, so reordering the image list changes
             // these icons.
             unlockItem.Image = smallImageList.Images[34];
@@ -160,9 +160,9 @@ namespace Zenrilin
             gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip image1Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage1Item = new ToolStripMenuItem(Texts2.LoadImageMenuText);
-            ToolStripMenuItem removeImage1Item = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            ToolStripMenuItem openImage1Item = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+            ToolStripMenuItem loadImage1Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeImage1Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openImage1Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             loadImage1Item.Image = smallImageList.Images[53];
             removeImage1Item.Image = smallImageList.Images[19];
             openImage1Item.Image = smallImageList.Images[54];
@@ -181,9 +181,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip image2Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage2Item = new ToolStripMenuItem(Texts2.LoadImageMenuText);
-            ToolStripMenuItem removeImage2Item = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            ToolStripMenuItem openImage2Item = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+            ToolStripMenuItem loadImage2Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeImage2Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openImage2Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             loadImage2Item.Image = smallImageList.Images[53];
             removeImage2Item.Image = smallImageList.Images[19];
             openImage2Item.Image = smallImageList.Images[54];
@@ -199,9 +199,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip image3Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage3Item = new ToolStripMenuItem(Texts2.LoadImageMenuText);
-            ToolStripMenuItem removeImage3Item = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            ToolStripMenuItem openImage3Item = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+            ToolStripMenuItem loadImage3Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeImage3Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openImage3Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             loadImage3Item.Image = smallImageList.Images[53];
             removeImage3Item.Image = smallImageList.Images[19];
             openImage3Item.Image = smallImageList.Images[54];
@@ -217,9 +217,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip image4Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage4Item = new ToolStripMenuItem(Texts2.LoadImageMenuText);
-            ToolStripMenuItem removeImage4Item = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            ToolStripMenuItem openImage4Item = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+            ToolStripMenuItem loadImage4Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeImage4Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openImage4Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             loadImage4Item.Image = smallImageList.Images[53];
             removeImage4Item.Image = smallImageList.Images[19];
             openImage4Item.Image = smallImageList.Images[54];
@@ -255,7 +255,7 @@ namespace Zenrilin
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note box gets only copy and paste, because its full text is kept in a separate
             // file rather than in a record field.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenuText, Texts2.PasteMenuText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -286,7 +286,7 @@ namespace Zenrilin
 
             
             butNastaveni.Image = smallImageList.Images[50];
-            ToolTips.SetToolTip(butNastaveni, Texts2.ColumnSettingsHint);
+            ToolTips.SetToolTip(butNastaveni, Texts2.sdfdfgrzsdjkjfhdsd);
 
 
 
@@ -330,7 +330,7 @@ namespace Zenrilin
 
             // Column labels can only be changed on a card of the default type. A card that already
             // uses a named label set hides the settings button.
-            if (PendingEntry != Texts2.DefaultEntryName)
+            if (PendingEntry != Texts2.dsvbdfsjgsdgfsdffsdhd)
             {
                 butNastaveni.Visible = false;
             }
@@ -356,10 +356,10 @@ namespace Zenrilin
             width3 =  gbZakladniInfo.Size.Width - 96;
             // The registration box is narrower, so it gets a larger offset: 649 - 411 = 238.
             widthEvid = gbZakladniInfo.Size.Width - 411;
-            ShowTextBoxError(txtPolozka1, Texts2.RequiredFieldText, TextErrorProvider, width1, null);
-            ShowTextBoxError(txtPolozka2, Texts2.RequiredFieldText, RequiredErrorProvider, width2, null);
-            ShowTextBoxError(txtPolozka3, Texts2.RequiredFieldText, NumberErrorProvider, width3, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.RequiredFieldText, ComboErrorProvider, widthEvid, null);
+            ShowTextBoxError(txtPolozka1, Texts2.dsfguierhfkjsdjk, TextErrorProvider, width1, null);
+            ShowTextBoxError(txtPolozka2, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, width2, null);
+            ShowTextBoxError(txtPolozka3, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, width3, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, widthEvid, null);
         }
         private void RequiredField_TextChanged(object sender, EventArgs e)
         {
@@ -486,12 +486,12 @@ namespace Zenrilin
                                 // Field 55 holds the creation date of the record. It is kept in
                                 // SourceNotes so that later saves write it back unchanged.
                                 SourceNotes = System.Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.CreatedCaption + SourceNotes;
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                                 
                             }
 
                             if (!string.IsNullOrEmpty(System.Convert.ToString(fields[56])))
-                                this.Text = this.Text + Texts2.ChangedCaption + System.Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + System.Convert.ToString(fields[56]);
                             // Lines with fewer than 58 fields throw here. The error is swallowed
                             // so that such lines still load.
                             try
@@ -734,7 +734,7 @@ namespace Zenrilin
             {
                 if (CheckLicense() == false)
                 {
-                    MessageBox.Show(Texts2.LicenseInvalidMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     DialogResult = DialogResult.Cancel;
                     this.Close();
                     return;
@@ -991,13 +991,13 @@ namespace Zenrilin
         {
             try
             {
-                gbLicPredmet.Text = Texts2.ObverseCaption;
-                gbRubPredmet.Text = Texts2.ReverseCaption;
-                gbDetail1.Text = Texts2.DetailCaption;
-                gbDetail2.Text = Texts2.DetailCaption;
-                gbZakladniInfo.Text = Texts2.BasicInfoCaption;
+                gbLicPredmet.Text = Texts2.dgfzerfsdjhfjksdf;
+                gbRubPredmet.Text = Texts2.djfherukfhsdhfsd;
+                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
                 
-                if (PendingEntry != Texts2.DefaultEntryName)
+                if (PendingEntry != Texts2.dsvbdfsjgsdgfsdffsdhd)
                 {
                     StreamReader velkyStream = new StreamReader(AppFolder + "\\\\Nastaveni\\\\NastaveniUniverzalniA.ptr");
                     string zavedeni = "";
@@ -1039,45 +1039,45 @@ namespace Zenrilin
                 }
                 else
                 {
-                    this.Text = this.Text.Replace(PendingImagePath, Texts2.UniversalCardCaption);
-                    lblPopis1.Text = Texts2.DescriptionCaption + "1";
-                    lblPopis2.Text = Texts2.DescriptionCaption + "2";
-                    lblPopis3.Text = Texts2.DescriptionCaption + "3";
-                    lblPopis4.Text = Texts2.DescriptionCaption + "4";
-                    lblPopis5.Text = Texts2.DescriptionCaption + "5";
-                    lblPopis6.Text = Texts2.DescriptionCaption + "6";
-                    lblPopis7.Text = Texts2.DescriptionCaption + "7";
-                    lblPopis8.Text = Texts2.DescriptionCaption + "8";
-                    lblPopis9.Text = Texts2.DescriptionCaption + "9";
-                    lblPopis10.Text = Texts2.DescriptionCaption + "10";
+                    this.Text = this.Text.Replace(PendingImagePath, Texts2.sdjfhrgfjkshdhfdjkhf);
+                    lblPopis1.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "1";
+                    lblPopis2.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "2";
+                    lblPopis3.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "3";
+                    lblPopis4.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "4";
+                    lblPopis5.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "5";
+                    lblPopis6.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "6";
+                    lblPopis7.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "7";
+                    lblPopis8.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "8";
+                    lblPopis9.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "9";
+                    lblPopis10.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "10";
                    
                 }
                 // The same field 35 is labelled as a catalogue number or a registration number,
                 // depending on ShowImages.
                 if (ShowImages == true)
-                    lblEvidCislo.Text = Texts2.CatalogNumberCaption;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 else
-                    lblEvidCislo.Text = Texts2.RegistrationNumberCaption;
-                lblUlozeni.Text = Texts2.StorageCaption;
-                lblPoznamkaDetail.Text = Texts2.NoteCaption;
-                gbZiskano.Text = Texts2.AcquiredCaption;
-                lblDatumZiskani.Text = Texts2.DateCaption;
-                lblKdeZiskano.Text = Texts2.WhereCaption;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
 
-                lblStavZiskano.Text = Texts2.ConditionCaption;
-                lblCenaZiskano.Text = Texts2.PricesCaption;
-                chkMimoSbirku.Text = Texts2.OutsideCollectionCaption;
-                chkNetisknout.Text = Texts2.DoNotPrintCaption;
-                chkUzavreno.Text = Texts2.ClosedCaption;
-                chkSmazano.Text = Texts2.DeletedCaption;
-                butKopirovat.Text = Texts2.CopyCaption;
-                butUlozit.Text = Texts2.SaveCaption;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseCaption;
-                butZavrit.Text = Texts2.CloseCaption;
-                butPresunout.Text = Texts2.MoveCaption;
-                butFotografie.Text = Texts2.PhotosCaption;
-                butDokumenty.Text = Texts2.DocumentsCaption;
-                butCeny.Text = Texts2.PricesCaption;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
                
 
             }
@@ -1182,7 +1182,7 @@ namespace Zenrilin
                                 }
                 }
                 OpenFileDialog dialog = new OpenFileDialog();
-                dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImageFilterName);
+                dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
                 dialog.FilterIndex = 1;
                 dialog.Multiselect = false;
                 if (dialog.ShowDialog() == DialogResult.OK)
@@ -1276,7 +1276,7 @@ namespace Zenrilin
             if (UseFormattedCodes == true)
                 if (CountCatalogLines() > 49)
                 {
-                    MessageBox.Show(Texts2.DemoLimitMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                    MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     return;
                 }
             // After new item details are accepted, PageSize 0 makes the next save append a new
@@ -1486,7 +1486,7 @@ namespace Zenrilin
         {
             bool isKnown = false;
             string[] knownCodes = null;
-            knownCodes = Texts2.KnownCodes.Split(new char[] { ';' });
+            knownCodes = Texts2.jfherukfgkjhfjkdf.Split(new char[] { ';' });
             foreach (string knownCode in knownCodes)
             {
                 if (code == knownCode)
@@ -1504,7 +1504,7 @@ namespace Zenrilin
             // to.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveItemFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm priceEditor = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -1524,7 +1524,7 @@ namespace Zenrilin
             if (UseFormattedCodes == true)
                 if (CountCatalogLines() > 49)
                 {
-                    MessageBox.Show(Texts2.DemoLimitMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                    MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                     return;
                 }
             chkSmazano.Checked = true;
@@ -1677,7 +1677,7 @@ namespace Zenrilin
             // Photos are stored per record number, so the card must be saved first.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveItemFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -1722,7 +1722,7 @@ namespace Zenrilin
                     return;
                 // Replacing an existing picture needs confirmation. Cancel leaves the slot
                 // unchanged.
-                if ((!string.IsNullOrEmpty(RecordLines[imageIndex]))&&(MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel))
+                if ((!string.IsNullOrEmpty(RecordLines[imageIndex]))&&(MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel))
                     return;
                 if (droppedFiles != null)
                 {
@@ -1758,7 +1758,7 @@ namespace Zenrilin
             {
                 // Any failure, including unreadable drop data, ends with one message. The slot is
                 // left as it was.
-                MessageBox.Show(Texts2.DropFailedMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 
             }
 

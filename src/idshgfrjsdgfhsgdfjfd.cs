@@ -198,15 +198,15 @@ namespace Zenrilin
 			// The three price boxes get a fixed hint in their tooltip instead of their own text.
 			txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtZiskanoCena, Texts2.AcquiredPriceHint);
+				SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
 			};
 			txtAktualniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceHint);
+				SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
 			};
 			txtProdejniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtProdejniCena, Texts2.SalePriceHint);
+				SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
 			};
 		}
 		
@@ -233,15 +233,15 @@ namespace Zenrilin
 		private void CreateContextMenus()
 		{
 			ContextMenuStrip contextMenuStripStav = new ContextMenuStrip();
-			ToolStripMenuItem xyZpetVraceni = new ToolStripMenuItem(Texts2.RestoreEditingMenu);
+			ToolStripMenuItem xyZpetVraceni = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
 			xyZpetVraceni.Image = this.smallImageList.Images[34];
 			xyZpetVraceni.Click += new System.EventHandler(this.RestoreEditing_Click);
 			contextMenuStripStav.Items.Add(xyZpetVraceni);
 			this.gbButtny.ContextMenuStrip = contextMenuStripStav;
 			ContextMenuStrip contextMenuStripObrazek1 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuPrvni = new ToolStripMenuItem(Texts2.ImagePreviewMenu);
-			ToolStripMenuItem xySmazatObrazkuPrvni = new ToolStripMenuItem(Texts2.ImageDeleteMenu);
-			ToolStripMenuItem xyPridatObrazekPrvni = new ToolStripMenuItem(Texts2.ImageOpenMenu);
+			ToolStripMenuItem xyNahledObrazkuPrvni = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+			ToolStripMenuItem xySmazatObrazkuPrvni = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem xyPridatObrazekPrvni = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			xyNahledObrazkuPrvni.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuPrvni.Image = this.smallImageList.Images[19];
 			xyPridatObrazekPrvni.Image = this.smallImageList.Images[54];
@@ -262,9 +262,9 @@ namespace Zenrilin
 			obrazek1.ContextMenuStrip = contextMenuStripObrazek1;
 			prazdnyObrazek1.ContextMenuStrip = contextMenuStripObrazek1;
 			ContextMenuStrip contextMenuStripObrazek2 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuDruhy = new ToolStripMenuItem(Texts2.ImagePreviewMenu);
-			ToolStripMenuItem xySmazatObrazkuDruhy = new ToolStripMenuItem(Texts2.ImageDeleteMenu);
-			ToolStripMenuItem xyPridatObrazekDruhy = new ToolStripMenuItem(Texts2.ImageOpenMenu);
+			ToolStripMenuItem xyNahledObrazkuDruhy = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+			ToolStripMenuItem xySmazatObrazkuDruhy = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem xyPridatObrazekDruhy = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			xyNahledObrazkuDruhy.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuDruhy.Image = this.smallImageList.Images[19];
 			xyPridatObrazekDruhy.Image = this.smallImageList.Images[54];
@@ -283,9 +283,9 @@ namespace Zenrilin
 			obrazek2.ContextMenuStrip = contextMenuStripObrazek2;
 			prazdnyObrazek2.ContextMenuStrip = contextMenuStripObrazek2;
 			ContextMenuStrip contextMenuStripObrazek3 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuTreti = new ToolStripMenuItem(Texts2.ImagePreviewMenu);
-			ToolStripMenuItem xySmazatObrazkuTreti = new ToolStripMenuItem(Texts2.ImageDeleteMenu);
-			ToolStripMenuItem xyPridatObrazekTreti = new ToolStripMenuItem(Texts2.ImageOpenMenu);
+			ToolStripMenuItem xyNahledObrazkuTreti = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+			ToolStripMenuItem xySmazatObrazkuTreti = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem xyPridatObrazekTreti = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			xyNahledObrazkuTreti.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuTreti.Image = this.smallImageList.Images[19];
 			xyPridatObrazekTreti.Image = this.smallImageList.Images[54];
@@ -304,9 +304,9 @@ namespace Zenrilin
 			obrazek3.ContextMenuStrip = contextMenuStripObrazek3;
 			prazdnyObrazek3.ContextMenuStrip = contextMenuStripObrazek3;
 			ContextMenuStrip contextMenuStripObrazek4 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuCtvrty = new ToolStripMenuItem(Texts2.ImagePreviewMenu);
-			ToolStripMenuItem xySmazatObrazkuCtvrty = new ToolStripMenuItem(Texts2.ImageDeleteMenu);
-			ToolStripMenuItem xyPridatObrazekCtvrty = new ToolStripMenuItem(Texts2.ImageOpenMenu);
+			ToolStripMenuItem xyNahledObrazkuCtvrty = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+			ToolStripMenuItem xySmazatObrazkuCtvrty = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem xyPridatObrazekCtvrty = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			xyNahledObrazkuCtvrty.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuCtvrty.Image = this.smallImageList.Images[19];
 			xyPridatObrazekCtvrty.Image = this.smallImageList.Images[54];
@@ -341,7 +341,7 @@ namespace Zenrilin
 			AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
 			// The note is not stored in a record field, so it only gets copy and paste.
-			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenu, Texts2.PasteMenu);
+			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
 			AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -399,10 +399,10 @@ namespace Zenrilin
 			widthTxtPopis = this.gbZakladniInfo.Size.Width - 87;
 			widthTxtMaterial = this.gbZakladniInfo.Size.Width - 87;
 			widthTxtEvidCislo = this.gbZakladniInfo.Size.Width - 430;
-			ShowTextBoxError(this.txtPredmet, Texts2.FieldLengthWarning, TextErrorProvider, widthTxtPredmet, null);
-			ShowTextBoxError(this.txtPopis, Texts2.FieldLengthWarning, RequiredErrorProvider, widthTxtPopis, null);
-			ShowTextBoxError(this.txtMaterial, Texts2.FieldLengthWarning, NumberErrorProvider, widthTxtMaterial, null);
-			ShowTextBoxError(this.txtEvidCislo, Texts2.FieldLengthWarning, ComboErrorProvider, widthTxtEvidCislo, null);
+			ShowTextBoxError(this.txtPredmet, Texts2.dsfguierhfkjsdjk, TextErrorProvider, widthTxtPredmet, null);
+			ShowTextBoxError(this.txtPopis, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, widthTxtPopis, null);
+			ShowTextBoxError(this.txtMaterial, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, widthTxtMaterial, null);
+			ShowTextBoxError(this.txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, widthTxtEvidCislo, null);
 		}
 		
 		private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -505,11 +505,11 @@ namespace Zenrilin
 							if (!string.IsNullOrEmpty(Convert.ToString(polozky[55])))
 							{
 								SourceNotes = Convert.ToString(polozky[55]);
-								this.Text = this.Text + Texts2.CreatedTitlePart + SourceNotes;
+								this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
 							}
 							if (!string.IsNullOrEmpty(Convert.ToString(polozky[56])))
 							{
-								this.Text = this.Text + Texts2.ModifiedTitlePart + Convert.ToString(polozky[56]);
+								this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(polozky[56]);
 							}
 							// Field 57 may be absent from shorter record lines. The index
 							// exception is swallowed so the flag just stays unchecked.
@@ -760,7 +760,7 @@ namespace Zenrilin
 			{
 				if (!CheckLicense())
 				{
-					MessageBox.Show(Texts2.LicenseInvalidMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					DialogResult = DialogResult.Cancel;
 					Close();
 					return;
@@ -887,51 +887,51 @@ namespace Zenrilin
 		{
 			try
 			{
-				this.Text = Texts2.InvestmentItemTitle;
-				gbLicPredmet.Text = Texts2.ObverseCaption;
-				gbRubPredmet.Text = Texts2.ReverseCaption;
-				gbDetail1.Text = Texts2.DetailCaption;
-				gbDetail2.Text = Texts2.DetailCaption;
-				gbZakladniInfo.Text = Texts2.BasicInfoCaption;
-				lblPredmet.Text = Texts2.ItemLabel;
-				lblPopis.Text = Texts2.DescriptionLabel;
-				lblRozmery.Text = Texts2.DimensionsLabel;
-				lblMilimetru.Text = Texts2.MillimetersLabel;
-				lblHmotnost.Text = Texts2.WeightLabel;
-				lblGramu.Text = Texts2.GramsLabel;
-				lblMaterial.Text = Texts2.MaterialLabel;
-				lblVlastnenoKusu.Text = Texts2.OwnedPiecesLabel;
-				chkCislovano.Text = Texts2.NumberedLabel;
-				lblVyrobce.Text = Texts2.ManufacturerLabel;
-				lblCena.Text = Texts2.PriceLabel;
+				this.Text = Texts2.sdghfsdkjfhsdjkfhksdjhf;
+				gbLicPredmet.Text = Texts2.dgfzerfsdjhfjksdf;
+				gbRubPredmet.Text = Texts2.djfherukfhsdhfsd;
+				gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+				gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+				gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+				lblPredmet.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
+				lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+				lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
+				lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+				lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
+				lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
+				lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+				lblVlastnenoKusu.Text = Texts2.jhfgrzfgkhfjkdhfjksdfh;
+				chkCislovano.Text = Texts2.asdgfzfrgasjgsfdhgf;
+				lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
+				lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
 				// The registry-number box gets one of two captions, depending on ShowImages.
 				if (ShowImages)
 				{
-					lblEvidCislo.Text = Texts2.CatalogNumberLabel;
+					lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
 				}
 				else
 				{
-					lblEvidCislo.Text = Texts2.RegistryNumberLabel;
+					lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
 				}
-				lblUlozeni.Text = Texts2.StorageLabel;
-				lblPoznamkaDetail.Text = Texts2.NoteLabel;
-				gbZiskano.Text = Texts2.AcquiredCaption;
-				lblDatumZiskani.Text = Texts2.DateLabel;
-				lblKdeZiskano.Text = Texts2.WhereLabel;
-				lblStavZiskano.Text = Texts2.ConditionLabel;
-				lblCenaZiskano.Text = Texts2.PricesLabel;
-				chkMimoSbirku.Text = Texts2.OutsideCollectionLabel;
-				chkNetisknout.Text = Texts2.DoNotPrintLabel;
-				chkUzavreno.Text = Texts2.ClosedLabel;
-				chkSmazano.Text = Texts2.DeletedLabel;
-				butKopirovat.Text = Texts2.CopyButtonText;
-				butUlozit.Text = Texts2.SaveButtonText;
-				butUlozitAZavrit.Text = Texts2.SaveAndCloseButtonText;
-				butZavrit.Text = Texts2.CloseButtonText;
-				butPresunout.Text = Texts2.MoveButtonText;
-				butFotografie.Text = Texts2.PhotosButtonText;
-				butDokumenty.Text = Texts2.DocumentsButtonText;
-				butCeny.Text = Texts2.PricesLabel;
+				lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+				lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+				gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+				lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+				lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+				lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+				lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+				chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+				chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+				chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+				chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+				butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+				butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+				butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+				butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+				butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+				butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
 			}
 			catch
 			{
@@ -975,7 +975,7 @@ namespace Zenrilin
 				}
 			}
 			OpenFileDialog ofd = new OpenFileDialog();
-			ofd.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImageFilterName);
+			ofd.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
 			ofd.FilterIndex = 1;
 			ofd.Multiselect = false;
 			if (ofd.ShowDialog() == DialogResult.OK)
@@ -1074,7 +1074,7 @@ namespace Zenrilin
 				// here.
 				if (CountCatalogRecords() > 49)
 				{
-					MessageBox.Show(Texts2.DemoLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					return;
 				}
 			}
@@ -1380,7 +1380,7 @@ namespace Zenrilin
 			// Prices are stored per record number, so an unsaved item cannot have any.
 			if (this.PageSize == 0)
 			{
-				MessageBox.Show(Texts2.SaveItemFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			PriceEditorForm ceny = new PriceEditorForm(AppFolder, this.PageSize, 0, this.Texts2, this.ItemKey, this.Manufacturer, this.Series, this.Variant2, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes);
@@ -1398,7 +1398,7 @@ namespace Zenrilin
 			{
 				if (CountCatalogRecords() > 49)
 				{
-					MessageBox.Show(Texts2.DemoLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					return;
 				}
 			}
@@ -1549,7 +1549,7 @@ namespace Zenrilin
 		{
 			if (this.PageSize == 0)
 			{
-				MessageBox.Show(Texts2.SaveItemFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			PhotoForm fotografie = new PhotoForm(AppFolder, this.PageSize, 0, this.Texts2, this.ItemKey, this.Manufacturer, this.Series, this.Variant2, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.chkUzavreno.Checked, this.chkSmazano.Checked, this.IsExporting);
@@ -1578,7 +1578,7 @@ namespace Zenrilin
 				// An existing image is only replaced after the user confirms.
 				if (!string.IsNullOrEmpty(this.RecordLines[index]))
 				{
-					if (MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageCaption, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+					if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 					{
 						return;
 					}
@@ -1623,7 +1623,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-				MessageBox.Show(Texts2.ImageLoadErrorMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
