@@ -114,9 +114,9 @@ namespace Zenrilin
         private void BuildContextMenus()
         {
             ContextMenuStrip menu1 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem1 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             // Icon positions refer to the image list set up in the designer. Reordering that list
             // changes these icons.
             insertItem1.Image = smallImageList.Images[53];
@@ -135,9 +135,9 @@ namespace Zenrilin
             placeholder1.ContextMenuStrip = menu1;
 
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem2 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem2.Image = smallImageList.Images[53];
             removeItem2.Image = smallImageList.Images[19];
             openItem2.Image = smallImageList.Images[54];
@@ -154,9 +154,9 @@ namespace Zenrilin
             placeholder2.ContextMenuStrip = menu2;
 
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem3 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem3.Image = smallImageList.Images[53];
             removeItem3.Image = smallImageList.Images[19];
             openItem3.Image = smallImageList.Images[54];
@@ -173,9 +173,9 @@ namespace Zenrilin
             placeholder3.ContextMenuStrip = menu3;
 
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem4 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem4.Image = smallImageList.Images[53];
             removeItem4.Image = smallImageList.Images[19];
             openItem4.Image = smallImageList.Images[54];
@@ -192,9 +192,9 @@ namespace Zenrilin
             placeholder4.ContextMenuStrip = menu4;
 
             ContextMenuStrip menu5 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem5 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem5.Image = smallImageList.Images[53];
             removeItem5.Image = smallImageList.Images[19];
             openItem5.Image = smallImageList.Images[54];
@@ -211,9 +211,9 @@ namespace Zenrilin
             placeholder5.ContextMenuStrip = menu5;
 
             ContextMenuStrip menu6 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem6 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem6 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem6 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem6 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem6.Image = smallImageList.Images[53];
             removeItem6.Image = smallImageList.Images[19];
             openItem6.Image = smallImageList.Images[54];
@@ -230,9 +230,9 @@ namespace Zenrilin
             placeholder6.ContextMenuStrip = menu6;
 
             ContextMenuStrip menu7 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem7 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem7 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem7 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem7 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem7 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem7 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem7.Image = smallImageList.Images[53];
             removeItem7.Image = smallImageList.Images[19];
             openItem7.Image = smallImageList.Images[54];
@@ -249,9 +249,9 @@ namespace Zenrilin
             placeholder7.ContextMenuStrip = menu7;
 
             ContextMenuStrip menu8 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem8 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem8 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem8 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem8 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem8 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem8 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem8.Image = smallImageList.Images[53];
             removeItem8.Image = smallImageList.Images[19];
             openItem8.Image = smallImageList.Images[54];
@@ -268,9 +268,9 @@ namespace Zenrilin
             placeholder8.ContextMenuStrip = menu8;
 
             ContextMenuStrip menu9 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem9 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem9 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem9 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem9 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem9 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem9 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem9.Image = smallImageList.Images[53];
             removeItem9.Image = smallImageList.Images[19];
             openItem9.Image = smallImageList.Images[54];
@@ -287,9 +287,9 @@ namespace Zenrilin
             placeholder9.ContextMenuStrip = menu9;
 
             ContextMenuStrip menu10 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem10 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem10 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem10 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem10 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem10 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem10 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem10.Image = smallImageList.Images[53];
             removeItem10.Image = smallImageList.Images[19];
             openItem10.Image = smallImageList.Images[54];
@@ -306,9 +306,9 @@ namespace Zenrilin
             placeholder10.ContextMenuStrip = menu10;
 
             ContextMenuStrip menu11 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem11 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem11 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem11 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem11 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem11 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem11 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem11.Image = smallImageList.Images[53];
             removeItem11.Image = smallImageList.Images[19];
             openItem11.Image = smallImageList.Images[54];
@@ -325,9 +325,9 @@ namespace Zenrilin
             placeholder11.ContextMenuStrip = menu11;
 
             ContextMenuStrip menu12 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem12 = new ToolStripMenuItem(Texts2.InsertPicture);
-            ToolStripMenuItem removeItem12 = new ToolStripMenuItem(Texts2.RemovePicture);
-            ToolStripMenuItem openItem12 = new ToolStripMenuItem(Texts2.OpenPicture);
+            ToolStripMenuItem insertItem12 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem12 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem12 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             insertItem12.Image = smallImageList.Images[53];
             removeItem12.Image = smallImageList.Images[19];
             openItem12.Image = smallImageList.Images[54];
@@ -482,7 +482,7 @@ namespace Zenrilin
                 position++;
                 if (position >= this.firstItemIndex)
                 {
-                    StreamReader reader = new StreamReader(this.AppFolder + "\\Katalogy\\" + item.Manufacturer + item.Series + item.Variant + ".ptr");
+                    StreamReader reader = new StreamReader(this.AppFolder + "\\Katalogy\\" + item.FileName + item.CatalogName + item.ChapterName + ".ptr");
                     string line = "";
                     string[] fields = null;
                     while (!reader.EndOfStream)
@@ -492,7 +492,7 @@ namespace Zenrilin
                         fields = line.Split(';');
                         // fields[4] must parse as an integer. A line with fewer than five fields,
                         // or a non-number there, throws out of this method.
-                        if (Convert.ToInt32(fields[4]) == item.Index)
+                        if (Convert.ToInt32(fields[4]) == item.ItemNumber)
                         {
                             // The photo radio buttons choose the file suffix: Foto1 "a" to Foto5
                             // "e". For example, Manufacturer "M", Series "S", Variant "V", Index 3
@@ -521,7 +521,7 @@ namespace Zenrilin
                                 // Field 8 is the caption. SemicolonMarker stands for a semicolon
                                 // that could not be stored raw in this ';'-separated file.
                                 this.gbFotografie1.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[1] = this.LoadImageByExtension(this.obrazek1, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[1] = this.LoadImageByExtension(this.obrazek1, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[1]))
                                 {
                                     // "x" marks the slot as used even though no image was found.
@@ -537,7 +537,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[2]))
                             {
                                 this.gbFotografie2.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[2] = this.LoadImageByExtension(this.obrazek2, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[2] = this.LoadImageByExtension(this.obrazek2, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[2]))
                                 {
                                     this.RecordLines[2] = "x";
@@ -551,7 +551,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[3]))
                             {
                                 this.gbFotografie3.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[3] = this.LoadImageByExtension(this.obrazek3, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[3] = this.LoadImageByExtension(this.obrazek3, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[3]))
                                 {
                                     this.RecordLines[3] = "x";
@@ -565,7 +565,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[4]))
                             {
                                 this.gbFotografie4.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[4] = this.LoadImageByExtension(this.obrazek4, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[4] = this.LoadImageByExtension(this.obrazek4, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[4]))
                                 {
                                     this.RecordLines[4] = "x";
@@ -579,7 +579,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[5]))
                             {
                                 this.gbFotografie5.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[5] = this.LoadImageByExtension(this.obrazek5, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[5] = this.LoadImageByExtension(this.obrazek5, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[5]))
                                 {
                                     this.RecordLines[5] = "x";
@@ -593,7 +593,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[6]))
                             {
                                 this.gbFotografie6.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[6] = this.LoadImageByExtension(this.obrazek6, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[6] = this.LoadImageByExtension(this.obrazek6, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[6]))
                                 {
                                     this.RecordLines[6] = "x";
@@ -607,7 +607,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[7]))
                             {
                                 this.gbFotografie7.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[7] = this.LoadImageByExtension(this.obrazek7, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[7] = this.LoadImageByExtension(this.obrazek7, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[7]))
                                 {
                                     this.RecordLines[7] = "x";
@@ -621,7 +621,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[8]))
                             {
                                 this.gbFotografie8.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[8] = this.LoadImageByExtension(this.obrazek8, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[8] = this.LoadImageByExtension(this.obrazek8, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[8]))
                                 {
                                     this.RecordLines[8] = "x";
@@ -635,7 +635,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[9]))
                             {
                                 this.gbFotografie9.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[9] = this.LoadImageByExtension(this.obrazek9, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[9] = this.LoadImageByExtension(this.obrazek9, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[9]))
                                 {
                                     this.RecordLines[9] = "x";
@@ -649,7 +649,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[10]))
                             {
                                 this.gbFotografie10.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[10] = this.LoadImageByExtension(this.obrazek10, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[10] = this.LoadImageByExtension(this.obrazek10, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[10]))
                                 {
                                     this.RecordLines[10] = "x";
@@ -663,7 +663,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[11]))
                             {
                                 this.gbFotografie11.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[11] = this.LoadImageByExtension(this.obrazek11, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[11] = this.LoadImageByExtension(this.obrazek11, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[11]))
                                 {
                                     this.RecordLines[11] = "x";
@@ -677,7 +677,7 @@ namespace Zenrilin
                             else if (string.IsNullOrEmpty(this.RecordLines[12]))
                             {
                                 this.gbFotografie12.Text = this.TruncateText(Convert.ToString(fields[7]).Replace(this.SemicolonMarker, ";"), this.maxCaptionLength);
-                                this.RecordLines[12] = this.LoadImageByExtension(this.obrazek12, AppFolder + "\\Obrazky\\" + item.Manufacturer + item.Series + item.Variant + "_" + item.Index.ToString() + suffix, false);
+                                this.RecordLines[12] = this.LoadImageByExtension(this.obrazek12, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + suffix, false);
                                 if (string.IsNullOrEmpty(this.RecordLines[12]))
                                 {
                                     this.RecordLines[12] = "x";
@@ -697,11 +697,11 @@ namespace Zenrilin
             // 24; first 13 with 20 items shows 13 to 20.
             if (this.firstItemIndex + 11 < this.catalogItems.Count)
             {
-                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.ItemRangeFormat, this.firstItemIndex, this.firstItemIndex + 11, this.catalogItems.Count);
+                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.dsgfuzrfskjdjfksdhfsd, this.firstItemIndex, this.firstItemIndex + 11, this.catalogItems.Count);
             }
             else
             {
-                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.ItemRangeFormat, this.firstItemIndex, this.catalogItems.Count, this.catalogItems.Count);
+                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.dsgfuzrfskjdjfksdhfsd, this.firstItemIndex, this.catalogItems.Count, this.catalogItems.Count);
             }
         }
         /// <summary>
@@ -812,7 +812,7 @@ namespace Zenrilin
             OpenFileDialog open = new OpenFileDialog();
             // Each format has its own filter entry, so the dialog shows one type at a time,
             // starting with .jpg.
-            open.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.ImageFilter);
+            open.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.sdfjksfhdsjkfhjkd);
             open.FilterIndex = 1;
             open.Multiselect = false;
             if (open.ShowDialog() == DialogResult.OK)
@@ -990,17 +990,17 @@ namespace Zenrilin
             {
                 if (!groupsOnly)
                 {
-                    this.Text = this.Texts2.PhotosTitle;
-                    this.butTisk.Text = this.Texts2.Print;
-                    this.butZavrit.Text = this.Texts2.Close;
-                    this.lblPolozkaXazYzZ.Text = this.Texts2.Item;
-                    this.rbFoto1.Text = this.Texts2.Photo + "1";
-                    this.rbFoto2.Text = this.Texts2.Photo + "2";
-                    this.rbFoto3.Text = this.Texts2.Photo + "3";
-                    this.rbFoto4.Text = this.Texts2.Photo + "4";
-                    this.rbFoto5.Text = this.Texts2.Photo + "5";
-                    this.chkNahled.Text = this.Texts2.Preview;
-                    this.chkPopisky.Text = this.Texts2.Captions;
+                    this.Text = this.Texts2.dsgfurfksdfjksdhdf;
+                    this.butTisk.Text = this.Texts2.dfgrzefkjsdhjhfe;
+                    this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
+                    this.lblPolozkaXazYzZ.Text = this.Texts2.dgfuzfsjkdfhjdhjkfs;
+                    this.rbFoto1.Text = this.Texts2.dfgsfdjkfhsjkdfd + "1";
+                    this.rbFoto2.Text = this.Texts2.dfgsfdjkfhsjkdfd + "2";
+                    this.rbFoto3.Text = this.Texts2.dfgsfdjkfhsjkdfd + "3";
+                    this.rbFoto4.Text = this.Texts2.dfgsfdjkfhsjkdfd + "4";
+                    this.rbFoto5.Text = this.Texts2.dfgsfdjkfhsjkdfd + "5";
+                    this.chkNahled.Text = this.Texts2.dkfhjhrkwjhjfhwejkf;
+                    this.chkPopisky.Text = this.Texts2.dghjkfhhwekfwekf;
                 }
                 Control control = null;
                 // GetNextControl walks all nested controls in tab order, so every slot GroupBox is
@@ -1009,7 +1009,7 @@ namespace Zenrilin
                 {
                     if (control is GroupBox)
                     {
-                        control.Text = this.Texts2.PhotoGroup;
+                        control.Text = this.Texts2.hdgferzfkajsdhdfjf;
                     }
                 }
             }
@@ -1496,7 +1496,7 @@ namespace Zenrilin
                 }
                 // A filled slot is replaced only after the user confirms. Cancel leaves the slot
                 // and its path untouched.
-                if (!string.IsNullOrEmpty(this.RecordLines[slot]) && MessageBox.Show(this.Texts2.ReplacePictureQuestion, this.Texts2.ReplacePictureTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (!string.IsNullOrEmpty(this.RecordLines[slot]) && MessageBox.Show(this.Texts2.dsfhruieshdfhsdsdjkf, this.Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -1528,7 +1528,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(this.Texts2.PictureLoadFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
         #endregion Drag Drop
