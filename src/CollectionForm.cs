@@ -628,7 +628,7 @@ namespace Zenrilin
             bool suitable = true;
             if (!string.IsNullOrEmpty(path))
             {
-                using (Image image = Image.FromFile(path))
+                using (Image image = Image.FromFile(path.Replace('\\', Path.DirectorySeparatorChar)))
                 {
                     int height = image.Height;
                     int width = image.Width;
@@ -667,7 +667,7 @@ namespace Zenrilin
                         }
                         else
                         {
-                            pictureBox.Load(path);
+                            pictureBox.Load(path.Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
                     return path;
@@ -867,8 +867,8 @@ namespace Zenrilin
                 // The extension is the text after the last dot. A path without a dot yields the
                 // whole path, which then goes to the header check.
                 extension = GetLastSegment(sourcePath.ToLower(), '.');
-                string target = AppFolder + fileName;
-                string tempFile = AppFolder + "\\\\Temp\\\\PicturesSave";
+                string target = (AppFolder + fileName).Replace('\\', Path.DirectorySeparatorChar);
+                string tempFile = (AppFolder + "\\\\Temp\\\\PicturesSave").Replace('\\', Path.DirectorySeparatorChar);
                 if (extension == "jpg" || extension == "jpeg")
                 {
                     File.Copy(sourcePath, target + ".jpg", true);
@@ -994,8 +994,8 @@ namespace Zenrilin
                     }
                     else
                     {
-                        string tempFile = AppFolder + "\\\\Temp\\\\PicturesSave";
-                        string target = AppFolder + fileName;
+                        string tempFile = (AppFolder + "\\\\Temp\\\\PicturesSave").Replace('\\', Path.DirectorySeparatorChar);
+                        string target = (AppFolder + fileName).Replace('\\', Path.DirectorySeparatorChar);
                         client.DownloadFile(url, tempFile);
                         FileInfo info = new FileInfo(tempFile);
                         // A zero-length download is reported and nothing is stored.
