@@ -20,7 +20,7 @@ namespace Zenrilin
             // form closes with Cancel and nothing is written.
             if (!this.UseFormattedCodes && !this.IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 base.DialogResult = DialogResult.Cancel;
                 base.Close();
             }
@@ -28,7 +28,7 @@ namespace Zenrilin
             {
                 try
                 {
-                    if (this.isFirstRun)
+                    if (this.IsReadOnly)
                     {
                         // On the first run numbering starts at 1. Later runs continue from the
                         // number GetNextRecordNumber reads from the existing catalogue file, so
@@ -37,11 +37,11 @@ namespace Zenrilin
                     }
                     else
                     {
-                        this.noteIndex = this.GetNextRecordNumber(this.basePath + @"\Katalogy\" + this.fileName + ".ptr");
+                        this.noteIndex = this.GetNextRecordNumber(this.AppFolder + @"\Katalogy\" + this.ItemCode + ".ptr");
                     }
                     // The writer opens in append mode with UTF-8, so existing records are kept and
                     // new ones go after them.
-                    using (StreamWriter writer = new StreamWriter(this.basePath + @"\\Katalogy\\" + this.fileName + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(this.AppFolder + @"\\Katalogy\\" + this.ItemCode + ".ptr", true, Encoding.UTF8))
                     {
                         string str8;
                         foreach (string str in this.lines)
@@ -84,7 +84,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is day-month-year without zero padding, so the fifth
                             // of March gives "5-3-" followed by the year.
@@ -92,7 +92,7 @@ namespace Zenrilin
                             string str9 = string.Empty;
                             // kind is compared with a Messages string, so it must match that
                             // resource text exactly. Any other value selects LeatherCategory.
-                            if (kind == Messages.sdhfgerzkshdjdfshdf)
+                            if (kind == Texts2.sdhfgerzkshdjdfshdf)
                             {
                                 str9 = MusclesCategory;
                             }
@@ -124,14 +124,14 @@ namespace Zenrilin
                             // The note file name uses the same noteIndex written into the record,
                             // which is what links the note to its record. The index must stay
                             // unchanged until both are written.
-                            this.WriteTextFile(this.basePath + @"\Poznamky\" + this.fileName + "_" + this.noteIndex.ToString() + ".ptr", strArray[this.columns.hfgrdfgksdfhjsdf]);
+                            this.WriteTextFile(this.AppFolder + @"\Poznamky\" + this.ItemCode + "_" + this.noteIndex.ToString() + ".ptr", strArray[this.columns.hfgrdfgksdfhjsdf]);
                             this.noteIndex++;
                         }
                         writer.Close();
                     }
                     // This is reached only if the whole loop succeeded. After an exception the
                     // flag keeps its previous value.
-                    this.isFirstRun = false;
+                    this.IsReadOnly = false;
                 }
                 catch (Exception exception)
                 {
@@ -153,7 +153,7 @@ namespace Zenrilin
             // form closes with Cancel and nothing is written.
             if (!this.UseFormattedCodes && !this.IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 base.DialogResult = DialogResult.Cancel;
                 base.Close();
             }
@@ -163,15 +163,15 @@ namespace Zenrilin
                 {
                     // On the first run numbering starts at 1. Later runs continue from the number
                     // GetNextRecordNumber reads from the existing catalogue file.
-                    if (this.isFirstRun)
+                    if (this.IsReadOnly)
                     {
                         this.noteIndex = 1;
                     }
                     else
                     {
-                        this.noteIndex = this.GetNextRecordNumber(this.basePath + @"\Katalogy\" + this.fileName + ".ptr");
+                        this.noteIndex = this.GetNextRecordNumber(this.AppFolder + @"\Katalogy\" + this.ItemCode + ".ptr");
                     }
-                    using (StreamWriter writer = new StreamWriter(this.basePath + @"\\Katalogy\\" + this.fileName + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(this.AppFolder + @"\\Katalogy\\" + this.ItemCode + ".ptr", true, Encoding.UTF8))
                     {
                         string str7;
                         foreach (string str in this.lines)
@@ -205,7 +205,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is day-month-year without zero padding, for example
                             // "5-3-" followed by the year.
@@ -228,13 +228,13 @@ namespace Zenrilin
                             writer.Write(builder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                             // The note file is named with the same noteIndex stored in the record,
                             // and the index is advanced only after both are written.
-                            this.WriteTextFile(this.basePath + @"\Poznamky\" + this.fileName + "_" + this.noteIndex.ToString() + ".ptr", strArray[this.columns.hfgrdfgksdfhjsdf]);
+                            this.WriteTextFile(this.AppFolder + @"\Poznamky\" + this.ItemCode + "_" + this.noteIndex.ToString() + ".ptr", strArray[this.columns.hfgrdfgksdfhjsdf]);
                             this.noteIndex++;
                         }
                         writer.Close();
                     }
                     // This is reached only when every row was written without an exception.
-                    this.isFirstRun = false;
+                    this.IsReadOnly = false;
                 }
                 catch (Exception exception)
                 {

@@ -16,7 +16,7 @@ namespace Zenrilin {
             // Unless formatted codes are in use, a licence must be valid. Otherwise the form
             // closes with Cancel and nothing is written.
             if (!UseFormattedCodes && !IsLicenseValid()) {
-                MessageBox.Show(Messages.LicenseRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
@@ -26,14 +26,14 @@ namespace Zenrilin {
                 // On the first run numbering starts at 1. Later runs continue from the number read
                 // from the catalogue file, so records appended by this call do not reuse earlier
                 // numbers.
-                if (isFirstRun) {
+                if (IsReadOnly) {
                     noteIndex = 1;
                 } else {
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
                 }
                 // The writer opens in append mode, so existing records are kept and new ones
                 // follow them.
-                using (StreamWriter fileWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8)) {
+                using (StreamWriter fileWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8)) {
                     foreach (string line in lines) {
                         // Only the first row is dropped, and only when the user did not ask to
                         // import it. The flag stays false after that, so later calls skip no row
@@ -65,7 +65,7 @@ namespace Zenrilin {
                                     day = date2.Day.ToString();
                                 }
                             } catch {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                             // Today's date is built as day-month-year without zero padding, so
                             // single-digit days and months take one character.
@@ -74,7 +74,7 @@ namespace Zenrilin {
                             // Only the civilian models type takes repair and reminder from their
                             // own columns. Every other type leaves repair empty and reads the
                             // reminder from the alternate column.
-                            if (categoryType == Messages.CivilianModelsType) {
+                            if (categoryType == Texts2.gfrjfskdjhfhfjksew) {
                                 oprava = components[columns.RepairColumn].Replace(";", SemicolonMarker);
                                 upomenka = components[columns.ReminderColumn].Replace(";", SemicolonMarker);
                                 nazevKategorie = CivilianModelsCategory;
@@ -162,7 +162,7 @@ namespace Zenrilin {
                             // The note file name carries the same noteIndex that was written as
                             // the record's fifth field. The index must be incremented only after
                             // both writes, or the note and the record would disagree.
-                            WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", components[columns.NoteColumn]);
+                            WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", components[columns.NoteColumn]);
                             noteIndex = noteIndex + 1;
                         }
                     }
@@ -170,7 +170,7 @@ namespace Zenrilin {
                 }
                 // This is reached only when every row was written. After an exception it stays
                 // unchanged, so the next call still starts numbering at 1.
-                isFirstRun = false;
+                IsReadOnly = false;
             } catch (Exception ex) {
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -183,7 +183,7 @@ namespace Zenrilin {
             // Unless formatted codes are in use, a licence must be valid. Otherwise the form
             // closes with Cancel and nothing is written.
             if (!UseFormattedCodes && !IsLicenseValid()) {
-                MessageBox.Show(Messages.LicenseRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
@@ -192,13 +192,13 @@ namespace Zenrilin {
             try {
                 // On the first run numbering starts at 1. Later runs continue from the number
                 // stored in the catalogue file.
-                if (isFirstRun) {
+                if (IsReadOnly) {
                     noteIndex = 1;
                 } else {
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
                 }
                 // The writer opens in append mode, so existing records are kept.
-                using (StreamWriter fileWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8)) {
+                using (StreamWriter fileWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8)) {
                     foreach (string line in lines) {
                         // Only the first row is dropped, and only when the user did not ask to
                         // import it. The flag then stays false.
@@ -224,7 +224,7 @@ namespace Zenrilin {
                                     day = date2.Day.ToString();
                                 }
                             } catch {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                             // Today's date is built as unpadded day-month-year.
                             string registrationDate = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
@@ -300,14 +300,14 @@ namespace Zenrilin {
                             fileWriter.Write(zaznam.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                             // The note file is keyed by the same number written in the record. The
                             // index is incremented only after both writes.
-                            WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", components[columns.NoteColumn]);
+                            WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", components[columns.NoteColumn]);
                             noteIndex = noteIndex + 1;
                         }
                     }
                     fileWriter.Close();
                 }
                 // This is reached only after all rows were written without an exception.
-                isFirstRun = false;
+                IsReadOnly = false;
             } catch (Exception ex) {
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }

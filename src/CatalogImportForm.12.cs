@@ -16,7 +16,7 @@ namespace Zenrilin
             // use. Nothing is written in that case.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.LicenseRequired, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -28,14 +28,14 @@ namespace Zenrilin
                 // On the first import the numbering starts at 1. Later imports continue from the
                 // number GetNextRecordNumber derives from the existing catalog, so appended
                 // records and their side files keep a running sequence.
-                if (isFirstRun)
+                if (IsReadOnly)
                     noteIndex = 1;
                 else
-                    noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
 
                 // The writer opens in append mode with UTF-8, so existing catalog content is kept
                 // and new records go after it.
-                using (StreamWriter sw = new StreamWriter(basePath + "\\" + @"Katalogy\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                using (StreamWriter sw = new StreamWriter(AppFolder + "\\" + @"Katalogy\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                 {
                     foreach (var s in lines)
                     {
@@ -71,7 +71,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Messages.InvalidDate, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
 
                         // The import date is built as day-month-year without zero padding. For
@@ -139,8 +139,8 @@ namespace Zenrilin
                         // written into the record. The counter must not move between writing the
                         // record and writing these files, or the files would attach to the wrong
                         // record.
-                        WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", students[columns.Note]);
-                        WriteTextFile(basePath + "\\Pouziti\\" + fileName + "_" + noteIndex.ToString() + ".ptr", students[columns.Usage]);
+                        WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", students[columns.Note]);
+                        WriteTextFile(AppFolder + "\\Pouziti\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", students[columns.Usage]);
 
                         // The counter advances only after both side files are written, one number
                         // per imported row. Skipped header rows do not consume a number.
@@ -151,7 +151,7 @@ namespace Zenrilin
 
                 // This is set only when the whole loop finishes without an exception. After a
                 // failure, the next call starts numbering again from 1.
-                isFirstRun = false;
+                IsReadOnly = false;
 
             }
             catch (Exception ex)
@@ -171,7 +171,7 @@ namespace Zenrilin
 
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.LicenseRequired, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -182,12 +182,12 @@ namespace Zenrilin
 
                 // Numbering follows the same rule as the usage export: 1 on the first run,
                 // otherwise continuing from the existing catalog.
-                if (isFirstRun)
+                if (IsReadOnly)
                     noteIndex = 1;
                 else
-                    noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
 
-                using (StreamWriter sw = new StreamWriter(basePath + "\\" + @"Katalogy\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                using (StreamWriter sw = new StreamWriter(AppFolder + "\\" + @"Katalogy\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                 {
                     foreach (var s in lines)
                     {
@@ -215,7 +215,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Messages.InvalidDate, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
 
                         string importDate = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
@@ -274,16 +274,16 @@ namespace Zenrilin
                         // Stripping line breaks keeps each record on a single line.
                         sw.Write(record.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 
-                        WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", students[columns.Note]);
+                        WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", students[columns.Note]);
                         // History text shares its record number with the note file written just
                         // above.
-                        WriteTextFile(basePath + "\\Historie\\" + fileName + "_" + noteIndex.ToString() + ".ptr", students[columns.History]);
+                        WriteTextFile(AppFolder + "\\Historie\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", students[columns.History]);
 
                         noteIndex++;
                     }
                     sw.Close();
                 }
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception ex)
             {

@@ -20,7 +20,7 @@ namespace Zenrilin
             {
                 if (!IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     DialogResult = DialogResult.Cancel;
                     Close();
                     return;
@@ -28,7 +28,7 @@ namespace Zenrilin
             }
 			try
 			{
-				if (isFirstRun)
+				if (IsReadOnly)
 				{
 					// On the first run numbering starts at 1; later runs in the same form continue
 					// from the number read back from the catalog file, so records appended earlier
@@ -37,12 +37,12 @@ namespace Zenrilin
 				}
 				else
 				{
-					noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+					noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
 				}
 				// The doubled backslashes here yield paths like "base\\Katalogy\\name.ptr", unlike
 				// the single ones passed to GetNextRecordNumber; Windows treats the repeated
 				// separator as one, so both point to the same file.
-				using (StreamWriter streamWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", append: true, Encoding.UTF8))
+				using (StreamWriter streamWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", append: true, Encoding.UTF8))
 				{
 					foreach (string item in lines)
 					{
@@ -82,7 +82,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							// The import date is written as day-month-year without padding, for
 							// example 5-3-2024.
@@ -103,7 +103,7 @@ namespace Zenrilin
 							streamWriter.Write(stringBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 							// The note file name carries the same number as the record, for
 							// example name_7.ptr for record 7, which ties the note to its record.
-							WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
+							WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
 							// The number advances only for written rows, so a skipped header uses
 							// no number.
 							noteIndex++;
@@ -113,7 +113,7 @@ namespace Zenrilin
 				}
 				// Set only after the whole import succeeds; if it fails, the next run starts again
 				// from 1.
-				isFirstRun = false;
+				IsReadOnly = false;
 			}
 			catch (Exception ex)
 			{
@@ -131,7 +131,7 @@ namespace Zenrilin
             {
                 if (!IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     DialogResult = DialogResult.Cancel;
                     Close();
                     return;
@@ -139,15 +139,15 @@ namespace Zenrilin
             }
 			try
 			{
-				if (isFirstRun)
+				if (IsReadOnly)
 				{
 					noteIndex = 1;
 				}
 				else
 				{
-					noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+					noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
 				}
-				using (StreamWriter streamWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", append: true, Encoding.UTF8))
+				using (StreamWriter streamWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", append: true, Encoding.UTF8))
 				{
 					foreach (string item in lines)
 					{
@@ -179,21 +179,21 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string text9 = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
 							string text10 = string.Empty;
 							// Any mode that matches neither the statue nor the cup mode is
 							// imported as figurines, with the figurine dimension and material
 							// columns.
-							if (mode == Messages.StatueMode)
+							if (mode == Texts2.sdkjdfhdfhkjsdhfsjd)
 							{
 								text6 = array[columns.Dimensions].Replace(";", SemicolonMarker);
 								text7 = array[columns.Material].Replace(";", SemicolonMarker);
 								text5 = array[columns.StatueType].Replace(";", SemicolonMarker);
 								text10 = StatueCategory;
 							}
-							else if (mode == Messages.CupMode)
+							else if (mode == Texts2.dfhgeruifhksdhfjsdh)
 							{
 								text6 = array[columns.Dimensions].Replace(";", SemicolonMarker);
 								text7 = array[columns.Material].Replace(";", SemicolonMarker);
@@ -214,13 +214,13 @@ namespace Zenrilin
 							// same way.
 							stringBuilder.AppendLine(text10 + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + DigitOne + FieldSeparator2 + DigitZero + FieldSeparator2 + array[columns.Title].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Subtitle].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.CatalogNumber].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Model].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Artist].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Theme].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + text7 + FieldSeparator2 + text6 + FieldSeparator2 + array[columns.Weight].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Height].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Width].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + array[columns.Color].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Finish].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Marking].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.SerialNumber].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Packaging].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Certificate].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Quantity].Replace(";", SemicolonMarker) + FieldSeparator2 + text5 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + array[columns.Price].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + array[columns.Rarity].Replace(";", SemicolonMarker) + FieldSeparator2 + text8 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + array[columns.Origin].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Seller].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + array[columns.Description].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + array[columns.Value].Replace(";", SemicolonMarker) + FieldSeparator2 + array[columns.Currency].Replace(";", SemicolonMarker) + FieldSeparator2 + text2 + FieldSeparator2 + text3 + FieldSeparator2 + text4 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + text9 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
 							streamWriter.Write(stringBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
-							WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
+							WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
 							noteIndex++;
 						}
 					}
 					streamWriter.Close();
 				}
-				isFirstRun = false;
+				IsReadOnly = false;
 			}
 			catch (Exception ex)
 			{

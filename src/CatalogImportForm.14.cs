@@ -19,7 +19,7 @@ namespace Zenrilin
             // dialog with Cancel before any file is touched.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
@@ -30,20 +30,20 @@ namespace Zenrilin
                 // On the first run numbering starts at 1. Otherwise it continues from the number
                 // GetNextRecordNumber derives from the existing catalog file, so appended records
                 // and note files keep counting on.
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     noteIndex = 1;
                 }
                 else
                 {
                     noteIndex = GetNextRecordNumber(
-                        basePath + @"\Katalogy\" + fileName + ".ptr");
+                        AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
                 }
                 // The true argument opens the catalog in append mode, so records from earlier
                 // imports stay in front of the new ones.
                 using (StreamWriter writer =
                     new StreamWriter(
-                        basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                        AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                 {
                     foreach (string item in lines)
                     {
@@ -84,7 +84,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         // The day and month are not zero-padded. For example, the fifth of March
                         // is written as 5-3- followed by the year.
@@ -94,7 +94,7 @@ namespace Zenrilin
                         // The kind chooses which source columns fill s1 to s5 and which category
                         // opens the record. Any kind other than this one is treated as the second
                         // category.
-                        if (kind == Messages.dsfgrfkhsdfhjkdfhsdf)
+                        if (kind == Texts2.dsfgrfkhsdfhjkdfhsdf)
                         {
                             s1 = row[columns.ghrferfkhjkfhjkf].Replace(";", SemicolonMarker);
                             s2 = row[columns.fgerfkhfjkwhfj].Replace(";", SemicolonMarker);
@@ -181,8 +181,8 @@ namespace Zenrilin
                         writer.Write(sb.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 
                         // The note file name carries the same running number as the record, for
-                        // example fileName "abc" with noteIndex 7 gives Poznamky\abc_7.ptr.
-                        WriteTextFile(basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", row[columns.hfgrdfgksdfhjsdf]);
+                        // example ItemCode "abc" with noteIndex 7 gives Poznamky\abc_7.ptr.
+                        WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", row[columns.hfgrdfgksdfhjsdf]);
 
                         // Incrementing only after both writes keeps the record number and its note
                         // file in step.
@@ -195,7 +195,7 @@ namespace Zenrilin
 
                 // This is reached only when the whole import succeeded. After an exception the
                 // next call still starts numbering at 1.
-                isFirstRun = false;
+                IsReadOnly = false;
 
             }
             catch (Exception Ex)
@@ -215,7 +215,7 @@ namespace Zenrilin
         {
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
@@ -223,18 +223,18 @@ namespace Zenrilin
 
             try
             {
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     noteIndex = 1;
                 }
                 else
                 {
                     noteIndex = GetNextRecordNumber(
-                        basePath + @"\Katalogy\" + fileName + ".ptr");
+                        AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
                 }
                 using (StreamWriter writer =
                     new StreamWriter(
-                        basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                        AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                 {
                     foreach (string item in lines)
                     {
@@ -271,20 +271,20 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         string importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
                         string category = string.Empty;
 
                         // The kind picks the category and the columns for s1 and s2. Every
                         // unmatched kind falls through to the last branch.
-                        if (kind == Messages.sdfgrzfsdjkfhsdjsd)
+                        if (kind == Texts2.sdfgrzfsdjkfhsdjsd)
                         {
                             s1 = row[columns.sdhfgrzfkdhfjksdhfjkd].Replace(";", SemicolonMarker);
                             s2 = row[columns.dhferuksdfhsdjfd].Replace(";", SemicolonMarker);
                             category = UtilityStampCategory;
                         }
-                        else if (kind == Messages.dshfgrzfksjdfjdfshd)
+                        else if (kind == Texts2.dshfgrzfksjdfjdfshd)
                         {
                             s1 = row[columns.djkhsfjhfjkhsfew].Replace(";", SemicolonMarker);
                             s2 = row[columns.dhferuksdfhsdjfd].Replace(";", SemicolonMarker);
@@ -356,7 +356,7 @@ namespace Zenrilin
 
                         // The note file name reuses noteIndex, which keeps the note linked to its
                         // catalog record.
-                        WriteTextFile(basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", row[columns.hfgrdfgksdfhjsdf]);
+                        WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", row[columns.hfgrdfgksdfhjsdf]);
 
                         noteIndex++;
 
@@ -366,7 +366,7 @@ namespace Zenrilin
 
                 // This is set only after a successful run. After an exception numbering restarts
                 // at 1 on the next call.
-                isFirstRun = false;
+                IsReadOnly = false;
 
             }
             catch (Exception Ex)

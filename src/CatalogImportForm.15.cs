@@ -17,7 +17,7 @@ namespace Zenrilin
             // form closes with Cancel and nothing is written.
             if (!this.UseFormattedCodes && !this.IsLicenseValid())
             {
-                System.Windows.Forms.MessageBox.Show(Messages.LicenseInvalid, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 this.Close();
             }
@@ -27,16 +27,16 @@ namespace Zenrilin
                 {
                     // The running number starts at 1 only on the first import into this form.
                     // Later imports continue from the number found in the existing catalog file.
-                    if (this.isFirstRun)
+                    if (this.IsReadOnly)
                     {
                         this.noteIndex = 1;
                     }
                     else
                     {
-                        this.noteIndex = this.GetNextRecordNumber(this.basePath + "\\Katalogy\\" + this.fileName + ".ptr");
+                        this.noteIndex = this.GetNextRecordNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr");
                     }
                     // The file is opened in append mode, so rows from earlier imports are kept.
-                    using (StreamWriter writer = new StreamWriter(this.basePath + @"\\Katalogy\\" + this.fileName + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(this.AppFolder + @"\\Katalogy\\" + this.ItemCode + ".ptr", true, Encoding.UTF8))
                     {
                         foreach (string line in this.lines)
                         {
@@ -81,7 +81,7 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    System.Windows.Forms.MessageBox.Show(Messages.InvalidDate, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                                    System.Windows.Forms.MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                                 }
                                 try
                                 {
@@ -95,7 +95,7 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    System.Windows.Forms.MessageBox.Show(Messages.InvalidDate, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                                    System.Windows.Forms.MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                                 }
                                 // The import date is written as day-month-year without leading
                                 // zeros, so the first day of the third month gives "1-3-" followed
@@ -126,7 +126,7 @@ namespace Zenrilin
                                 writer.Write(builder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                                 // The note file name uses the same number as the row. This way,
                                 // row 7 gets the note file with suffix "_7".
-                                this.WriteTextFile(this.basePath + @"\Poznamky\" + this.fileName + "_" + this.noteIndex.ToString() + ".ptr", fields[this.columns.Note]);
+                                this.WriteTextFile(this.AppFolder + @"\Poznamky\" + this.ItemCode + "_" + this.noteIndex.ToString() + ".ptr", fields[this.columns.Note]);
                                 // The number is incremented only after both the row and its note
                                 // have been written. This keeps the two numbers in step for the
                                 // next line.
@@ -137,7 +137,7 @@ namespace Zenrilin
                     }
                     // This is reached only if the whole loop finished without an exception. After
                     // a failure, the next import again starts numbering at 1.
-                    this.isFirstRun = false;
+                    this.IsReadOnly = false;
                 }
                 catch (Exception exception)
                 {
@@ -156,7 +156,7 @@ namespace Zenrilin
         {
             if (!this.UseFormattedCodes && !this.IsLicenseValid())
             {
-                System.Windows.Forms.MessageBox.Show(Messages.LicenseInvalid, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 this.Close();
             }
@@ -164,15 +164,15 @@ namespace Zenrilin
             {
                 try
                 {
-                    if (this.isFirstRun)
+                    if (this.IsReadOnly)
                     {
                         this.noteIndex = 1;
                     }
                     else
                     {
-                        this.noteIndex = this.GetNextRecordNumber(this.basePath + "\\Katalogy\\" + this.fileName + ".ptr");
+                        this.noteIndex = this.GetNextRecordNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr");
                     }
-                    using (StreamWriter writer = new StreamWriter(this.basePath + @"\\Katalogy\\" + this.fileName + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(this.AppFolder + @"\\Katalogy\\" + this.ItemCode + ".ptr", true, Encoding.UTF8))
                     {
                         foreach (string line in this.lines)
                         {
@@ -203,17 +203,17 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    System.Windows.Forms.MessageBox.Show(Messages.InvalidDate, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                                    System.Windows.Forms.MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                                 }
                                 string today = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
                                 string categoryCode = string.Empty;
                                 // Only the two exact message texts select medals or tokens. Any
                                 // other name, including an empty one, is filed under plaques.
-                                if (categoryName == Messages.Medals)
+                                if (categoryName == Texts2.sdhgfuzrfsjkdghsdgfs)
                                 {
                                     categoryCode = MedalsCategory;
                                 }
-                                else if (categoryName == Messages.Tokens)
+                                else if (categoryName == Texts2.dshgferzfksdhfjfsdfsdj)
                                 {
                                     categoryCode = TokensCategory;
                                 }
@@ -238,7 +238,7 @@ namespace Zenrilin
                                 // Line breaks are removed so that each record occupies one line.
                                 // Description breaks were already turned into the marker.
                                 writer.Write(builder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
-                                this.WriteTextFile(this.basePath + @"\Poznamky\" + this.fileName + "_" + this.noteIndex.ToString() + ".ptr", fields[this.columns.Note]);
+                                this.WriteTextFile(this.AppFolder + @"\Poznamky\" + this.ItemCode + "_" + this.noteIndex.ToString() + ".ptr", fields[this.columns.Note]);
                                 // The number is incremented only after the row and its note are
                                 // written, so both stay in step.
                                 this.noteIndex++;
@@ -248,7 +248,7 @@ namespace Zenrilin
                     }
                     // The flag is cleared only after a complete run, so a failed import restarts
                     // numbering at 1 next time.
-                    this.isFirstRun = false;
+                    this.IsReadOnly = false;
                 }
                 catch (Exception exception)
                 {

@@ -13,7 +13,7 @@ namespace Zenrilin
             // otherwise the form closes with Cancel.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -23,13 +23,13 @@ namespace Zenrilin
                     // On the first run numbering starts at 1; later runs continue after the
                     // records already in the catalog file, so numbers stay unique across repeated
                     // imports.
-                    if (isFirstRun)
+                    if (IsReadOnly)
                         noteIndex = 1;
                     else
-                        noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr") ;
+                        noteIndex = GetNextRecordNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr") ;
                     // The writer appends, so earlier records are kept; the file is opened after
                     // the next number is read from it.
-                    using (StreamWriter sw = new StreamWriter(basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                    using (StreamWriter sw = new StreamWriter(AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                     {
                         foreach (string cell in lines)
                         {
@@ -69,7 +69,7 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                                 // Today's date as day-month-year without leading zeros, e.g.
                                 // 5-3-2024.
@@ -95,7 +95,7 @@ namespace Zenrilin
                                 sw.Write(record.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                                 // The note goes to its own file named after the catalog and the
                                 // record number, e.g. name_7.ptr for record 7.
-                                WriteTextFile(basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
                                 noteIndex++;
                             }
                         }
@@ -103,7 +103,7 @@ namespace Zenrilin
                     }
                     // Only after a full pass without exception do later runs continue numbering
                     // from the file.
-                    isFirstRun = false;
+                    IsReadOnly = false;
                 }
                 catch (Exception e)
                 {
@@ -119,7 +119,7 @@ namespace Zenrilin
             // otherwise the form closes with Cancel.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -128,11 +128,11 @@ namespace Zenrilin
             {
                 // On the first run numbering starts at 1; later runs continue after the records
                 // already in the catalog file.
-                if (isFirstRun)
+                if (IsReadOnly)
                     noteIndex = 1;
                 else
-                    noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr");
-                using (StreamWriter sw = new StreamWriter(basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                    noteIndex = GetNextRecordNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
+                using (StreamWriter sw = new StreamWriter(AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                 {
                     foreach (string cell in lines)
                     {
@@ -171,7 +171,7 @@ namespace Zenrilin
                                     day = parsedDate.Day.ToString();
 
                                     // In this mode a row with a parsed date gets the marker set.
-                                    if (mode == Messages.sdgfzrsfkhdfjkdhfsjkd)
+                                    if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd)
                                     {
                                         marker = DigitOne;
                                     }
@@ -179,7 +179,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
 
                             string datum = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
@@ -189,21 +189,21 @@ namespace Zenrilin
                             // The mode decides the category and which columns supply the three
                             // detail values; a mode matching none leaves category and details
                             // empty.
-                            if (mode == Messages.sadgfrfasjgfsdgfsdh)
+                            if (mode == Texts2.sadgfrfasjgfsdgfsdh)
                             {
                                 detail1 = fields[columns.dhsjkfhjkhsdjkghdfgd].Replace(";", SemicolonMarker);
                                 detail2 = "";
                                 detail3 = "";
                                 kategorie = CoinsMemoryType;
                             }
-                            else if (mode == Messages.sdfrgezufskdhfjhdsfj)
+                            else if (mode == Texts2.sdfrgezufskdhfjhdsfj)
                             {
                                 detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
                                 detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
                                 detail3 = fields[columns.dgfgfjhdgfsdfewe].Replace(";", SemicolonMarker);
                                 kategorie = CoinsCategory;
                             }
-                            else if (mode == Messages.sdgfzrsfkhdfjkdhfsjkd)
+                            else if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd)
                             {
                                 detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
                                 detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
@@ -256,20 +256,20 @@ namespace Zenrilin
                                     // In these two modes each written record takes its own number,
                                     // so a row with three matching combo columns consumes three
                                     // numbers and writes the same note three times.
-                                    if (mode == Messages.sdfrgezufskdhfjhdsfj || mode == Messages.sadgfrfasjgfsdgfsdh)
+                                    if (mode == Texts2.sdfrgezufskdhfjhdsfj || mode == Texts2.sadgfrfasjgfsdgfsdh)
                                     {
                                         WriteTextFile(
-                                            basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                            AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
                                         noteIndex++;
                                     }
-                                    if (mode == Messages.sdgfzrsfkhdfjkdhfsjkd)
+                                    if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd)
                                     {
                                         // In this mode all records of one row share noteIndex and
                                         // are told apart by idxPrgDs, so each gets its own note
                                         // file named with both numbers, e.g. name_5_1.ptr,
                                         // name_5_2.ptr.
                                         WriteTextFile(
-                                            basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + "_" + idxPrgDs.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                            AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + "_" + idxPrgDs.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
                                         // noteIndex is not advanced in this mode, so the next row
                                         // would reuse the same record number unless it is advanced
                                         // elsewhere.
@@ -284,7 +284,7 @@ namespace Zenrilin
                 }
                 // Only after a full pass without exception do later runs continue numbering from
                 // the file.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception e)
             {

@@ -17,7 +17,7 @@ namespace Zenrilin
          // set.
          if (!UseFormattedCodes && !IsLicenseValid())
          {
-            MessageBox.Show(Messages.LicenseRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             DialogResult = DialogResult.Cancel;
             Close();
             return;
@@ -26,7 +26,7 @@ namespace Zenrilin
             try
             {
                //jestlize je 1. import -> autocis = 1
-               if (isFirstRun == true)
+               if (IsReadOnly == true)
                {
                   // A first import numbers records from 1. The same number names the note and
                   // description files, so it must be unique within the catalogue.
@@ -37,10 +37,10 @@ namespace Zenrilin
                   // On later imports the running number continues from the existing .ptr
                   // catalogue, so new records append after the last one instead of restarting at
                   // 1.
-                  noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr");
+                  noteIndex = GetNextRecordNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
                }
                //import
-               using (StreamWriter writer = new StreamWriter(basePath + @"\\Katalogy\\" + fileName + ".ptr", true, Encoding.UTF8))
+               using (StreamWriter writer = new StreamWriter(AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true, Encoding.UTF8))
                {
                   // A row with fewer fields than a configured column index throws
                   // IndexOutOfRangeException. The outer catch then stops the whole import, and
@@ -86,14 +86,14 @@ namespace Zenrilin
                      {
                         // An unparsable date only shows a warning. The row is still imported with
                         // empty year, month and day.
-                        MessageBox.Show(Messages.InvalidDate,string.Empty,
+                        MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf,string.Empty,
                             MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                      }
                      // The import date is written as day-month-year without zero padding, for
                      // example 5-3-2024.
                      string importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
                      string category = string.Empty;
-                     if (importType == Messages.ImportTypeMedium)
+                     if (importType == Texts2.dhsgfdgfdhfsdgjsg)
                      {
                         // Semicolons inside field values are replaced with the marker so they
                         // cannot be read back as field separators.
@@ -106,7 +106,7 @@ namespace Zenrilin
                         value6 = fields[columns.Value6Column].Replace(";", SemicolonMarker);
                         category = CoinsMediumCategory;
                      }
-                     else if (importType == Messages.ImportTypeCirculation)
+                     else if (importType == Texts2.jhfghdgfhrgzfjdgfghd)
                      {
                         // Circulation coins leave value1 to value6 empty. Their descriptions go to
                         // the obverse, reverse and detail files below.
@@ -176,16 +176,16 @@ namespace Zenrilin
                      writer.Write(sb.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                      // The note file is written for every row even when the note is empty, and it
                      // is named by catalogue name and running number.
-                     WriteTextFile(basePath + @"\Poznamky\"
-                        + fileName + "_" + noteIndex.ToString() + ".ptr",
+                     WriteTextFile(AppFolder + @"\Poznamky\"
+                        + ItemCode + "_" + noteIndex.ToString() + ".ptr",
                         fields[columns.NoteColumn]);
-                     if (importType == Messages.ImportTypeCirculation)
+                     if (importType == Texts2.jhfghdgfhrgzfjdgfghd)
                      {
-                        WriteTextFile(basePath + @"\PopisyAversu\" + fileName + "_" + noteIndex.ToString() + ".ptr",
+                        WriteTextFile(AppFolder + @"\PopisyAversu\" + ItemCode + "_" + noteIndex.ToString() + ".ptr",
                             fields[columns.ObverseColumn]);
-                        WriteTextFile(basePath + @"\PopisyReversu\" + fileName + "_" + noteIndex.ToString() + ".ptr",
+                        WriteTextFile(AppFolder + @"\PopisyReversu\" + ItemCode + "_" + noteIndex.ToString() + ".ptr",
                             fields[columns.ReverseColumn]);
-                        WriteTextFile(basePath + @"\PoznamkyDetailu\" + fileName + "_" + noteIndex.ToString() + ".ptr",
+                        WriteTextFile(AppFolder + @"\PoznamkyDetailu\" + ItemCode + "_" + noteIndex.ToString() + ".ptr",
                             fields[columns.DetailNoteColumn]);
                      }
                      // The counter advances only after the row and all its side files are written,
@@ -196,11 +196,11 @@ namespace Zenrilin
                }
 
                //uvolneni promene
-               isFirstRun = false;
+               IsReadOnly = false;
             }
             catch (Exception x)
             {
-               // Any failure ends the import with the full exception text. isFirstRun stays
+               // Any failure ends the import with the full exception text. IsReadOnly stays
                // unchanged, so a retry starts numbering from 1 again.
                MessageBox.Show(x.ToString(),string.Empty,MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }

@@ -23,7 +23,7 @@ namespace Zenrilin
 				string serial = string.Empty;
 				try
 				{
-					serial = (string)Messages.ConfigValues[Messages.SerialProperty];
+					serial = (string)Texts2.StoredSettings[Texts2.SerialProperty];
 					// A value made only of spaces counts as empty, so the hardware lookup runs
 					// instead.
 					string trimmed = serial.Replace(" ", "");
@@ -36,13 +36,13 @@ namespace Zenrilin
 					{
 						try
 						{
-							ManagementObjectCollection drives = Messages.DriveSearcher.Get();
+							ManagementObjectCollection drives = Texts2.DiskSearcher.Get();
 							string driveSerial = "";
 							// When several objects are returned, only the last one's value is
 							// kept.
 							foreach (ManagementObject drive in drives)
 							{
-								driveSerial = drive[Messages.SerialProperty].ToString();
+								driveSerial = drive[Texts2.SerialProperty].ToString();
 							}
 							string trimmedSerial = driveSerial.Replace(" ", "");
 							if (string.IsNullOrEmpty(trimmedSerial))
@@ -53,7 +53,7 @@ namespace Zenrilin
 							// A drive serial is used only when it is non-blank and does not
 							// contain InvalidSerialMarker; otherwise the board property is read
 							// instead.
-							if (driveSerial.IndexOf(Messages.InvalidSerialMarker) == -1 && !string.IsNullOrEmpty(driveSerial))
+							if (driveSerial.IndexOf(Texts2.InvalidSerialMarker) == -1 && !string.IsNullOrEmpty(driveSerial))
 							{
 								serial = driveSerial;
 							}
@@ -61,23 +61,23 @@ namespace Zenrilin
 							{
 								try
 								{
-									ManagementObjectCollection boards = Messages.FallbackSearcher.Get();
+									ManagementObjectCollection boards = Texts2.FallbackSearcher.Get();
 									string boardSerial = "";
 									foreach (ManagementObject board in boards)
 									{
-										boardSerial = board[Messages.FallbackProperty].ToString();
+										boardSerial = board[Texts2.FallbackProperty].ToString();
 									}
 									serial = boardSerial;
 								}
 								catch
 								{
-									serial = Messages.FallbackDefaultId;
+									serial = Texts2.FallbackDefaultId;
 								}
 							}
 						}
 						catch
 						{
-							serial = Messages.DefaultId;
+							serial = Texts2.DefaultId;
 						}
 					}
 				}
@@ -87,11 +87,11 @@ namespace Zenrilin
 					// lookup as an empty setting.
 					try
 					{
-						ManagementObjectCollection drives = Messages.DriveSearcher.Get();
+						ManagementObjectCollection drives = Texts2.DiskSearcher.Get();
 						string driveSerial = "";
 						foreach (ManagementObject drive in drives)
 						{
-							driveSerial = drive[Messages.SerialProperty].ToString();
+							driveSerial = drive[Texts2.SerialProperty].ToString();
 						}
 						string trimmedSerial = driveSerial.Replace(" ", "");
 						if (string.IsNullOrEmpty(trimmedSerial))
@@ -99,7 +99,7 @@ namespace Zenrilin
 							driveSerial = string.Empty;
 						}
 
-						if (driveSerial.IndexOf(Messages.InvalidSerialMarker) == -1 && !string.IsNullOrEmpty(driveSerial))
+						if (driveSerial.IndexOf(Texts2.InvalidSerialMarker) == -1 && !string.IsNullOrEmpty(driveSerial))
 						{
 							serial = driveSerial;
 						}
@@ -107,27 +107,27 @@ namespace Zenrilin
 						{
 							try
 							{
-								ManagementObjectCollection boards = Messages.FallbackSearcher.Get();
+								ManagementObjectCollection boards = Texts2.FallbackSearcher.Get();
 								string boardSerial = "";
 								foreach (ManagementObject board in boards)
 								{
-									boardSerial = board[Messages.FallbackProperty].ToString();
+									boardSerial = board[Texts2.FallbackProperty].ToString();
 								}
 								serial = boardSerial;
 							}
 							catch
 							{
-								serial = Messages.FallbackDefaultId;
+								serial = Texts2.FallbackDefaultId;
 							}
 						}
 					}
 					catch
 					{
-						serial = Messages.DefaultId;
+						serial = Texts2.DefaultId;
 					}
 				}
 
-				reader = new StreamReader(basePath + "\\Nastaveni\\Eula.ptr");
+				reader = new StreamReader(AppFolder + "\\Nastaveni\\Eula.ptr");
 				string line = "";
 				while (!reader.EndOfStream)
 				{
@@ -187,11 +187,11 @@ namespace Zenrilin
 
 			try
 			{
-				ManagementObjectCollection drives = Messages.DriveSearcher.Get();
+				ManagementObjectCollection drives = Texts2.DiskSearcher.Get();
 				string driveSerial = "";
 				foreach (ManagementObject drive in drives)
 				{
-					driveSerial = drive[Messages.SerialProperty].ToString();
+					driveSerial = drive[Texts2.SerialProperty].ToString();
 				}
 				string trimmed = driveSerial.Replace(" ", "");
 				if (string.IsNullOrEmpty(trimmed))
@@ -199,7 +199,7 @@ namespace Zenrilin
 					driveSerial = string.Empty;
 				}
 
-				if (driveSerial.IndexOf(Messages.InvalidSerialMarker) == -1 && !string.IsNullOrEmpty(driveSerial))
+				if (driveSerial.IndexOf(Texts2.InvalidSerialMarker) == -1 && !string.IsNullOrEmpty(driveSerial))
 				{
 					machineId = driveSerial;
 				}
@@ -207,17 +207,17 @@ namespace Zenrilin
 				{
 					try
 					{
-						ManagementObjectCollection boards = Messages.FallbackSearcher.Get();
+						ManagementObjectCollection boards = Texts2.FallbackSearcher.Get();
 						string boardSerial = "";
 						foreach (ManagementObject board in boards)
 						{
-							boardSerial = board[Messages.FallbackProperty].ToString();
+							boardSerial = board[Texts2.FallbackProperty].ToString();
 						}
 						machineId = boardSerial;
 					}
 					catch
 					{
-						machineId = Messages.FallbackDefaultId;
+						machineId = Texts2.FallbackDefaultId;
 					}
 				}
 			}
@@ -225,17 +225,17 @@ namespace Zenrilin
 			{
 				try
 				{
-					ManagementObjectCollection boards = Messages.FallbackSearcher.Get();
+					ManagementObjectCollection boards = Texts2.FallbackSearcher.Get();
 					string boardSerial = "";
 					foreach (ManagementObject board in boards)
 					{
-						boardSerial = board[Messages.FallbackProperty].ToString();
+						boardSerial = board[Texts2.FallbackProperty].ToString();
 					}
 					machineId = boardSerial;
 				}
 				catch
 				{
-					machineId = Messages.DefaultId;
+					machineId = Texts2.DefaultId;
 				}
 			}
 
@@ -244,7 +244,7 @@ namespace Zenrilin
 
 		/// <summary>
 		/// The two transformed-key checks come first; the encoding below only succeeds when its
-		/// output equals the key and also appears in Messages.KeyList.
+		/// output equals the key and also appears in Texts2.ValidLicenceCodes.
 		/// </summary>
 		private bool MatchesLicenseKey(string serial, string machineId,
 		                                     string licenseKey)
@@ -270,21 +270,21 @@ namespace Zenrilin
 					string ch = "";
 					ch = serial.Substring(i, 1);
 
-					if (ch == Messages.InputToken1)
+					if (ch == Texts2.KeyCharOne)
 					{
-						encoded += Messages.OutputToken1;
+						encoded += Texts2.AltToken1;
 					}
-					else if (ch == Messages.InputToken2)
+					else if (ch == Texts2.KeyCharTwo)
 					{
 						encoded += ZprFormat;
 					}
-					else if (ch == Messages.InputToken3)
+					else if (ch == Texts2.KeyCharThree)
 					{
-						encoded += Messages.OutputToken3;
+						encoded += Texts2.AltToken3;
 					}
-					else if (ch == Messages.InputToken4)
+					else if (ch == Texts2.KeyCharFour)
 					{
-						encoded += Messages.OutputToken4;
+						encoded += Texts2.AltToken4;
 					}
 					else if (ch == PatternTokenFive)
 					{
@@ -292,45 +292,45 @@ namespace Zenrilin
 					}
 					else if (ch == PatternTokenSix)
 					{
-						encoded += Messages.OutputToken6;
+						encoded += Texts2.AltToken6;
 					}
 					else if (ch == PatternTokenSeven)
 					{
 						encoded += PatternTokenA;
 					}
-					else if (ch == Messages.InputToken8)
+					else if (ch == Texts2.KeyCharEight)
 					{
 						encoded += PatternTokenRWe;
 					}
-					else if (ch == Messages.InputToken9)
+					else if (ch == Texts2.KeyCharNine)
 					{
 						encoded += PatternTokenDigits;
 					}
 					else if (ch == PatternTokenZero)
 					{
-						encoded += Messages.OutputTokenZero;
+						encoded += Texts2.AltToken10;
 					}
 					else if (ch == PatternTokenDash)
 					{
-						encoded += Messages.OutputTokenDash;
+						encoded += Texts2.AltToken11;
 					}
 					else if (ch == PatternTokenOLetter)
 					{
-						encoded += Messages.OutputTokenO;
+						encoded += Texts2.AltToken12;
 					}
-					else if (ch == Messages.InputTokenB)
+					else if (ch == Texts2.KeyCharThirteen)
 					{
-						encoded += Messages.OutputTokenB;
+						encoded += Texts2.AltToken13;
 					}
 					else if (ch == PatternTokenMLetter)
 					{
-						encoded += Messages.OutputTokenM;
+						encoded += Texts2.AltToken14;
 					}
 					else if (ch == PatternTokenALetter)
 					{
 						encoded += PatternTokenO0tR;
 					}
-					else if (ch == Messages.InputTokenD)
+					else if (ch == Texts2.KeyCharSixteen)
 					{
 						encoded += PatternTokenO0R;
 					}
@@ -338,9 +338,9 @@ namespace Zenrilin
 					{
 						encoded += PatternTokenO0t;
 					}
-					else if (ch == Messages.InputTokenE)
+					else if (ch == Texts2.KeyCharEighteen)
 					{
-						encoded += Messages.OutputTokenE;
+						encoded += Texts2.AltToken18;
 					}
 					else if (ch == PatternTokenFLetter)
 					{
@@ -348,14 +348,14 @@ namespace Zenrilin
 					}
 					else
 					{
-						encoded += Messages.OutputTokenOther;
+						encoded += Texts2.AltTokenDefault;
 					}
 				}
 
 				// The pattern check is called with true here and with false in
 				// MatchesTransformedKey.
 				if (encoded == licenseKey && AreEqualIfEnabled(true, PatternTokenWxP,
-					                   Messages.ExpectedPattern))
+					                   Texts2.LicenceCheckToken))
 				{
 					result = true;
 				}
@@ -375,9 +375,9 @@ namespace Zenrilin
 			bool result = false;
 			string[] keys = null;
 
-			// KeyList is split on semicolons; an empty entry from a doubled or trailing semicolon
+			// ValidLicenceCodes is split on semicolons; an empty entry from a doubled or trailing semicolon
 			// matches only an empty key.
-			keys = Messages.KeyList.Split(char.Parse(";"));
+			keys = Texts2.ValidLicenceCodes.Split(char.Parse(";"));
 			foreach (string entry in keys)
 			{
 				if (key == entry)
@@ -404,21 +404,21 @@ namespace Zenrilin
 					string ch = "";
 					ch = id.Substring(i, 1);
 
-					if (ch == Messages.InputToken1)
+					if (ch == Texts2.KeyCharOne)
 					{
-						encoded += Messages.AltToken1;
+						encoded += Texts2.CodeToken1;
 					}
-					else if (ch == Messages.InputToken2)
+					else if (ch == Texts2.KeyCharTwo)
 					{
 						encoded += RArsFormat;
 					}
-					else if (ch == Messages.InputToken3)
+					else if (ch == Texts2.KeyCharThree)
 					{
-						encoded += Messages.AltToken3;
+						encoded += Texts2.CodeToken3;
 					}
-					else if (ch == Messages.InputToken4)
+					else if (ch == Texts2.KeyCharFour)
 					{
-						encoded += Messages.AltToken4;
+						encoded += Texts2.CodeToken4;
 					}
 					else if (ch == PatternTokenFive)
 					{
@@ -426,58 +426,58 @@ namespace Zenrilin
 					}
 					else if (ch == PatternTokenSix)
 					{
-						encoded += Messages.AltToken6;
+						encoded += Texts2.CodeToken6;
 					}
 					else if (ch == PatternTokenSeven)
 					{
 						encoded += PatternTokenCs;
 					}
-					else if (ch == Messages.InputToken8)
+					else if (ch == Texts2.KeyCharEight)
 					{
 						encoded += PatternTokenWe21;
 					}
-					else if (ch == Messages.InputToken9)
+					else if (ch == Texts2.KeyCharNine)
 					{
 						encoded += PatternTokenWe;
 					}
 					else if (ch == PatternTokenZero)
 					{
-						encoded += Messages.AltTokenZero;
+						encoded += Texts2.CodeToken10;
 					}
 					else if (ch == PatternTokenDash)
 					{
-						encoded += Messages.AltTokenDash;
+						encoded += Texts2.CodeToken11;
 					}
 					else if (ch == PatternTokenOLetter)
 					{
-						encoded += Messages.AltTokenO;
+						encoded += Texts2.CodeToken12;
 					}
-					else if (ch == Messages.InputTokenB)
+					else if (ch == Texts2.KeyCharThirteen)
 					{
-						encoded += Messages.AltTokenB;
+						encoded += Texts2.CodeToken13;
 					}
 					else if (ch == PatternTokenMLetter)
 					{
-						// This branch reuses AltTokenB, as other branches below reuse AltTokenDash
-						// and AltTokenZero, so different input characters can give the same
+						// This branch reuses CodeToken13, as other branches below reuse CodeToken11
+						// and CodeToken10, so different input characters can give the same
 						// output.
-						encoded += Messages.AltTokenB;
+						encoded += Texts2.CodeToken13;
 					}
 					else if (ch == PatternTokenALetter)
 					{
 						encoded += PatternTokenTO0;
 					}
-					else if (ch == Messages.InputTokenD)
+					else if (ch == Texts2.KeyCharSixteen)
 					{
 						encoded += PatternTokenWetO;
 					}
 					else if (ch == PatternTokenCLetter)
 					{
-						encoded += Messages.AltTokenDash;
+						encoded += Texts2.CodeToken11;
 					}
-					else if (ch == Messages.InputTokenE)
+					else if (ch == Texts2.KeyCharEighteen)
 					{
-						encoded += Messages.AltTokenZero;
+						encoded += Texts2.CodeToken10;
 					}
 					else if (ch == PatternTokenFLetter)
 					{
@@ -485,12 +485,12 @@ namespace Zenrilin
 					}
 					else
 					{
-						encoded += Messages.AltTokenOther;
+						encoded += Texts2.CodeTokenDefault;
 					}
 				}
 
 				if (encoded == licenseKey && AreEqualIfEnabled(false, PatternTokenWxP,
-					                             Messages.ExpectedPattern))
+					                             Texts2.LicenceCheckToken))
 				{
 					result = true;
 				}

@@ -44,6 +44,47 @@ namespace Zenrilin
             DialogResult = DialogResult.Cancel;
             Close();
         }
+
+        /// <summary>
+        /// Metoda naplní výběrové pole poli, která čte zvolený typ importu
+        /// </summary>
+        private void PopulateTypeItems(ComboBox comboBox)
+        {
+            // Typy v pořadí, v jakém je rozlišuje OnOkClick (ColumnMap.TypeFields).
+            string[] types = {
+                Texts2.sdfrgezufskdhfjhdsfj, Texts2.sadgfrfasjgfsdgfsdh, Texts2.sdgfzrsfkhdfjkdhfsjkd, Texts2.dhsgfdgfdhfsdgjsg,
+                Texts2.jhfghdgfhrgzfjdgfghd, Texts2.sdfgrzfsdjkfhsdjsd, Texts2.dshfgrzfksjdfjdfshd, Texts2.jhfgrufskhfjgrfgrg,
+                Texts2.sdhgfuzrfsjkdghsdgfs, Texts2.dshgferzfksdhfjfsdfsdj, Texts2.sdhgferjfksfhsdjkssdsdf, Texts2.hfgerufkhsdhjkdhf,
+                Texts2.dhsgfuzrfjsdgfhgdsfj, Texts2.dsfgrfkhsdfhjkdfhsdf, Texts2.dsghfuzrskdfjhdkfdfs, Texts2.sdkjdfhdfhkjsdhfsjd,
+                Texts2.dfhgeruifhksdhfjsdh, Texts2.fghdjkfghdhfksdfhsdh, Texts2.fdhgfhdskfrgkhsdfd, Texts2.sdfgruifhksdhfjksd,
+                Texts2.sdfgirufhksdhfjhdfjk, Texts2.sdhfgiufskdhfhsjdkh, Texts2.gfrjfskdjhfhfjksew, Texts2.dsfgeruifshdkfjkfher,
+                Texts2.dsgfzurfksdhfjhdfjks, Texts2.sdhfgerzkshdjdfshdf, Texts2.sdfgzrfskdjjdhfjksd, Texts2.dshfgursfjkdgfdhfs,
+                Texts2.asfguzrfksjdhfjdfks, Texts2.kdjsfhguiskdhfjkdhfs, Texts2.dsgfuzfkjdfhdjkfds, Texts2.sdfgrzfsjkdfsjkdfdf,
+                Texts2.jkfgkdjhghgkjsdhg, Texts2.dsfguzjksdfjkhfksd, Texts2.sdfgrzsjkddfhksdf, Texts2.sdfgzskjdhfjkdhshds,
+                Texts2.sadfgurzsfjdfgsdhgs, Texts2.dfjkhgerhfkhfjw, Texts2.sdghfsdkjfhsdjkfhksdjhf, Texts2.dshfgrzfsjkdfjsfks,
+                Texts2.sdfguzfsjkdhsdfskd, Texts2.hgsdfzjsdgfhsdgfjsgd, Texts2.dsgfuzfsjkdfjsdkfsd, Texts2.dsghfzrufkhsdjhfd,
+                Texts2.jdfguzkshadfhjdgfsdgfhsg, Texts2.dshfgrusfhkdhjkfsd, Texts2.sdfguzsjdfhdgsdds };
+            comboBox.Items.Clear();
+            comboBox.Items.Add("");
+            int type = Array.IndexOf(types, comboTyp.Text);
+            if (type != -1)
+            {
+                comboBox.Items.AddRange(ColumnMap.TypeFields[type]);
+            }
+        }
+
+        /// <summary>
+        /// Metoda uloží volbu výběrového pole: zvolené pole dostane sloupec souboru, v jehož řádku
+        /// výběrové pole je (výběrová pole jdou v pořadí sloupců, první sloupec je 1)
+        /// </summary>
+        private void AddComboIndex(ComboBox comboBox)
+        {
+            comboIndices.Add(comboBox.SelectedIndex);
+            if (comboBox.SelectedIndex > 0)
+            {
+                columns.Assign(comboBox.Text, comboIndices.Count);
+            }
+        }
         #endregion
 
         #region Import
@@ -70,191 +111,191 @@ namespace Zenrilin
             // The dispatch compares the displayed text with the localized type names, so the combo
             // items must match the `Messages` strings exactly. If the text matches none of them,
             // nothing is imported.
-            if (comboTyp.Text == Messages.ImportType1)
+            if (comboTyp.Text == Texts2.sdfrgezufskdhfjhdsfj)
             {
-                ExportByMode(Messages.ImportType1);
+                ExportByMode(Texts2.sdfrgezufskdhfjhdsfj);
             }
-            else if (comboTyp.Text == Messages.ImportType2)
+            else if (comboTyp.Text == Texts2.sadgfrfasjgfsdgfsdh)
             {
-                ExportByMode(Messages.ImportType2);
+                ExportByMode(Texts2.sadgfrfasjgfsdgfsdh);
             }
-            else if (comboTyp.Text == Messages.ImportType3)
+            else if (comboTyp.Text == Texts2.sdgfzrsfkhdfjkdhfsjkd)
             {
-                ExportByMode(Messages.ImportType3);
+                ExportByMode(Texts2.sdgfzrsfkhdfjkdhfsjkd);
             }
-            else if (comboTyp.Text == Messages.ImportType4)
+            else if (comboTyp.Text == Texts2.dhsgfdgfdhfsdgjsg)
             {
-                ExportByType(Messages.ImportType4);
+                ImportLines(Texts2.dhsgfdgfdhfsdgjsg);
             }  
-            else if (comboTyp.Text == Messages.ImportType5)
+            else if (comboTyp.Text == Texts2.jhfghdgfhrgzfjdgfghd)
             {
-                ExportByType(Messages.ImportType5);
+                ImportLines(Texts2.jhfghdgfhrgzfjdgfghd);
             }
-            else if (comboTyp.Text == Messages.ImportType6)
+            else if (comboTyp.Text == Texts2.sdfgrzfsdjkfhsdjsd)
             {
-                ExportCatalogByKind(Messages.ImportType6);
+                ExportCatalogByKind(Texts2.sdfgrzfsdjkfhsdjsd);
             }
-            else if (comboTyp.Text == Messages.ImportType7)
+            else if (comboTyp.Text == Texts2.dshfgrzfksjdfjdfshd)
             {
-                ExportCatalogByKind(Messages.ImportType7);
+                ExportCatalogByKind(Texts2.dshfgrzfksjdfjdfshd);
             }
-            else if (comboTyp.Text == Messages.ImportType8)
+            else if (comboTyp.Text == Texts2.jhfgrufskhfjgrfgrg)
             {
-                ExportCatalogByKind(Messages.ImportType8);
+                ExportCatalogByKind(Texts2.jhfgrufskhfjgrfgrg);
             }
-            else if (comboTyp.Text == Messages.ImportType9)
+            else if (comboTyp.Text == Texts2.sdhgfuzrfsjkdghsdgfs)
             {
-                ExportRecordsByCategory(Messages.ImportType9);
+                ExportRecordsByCategory(Texts2.sdhgfuzrfsjkdghsdgfs);
             }
-            else if (comboTyp.Text == Messages.ImportType10)
+            else if (comboTyp.Text == Texts2.dshgferzfksdhfjfsdfsdj)
             {
-                ExportRecordsByCategory(Messages.ImportType10);
+                ExportRecordsByCategory(Texts2.dshgferzfksdhfjfsdfsdj);
             }
-            else if (comboTyp.Text == Messages.ImportType11)
+            else if (comboTyp.Text == Texts2.sdhgferjfksfhsdjkssdsdf)
             {
-                ExportRecordsByCategory(Messages.ImportType11);
+                ExportRecordsByCategory(Texts2.sdhgferjfksfhsdjkssdsdf);
             }
-            else if (comboTyp.Text == Messages.ImportType12)
+            else if (comboTyp.Text == Texts2.hfgerufkhsdhjkdhf)
             {
                 ExportCatalog3();
             }
-            else if (comboTyp.Text == Messages.ImportType13)
+            else if (comboTyp.Text == Texts2.dhsgfuzrfjsdgfhgdsfj)
             {
                 ExportRecords2();
             }
-            else if (comboTyp.Text == Messages.ImportType14)
+            else if (comboTyp.Text == Texts2.dsfgrfkhsdfhjkdfhsdf)
             {
-                ExportCatalog2(Messages.ImportType14);
+                ExportCatalog2(Texts2.dsfgrfkhsdfhjkdfhsdf);
             }
-            else if (comboTyp.Text == Messages.ImportType15)
+            else if (comboTyp.Text == Texts2.dsghfuzrskdfjhdkfdfs)
             {
-                ExportCatalog2(Messages.ImportType15);
+                ExportCatalog2(Texts2.dsghfuzrskdfjhdkfdfs);
             }
-            else if (comboTyp.Text == Messages.ImportType16)
+            else if (comboTyp.Text == Texts2.sdkjdfhdfhkjsdhfsjd)
             {
-                ExportCatalogByMode(Messages.ImportType16);
+                ExportCatalogByMode(Texts2.sdkjdfhdfhkjsdhfsjd);
             }
-            else if (comboTyp.Text == Messages.ImportType17)
+            else if (comboTyp.Text == Texts2.dfhgeruifhksdhfjsdh)
             {
-                ExportCatalogByMode(Messages.ImportType17);
+                ExportCatalogByMode(Texts2.dfhgeruifhksdhfjsdh);
             }
-            else if (comboTyp.Text == Messages.ImportType18)
+            else if (comboTyp.Text == Texts2.fghdjkfghdhfksdfhsdh)
             {
-                ExportCatalogByMode(Messages.ImportType18);
+                ExportCatalogByMode(Texts2.fghdjkfghdhfksdfhsdh);
             }
-            else if (comboTyp.Text == Messages.ImportType19)
+            else if (comboTyp.Text == Texts2.fdhgfhdskfrgkhsdfd)
             {
                 ExportCatalog();
             }
-            else if (comboTyp.Text == Messages.ImportType20)
+            else if (comboTyp.Text == Texts2.sdfgruifhksdhfjksd)
             {
                 ExportHistoryRecords();
             }
-            else if (comboTyp.Text == Messages.ImportType21)
+            else if (comboTyp.Text == Texts2.sdfgirufhksdhfjhdfjk)
             {
                 ExportUsageRecords();
             }
-            else if (comboTyp.Text == Messages.ImportType22)
+            else if (comboTyp.Text == Texts2.sdhfgiufskdhfhsjdkh)
             {
                 ExportCatalogBasic();
             }
-            else if (comboTyp.Text == Messages.ImportType23)
+            else if (comboTyp.Text == Texts2.gfrjfskdjhfhfjksew)
             {
-                ExportCatalog3(Messages.ImportType23);
+                ExportCatalog3(Texts2.gfrjfskdjhfhfjksew);
             }
-            else if (comboTyp.Text == Messages.ImportType24)
+            else if (comboTyp.Text == Texts2.dsfgeruifshdkfjkfher)
             {
-                ExportCatalog3(Messages.ImportType24);
+                ExportCatalog3(Texts2.dsfgeruifshdkfjkfher);
             }
-            else if (comboTyp.Text == Messages.ImportType25)
+            else if (comboTyp.Text == Texts2.dsgfzurfksdhfjhdfjks)
             {
                 WriteEntries();
             }
-            else if (comboTyp.Text == Messages.ImportType26)
+            else if (comboTyp.Text == Texts2.sdhfgerzkshdjdfshdf)
             {
-                WriteEntriesByKind(Messages.ImportType26);
+                WriteEntriesByKind(Texts2.sdhfgerzkshdjdfshdf);
             }
-            else if (comboTyp.Text == Messages.ImportType27)
+            else if (comboTyp.Text == Texts2.sdfgzrfskdjjdhfjksd)
             {
-                WriteEntriesByKind(Messages.ImportType27);
+                WriteEntriesByKind(Texts2.sdfgzrfskdjjdhfjksd);
             }
-            else if (comboTyp.Text == Messages.ImportType28)
+            else if (comboTyp.Text == Texts2.dshfgursfjkdgfdhfs)
             {
                 ExportSimpleRecords();
             }
-            else if (comboTyp.Text == Messages.ImportType29)
+            else if (comboTyp.Text == Texts2.asfguzrfksjdhfjdfks)
             {
-                ExportRecords(Messages.ImportType29);
+                ExportRecords(Texts2.asfguzrfksjdhfjdfks);
             }
-            else if (comboTyp.Text == Messages.ImportType30)
+            else if (comboTyp.Text == Texts2.kdjsfhguiskdhfjkdhfs)
             {
-                ExportRecords(Messages.ImportType30);
+                ExportRecords(Texts2.kdjsfhguiskdhfjkdhfs);
             }
-            else if (comboTyp.Text == Messages.ImportType31)
+            else if (comboTyp.Text == Texts2.dsgfuzfkjdfhdjkfds)
             {
                 ExportCatalogWithDescriptions();
             }
-           else if (comboTyp.Text == Messages.ImportType32)
+           else if (comboTyp.Text == Texts2.sdfgrzfsjkdfsjkdfdf)
            {
-               ExportCatalog(Messages.ImportType32);
+               ExportCatalog(Texts2.sdfgrzfsjkdfsjkdfdf);
            }
-           else if (comboTyp.Text == Messages.ImportType33)
+           else if (comboTyp.Text == Texts2.jkfgkdjhghgkjsdhg)
            {
-               ExportCatalog(Messages.ImportType33);
+               ExportCatalog(Texts2.jkfgkdjhghgkjsdhg);
            }
-           else if (comboTyp.Text == Messages.ImportType34)
+           else if (comboTyp.Text == Texts2.dsfguzjksdfjkhfksd)
            {
-               ExportCatalogForKind(Messages.ImportType34);
+               ExportCatalogForKind(Texts2.dsfguzjksdfjkhfksd);
            }
-           else if (comboTyp.Text == Messages.ImportType35)
+           else if (comboTyp.Text == Texts2.sdfgrzsjkddfhksdf)
            {
-               ExportCatalogForKind(Messages.ImportType35);
+               ExportCatalogForKind(Texts2.sdfgrzsjkddfhksdf);
            }
-           else if (comboTyp.Text == Messages.ImportType36)
+           else if (comboTyp.Text == Texts2.sdfgzskjdhfjkdhshds)
            {
                ExportCatalog2();
            }
-           else if (comboTyp.Text == Messages.ImportType37)
+           else if (comboTyp.Text == Texts2.sadfgurzsfjdfgsdhgs)
            {
                SaveImportWithDateKey();
            }
-           else if (comboTyp.Text == Messages.ImportType38)
+           else if (comboTyp.Text == Texts2.dfjkhgerhfkhfjw)
            {
                SaveImportWithGuidKey();
            }
-           else if (comboTyp.Text == Messages.ImportType39)
+           else if (comboTyp.Text == Texts2.sdghfsdkjfhsdjkfhksdjhf)
            {
                SaveRecordsBasic();
            }
-           else if (comboTyp.Text == Messages.ImportType40)
+           else if (comboTyp.Text == Texts2.dshfgrzfsjkdfjsfks)
            {
-               SaveRecords(Messages.ImportType40);
+               SaveRecords(Texts2.dshfgrzfsjkdfjsfks);
            }
-           else if (comboTyp.Text == Messages.ImportType41)
+           else if (comboTyp.Text == Texts2.sdfguzfsjkdhsdfskd)
            {
-               SaveRecords(Messages.ImportType41);
+               SaveRecords(Texts2.sdfguzfsjkdhsdfskd);
            }
-           else if (comboTyp.Text == Messages.ImportType42)
+           else if (comboTyp.Text == Texts2.hgsdfzjsdgfhsdgfjsgd)
            {
                ExportCatalogVariant();
            }
-           else if (comboTyp.Text == Messages.ImportType43)
+           else if (comboTyp.Text == Texts2.dsgfuzfsjkdfjsdkfsd)
            {
                ExportCatalog4();
            }
-           else if (comboTyp.Text == Messages.ImportType44)
+           else if (comboTyp.Text == Texts2.dsghfzrufkhsdjhfd)
            {
-               WriteGuidCatalog(Messages.ImportType44);
+               WriteGuidCatalog(Texts2.dsghfzrufkhsdjhfd);
            }
-           else if (comboTyp.Text == Messages.ImportType45)
+           else if (comboTyp.Text == Texts2.jdfguzkshadfhjdgfsdgfhsg)
            {
-               WriteGuidCatalog(Messages.ImportType45);
+               WriteGuidCatalog(Texts2.jdfguzkshadfhjdgfsdgfhsg);
            }
-           else if (comboTyp.Text == Messages.ImportType46)
+           else if (comboTyp.Text == Texts2.dshfgrusfhkdhjkfsd)
            {
                WriteCatalog();
            }
-           else if (comboTyp.Text == Messages.ImportType47)
+           else if (comboTyp.Text == Texts2.sdfguzsjdfhdgsdds)
            {
                ExportRecords();
            }
@@ -276,7 +317,7 @@ namespace Zenrilin
             // closes with Cancel and nothing is written.
             if (UseFormattedCodes == false && IsLicenseValid() == false)
             {
-                MessageBox.Show(Messages.LicenseWarning, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
@@ -338,7 +379,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Messages.InvalidDateMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
 
                         // The import date has no zero padding and is in day-month-year order. For

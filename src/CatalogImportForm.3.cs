@@ -20,7 +20,7 @@ namespace Zenrilin
             // Cancel before anything is written.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -30,16 +30,16 @@ namespace Zenrilin
 			{
 				// On the first run numbering starts at 1. Later runs continue from the number the
 				// existing catalog file yields, so they don't reuse side file names.
-				if (isFirstRun)
+				if (IsReadOnly)
 				{
 					noteIndex = 1;
 				}
 				else
 				{
-					noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+					noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
 				}
 				// Opened in append mode, so earlier records in the catalog are kept.
-				using (StreamWriter sr = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+				using (StreamWriter sr = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
 				{
 					foreach (string radek in lines)
 					{
@@ -75,7 +75,7 @@ namespace Zenrilin
 						}
 						catch
 						{
-							MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+							MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 
                         // Day and month are written without leading zeros, for example 5-3-
@@ -219,25 +219,25 @@ namespace Zenrilin
 
                         // Side files use the same noteIndex as the record, so they stay matched to
                         // it.
-                        WriteTextFile(basePath
+                        WriteTextFile(AppFolder
                             + "\\Poznamky\\"
-                            + fileName
+                            + ItemCode
                             + "_"
                             + noteIndex.ToString()
                             + ".ptr", polia[columns.hfgrdfgksdfhjsdf]);
 
                         // A trailing space is appended to the ingredients text, so this file gets
                         // a non-empty body even when the cell is empty.
-                        WriteTextFile(basePath
+                        WriteTextFile(AppFolder
                             + "\\Ingredience\\"
-                            + fileName
+                            + ItemCode
                             + "_"
                             + noteIndex.ToString()
                             + ".ptr", polia[columns.dgsfrfjsdhfdffs] + " ");
 
-                        WriteTextFile(basePath
+                        WriteTextFile(AppFolder
                             + "\\Postupy\\"
-                            + fileName
+                            + ItemCode
                             + "_"
                             + noteIndex.ToString()
                             + ".ptr", polia[columns.dgfuzerfjsgdfghd]);
@@ -250,7 +250,7 @@ namespace Zenrilin
 				}
 				// Set only after a run without exceptions, so a failed first run starts at 1 again
 				// next time.
-				isFirstRun = false;
+				IsReadOnly = false;
 			}
 			catch (Exception er)
 			{
@@ -269,7 +269,7 @@ namespace Zenrilin
             // Cancel before anything is written.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -279,15 +279,15 @@ namespace Zenrilin
             {
                 // On the first run numbering starts at 1. Later runs continue from the existing
                 // catalog, so notes file names aren't reused.
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     noteIndex = 1;
                 }
                 else
                 {
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
                 }
-                using (StreamWriter sr = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+                using (StreamWriter sr = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
                 {
                     foreach (string radek in lines)
                     {
@@ -323,7 +323,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Messages.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
 
                         string today = (DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString());
@@ -336,7 +336,7 @@ namespace Zenrilin
                         string category = string.Empty;
 
                         // Any catalogType other than this message value is treated as medals.
-                        if (catalogType == Messages.dsghfzrufkhsdjhfd)
+                        if (catalogType == Texts2.dsghfzrufkhsdjhfd)
                         {
                             mainText = polia[columns.dgfrfjhgjhdgf].Replace(";", SemicolonMarker);
                             secondText = polia[columns.dhfgefjsdfshdgfd].Replace(";", SemicolonMarker);
@@ -463,9 +463,9 @@ namespace Zenrilin
                         // line.
                         sr.Write(sr2.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 
-                        WriteTextFile(basePath
+                        WriteTextFile(AppFolder
                             + "\\Poznamky\\"
-                            + fileName
+                            + ItemCode
                             + "_"
                             + noteIndex.ToString()
                             + ".ptr", polia[columns.hfgrdfgksdfhjsdf]);
@@ -476,9 +476,9 @@ namespace Zenrilin
                     }
                     sr.Close();
                 }
-                // Only a run that completes sets isFirstRun to false. A failed first run restarts
+                // Only a run that completes sets IsReadOnly to false. A failed first run restarts
                 // numbering at 1.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception er)
             {

@@ -22,7 +22,7 @@ namespace Zenrilin
             // closes with Cancel and nothing is written.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.LicenseRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
@@ -32,17 +32,17 @@ namespace Zenrilin
                 // On the first run numbering starts at 1. Later runs continue from the number
                 // GetNextRecordNumber derives from the existing catalog file, so appended records
                 // keep counting up.
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     noteIndex = 1;
                 }
                 else
                 {
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
                 }
                 // Opened in append mode, so earlier records are kept and new ones are added at the
                 // end.
-                using (StreamWriter streamWriter = new StreamWriter((basePath + "\\\\Katalogy\\\\" + fileName + ".ptr"), true, Encoding.UTF8))
+                using (StreamWriter streamWriter = new StreamWriter((AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr"), true, Encoding.UTF8))
                 {
                     foreach (string line in lines)
                     {
@@ -78,7 +78,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // Day-month-year without zero padding. For example, day 5 of month 3
                             // gives "5-3-" followed by the year.
@@ -107,7 +107,7 @@ namespace Zenrilin
                             streamWriter.Write(stringBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                             // The note file name carries the same number as the record written
                             // just above.
-                            WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.NoteColumn]);
+                            WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.NoteColumn]);
                             // If a row has fewer fields than a mapped column needs, the indexing
                             // throws before this point. The outer catch then stops the import, and
                             // the rows written so far stay in the files.
@@ -118,7 +118,7 @@ namespace Zenrilin
                 }
                 // This is set only after every row is written. A failed import leaves it
                 // unchanged, so the next run starts numbering at 1 again.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception exception)
             {
@@ -138,14 +138,14 @@ namespace Zenrilin
             // closes with Cancel.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.LicenseRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
             }
             try
             {
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     noteIndex = 1;
                 }
@@ -153,9 +153,9 @@ namespace Zenrilin
                 {
                     // Numbering continues from the existing catalog file, so record numbers and
                     // note file numbers stay in step across runs.
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
                 }
-                using (StreamWriter streamWriter = new StreamWriter((basePath + "\\\\Katalogy\\\\" + fileName + ".ptr"), true, Encoding.UTF8))
+                using (StreamWriter streamWriter = new StreamWriter((AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr"), true, Encoding.UTF8))
                 {
                     foreach (string line in lines)
                     {
@@ -189,7 +189,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             var importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
                             CurrentItemNumber = Guid.NewGuid().ToString();
@@ -208,14 +208,14 @@ namespace Zenrilin
                             stringBuilder.AppendLine(BadgesTradeCategory + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + DigitOne + FieldSeparator2 + CurrentItemNumber + FieldSeparator2 + fields[columns.Column1].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column2].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column3].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column4].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column21].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column6].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column22].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column23].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column7].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column8].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column24].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column9].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + fields[columns.Column10].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column11].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + fields[columns.Column12].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column19].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column20].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column13].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column14].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column15].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + fields[columns.Column16].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Column17].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.Column18].Replace(";", SemicolonMarker) + FieldSeparator2 + image + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.DescriptionColumn].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + year + FieldSeparator2 + month + FieldSeparator2 + day + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + importDate + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
                             // The remaining line breaks are removed so each record is one line.
                             streamWriter.Write(stringBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
-                            WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.NoteColumn]);
+                            WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.NoteColumn]);
                             noteIndex++;
                         }
                     }
                     streamWriter.Close();
                 }
                 // This is reached only when all rows were written without an exception.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception exception)
             {

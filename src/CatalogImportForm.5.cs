@@ -20,7 +20,7 @@ namespace Zenrilin
             {
                 if (!IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.DialogResult = DialogResult.Cancel;
                     this.Close();
                     return;
@@ -31,14 +31,14 @@ namespace Zenrilin
                 // Only the first import in this form starts at 1. Later imports continue from
                 // GetNextRecordNumber on the same catalog, so new records do not reuse numbers or
                 // note file names.
-                if (isFirstRun)
+                if (IsReadOnly)
                     noteIndex = 1;
                 else
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
 
                 // The writer opens in append mode, so records from earlier imports stay. If a row
                 // throws partway through the file, the rows already written remain.
-                using (System.IO.StreamWriter file = new System.IO.StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+                using (System.IO.StreamWriter file = new System.IO.StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
                 {
                     foreach (string line in lines)
                     {
@@ -75,7 +75,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
 
                             string flagA = DigitZero;
@@ -97,7 +97,7 @@ namespace Zenrilin
                             string recordCategory = string.Empty;
                             // Only the commemoratives category reads the third marker. Any other
                             // category keeps flagC at DigitZero.
-                            if (category == Messages.CommemorativesTitle)
+                            if (category == Texts2.dshfgrzfsjkdfjsfks)
                             {
                                 if (!string.IsNullOrEmpty(fields[columns.MarkerC]))
                                     flagC = DigitOne;
@@ -159,7 +159,7 @@ namespace Zenrilin
                             file.Write(builder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 
                             //Poznámky
-                            WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.Note]);
+                            WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.Note]);
                             // noteIndex is written into the record and also names its note file,
                             // so it advances only after both are written, keeping the two paired.
                             noteIndex++;
@@ -172,7 +172,7 @@ namespace Zenrilin
                 // This is reached only if the loop finished without an exception. After a failed
                 // import the next run reads the number from the catalog file instead of restarting
                 // at 1.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception ex)
             {
@@ -195,7 +195,7 @@ namespace Zenrilin
             {
                 if (!IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.DialogResult = DialogResult.Cancel;
                     this.Close();
                     return;
@@ -207,12 +207,12 @@ namespace Zenrilin
             {
                 // Numbering follows the same rule as SaveRecords: 1 on the first import, otherwise
                 // the next number from the existing catalog.
-                if (isFirstRun)
+                if (IsReadOnly)
                     noteIndex = 1;
                 else
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
 
-                using (System.IO.StreamWriter file = new System.IO.StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+                using (System.IO.StreamWriter file = new System.IO.StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
                 {
                     foreach (string line in lines)
                     {
@@ -244,7 +244,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
 
                             // This variant keeps only the Marked flag. Its record layout has empty
@@ -291,7 +291,7 @@ namespace Zenrilin
                             file.Write(builder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 
                             //Poznámky
-                            WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", fields[columns.Note]);
+                            WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.Note]);
                             // This advances only after the record and its note file are both
                             // written, so the two stay paired.
                             noteIndex++;
@@ -303,7 +303,7 @@ namespace Zenrilin
 
                 // This is skipped when an exception is caught, so the next import takes its
                 // numbering from the catalog file.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception ex)
             {

@@ -23,7 +23,7 @@ namespace Zenrilin
             {
                 if (!IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     DialogResult = DialogResult.Cancel;
                     Close();
                     return;
@@ -31,7 +31,7 @@ namespace Zenrilin
             }
             try
             {
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     // On the first save numbering starts at 1. Later saves continue from the
                     // number GetNextRecordNumber reads from the catalog file, so note file names
@@ -40,10 +40,10 @@ namespace Zenrilin
                 }
                 else
                 {
-                    noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
                 }
                 // Opened in append mode, so earlier records are kept and new ones go at the end.
-                using (StreamWriter writer = new StreamWriter(basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                using (StreamWriter writer = new StreamWriter(AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                 {
                     foreach (string ider in lines)
                     {
@@ -82,7 +82,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is day-month-year with no leading zeros, so the
                             // fifth of March starts with "5-3-".
@@ -110,7 +110,7 @@ namespace Zenrilin
 
                             // The note file name uses the same noteIndex written into the record,
                             // which links the two. It must be written before the increment below.
-                            WriteTextFile(basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", pole[columns.NoteColumn]);
+                            WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", pole[columns.NoteColumn]);
 
 
                             // Advances only for imported rows, so a skipped header row uses no
@@ -122,7 +122,7 @@ namespace Zenrilin
                 }
                 // Cleared only after a successful pass. After an exception the next save still
                 // starts numbering at 1.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception ex)
             {
@@ -144,7 +144,7 @@ namespace Zenrilin
             {
                 if (!IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     DialogResult = DialogResult.Cancel;
                     Close();
                     return;
@@ -152,7 +152,7 @@ namespace Zenrilin
             }
             try
             {
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     noteIndex = 1;
                 }
@@ -160,9 +160,9 @@ namespace Zenrilin
                 {
                     // Continues numbering from the existing catalog so note files from earlier
                     // saves are not overwritten.
-                    noteIndex = GetNextRecordNumber(basePath + @"\Katalogy\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr");
                 }
-                using (StreamWriter writer = new StreamWriter(basePath + @"\\Katalogy\\" + fileName + ".ptr", true, System.Text.Encoding.UTF8))
+                using (StreamWriter writer = new StreamWriter(AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
                 {
                     foreach (string ider in lines)
                     {
@@ -196,7 +196,7 @@ namespace Zenrilin
                             catch
                             {
                                 // The row is still written, with year, month and day left blank.
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The flag is DigitOne when FlagColumn has any text and DigitZero when
                             // it is empty. The raw FlagColumn text is written right after it.
@@ -227,7 +227,7 @@ namespace Zenrilin
                             writer.Write(output.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 
                             // The note file is named by the same noteIndex stored in the record.
-                            WriteTextFile(basePath + @"\Poznamky\" + fileName + "_" + noteIndex.ToString() + ".ptr", pole[columns.NoteColumn]);
+                            WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", pole[columns.NoteColumn]);
 
 
                             noteIndex = noteIndex + 1;
@@ -236,7 +236,7 @@ namespace Zenrilin
                     writer.Close();
                 }
                 // Only a completed pass marks later saves as continuations.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception ex)
             {

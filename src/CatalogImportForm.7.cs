@@ -17,7 +17,7 @@ namespace Zenrilin
 			// UseFormattedCodes bypasses the check.
 			if (!UseFormattedCodes && !IsLicenseValid())
 			{
-				MessageBox.Show(Messages.LicenseRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				DialogResult = DialogResult.Cancel;
 				Close();
 				return;
@@ -26,17 +26,17 @@ namespace Zenrilin
 			{
 				// On the first run numbering starts at 1. Later runs continue from the number read
 				// from the catalogue, so records appended again do not repeat numbers.
-				if (isFirstRun)
+				if (IsReadOnly)
 				{
 					noteIndex = 1;
 				}
 				else
 				{
-					noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+					noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
 				}
 				// Opened in append mode, so the existing records stay and each import adds to the
 				// end.
-				using (StreamWriter streamWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+				using (StreamWriter streamWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
 				{
 					foreach (string item in lines)
 					{
@@ -77,7 +77,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string arg = DigitZero;
 							string arg2 = DigitZero;
@@ -228,16 +228,16 @@ namespace Zenrilin
 							// The note file takes the record's number before it is incremented, so
 							// the number in the file name matches the record number written in the
 							// line above.
-							WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
+							WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
 							noteIndex++;
 						}
 					}
 					streamWriter.Close();
 				}
 				// This is reached only after all rows are written. If an exception occurs,
-				// isFirstRun stays unchanged, and rows written before the failure remain in the
+				// IsReadOnly stays unchanged, and rows written before the failure remain in the
 				// catalogue along with their note files.
-				isFirstRun = false;
+				IsReadOnly = false;
 			}
 			catch (Exception ex)
 			{
@@ -257,7 +257,7 @@ namespace Zenrilin
 			// UseFormattedCodes bypasses the check.
 			if (!UseFormattedCodes && !IsLicenseValid())
 			{
-				MessageBox.Show(Messages.LicenseRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				DialogResult = DialogResult.Cancel;
 				Close();
 				return;
@@ -266,15 +266,15 @@ namespace Zenrilin
 			{
                 // The first run numbers from 1, and later runs continue after the records already
                 // in the catalogue.
-                if (isFirstRun)
+                if (IsReadOnly)
                 {
                     noteIndex = 1;
                 }
                 else
                 {
-                    noteIndex = GetNextRecordNumber(basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    noteIndex = GetNextRecordNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
                 }
-				using (StreamWriter streamWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+				using (StreamWriter streamWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
 				{
 					foreach (string item in lines)
 					{
@@ -314,7 +314,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							try
 							{
@@ -330,7 +330,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string arg = DigitZero;
 							string arg2 = DigitZero;
@@ -358,7 +358,7 @@ namespace Zenrilin
 							// Only an exact match with PostcardsKind gives PostcardsCategory.
 							// Every other kind string, including an empty one, falls through to
 							// PostcardsBCategory.
-							if (kind == Messages.PostcardsKind)
+							if (kind == Texts2.dsfguzjksdfjkhfksd)
 							{
 								text8 = PostcardsCategory;
 							}
@@ -485,14 +485,14 @@ namespace Zenrilin
 							streamWriter.Write(stringBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 							// The note file is named with the current number, which is then
 							// incremented for the next record.
-							WriteTextFile(basePath + "\\Poznamky\\" + fileName + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
+							WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", array[columns.Note]);
 							noteIndex++;
 						}
 					}
 					streamWriter.Close();
 				}
 				// Only a completed pass marks the first run as done.
-				isFirstRun = false;
+				IsReadOnly = false;
 			}
 			catch (Exception ex)
 			{

@@ -17,7 +17,7 @@ namespace Zenrilin
 				bool flag = !this.IsLicenseValid();
 				if (flag)
 				{
-					MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
 					return;
@@ -90,7 +90,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							try
 							{
@@ -105,7 +105,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string text8 = DigitZero;
 							string text9 = DigitZero;
@@ -137,7 +137,7 @@ namespace Zenrilin
 							// example 5-3-2024.
 							string text12 = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
 							string text13 = string.Empty;
-							bool flag10 = catalogType == Messages.PostcardsType;
+							bool flag10 = catalogType == Texts2.sdfgrzfsjkdfsjkdfdf;
 							if (flag10)
 							{
 								text13 = PostcardsCategory;
@@ -197,7 +197,7 @@ namespace Zenrilin
 				bool flag = !this.IsLicenseValid();
 				if (flag)
 				{
-					MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					base.DialogResult = DialogResult.Cancel;
 					base.Close();
 					return;
@@ -247,7 +247,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string text5 = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
 							string text6 = string.Empty;

@@ -18,7 +18,7 @@ namespace Zenrilin
             {
                 if (!IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.DialogResult = DialogResult.Cancel;
                     base.Close();
                     return;
@@ -26,7 +26,7 @@ namespace Zenrilin
             }
             try
             { 
-                if (isFirstRun) 
+                if (IsReadOnly) 
                 {
                     this.noteIndex = 1;
                 }
@@ -34,12 +34,12 @@ namespace Zenrilin
                 {
                     // On later runs, numbering continues from the existing catalogue file, so new
                     // records and their note files follow on from those already there.
-                    this.noteIndex = this.GetNextRecordNumber(this.basePath + "\\Katalogy\\" + fileName + ".ptr");
+                    this.noteIndex = this.GetNextRecordNumber(this.AppFolder + "\\Katalogy\\" + ItemCode + ".ptr");
                 }
 
                 // The file is opened in append mode, so existing records are kept and new ones go
                 // to the end, UTF-8 encoded.
-                using (StreamWriter streamWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8)) //tady se zapisuje do souboru katalogu
+                using (StreamWriter streamWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8)) //tady se zapisuje do souboru katalogu
                 {
                     foreach (string current in lines)
                     {
@@ -85,7 +85,7 @@ namespace Zenrilin
                             }
                             catch
                             { 
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); 
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); 
                             }
                             // The import date is written as day-month-year without padding, for
                             // example "7-4-2015".
@@ -97,7 +97,7 @@ namespace Zenrilin
                             // The type chooses which source columns fill the variable slots and
                             // which category heads the record. Slots that a type does not use are
                             // written as empty strings so the layout keeps its positions.
-                            if (type == Messages.SpecialType)
+                            if (type == Texts2.kdjsfhguiskdhfjkdhfs)
                             {
                                 text4 = array[(int)columns.Column1].Replace(";", this.SemicolonMarker);
                                 text6 = array[(int)columns.Column2].Replace(";", this.SemicolonMarker);
@@ -105,7 +105,7 @@ namespace Zenrilin
                                 array[(int)columns.Column3].Replace(";", this.SemicolonMarker);
                                 text9 = array[(int)columns.Column4].Replace(";", this.SemicolonMarker);
                                 text10 = "";
-                                category = this.SpecialStampCategory;
+                                category = TouristBadgeType;
                             }
                             else
                             {
@@ -200,7 +200,7 @@ namespace Zenrilin
                             // written, which pairs each record with its note. For example, three
                             // rows imported on a first run give records 1 to 3, notes
                             // fileName_1.ptr to fileName_3.ptr, and the next index is 4.
-                            this.WriteTextFile(this.basePath + "\\" + @"Poznamky" + @"\" + fileName + "_" + this.noteIndex.ToString() + ".ptr", array[(int)columns.Note]);
+                            this.WriteTextFile(this.AppFolder + "\\" + @"Poznamky" + @"\" + ItemCode + "_" + this.noteIndex.ToString() + ".ptr", array[(int)columns.Note]);
                             // The index advances only after both the record and its note are
                             // written, so the two stay in step.
                             this.noteIndex++;
@@ -208,9 +208,9 @@ namespace Zenrilin
                     }
                     streamWriter.Close();
                 }
-                // This is reached only when the whole loop finishes. If any row throws, isFirstRun
+                // This is reached only when the whole loop finishes. If any row throws, IsReadOnly
                 // stays unchanged, but the rows and notes already written stay in the files.
-                isFirstRun = false;
+                IsReadOnly = false;
             }
             catch (Exception ex)
             {
@@ -233,7 +233,7 @@ namespace Zenrilin
             {
                 if (!this.IsLicenseValid())
                 {
-                    MessageBox.Show(Messages.LicenseInvalid, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.DialogResult = DialogResult.Cancel;
                     base.Close();
                     return;
@@ -241,7 +241,7 @@ namespace Zenrilin
             }
             try
             {
-                if (this.isFirstRun)
+                if (this.IsReadOnly)
                 {
                     this.noteIndex = 1;
                 }
@@ -249,9 +249,9 @@ namespace Zenrilin
                 {
                     // Numbering continues from the catalogue file unless this is the first run,
                     // which starts at 1.
-                    this.noteIndex = this.GetNextRecordNumber(this.basePath + "\\"+@"Katalogy"+@"\" + fileName + ".ptr");
+                    this.noteIndex = this.GetNextRecordNumber(this.AppFolder + "\\"+@"Katalogy"+@"\" + ItemCode + ".ptr");
                 }
-                using (StreamWriter streamWriter = new StreamWriter(basePath + "\\\\Katalogy\\\\" + fileName + ".ptr", true, Encoding.UTF8))
+                using (StreamWriter streamWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
                 {
                     foreach (string current in lines)
                     {
@@ -287,7 +287,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Messages.InvalidDate, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is unpadded day-month-year, for example "7-4-2015".
                             string importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
@@ -366,7 +366,7 @@ namespace Zenrilin
                             streamWriter.Write(stringBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                             // The note file shares the record's noteIndex, so record n pairs with
                             // fileName_n.ptr.
-                            this.WriteTextFile(this.basePath + "\\"+@"Poznamky"+@"\" + fileName + "_" + this.noteIndex.ToString() + ".ptr", array[(int)columns.Note]);
+                            this.WriteTextFile(this.AppFolder + "\\"+@"Poznamky"+@"\" + ItemCode + "_" + this.noteIndex.ToString() + ".ptr", array[(int)columns.Note]);
                             this.noteIndex++;
                         }
                     }
@@ -374,7 +374,7 @@ namespace Zenrilin
                 }
                 // This is set only after every row succeeds. A failure leaves it unchanged, with
                 // earlier rows already written.
-                this.isFirstRun = false;
+                this.IsReadOnly = false;
             }
             catch (Exception ex)
             {

@@ -11,6 +11,7 @@ namespace Zenrilin
         bool skipFirstRow = true;
         ColumnMap columns;
         List<int> comboIndices = new List<int>();
+        int noteIndex;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label lblTyp;
         private System.Windows.Forms.ComboBox comboTyp;

@@ -51,7 +51,7 @@ namespace Zenrilin {
 				IsModified = false;
 				ApplyColorTheme();
 				ApplyTexts();
-				AddContextMenu(txtCesta, null, Texts2.PathHint);
+				AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
 				BuildCatalogExport();
 				LoadSettings();
 				IsModified = true;
@@ -68,7 +68,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesObrazky = gridkObrazky.GetFiles();
 			foreach (System.IO.FileInfo foFileObrazky in filesObrazky) {
 				foreach (Zenrilin.CatalogItem oobrVyb in selectedItems) {
-					string prefix = (oobrVyb.Catalog + oobrVyb.Section + oobrVyb.LineCode + "_" + oobrVyb.Row.ToString()).ToUpper();
+					string prefix = (oobrVyb.FileName + oobrVyb.CatalogName + oobrVyb.ChapterName + "_" + oobrVyb.ItemNumber.ToString()).ToUpper();
 					string name = foFileObrazky.Name.ToUpper();
 					if (oobrVyb.Category == CoinsChapterCategory) {
 						if (name.IndexOf(prefix + "_") > -1 || name.IndexOf((prefix + letter1 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter2 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter3 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter4 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter5 + ".").ToUpper()) > -1) {
@@ -119,7 +119,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesIntDir = grIntDir.GetFiles();
 			foreach (System.IO.FileInfo foFileIntDir in filesIntDir) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileIntDir.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileIntDir.Name.ToUpper()) {
 						MaxValue += foFileIntDir.Length;
 						SelectedIndex++;
 					}
@@ -131,7 +131,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesSkl = gridkSkl.GetFiles();
 			foreach (System.IO.FileInfo foFileSkl in filesSkl) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileSkl.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileSkl.Name.ToUpper()) {
 						MaxValue += foFileSkl.Length;
 						SelectedIndex++;
 					}
@@ -143,7 +143,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPou = gridkPou.GetFiles();
 			foreach (System.IO.FileInfo foFilePou in filesPou) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePou.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePou.Name.ToUpper()) {
 						MaxValue += foFilePou.Length;
 						SelectedIndex++;
 					}
@@ -155,7 +155,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesIng = gridkIng.GetFiles();
 			foreach (System.IO.FileInfo foFileIng in filesIng) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileIng.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileIng.Name.ToUpper()) {
 						MaxValue += foFileIng.Length;
 						SelectedIndex++;
 					}
@@ -167,7 +167,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesDir = gridkDir.GetFiles();
 			foreach (System.IO.FileInfo foFileDir in filesDir) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileDir.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileDir.Name.ToUpper()) {
 						MaxValue += foFileDir.Length;
 						SelectedIndex++;
 					}
@@ -179,7 +179,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesObc = gridkObc.GetFiles();
 			foreach (System.IO.FileInfo foFileObc in filesObc) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileObc.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileObc.Name.ToUpper()) {
 						MaxValue += foFileObc.Length;
 						SelectedIndex++;
 					}
@@ -191,7 +191,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPopAve = gridkPopAve.GetFiles();
 			foreach (System.IO.FileInfo foFilePopAve in filesPopAve) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePopAve.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopAve.Name.ToUpper()) {
 						MaxValue += foFilePopAve.Length;
 						SelectedIndex++;
 					}
@@ -203,7 +203,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPopRev = gridkPopRev.GetFiles();
 			foreach (System.IO.FileInfo foFilePopRev in filesPopRev) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePopRev.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopRev.Name.ToUpper()) {
 						MaxValue += foFilePopRev.Length;
 						SelectedIndex++;
 					}
@@ -215,7 +215,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPozDet = gridkPozDet.GetFiles();
 			foreach (System.IO.FileInfo foFilePozDet in filesPozDet) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePozDet.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePozDet.Name.ToUpper()) {
 						MaxValue += foFilePozDet.Length;
 						SelectedIndex++;
 					}
@@ -227,7 +227,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPopisy = gridkPopisy.GetFiles();
 			foreach (System.IO.FileInfo foFilePopisy in filesPopisy) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePopisy.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopisy.Name.ToUpper()) {
 						MaxValue += foFilePopisy.Length;
 						SelectedIndex++;
 					}
@@ -239,7 +239,7 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesHist = gridkHist.GetFiles();
 			foreach (System.IO.FileInfo foFileHist in filesHist) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileHist.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileHist.Name.ToUpper()) {
 						MaxValue += foFileHist.Length;
 						SelectedIndex++;
 					}
@@ -254,14 +254,14 @@ namespace Zenrilin {
 					foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 
 						if (oobVy.Category == CoinsChapterCategory) {
-							if (foFilePozn.Name.ToUpper().IndexOf(System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), "_").ToUpper()) > -1) {
+							if (foFilePozn.Name.ToUpper().IndexOf(System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), "_").ToUpper()) > -1) {
 								MaxValue += foFilePozn.Length;
 								SelectedIndex++;
 							}
 
 						}
 						else {
-							if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePozn.Name.ToUpper()) {
+							if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePozn.Name.ToUpper()) {
 								MaxValue += foFilePozn.Length;
 								SelectedIndex++;
 							}
@@ -280,14 +280,14 @@ namespace Zenrilin {
 					foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 
 						if (oobVy.Category == CoinsChapterCategory) {
-							if (foFileCeny.Name.ToUpper().IndexOf(System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), "_").ToUpper()) > -1) {
+							if (foFileCeny.Name.ToUpper().IndexOf(System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), "_").ToUpper()) > -1) {
 								MaxValue += foFileCeny.Length;
 								SelectedIndex++;
 							}
 
 						}
 						else {
-							if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileCeny.Name.ToUpper()) {
+							if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileCeny.Name.ToUpper()) {
 								MaxValue += foFileCeny.Length;
 								SelectedIndex++;
 							}
@@ -314,14 +314,14 @@ namespace Zenrilin {
 			catalogRows.Remove(0, catalogRows.Length);
 			universalRows.Remove(0, universalRows.Length);
 			foreach (Zenrilin.CatalogItem oobrVyb in selectedItems) {
-				System.IO.StreamReader sr = new System.IO.StreamReader(AppFolder + "\\Katalogy\\" + oobrVyb.Catalog + oobrVyb.Section + oobrVyb.LineCode + ".ptr");
+				System.IO.StreamReader sr = new System.IO.StreamReader(AppFolder + "\\Katalogy\\" + oobrVyb.FileName + oobrVyb.CatalogName + oobrVyb.ChapterName + ".ptr");
 				string radek = "";
 				string[] deleni = null;
 				while (!sr.EndOfStream) {
 					radek = sr.ReadLine();
 					if (!string.IsNullOrEmpty(radek)) {
 						deleni = radek.Split(new char[] { ';' });
-						if (System.Convert.ToInt32(deleni[4]) == oobrVyb.Row) {
+						if (System.Convert.ToInt32(deleni[4]) == oobrVyb.ItemNumber) {
 							catalogRows.AppendLine(radek);
 							if (deleni[0].ToString() == UniversalCategory) {
 
@@ -367,20 +367,20 @@ namespace Zenrilin {
 
 		private void ApplyTexts() {
 			try {
-				this.Text = Texts2.ExportTitle;
-				lblCesta.Text = Texts2.PathLabel;
-				butVybratCestu.Text = Texts2.SelectButton;
-				lblDostupneMisto.Text = Texts2.AvailableSpace;
-				lblPozadovaneMisto.Text = Texts2.RequiredSpace;
-				lblProbihaExport.Text = Texts2.ExportInProgress;
-				chkExportovatVybranySeznam.Text = Texts2.ExportSelectedList;
-				chkExportovatDlouheTexty.Text = Texts2.ExportLongTexts;
-				chkExportovatSledovaneCeny.Text = Texts2.ExportTrackedPrices;
-				chkExportovatObrazky.Text = Texts2.ExportImages;
-				chkPrepisovatExport.Text = Texts2.OverwriteExport;
-				butExportovat.Text = Texts2.ExportButton;
-				butUlozit.Text = Texts2.SaveButton;
-				butZavrit.Text = Texts2.CloseButton;
+				this.Text = Texts2.dsfgishkdfsdjfhksdhf;
+				lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
+				butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
+				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds;
+				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd;
+				lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf;
+				chkExportovatVybranySeznam.Text = Texts2.dfgrzfksdfjshdfsdfsd;
+				chkExportovatDlouheTexty.Text = Texts2.sdgfugsdjfgesjdgfdhsd;
+				chkExportovatSledovaneCeny.Text = Texts2.djfgeuikhsdfhjsdhfjkshdfsd;
+				chkExportovatObrazky.Text = Texts2.sdjkfhefgsdggdfgfsdgfez;
+				chkPrepisovatExport.Text = Texts2.dgffjsgdfdjfgdhfsdgfh;
+				butExportovat.Text = Texts2.dhfgrzsfdjkfsdhfsjkd;
+				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
 			}
 			catch {
 			}
@@ -405,30 +405,30 @@ namespace Zenrilin {
 
 		private void ShowRequiredSpace(bool showAvailable) {
 			if (MaxValue > 1073741824) {
-				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.UnitGB;
+				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.UnitGB;
+					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 				}
 
 			}
 			else if (MaxValue > 1048576) {
-				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.UnitMB;
+				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.UnitMB;
+					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 				}
 
 			}
 			else if (MaxValue > 1024) {
-				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.UnitKB;
+				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.UnitKB;
+					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 				}
 
 			}
 			else if (MaxValue > 0) {
-				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.UnitBytes;
+				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.AvailableSpace + " " + TotalValue.ToString() + " " + Texts2.UnitBytes;
+					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 				}
 
 			}
@@ -444,30 +444,30 @@ namespace Zenrilin {
 
 		private void ShowAvailableSpace(bool showRequired) {
 			if (TotalValue > 1073741824) {
-				lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.UnitGB;
+				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.UnitGB;
+					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 				}
 
 			}
 			else if (TotalValue > 1048576) {
-				lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.UnitMB;
+				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.UnitMB;
+					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 				}
 
 			}
 			else if (TotalValue > 1024) {
-				lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.UnitKB;
+				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.UnitKB;
+					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 				}
 
 			}
 			else if (TotalValue > 0) {
-				lblDostupneMisto.Text = Texts2.AvailableSpace + " " + TotalValue.ToString() + " " + Texts2.UnitBytes;
+				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.UnitBytes;
+					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 				}
 
 			}
@@ -613,7 +613,7 @@ namespace Zenrilin {
 			foreach (System.IO.FileInfo foFileFslExport in filesFslExport) {
 				lEx = lEx + foFileFslExport.Length;
 				lastFolderFileCount++;
-				lblProbihaExport.Text = Texts2.VerifyingFile + " " + foFileFslExport.Name;
+				lblProbihaExport.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + foFileFslExport.Name;
 				lblProbihaExport.Refresh();
 			}
 
@@ -631,7 +631,7 @@ namespace Zenrilin {
 					foreach (System.IO.FileInfo foFileFldExport in filesFldExport) {
 						lKat = foFileFldExport.Length;
 						lExPocet++;
-						lblProbihaExport.Text = Texts2.VerifyingFile + " " + foFileFldExport.Name;
+						lblProbihaExport.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + foFileFldExport.Name;
 						lblProbihaExport.Refresh();
 					}
 
@@ -698,14 +698,14 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesObrazky = gridkObrazky.GetFiles();
 			foreach (System.IO.FileInfo foFileObrazky in filesObrazky) {
 				foreach (Zenrilin.CatalogItem oobrVyb in selectedItems) {
-					string prefix = (oobrVyb.Catalog + oobrVyb.Section + oobrVyb.LineCode + "_" + oobrVyb.Row.ToString()).ToUpper();
+					string prefix = (oobrVyb.FileName + oobrVyb.CatalogName + oobrVyb.ChapterName + "_" + oobrVyb.ItemNumber.ToString()).ToUpper();
 					string name = foFileObrazky.Name.ToUpper();
 					if (oobrVyb.Category == CoinsChapterCategory) {
 						// ne exaktni hledani
 						if (name.IndexOf(prefix + "_") > -1 || name.IndexOf((prefix + letter1 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter2 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter3 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter4 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter5 + ".").ToUpper()) > -1) {
 
 							// kopiruj odpovidajici soubory
-							lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileObrazky.Name;
+							lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileObrazky.Name;
 							lblProbihaExport.Refresh();
 							string CestaDoFile = AppFolder + "\\" + folder + "\\" + foFileObrazky.Name;
 							CopyFile(CestaDoFile, targetPath + "\\" + folder + "\\" + foFileObrazky.Name);
@@ -717,7 +717,7 @@ namespace Zenrilin {
 						if (name.IndexOf((prefix + letter1 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter2 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter3 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter4 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter5 + ".").ToUpper()) > -1) {
 
 							// kopiruj odpovidajici soubory
-							lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileObrazky.Name;
+							lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileObrazky.Name;
 							lblProbihaExport.Refresh();
 							string CestaDoFile = AppFolder + "\\" + folder + "\\" + foFileObrazky.Name;
 							CopyFile(CestaDoFile, targetPath + "\\" + folder + "\\" + foFileObrazky.Name);
@@ -735,7 +735,7 @@ namespace Zenrilin {
 		private bool ExportData() {
 			// validace
 			if (string.IsNullOrEmpty(txtCesta.Text)) {
-				System.Windows.Forms.MessageBox.Show(Texts2.PathNotSet, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+				System.Windows.Forms.MessageBox.Show(Texts2.jhsdfdghfgsdfrzfjdsdf, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -743,7 +743,7 @@ namespace Zenrilin {
 				string[] a = null;
 				a = txtCesta.Text.Split(new char[] { '\\' });
 				if (GetFreeSpace(a[0].ToUpper() + "\\") == -1) {
-					System.Windows.Forms.MessageBox.Show(Texts2.DrivePrefix + " " + txtCesta.Text + " " + Texts2.DriveUnavailable, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+					System.Windows.Forms.MessageBox.Show(Texts2.dfhrgfshkdjhfjkdhf + " " + txtCesta.Text + " " + Texts2.aslkjdhfgshdjkfhsdf, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 					return false;
 				}
 
@@ -751,7 +751,7 @@ namespace Zenrilin {
 
 			// pokud je misto na disku k dispozici
 			if (MaxValue > TotalValue) {
-				System.Windows.Forms.MessageBox.Show(Texts2.NotEnoughSpace, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+				System.Windows.Forms.MessageBox.Show(Texts2.jkdfhssdgshfsdffjsd, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -902,7 +902,7 @@ namespace Zenrilin {
 			}
 			// Exportovat vybraný seznam
 			if (chkExportovatVybranySeznam.Checked) {
-				lblProbihaExport.Text = Texts2.ExportInProgress + " ZenrilinExport.ptr";
+				lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " ZenrilinExport.ptr";
 				lblProbihaExport.Refresh();
 				WriteTextFile(Cesta + "\\Katalogy\\ZenrilinExport.ptr", catalogRows.ToString());
 				WriteTextFile(Cesta + "\\Katalogy\\ZenrilinExportUni.ptr", universalRows.ToString());
@@ -921,9 +921,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesIntDir = gridkIntDir.GetFiles();
 			foreach (System.IO.FileInfo foFileIntDir in filesIntDir) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileIntDir.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileIntDir.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileIntDir.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileIntDir.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Interpreti\\" + foFileIntDir.Name, Cesta + "\\Interpreti\\" + foFileIntDir.Name);
 
@@ -937,9 +937,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesSkl = gridkSkl.GetFiles();
 			foreach (System.IO.FileInfo foFileSkl in filesSkl) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileSkl.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileSkl.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileSkl.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileSkl.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Skladby\\" + foFileSkl.Name, Cesta + "\\Skladby\\" + foFileSkl.Name);
 
@@ -953,9 +953,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPou = gridkPou.GetFiles();
 			foreach (System.IO.FileInfo foFilePou in filesPou) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePou.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePou.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFilePou.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePou.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Pouziti\\" + foFilePou.Name, Cesta + "\\Pouziti\\" + foFilePou.Name);
 
@@ -969,9 +969,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesIng = gridkIng.GetFiles();
 			foreach (System.IO.FileInfo foFileIng in filesIng) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileIng.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileIng.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileIng.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileIng.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Ingredience\\" + foFileIng.Name, Cesta + "\\Ingredience\\" + foFileIng.Name);
 
@@ -985,9 +985,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesDir = gridkDir.GetFiles();
 			foreach (System.IO.FileInfo foFileDir in filesDir) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileDir.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileDir.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileDir.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileDir.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Postupy\\" + foFileDir.Name, Cesta + "\\Postupy\\" + foFileDir.Name);
 
@@ -1001,9 +1001,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesObc = gridkObc.GetFiles();
 			foreach (System.IO.FileInfo foFileObc in filesObc) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileObc.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileObc.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileObc.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileObc.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Obchod\\" + foFileObc.Name, Cesta + "\\Obchod\\" + foFileObc.Name);
 
@@ -1017,9 +1017,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPopAve = gridkPopAve.GetFiles();
 			foreach (System.IO.FileInfo foFilePopAve in filesPopAve) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePopAve.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopAve.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFilePopAve.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePopAve.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\PopisyAversu\\" + foFilePopAve.Name, Cesta + "\\PopisyAversu\\" + foFilePopAve.Name);
 
@@ -1033,9 +1033,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPopRev = gridkPopRev.GetFiles();
 			foreach (System.IO.FileInfo foFilePopRev in filesPopRev) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePopRev.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopRev.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFilePopRev.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePopRev.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\PopisyReversu\\" + foFilePopRev.Name, Cesta + "\\PopisyReversu\\" + foFilePopRev.Name);
 
@@ -1049,9 +1049,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPozDet = gridkPozDet.GetFiles();
 			foreach (System.IO.FileInfo foFilePozDet in filesPozDet) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePozDet.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePozDet.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFilePozDet.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePozDet.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\PoznamkyDetailu\\" + foFilePozDet.Name, Cesta + "\\PoznamkyDetailu\\" + foFilePozDet.Name);
 
@@ -1065,9 +1065,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesPopisy = gridkPopisy.GetFiles();
 			foreach (System.IO.FileInfo foFilePopisy in filesPopisy) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePopisy.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopisy.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFilePopisy.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePopisy.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Popisy\\" + foFilePopisy.Name, Cesta + "\\Popisy\\" + foFilePopisy.Name);
 
@@ -1081,9 +1081,9 @@ namespace Zenrilin {
 			System.IO.FileInfo[] filesHist = gridkHist.GetFiles();
 			foreach (System.IO.FileInfo foFileHist in filesHist) {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
-					if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileHist.Name.ToUpper()) {
+					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileHist.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileHist.Name;
+						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileHist.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Historie\\" + foFileHist.Name, Cesta + "\\Historie\\" + foFileHist.Name);
 
@@ -1099,9 +1099,9 @@ namespace Zenrilin {
 				foreach (System.IO.FileInfo foFilePozn in filesPozn) {
 					foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 						if (oobVy.Category == CoinsChapterCategory) {
-							if (foFilePozn.Name.ToUpper().IndexOf(System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), "_").ToUpper()) > -1) {
+							if (foFilePozn.Name.ToUpper().IndexOf(System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), "_").ToUpper()) > -1) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFilePozn.Name;
+								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePozn.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Poznamky\\" + foFilePozn.Name, Cesta + "\\Poznamky\\" + foFilePozn.Name);
 
@@ -1109,9 +1109,9 @@ namespace Zenrilin {
 
 						}
 						else {
-							if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFilePozn.Name.ToUpper()) {
+							if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePozn.Name.ToUpper()) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFilePozn.Name;
+								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePozn.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Poznamky\\" + foFilePozn.Name, Cesta + "\\Poznamky\\" + foFilePozn.Name);
 
@@ -1131,9 +1131,9 @@ namespace Zenrilin {
 				foreach (System.IO.FileInfo foFileCeny in filesCeny) {
 					foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 						if (oobVy.Category == CoinsChapterCategory) {
-							if (foFileCeny.Name.ToUpper().IndexOf(System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), "_").ToUpper()) > -1) {
+							if (foFileCeny.Name.ToUpper().IndexOf(System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), "_").ToUpper()) > -1) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileCeny.Name;
+								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileCeny.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Ceny\\" + foFileCeny.Name, Cesta + "\\Ceny\\" + foFileCeny.Name);
 
@@ -1141,9 +1141,9 @@ namespace Zenrilin {
 
 						}
 						else {
-							if (System.String.Concat(oobVy.Catalog, oobVy.Section, oobVy.LineCode, "_", oobVy.Row.ToString(), ".ptr").ToUpper() == foFileCeny.Name.ToUpper()) {
+							if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileCeny.Name.ToUpper()) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.ExportInProgress + " " + foFileCeny.Name;
+								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileCeny.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Ceny\\" + foFileCeny.Name, Cesta + "\\Ceny\\" + foFileCeny.Name);
 
@@ -1163,11 +1163,11 @@ namespace Zenrilin {
 		private void butExportovat_Click(object sender, System.EventArgs e) {
 			if (ExportData()) {
 				if (!VerifyExport()) {
-					System.Windows.Forms.MessageBox.Show(Texts2.ExportFailed, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+					System.Windows.Forms.MessageBox.Show(Texts2.dsjkfdhkfhsdkjfhskdjf, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
 					return;
 				}
 
-				System.Windows.Forms.MessageBox.Show(Texts2.ExportCompleted, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+				System.Windows.Forms.MessageBox.Show(Texts2.dsfsdfgjhgfwjegfsdfge, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 				this.DialogResult = System.Windows.Forms.DialogResult.OK;
 				this.Close();
 			}

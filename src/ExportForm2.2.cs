@@ -37,7 +37,7 @@ namespace Zenrilin
                 // The record file name joins three item members with the ".ptr" suffix under the
                 // Katalogy folder. The file must exist, because StreamReader throws when it is
                 // missing. Several items that map to the same file each reopen and rescan it.
-                StreamReader reader = new StreamReader(AppFolder + @"\Katalogy\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + ".ptr");
+                StreamReader reader = new StreamReader(AppFolder + @"\Katalogy\" + item.FileName + item.CatalogName + item.ChapterName + ".ptr");
                 string line = "";
                 while (!reader.EndOfStream)
                 {
@@ -53,7 +53,7 @@ namespace Zenrilin
                     // Every line must therefore have at least five fields, and field 4 must be
                     // numeric even on lines that do not match, or Convert.ToInt32 throws. When
                     // several lines match, each one produces its own entry.
-                    if (item.fhkgghkdfhgf == Convert.ToInt32(fields[4]) && item.hgruigkhdfgkdf == fields[1] && item.dfhghgjkger == fields[2] && item.fdhgthkhdfjgfhg == fields[3]) { skipLine = false; }
+                    if (item.ItemNumber == Convert.ToInt32(fields[4]) && item.FileName == fields[1] && item.CatalogName == fields[2] && item.ChapterName == fields[3]) { skipLine = false; }
                     if (skipLine == false)
                     {
                         // Lines of the coins chapter category are exported only when field 52
@@ -101,24 +101,24 @@ namespace Zenrilin
                                 // every other category.
                                 if (fields[0] == StatueCategory)
                                 {
-                                    sizeUnit = " " + Messages.uizrtkgkhjkghfkghe;
-                                    weightUnit = " " + Messages.dshfgjhdfjhdgfhgfew;
+                                    sizeUnit = " " + Texts2.uizrtkgkhjkghfkghe;
+                                    weightUnit = " " + Texts2.dshfgjhdfjhdgfhgfew;
                                 }
                                 else
                                 {
-                                    sizeUnit = " " + Messages.dhfjskdhfjkdfjkdhfj;
-                                    weightUnit = " " + Messages.refjksdfhjkghfkhfjk;
+                                    sizeUnit = " " + Texts2.dhfjskdhfjkdfjkdhfj;
+                                    weightUnit = " " + Texts2.refjksdfhjkghfkhfjk;
                                 }
                             }
                             // The price is shown as ", label: value". When prices are shown but
                             // the chosen price is empty, the label still appears with nothing
                             // after it. When prices are hidden the text is cleared, even though it
                             // was already used by the filter above.
-                            if (chkZobrazitCeny.Checked) { priceText = ", " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + priceText + ""; } //ceny vloz pokud je zaskrknuto zobrazit ceny
+                            if (chkZobrazitCeny.Checked) { priceText = ", " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + priceText + ""; } //ceny vloz pokud je zaskrknuto zobrazit ceny
                             else { priceText = string.Empty; } //pokud neni, necha ceny prazdne
                             // The condition always comes from field 47, whatever price column was
                             // chosen.
-                            if (chkZobrazitStavy.Checked) { conditionText = ", " + Messages.dshgrusdklfjklsdjfs.ToLower() + ": " + Convert.ToString(fields[47]) + ""; }
+                            if (chkZobrazitStavy.Checked) { conditionText = ", " + Texts2.dshgrusdklfjklsdjfs.ToLower() + ": " + Convert.ToString(fields[47]) + ""; }
                             else { conditionText = string.Empty; }
                             // Example of the row counters: rows one to four leave rowPairCount at
                             // 0, 1, 1 and 2. The counter goes up on every second row.
@@ -207,17 +207,17 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 if (fields[0] == CoinsMemoryType)
                                 {
-                                    yearText = ", " + Messages.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[30]);
+                                    yearText = ", " + Texts2.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[30]);
                                 }
                                 // These three placeholders receive the same fixed message texts in
                                 // every category branch.
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 // Backslashes become forward slashes so the paths work as URLs in
                                 // the HTML picture source.
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
@@ -247,11 +247,11 @@ namespace Zenrilin
                                 }
                                 // The type label is added only when the type box is checked. It is
                                 // empty otherwise because typeLabel starts as "" for every line.
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfrgezufskdhfjhdsfj + @": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfrgezufskdhfjhdsfj + @": "; }
                                 // The description is joined from labelled fields. Optional parts
                                 // such as diameter, weight, year, price and condition carry their
                                 // own leading ", ", so a hidden part leaves no separator behind.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + yearText + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + yearText + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 // The @CelyRadek placeholder gets the whole record joined back by
                                 // JoinCatalogFields, separate from the selected fields shown in
                                 // the description.
@@ -288,44 +288,44 @@ namespace Zenrilin
                                     // Coins and medals show a diameter mark. Badges and
                                     // commemoratives show a size label instead.
                                     if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory) { sizePrefix = "ø "; }
-                                    else { sizePrefix = Messages.dhfgerifhsdfjkdhfw.ToLower() + ": "; }
+                                    else { sizePrefix = Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": "; }
                                     // Badges show two dimensions, fields 11 and 13, joined by "x".
                                     // Example: "30" and "20" give "30x20" followed by the unit.
                                     // The other trade categories show only field 11.
                                     if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory || fields[0] == CommemorativesTradeType) { sizeText = ", " + sizePrefix + Convert.ToString(fields[11]) + sizeUnit; }
                                     else { sizeText = ", " + sizePrefix + Convert.ToString(fields[11]) + "x" + Convert.ToString(fields[13]) + sizeUnit; }
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 // The labels differ per trade category even where the same field
                                 // is printed. For example field 20 is labelled through
                                 // materialLabel, whose message depends on the category.
                                 if (fields[0] == CoinsMemoryTradeType)
                                 {
-                                    yearLabel = Messages.dasfgerfikshdfjksdf.ToLower() + ": ";
-                                    materialLabel = Messages.sdhgfrzfsjkdgfhsdghf.ToLower() + ": ";
-                                    nameLabel = Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": ";
-                                    issuerLabel = Messages.sdhfgzsjdgfsdgjfsjdhfshd.ToLower() + ": ";
-                                    mintLabel = Messages.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
+                                    yearLabel = Texts2.dasfgerfikshdfjksdf.ToLower() + ": ";
+                                    materialLabel = Texts2.sdhgfrzfsjkdgfhsdghf.ToLower() + ": ";
+                                    nameLabel = Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": ";
+                                    issuerLabel = Texts2.sdhfgzsjdgfsdgjfsjdhfshd.ToLower() + ": ";
+                                    mintLabel = Texts2.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
                                 }
                                 else if (fields[0] == MedalsTradeCategory)
                                 {
-                                    yearLabel = Messages.dasfgerfikshdfjksdf.ToLower() + ": ";
-                                    materialLabel = Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
-                                    nameLabel = Messages.asdfguzfshkdfjsd.ToLower() + ": ";
-                                    issuerLabel = Messages.hjcfgerzfgsjdfhsdgfhsd.ToLower() + ": ";
-                                    mintLabel = Messages.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
+                                    yearLabel = Texts2.dasfgerfikshdfjksdf.ToLower() + ": ";
+                                    materialLabel = Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
+                                    nameLabel = Texts2.asdfguzfshkdfjsd.ToLower() + ": ";
+                                    issuerLabel = Texts2.hjcfgerzfgsjdfhsdgfhsd.ToLower() + ": ";
+                                    mintLabel = Texts2.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
                                 }
                                 else if (fields[0] == BadgesTradeCategory || fields[0] == CommemorativesTradeType)
                                 {
-                                    yearLabel = Messages.asdfguzfshkdfjsd.ToLower() + ": ";
-                                    materialLabel = Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
-                                    nameLabel = Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": ";
-                                    issuerLabel = Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": ";
-                                    mintLabel = Messages.dsfgrzfjksdfjhdfksdsf.ToLower() + ": ";
+                                    yearLabel = Texts2.asdfguzfshkdfjsd.ToLower() + ": ";
+                                    materialLabel = Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
+                                    nameLabel = Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": ";
+                                    issuerLabel = Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": ";
+                                    mintLabel = Texts2.dsfgrzfjksdfjhdfksdsf.ToLower() + ": ";
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -346,10 +346,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (fields[0] == CoinsMemoryTradeType) { typeLabel = Messages.dsghfzrufkhsdjhfd + ": "; }
-                                    else if (fields[0] == MedalsTradeCategory) { typeLabel = Messages.jdfguzkshadfhjdgfsdgfhsg + ": "; }
-                                    else if (fields[0] == BadgesTradeCategory) { typeLabel = Messages.hgsdfzjsdgfhsdgfjsgd + ": "; }
-                                    else if (fields[0] == CommemorativesTradeType) { typeLabel = Messages.dsgfuzfsjkdfjsdkfsd + ": "; }
+                                    if (fields[0] == CoinsMemoryTradeType) { typeLabel = Texts2.dsghfzrufkhsdjhfd + ": "; }
+                                    else if (fields[0] == MedalsTradeCategory) { typeLabel = Texts2.jdfguzkshadfhjdgfsdgfhsg + ": "; }
+                                    else if (fields[0] == BadgesTradeCategory) { typeLabel = Texts2.hgsdfzjsdgfhsdgfjsgd + ": "; }
+                                    else if (fields[0] == CommemorativesTradeType) { typeLabel = Texts2.dsgfuzfsjkdfjsdkfsd + ": "; }
                                 }
                                 // The year comes from field 30 for coin and medal trades and from
                                 // field 8 for badge and commemorative trades. The prefix ", " is
@@ -359,7 +359,7 @@ namespace Zenrilin
                                 // Trade entries print fields 26, 27 and 28 as three labelled
                                 // prices plus field 47, and they never append the priceText or
                                 // conditionText chosen above.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + nameLabel + Convert.ToString(fields[7]) + yearLabel + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + materialLabel + Convert.ToString(fields[20]) + ", " + issuerLabel + Convert.ToString(fields[23]) + ", " + mintLabel + Convert.ToString(fields[21]) + ", " + Messages.dsfguziskdhfdfkshd.ToLower() + ": " + Convert.ToString(fields[47]) + ", " + Messages.jkdsfhgerzfsdkhfdgfs.ToLower() + " " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Messages.cvsdzsgjkgcfuzsgsdfe.ToLower() + " " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[27]) + ", " + Messages.fgurzfskdgfdjfsdg.Replace(" ", "").ToLower() + " " + Messages.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[28]), 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + nameLabel + Convert.ToString(fields[7]) + yearLabel + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + materialLabel + Convert.ToString(fields[20]) + ", " + issuerLabel + Convert.ToString(fields[23]) + ", " + mintLabel + Convert.ToString(fields[21]) + ", " + Texts2.dsfguziskdhfdfkshd.ToLower() + ": " + Convert.ToString(fields[47]) + ", " + Texts2.jkdsfhgerzfsdkhfdgfs.ToLower() + " " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Texts2.cvsdzsgjkgcfuzsgsdfe.ToLower() + " " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[27]) + ", " + Texts2.fgurzfskdgfdjfsdg.Replace(" ", "").ToLower() + " " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[28]), 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -380,16 +380,16 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 // Any other line in this branch belongs to the circulation
                                 // category, so the second label serves it.
-                                if (fields[0] == CoinsMediumCategory) { valueLabel = Messages.hgffkdjsdhfsjdh.ToLower(); }
+                                if (fields[0] == CoinsMediumCategory) { valueLabel = Texts2.hgffkdjsdhfsjdh.ToLower(); }
                                 //jinak je to CoinsCirculationCategory
-                                else { valueLabel = Messages.rfhksdfhdfjksddgdg.ToLower(); }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                else { valueLabel = Texts2.rfhksdfhdfjksddgdg.ToLower(); }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -408,11 +408,11 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfrgezufskdhfjhdsfj + @": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfrgezufskdhfjhdsfj + @": "; }
                                 // Here fields 9, 14, 8, 7 and 10 come in that order. This differs
                                 // from the coin branch, so a field index cannot be copied between
                                 // branches.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + valueLabel + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdgfuzfjsdfhdgfds.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.grfjdgfsdhgfshdg.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.ksdhfkdhfksdhfkjsdhf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + valueLabel + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdgfuzfjsdfhdgfds.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.grfjdgfsdhgfshdg.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.ksdhfkdhfksdhfkjsdhf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -430,9 +430,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -524,11 +524,11 @@ namespace Zenrilin
                                 {
                                     // Postcards show a single size value, field 11, with no
                                     // weight.
-                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -547,15 +547,15 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdgfuzsrfjksdfhgsdf + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdgfuzsrfjksdfhgsdf + ": "; }
                                 string backText = string.Empty;
                                 string frontText = string.Empty;
                                 // Each flag text is set only when its field equals DigitOne. When
                                 // a flag is off, the text is empty and leaves ", , " in the
                                 // description, which the comma cleanup at the end collapses.
-                                if (Convert.ToString(fields[31]) == DigitOne) { frontText = Messages.dhfgerfgksjdfhjskdfsd.ToLower(); }
-                                if (Convert.ToString(fields[32]) == DigitOne) { backText = Messages.asdfgerfgjsgdgdsdfsds.ToLower(); }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.sdfjrgjsgdfhsgdfdds.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + frontText + ", " + backText + priceText + conditionText, 0, false));
+                                if (Convert.ToString(fields[31]) == DigitOne) { frontText = Texts2.dhfgerfgksjdfhjskdfsd.ToLower(); }
+                                if (Convert.ToString(fields[32]) == DigitOne) { backText = Texts2.asdfgerfgjsgdgdsdfsds.ToLower(); }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.sdfjrgjsgdfhsgdfdds.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + frontText + ", " + backText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -575,11 +575,11 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -602,11 +602,11 @@ namespace Zenrilin
                                 {
                                     // The three checks are independent ifs. Only one can match,
                                     // because field 0 holds a single category.
-                                    if (fields[0] == MedalsCategory) { typeLabel = Messages.sdhgfuzrfsjkdghsdgfs + ": "; }
-                                    if (fields[0] == TokensCategory) { typeLabel = Messages.dshgferzfksdhfjfsdfsdj + ": "; }
-                                    if (fields[0] == PlaquesCategory) { typeLabel = Messages.sdhgferjfksfhsdjkssdsdf + ": "; }
+                                    if (fields[0] == MedalsCategory) { typeLabel = Texts2.sdhgfuzrfsjkdghsdgfs + ": "; }
+                                    if (fields[0] == TokensCategory) { typeLabel = Texts2.dshgferzfksdhfjfsdfsdj + ": "; }
+                                    if (fields[0] == PlaquesCategory) { typeLabel = Texts2.sdhgferjfksfhsdjkssdsdf + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdfgreufikshdjsdkfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdfgreufikshdjsdkfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -623,9 +623,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -650,7 +650,7 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 string secondLabel = string.Empty;
                                 string thirdLabel = string.Empty;
@@ -661,24 +661,24 @@ namespace Zenrilin
                                 {
                                     if (fields[0] == UtilityStampCategory)
                                     {
-                                        typeLabel = Messages.sdfgrzfsdjkfhsdjsd + ": ";
-                                        secondLabel = Messages.ghfuzrfskdgfgrjhfg;
-                                        thirdLabel = Messages.fguzrfhksdgfrgfgser;
+                                        typeLabel = Texts2.sdfgrzfsdjkfhsdjsd + ": ";
+                                        secondLabel = Texts2.ghfuzrfskdgfgrjhfg;
+                                        thirdLabel = Texts2.fguzrfhksdgfrgfgser;
                                     }
                                     if (fields[0] == EmergencyCoinsCategory)
                                     {
-                                        typeLabel = Messages.dshfgrzfksjdfjdfshd + ": ";
-                                        secondLabel = Messages.dgfrufgsdfdghfjhfge;
-                                        thirdLabel = Messages.fguzrfhksdgfrgfgser;
+                                        typeLabel = Texts2.dshfgrzfksjdfjdfshd + ": ";
+                                        secondLabel = Texts2.dgfrufgsdfdghfjhfge;
+                                        thirdLabel = Texts2.fguzrfhksdgfrgfgser;
                                     }
                                     if (fields[0] == StampAlbumCategory)
                                     {
-                                        typeLabel = Messages.jhfgrufskhfjgrfgrg + ": ";
-                                        secondLabel = Messages.ghfuzrfskdgfgrjhfg;
-                                        thirdLabel = Messages.dsgjfuzrfdghfjrgf;
+                                        typeLabel = Texts2.jhfgrufskhfjgrfgrg + ": ";
+                                        secondLabel = Texts2.ghfuzrfskdgfgrjhfg;
+                                        thirdLabel = Texts2.dsgjfuzrfdghfjrgf;
                                     }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + secondLabel.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + thirdLabel.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Messages.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + secondLabel.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + thirdLabel.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -696,9 +696,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -721,12 +721,12 @@ namespace Zenrilin
                                 {
                                     // Width uses field 11, height field 13 and weight field 12.
                                     // Width and height share the size unit.
-                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dshfgursfjkdgfdhfs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dshfgursfjkdgfdhfs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -743,9 +743,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -766,18 +766,18 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.shfgrzsjkdfsdgjsfhdfjh + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.shfgrzsjkdfsdgjsfhdfjh + ": "; }
                                 string firstFlagText = string.Empty;
                                 string secondFlagText = string.Empty;
                                 // The first flag reads field 13 for both categories. The second
                                 // flag reads field 14 and applies only to CommemorativesCategory.
                                 // Both texts are lowercased when joined.
-                                if (Convert.ToString(fields[13]) == DigitOne) { firstFlagText = ", " + Messages.dgfsjdfegfsgefwesdf; }
-                                if (fields[0] == CommemorativesCategory && Convert.ToString(fields[14]) == DigitOne) { secondFlagText = ", " + Messages.dgfeurfsjkdgfjhrfgjhgf; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + firstFlagText.ToLower() + secondFlagText.ToLower() + ", " + Messages.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Messages.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (Convert.ToString(fields[13]) == DigitOne) { firstFlagText = ", " + Texts2.dgfsjdfegfsgefwesdf; }
+                                if (fields[0] == CommemorativesCategory && Convert.ToString(fields[14]) == DigitOne) { secondFlagText = ", " + Texts2.dgfeurfsjkdgfjhrfgjhgf; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + firstFlagText.ToLower() + secondFlagText.ToLower() + ", " + Texts2.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Texts2.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -793,9 +793,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -816,12 +816,12 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
                                 // Banknotes print field 20 before field 19. This order differs
                                 // from the commemoratives branch.
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.hfgerufkhsdhjkdhf + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfhksdsdjkf.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Messages.sdjhfkjhrjkhlksjfk.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.dshfriuhksdhfjksdhf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.fjdghfhgkdshfhgd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.hfgerufkhsdhjkdhf + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfhksdsdjkf.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Texts2.sdjhfkjhrjkhlksjfk.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.dshfriuhksdhfjksdhf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.fjdghfhgkdshfhgd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -836,9 +836,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -857,8 +857,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfgzskjdhfjkdhshds + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.fguzrfksjdhfjksdhfs.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdghfzrfksdjfsdkfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.sdhgfzrfksdfjsdkfhsd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.sahgffkasjhjkhdasda.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfgzskjdhfjkdhshds + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.fguzrfksjdhfjksdhfs.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdghfzrfksdjfsdkfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.sdhgfzrfksdfjsdkfhsd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.sahgffkasjhjkhdasda.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -876,9 +876,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -899,16 +899,16 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.asfguzrfksjdhfjdfks + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.asfguzrfksjdhfjdfks + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
-                            else if (fields[0] == fgerkwegherwggferre)
+                            else if (fields[0] == TouristBadgeType)
                             {
                                 string page = string.Empty;
                                 string widthText = string.Empty;
@@ -922,9 +922,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -945,12 +945,12 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.kdjsfhguiskdhfjkdhfs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsgfjrfksdhfsdjkf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[17]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.kdjsfhguiskdhfjkdhfs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsgfjrfksdhfsdjkf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[17]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -966,9 +966,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -989,7 +989,7 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
                                 // The issue date is written only when day, month and year are all
                                 // present, in the order year, month, day joined by "-", with no
@@ -1006,8 +1006,8 @@ namespace Zenrilin
                                 {
                                     issueDate = issueYear + "-" + issueMonth + "-" + issueDay;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dhsgfuzrfjsdgfhgdsfj + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.fgzrfsjkdhhsdkjsfdd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.fgerzfjksdhfjksdfhsdf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dcfgrzskjdhfjdhfsjf.ToLower() + ": " + issueDate + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dhsgfuzrfjsdgfhgdsfj + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.fgzrfsjkdhhsdkjsfdd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.fgerzfjksdhfjksdfhsdf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dcfgrzskjdhfjdhfsjf.ToLower() + ": " + issueDate + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1025,9 +1025,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1048,12 +1048,12 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sadfgurzsfjdfgsdhgs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sadfgurzsfjdfgsdhgs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1070,9 +1070,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1093,11 +1093,11 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Messages.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdghfsdkjfhsdjkfhksdjhf + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + Messages.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Messages.jhfgrzfgkhfjkdhfjksdfh.ToLower() + ": " + Convert.ToString(fields[21]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdghfsdkjfhsdjkfhksdjhf + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + Texts2.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Texts2.jhfgrzfgkhfjkdhfjksdfh.ToLower() + ": " + Convert.ToString(fields[21]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1112,9 +1112,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1133,8 +1133,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.fdhgfhdskfrgkhsdfd + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Messages.dshfgrhksdfjkhdjf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.fdhgfhdskfrgkhsdfd + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.dshfgrhksdfjkhdjf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1149,9 +1149,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1176,13 +1176,13 @@ namespace Zenrilin
                                     // when field 19 is not empty, with stored semicolons restored.
                                     // Example: base "T" and field 19 "X" give "T X: ". An empty
                                     // field 19 gives "T: ".
-                                    typeLabel = Messages.sgfkahsjdadkasdgs;
+                                    typeLabel = Texts2.sgfkahsjdadkasdgs;
                                     if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
                                     else { typeLabel = typeLabel + ": "; }
                                 }
                                 // Models print field 43 last. This index is past the common range
                                 // of fields 7 to 28, so model lines need at least 44 fields.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.sgfkahsjdadkasdgs.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.fguzefjksdgfhsdgjfsgd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.wefgzujgasdgfdgfjsgd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.sgfkahsjdadkasdgs.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.fguzefjksdgfhsdgjfsgd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.wefgzujgasdgfdgfjsgd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1198,9 +1198,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1221,17 +1221,17 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Messages.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.hdgferzfkajsdhdfjf + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.hdgferzfkajsdhdfjf + ": "; }
                                 string secondFlagText = string.Empty;
                                 string firstFlagText = string.Empty;
                                 // The first flag reads field 31 and the second field 30, and they
                                 // are printed in that order. An unset flag leaves an empty item
                                 // that the comma cleanup collapses.
-                                if (Convert.ToString(fields[31]) == DigitOne) { firstFlagText = Messages.dsfguzrfsdfhgdjs.ToLower(); }
-                                if (Convert.ToString(fields[30]) == DigitOne) { secondFlagText = Messages.dhsgfuzksdhfjkdfksd.ToLower(); }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdfhgukdfhgjdfghdkjfhg.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + sizeText + ", " + Messages.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Messages.dsfguirkfsdhfbjdfhsdjkf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + firstFlagText + ", " + secondFlagText + priceText + conditionText, 0, false));
+                                if (Convert.ToString(fields[31]) == DigitOne) { firstFlagText = Texts2.dsfguzrfsdfhgdjs.ToLower(); }
+                                if (Convert.ToString(fields[30]) == DigitOne) { secondFlagText = Texts2.dhsgfuzksdhfjkdfksd.ToLower(); }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdfhgukdfhgjdfghdkjfhg.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + sizeText + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Texts2.dsfguirkfsdhfbjdfhsdjkf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + firstFlagText + ", " + secondFlagText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1246,9 +1246,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1267,8 +1267,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dsjkfdfjksdhffs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dsjkfdfjksdhffs + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1286,9 +1286,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1311,10 +1311,10 @@ namespace Zenrilin
                                 {
                                     // When field 19 is empty a fixed message stands alone.
                                     // Otherwise a different message is followed by field 19.
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Messages.sdfguzsjdfhdgsdds + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.sdfguzsjdfhdgsdds + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsghfuzrsfkjdfhd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dsfguzfsjdgfghdf.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Messages.dshgfufkjsdhfhdfjs.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdhfguerfjksdfhjgfs.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.sdfguzrsjkdhfgsdg.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Messages.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.sdhgfrzsdghfdghfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsghfuzrsfkjdfhd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dsfguzfsjdgfghdf.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.dshgfufkjsdhfhdfjs.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdhfguerfjksdfhjgfs.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.sdfguzrsjkdhfgsdg.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Texts2.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.sdhgfrzsdghfdghfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1329,9 +1329,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1352,8 +1352,8 @@ namespace Zenrilin
                                 }
                                 // Minerals always get their type label, whether or not the type
                                 // box is checked.
-                                typeLabel = Messages.dsfgrfkhsdfhjkdfhsdf + ": ";
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dsgfweuifhksdfjhfsjkd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Messages.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                typeLabel = Texts2.dsfgrfkhsdfhjkdfhsdf + ": ";
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dsgfweuifhksdfjhfsjkd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1368,9 +1368,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1391,8 +1391,8 @@ namespace Zenrilin
                                 }
                                 // Meteorites always get their type label, whether or not the type
                                 // box is checked.
-                                typeLabel = Messages.dsghfuzrskdfjhdkfdfs + ": ";
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dgfrfsjdfsdsghfsfdgsd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Messages.sdgfuzrfsjkdfhdjsfhsdg.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                typeLabel = Texts2.dsghfuzrskdfjhdkfdfs + ": ";
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dgfrfsjdfsdsghfsfdgsd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.sdgfuzrfsjkdfhdjsfhsdg.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1413,9 +1413,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1436,10 +1436,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Messages.dsgfuzfkjdfhdjkfds + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.dsgfuzfkjdfhdjkfds + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.fgzurskdhfjkhdfksd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.sdgfruiufkhsdfhsjf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dsgfuzfsdjkfgdhfgsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.hasdgfzfgjksdjkdfdfs.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.fgzurskdhfjkhdfksd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.sdgfruiufkhsdfhsjf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dsgfuzfsdjkfgdhfgsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.hasdgfzfgjksdjkdfdfs.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1459,9 +1459,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1482,15 +1482,15 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Messages.sdhfgiufskdhfhsjdkh + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.sdhfgiufskdhfhsjdkh + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.hsdgfrufksdhfjhsdjfk.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dsfguirkhfsdfjsdf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dsghfrfushkdkfjskdf.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dshfgiusdhkfjsfhsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dfguzrfskjdfjkdfsdf.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[14]) + widthText + heightText + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.hsdgfrufksdhfjhsdjfk.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dsfguirkhfsdfjsdf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dsghfrfushkdkfjskdf.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dshfgiusdhkfjsfhsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dfguzrfskjdfjkdfsdf.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[14]) + widthText + heightText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1512,9 +1512,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1535,24 +1535,24 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Messages.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                     // This pair uses fields 11 and 12 with the size unit and the
                                     // weight unit respectively, so it follows the units chosen for
                                     // the line at the top of the loop.
-                                    heightText = ", " + Messages.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 // Statues and cups label fields 14 and 15 with one pair of
                                 // messages. Figurines use another pair for the same fields.
-                                if (fields[0] == StatueCategory || fields[0] == CupCategory) { firstSizeText = ", " + Messages.dshferkhfsdfjksdf.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]); }
-                                else { firstSizeText = ", " + Messages.gsfuzsdfjkdfjsdhfsdj.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Messages.sdhgfruzfksdfhsdjdsf.ToLower() + ": " + Convert.ToString(fields[15]); }
+                                if (fields[0] == StatueCategory || fields[0] == CupCategory) { firstSizeText = ", " + Texts2.dshferkhfsdfjksdf.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]); }
+                                else { firstSizeText = ", " + Texts2.gsfuzsdfjkdfjsdhfsdj.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Texts2.sdhgfruzfksdfhsdjdsf.ToLower() + ": " + Convert.ToString(fields[15]); }
 
                                 // The type label is set here whether or not the type box is
                                 // checked.
-                                if (fields[0] == StatueCategory) { typeLabel = Messages.sdkjdfhdfhkjsdhfsjd + ": "; }
-                                else if (fields[0] == CupCategory) { typeLabel = Messages.dfhgeruifhksdhfjsdh + ": "; }
-                                else if (fields[0] == FigurineCategory) { typeLabel = Messages.fghdjkfghdhfksdfhsdh + ": "; }
+                                if (fields[0] == StatueCategory) { typeLabel = Texts2.sdkjdfhdfhkjsdhfsjd + ": "; }
+                                else if (fields[0] == CupCategory) { typeLabel = Texts2.dfhgeruifhksdhfjsdh + ": "; }
+                                else if (fields[0] == FigurineCategory) { typeLabel = Texts2.fghdjkfghdhfksdfhsdh + ": "; }
 
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + firstSizeText + secondSizeText + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + widthText + heightText + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + firstSizeText + secondSizeText + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + widthText + heightText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1567,9 +1567,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1590,10 +1590,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Messages.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Messages.sdfgirufhksdhfjhdfjk + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.sdfgirufhksdhfjhdfjk + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sfguzrdskhfjsdfhdj.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dsjfgzurfksdhfjhsdjkf.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.sdhgfuzrfksdfhjksd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.dsgfruikhdhfkjsdfh.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.sdhgfurifgkshdjfhjds.ToLower() + ": " + Convert.ToString(fields[28]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sfguzrdskhfjsdfhdj.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dsjfgzurfksdhfjhsdjkf.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.sdhgfuzrfksdfhjksd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.dsgfruikhdhfkjsdfh.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.sdhgfurifgkshdjfhjds.ToLower() + ": " + Convert.ToString(fields[28]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1608,9 +1608,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1629,8 +1629,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.sdfgruifhksdhfjksd + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.sahdgfrzufskdjfhd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dsgffjksddjfjdsdgh.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dsghfzruifkshdjhfsdj.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Messages.sdkjfhgerfskhdfjd.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dgfrfiuksdfjdfkshd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfgruifhksdhfjksd + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sahdgfrzufskdjfhd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dsgffjksddjfjdsdgh.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dsghfzruifkshdjhfsdj.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.sdkjfhgerfskhdfjd.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dgfrfiuksdfjdfkshd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1651,9 +1651,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1674,11 +1674,11 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    typeLabel = Messages.dsgfzurfksdhfjhdfjks;
+                                    typeLabel = Texts2.dsgfzurfksdhfjhdfjks;
                                     if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
                                     else { typeLabel = typeLabel + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Messages.dhgfrsjkdfhsdjhfjksd.ToLower() + ": " + Convert.ToString(fields[28]) + ", " + Messages.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dhgfrsjkdfhsdjhfjksd.ToLower() + ": " + Convert.ToString(fields[28]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1693,9 +1693,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1716,10 +1716,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (fields[0] == MusclesCategory) { typeLabel = Messages.sdhfgerzkshdjdfshdf + ": "; }
-                                    else if (fields[0] == LeatherCategory) { typeLabel = Messages.sdfgzrfskdjjdhfjksd + ": "; }
+                                    if (fields[0] == MusclesCategory) { typeLabel = Texts2.sdhfgerzkshdjdfshdf + ": "; }
+                                    else if (fields[0] == LeatherCategory) { typeLabel = Texts2.sdfgzrfskdjjdhfjksd + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Messages.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1734,9 +1734,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1757,14 +1757,14 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    typeLabel = Messages.dshfgrusfhkdhjkfsd;
+                                    typeLabel = Texts2.dshfgrusfhkdhjkfsd;
                                     if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
                                     else { typeLabel = typeLabel + ": "; }
                                 }
                                 // Recipes print fields 23 and 24 between fixed messages, and they
                                 // append neither price nor condition. This matches their exemption
                                 // from the price filter.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsgfuzfkjsdhfjksdfdj.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Messages.hsdgfuzsfjkdfhjksdh.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Messages.sdgfuzrfksdjhfjksd.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.sdfhgrzfskdhfjkdhfs.ToLower() + ": " + Convert.ToString(fields[23]) + " " + Messages.dsgfzuerfksjdsfhdjf + " " + Convert.ToString(fields[24]) + " " + Messages.fgreuzfjsdfgdhsded + ", " + Messages.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Messages.fdhgfhdskfrgkhsdfd.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.sdhfguzrfsjkdfdk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsgfuzfkjsdhfjksdfdj.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.hsdgfuzsfjkdfhjksdh.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.sdgfuzrfksdjhfjksd.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.sdfhgrzfskdhfjkdhfs.ToLower() + ": " + Convert.ToString(fields[23]) + " " + Texts2.dsgfzuerfksjdsfhdjf + " " + Convert.ToString(fields[24]) + " " + Texts2.fgreuzfjsdfgdhsded + ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.fdhgfhdskfrgkhsdfd.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdhfguzrfsjkdfdk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1779,9 +1779,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1802,8 +1802,8 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (fields[0] == Subscriber2Category) { typeLabel = Messages.dsjkfhdhfjksdfhksdf + ": "; }
-                                    else if (fields[0] == SubscriberCategory) { typeLabel = Messages.hfgrzfskdfsdjkfhs + ": "; }
+                                    if (fields[0] == Subscriber2Category) { typeLabel = Texts2.dsjkfhdhfjksdfhksdf + ": "; }
+                                    else if (fields[0] == SubscriberCategory) { typeLabel = Texts2.hfgrzfskdfsdjkfhs + ": "; }
                                 }
                                 string publisherText = string.Empty;
                                 string volumeText = string.Empty;
@@ -1814,17 +1814,17 @@ namespace Zenrilin
                                 // before the title and volume.
                                 if (fields[0] == Subscriber2Category)
                                 {
-                                    titleText = Messages.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
+                                    titleText = Texts2.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
                                 }
                                 else if (fields[0] == SubscriberCategory)
                                 {
-                                    publisherText = Messages.dgjfuzriskdhfdkjfhs.ToLower() + ": " + Convert.ToString(fields[10]);
-                                    titleText = ", " + Messages.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
-                                    volumeText = ", " + Messages.sdfguskdfgjdgfsdh.ToLower() + ": " + Convert.ToString(fields[13]);
+                                    publisherText = Texts2.dgjfuzriskdhfdkjfhs.ToLower() + ": " + Convert.ToString(fields[10]);
+                                    titleText = ", " + Texts2.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
+                                    volumeText = ", " + Texts2.sdfguskdfgjdgfsdh.ToLower() + ": " + Convert.ToString(fields[13]);
                                 }
                                 // Subscriber entries, like recipes, append neither price nor
                                 // condition.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + publisherText + titleText + ", " + Messages.dgfuzfskdfgjsdgjkfsgdfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.dfjgzrfskdhfdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dsfguzskdfdgjfjsgdf.ToLower() + ": " + Convert.ToString(fields[12]) + volumeText + ", " + Messages.sdhgfuzfsjkdhsdkf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Messages.dsfguzrfkhsdfhgsdhg.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Messages.sadgfksdfhdjsdsdfgrg.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Messages.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Messages.jsefgurzksdhfsjkdhfkhs.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.dhfgerzfksdhjfhjfk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + publisherText + titleText + ", " + Texts2.dgfuzfskdfgjsdgjkfsgdfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dfjgzrfskdhfdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsfguzskdfdgjfjsgdf.ToLower() + ": " + Convert.ToString(fields[12]) + volumeText + ", " + Texts2.sdhgfuzfsjkdhsdkf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dsfguzrfkhsdfhgsdhg.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Texts2.sadgfksdfhdjsdsdfgrg.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.jsefgurzksdhfsjkdhfkhs.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dhfgerzfksdhjfhjfk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1842,9 +1842,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Messages.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Messages.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Messages.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1863,10 +1863,10 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Messages.dfjkhgerhfkhfjw + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dfjkhgerhfkhfjw + ": "; }
                                 // Lottery entries print field 20 under the same label used for
                                 // photos, followed by field 9 and field 15.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Messages.dhkfgtuirhwkferjge.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Messages.dfgrzfkfjkerhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Messages.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Messages.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Messages.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Messages.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Messages.shdfjkdhfjsdfsdfurdf.ToLower() + ": " + Convert.ToString(fields[15]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dhkfgtuirhwkferjge.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dfgrzfkfjkerhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.shdfjkdhfjsdfsdfurdf.ToLower() + ": " + Convert.ToString(fields[15]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1882,8 +1882,8 @@ namespace Zenrilin
             htmlBuilder.AppendLine(renderer.BuildSearchScript(embedFilterCheck.Checked));
             // These placeholders are replaced across the whole builder, so they may stand in any
             // entry or template part, not only in the script.
-            htmlBuilder = htmlBuilder.Replace("@Hledani", Messages.sdgfuzsjkdjfdkfdsfgd);
-            htmlBuilder = htmlBuilder.Replace("@VamiPozadovanaPolozka", Messages.dfgfhkdfsdjkfhsdjkfh);
+            htmlBuilder = htmlBuilder.Replace("@Hledani", Texts2.sdgfuzsjkdjfdkfdsfgd);
+            htmlBuilder = htmlBuilder.Replace("@VamiPozadovanaPolozka", Texts2.dfgfhkdfsdjkfhsdjkfh);
             // The passes run from the longest run of spaces to the shortest and cover the whole
             // page, including the script. Example: six spaces become two after the first pass and
             // one after the last. A run longer than the passes can shrink keeps more than one

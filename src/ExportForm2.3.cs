@@ -15,33 +15,33 @@ namespace Zenrilin
 		{
 			try
 			{
-				this.Text = Messages.dgfuzrfksdhfjdhfsdf;
-				lblCesta.Text = Messages.dfhrgfshkdjhfjkdhf;
-				butVybratCestu.Text = Messages.dgfuzjsgdfhsdgsj;
-				lblVlastniAdresar.Text = Messages.dgjferzfgjkwefjkwe;
-				lblVlastniNazev.Text = Messages.fggejdgfhjgwkefe;
-				chkVytvoritHtmlText.Text = Messages.dhsgfuerufkhsdfjsdkfhs;
-				embedImagesCheck.Text = Messages.djsfhgruifskldhfsd;
-				embedFilterCheck.Text = Messages.dshfgrfshdfjdfhskjdf;
-				chkPrepisovatHtml.Text = Messages.sdfguzukhsdhfsdjkhfd;
-				chkZobrazitTyp.Text = Messages.sdhfguekjsdhfjkdfsd;
-				chkListyVse.Text = Messages.dgfrufksdjhdfke;
-				chkZobrazitCeny.Text = Messages.sagdfuzerfjksadgsdhgf;
-				chkZobrazitVelicinyVSeznamech.Text = Messages.dsfguzrfkshdfhsdjkf;
-				chkZobrazitMerneJednotky.Text = Messages.sdgfrzkjsdfhjksdfs;
-				chkZobrazitStavy.Text = Messages.dsfgurzfkshdfjdkf;
-				rbPorizovaciCena.Text = Messages.djfhgerufksdhfjde;
-				rbAktualniCena.Text = Messages.eghfuzgsddfgje;
-				rbProdejniCena.Text = Messages.hgjrzhfgtergjsdfjhf;
-				allRadio.Text = Messages.sdfhgrsfjdfgdhgfsd;
-				rbJenSCenou.Text = Messages.gfuzrfksdhfsdjk;
-				rbJenBezCeny.Text = Messages.dsgfuzuksdfjdkfhsd;
-				lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd;
-				lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds;
-				lblProbihaGenerovaniHtml.Text = Messages.sdgfuzrfsjkdgfhdgfs;
-				butGenerovatHtml.Text = Messages.dfguzerfkjsgdhfgsdfs;
-				butUlozit.Text = Messages.sdhgfuzerfskdhfjsdhf;
-				butZavrit.Text = Messages.dfguzfskdjhfjsdfdsf;
+				this.Text = Texts2.dgfuzrfksdhfjdhfsdf;
+				lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
+				butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
+				lblVlastniAdresar.Text = Texts2.dgjferzfgjkwefjkwe;
+				lblVlastniNazev.Text = Texts2.fggejdgfhjgwkefe;
+				chkVytvoritHtmlText.Text = Texts2.dhsgfuerufkhsdfjsdkfhs;
+				embedImagesCheck.Text = Texts2.djsfhgruifskldhfsd;
+				embedFilterCheck.Text = Texts2.dshfgrfshdfjdfhskjdf;
+				chkPrepisovatHtml.Text = Texts2.sdfguzukhsdhfsdjkhfd;
+				chkZobrazitTyp.Text = Texts2.sdhfguekjsdhfjkdfsd;
+				chkListyVse.Text = Texts2.dgfrufksdjhdfke;
+				chkZobrazitCeny.Text = Texts2.sagdfuzerfjksadgsdhgf;
+				chkZobrazitVelicinyVSeznamech.Text = Texts2.dsfguzrfkshdfhsdjkf;
+				chkZobrazitMerneJednotky.Text = Texts2.sdgfrzkjsdfhjksdfs;
+				chkZobrazitStavy.Text = Texts2.dsfgurzfkshdfjdkf;
+				rbPorizovaciCena.Text = Texts2.djfhgerufksdhfjde;
+				rbAktualniCena.Text = Texts2.eghfuzgsddfgje;
+				rbProdejniCena.Text = Texts2.hgjrzhfgtergjsdfjhf;
+				allRadio.Text = Texts2.sdfhgrsfjdfgdhgfsd;
+				rbJenSCenou.Text = Texts2.gfuzrfksdhfsdjk;
+				rbJenBezCeny.Text = Texts2.dsgfuzuksdfjdkfhsd;
+				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd;
+				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds;
+				lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs;
+				butGenerovatHtml.Text = Texts2.dfguzerfkjsgdhfgsdfs;
+				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
 			}
 			catch {}
 		}
@@ -76,31 +76,31 @@ namespace Zenrilin
 		{
 			if (MaxValue > 1073741824)
 			{
-				this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Messages.dsghferfkjsdfjsdk;
+				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Messages.dsghferfkjsdfjsdk;
+					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 			}
 			else if (MaxValue > 1048576)
 			{
-				this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Messages.fgsdjfdhjkfhsdjkfh;
+				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Messages.fgsdjfdhjkfhsdjkfh;
+					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 			}
 			else if (MaxValue > 1024)
 			{
-				this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Messages.dsgfresfhkdjfsjdk;
+				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Messages.dsgfresfhkdjfsjdk;
+					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 			}
 			else if (MaxValue > 0)
 			{
-				this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Messages.dsgfuzrfksdjfjsdkf;
+				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Messages.dsgfuzrfksdjfjsdkf;
+					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 			}
 			else
 			{
@@ -119,31 +119,31 @@ namespace Zenrilin
 		{
 			if (TotalValue > 1073741824)
 			{
-				this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Messages.dsghferfkjsdfjsdk;
+				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Messages.dsghferfkjsdfjsdk;
+					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 			}
 			else if (TotalValue > 1048576)
 			{
-				this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Messages.fgsdjfdhjkfhsdjkfh;
+				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Messages.fgsdjfdhjkfhsdjkfh;
+					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 			}
 			else if (TotalValue > 1024)
 			{
-				this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Messages.dsgfresfhkdjfsjdk;
+				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Messages.dsgfresfhkdjfsjdk;
+					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 			}
 			else if (TotalValue > 0)
 			{
-				this.lblDostupneMisto.Text = Messages.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Messages.dsgfuzrfksdjfjsdkf;
+				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Messages.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Messages.dsgfuzrfksdjfjsdkf;
+					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 			}
 			else
 			{
@@ -455,11 +455,11 @@ namespace Zenrilin
 			{
 				if (!VerifyGeneratedFiles())
 				{
-					MessageBox.Show(Messages.sdfguzrefkhsdfsdjkfs, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(Texts2.sdfguzrefkhsdfsdjkfs, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 				else
 				{
-					MessageBox.Show(Messages.sgfuzrfkashjfksdfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					MessageBox.Show(Texts2.sgfuzrfkashjfksdfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					// The dialog closes with OK only after verification succeeds. On failure it
 					// stays open.
 					this.DialogResult = DialogResult.OK;
@@ -483,7 +483,7 @@ namespace Zenrilin
 				expectedCount++;
 				// The label is refreshed for each file so progress shows while the UI thread is
 				// busy.
-				this.lblProbihaGenerovaniHtml.Text = Messages.jkdfrhegkjdfhjkhdfgf + " " + files.Name;
+				this.lblProbihaGenerovaniHtml.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + files.Name;
 				this.lblProbihaGenerovaniHtml.Refresh();
 			}
 
@@ -508,7 +508,7 @@ namespace Zenrilin
 					{
 						velikostJednohoObrazku = files.Length;
 						pocetKopirovanychSouboru++;
-						this.lblProbihaGenerovaniHtml.Text = Messages.jkdfrhegkjdfhjkhdfgf + " " + files.Name;
+						this.lblProbihaGenerovaniHtml.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + files.Name;
 						this.lblProbihaGenerovaniHtml.Refresh();
 					}
 				}
@@ -553,9 +553,9 @@ namespace Zenrilin
 						// Coin-chapter pictures match any file containing code + "_" + number +
 						// "_", for example "ABCD_12_" with parts "AB", "C", "D" and number 12.
 						// Both sides are upper-cased, so the match ignores case.
-						if (files.Name.ToUpper().IndexOf((exportovanaPolozka.CodePart1 + exportovanaPolozka.CodePart2 + exportovanaPolozka.CodePart3 + "_" + exportovanaPolozka.Number.ToString() + "_").ToUpper()) > -1)
+						if (files.Name.ToUpper().IndexOf((exportovanaPolozka.FileName + exportovanaPolozka.CatalogName + exportovanaPolozka.ChapterName + "_" + exportovanaPolozka.ItemNumber.ToString() + "_").ToUpper()) > -1)
 						{
-							this.lblProbihaGenerovaniHtml.Text = Messages.sdgfuzrfsjkdgfhdgfs + " " + files.Name;
+							this.lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs + " " + files.Name;
 							this.lblProbihaGenerovaniHtml.Refresh();
 							CopyFile(AppFolder + "\\" + adresar + "\\" + files.Name, vytvorit + "\\" + adresar + "\\" + files.Name);
 						}
@@ -566,9 +566,9 @@ namespace Zenrilin
 						// dot. With "a" and "b" and the example above, that is "ABCD_12a." or
 						// "ABCD_12b.". IndexOf means the pattern may appear anywhere in the file
 						// name.
-						if ((files.Name.ToUpper().IndexOf((exportovanaPolozka.CodePart1 + exportovanaPolozka.CodePart2 + exportovanaPolozka.CodePart3 + "_" + exportovanaPolozka.Number.ToString() + filtr + ".").ToUpper()) > -1) || (files.Name.ToUpper().IndexOf((exportovanaPolozka.CodePart1 + exportovanaPolozka.CodePart2 + exportovanaPolozka.CodePart3 + "_" + exportovanaPolozka.Number.ToString() + filtr2 + ".").ToUpper()) > -1))
+						if ((files.Name.ToUpper().IndexOf((exportovanaPolozka.FileName + exportovanaPolozka.CatalogName + exportovanaPolozka.ChapterName + "_" + exportovanaPolozka.ItemNumber.ToString() + filtr + ".").ToUpper()) > -1) || (files.Name.ToUpper().IndexOf((exportovanaPolozka.FileName + exportovanaPolozka.CatalogName + exportovanaPolozka.ChapterName + "_" + exportovanaPolozka.ItemNumber.ToString() + filtr2 + ".").ToUpper()) > -1))
 						{
-							this.lblProbihaGenerovaniHtml.Text = Messages.sdgfuzrfsjkdgfhdgfs + " " + files.Name;
+							this.lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs + " " + files.Name;
 							this.lblProbihaGenerovaniHtml.Refresh();
 							CopyFile(AppFolder + "\\" + adresar + "\\" + files.Name, vytvorit + "\\" + adresar + "\\" + files.Name);
 						}
@@ -582,7 +582,7 @@ namespace Zenrilin
 		{
 			if (string.IsNullOrEmpty(this.txtCesta.Text))
 			{
-				MessageBox.Show(Messages.sghfuzgaskghsdfsjde, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.sghfuzgaskghsdfsjde, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -595,7 +595,7 @@ namespace Zenrilin
 
 				if (GetFreeSpace(pole[0].ToUpper() + "\\") == -1)
 				{
-					MessageBox.Show(Messages.dsghfrzfksdhfjsdkf + " " + txtCesta.Text + " " + Messages.aslkjdhfgshdjkfhsdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					MessageBox.Show(Texts2.dsghfrzfksdhfjsdkf + " " + txtCesta.Text + " " + Texts2.aslkjdhfgshdjkfhsdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return false;
 				}
 			}
@@ -604,7 +604,7 @@ namespace Zenrilin
 			// shown in the labels.
 			if (MaxValue > TotalValue)
 			{
-				MessageBox.Show(Messages.jkdfhssdgshfsdffjsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.jkdfhssdgshfsdffjsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -710,7 +710,7 @@ namespace Zenrilin
 
 			if (this.chkVytvoritHtmlText.Checked)
 			{
-				this.lblProbihaGenerovaniHtml.Text = Messages.sdgfuzrfsjkdgfhdgfs + " ZenrilinExport.ptr";
+				this.lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs + " ZenrilinExport.ptr";
 				this.lblProbihaGenerovaniHtml.Refresh();
 				BuildCatalogHtml(false);
 

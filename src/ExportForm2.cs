@@ -79,7 +79,7 @@ namespace Zenrilin
                 PadRecordLines();
                 ApplyLocalizedTexts();
 
-                AddContextMenu(txtCesta, null, Texts2.SelectFolderText);
+                AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
 
                 BuildCatalogHtml(true);
                 LoadSettings();
@@ -113,7 +113,7 @@ namespace Zenrilin
                         // Coin chapter pictures match on key plus number followed by an
                         // underscore, so every side or variant file of that coin counts; e.g. key
                         // "AB1" and number 7 matches "ab1_7_rub.jpg".
-                        if (file.Name.ToUpper().IndexOf((item.KeyPart1 + item.KeyPart2 + item.KeyPart3 + "_" + item.Number.ToString() + "_").ToUpper()) > -1)
+                        if (file.Name.ToUpper().IndexOf((item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + "_").ToUpper()) > -1)
                         {
                             // A file whose name contains the pattern of several items is added
                             // once per item, so the estimate can exceed the real picture size.
@@ -125,8 +125,8 @@ namespace Zenrilin
                     {
                         // Other items match only the exact number followed by one of the two
                         // suffixes and a dot, so item 7 does not also pick up files of item 70.
-                        if (file.Name.ToUpper().IndexOf((item.KeyPart1 + item.KeyPart2 + item.KeyPart3 + "_" + item.Number.ToString() + firstSuffix + ".").ToUpper()) > -1 ||
-                            file.Name.ToUpper().IndexOf((item.KeyPart1 + item.KeyPart2 + item.KeyPart3 + "_" + item.Number.ToString() + secondSuffix + ".").ToUpper()) > -1)
+                        if (file.Name.ToUpper().IndexOf((item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + firstSuffix + ".").ToUpper()) > -1 ||
+                            file.Name.ToUpper().IndexOf((item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + secondSuffix + ".").ToUpper()) > -1)
                         {
 
                             MaxValue += file.Length;

@@ -395,7 +395,7 @@ namespace Zenrilin
                 //Pocatecni fce
                 ApplyColorTheme();
                 ApplyTexts();
-                AddContextMenu(txtCesta, null, Texts2.PathHint);
+                AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
                 // Settings are loaded before the catalogue list and after texts, and setting the
                 // path here triggers the space calculation.
                 LoadSettings();
@@ -424,19 +424,19 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.ImportTitle;
-                lblCesta.Text = Texts2.PathLabel;
-                butVybratCestu.Text = Texts2.SelectButton;
-                chkRestartovatProgramZenrilinLight.Text = Texts2.RestartProgram;
-                rbZachovatPuvodniKapitoly.Text = Texts2.KeepOriginalChapters;
-                rbVytvoritNoveKapitoly.Text = Texts2.CreateNewChapters;
-                rbPouzitExistujiciKapitoly.Text = Texts2.UseExistingChapters;
-                rbVlastniFormat.Text = Texts2.OwnFormat;
-                rbCSV.Text = Texts2.CsvFormat;
-                butImportovat.Text = Texts2.ImportButton;
-                butZavrit.Text = Texts2.CloseButton;
-                butUlozit.Text = Texts2.SaveButton;
-                lblProbihaImport.Text = Texts2.ImportInProgress;
+                this.Text = Texts2.sdfguzrksdfhjsdhfjksd;
+                lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
+                butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
+                chkRestartovatProgramZenrilinLight.Text = Texts2.dfgfksadfjkfhjkshdfge;
+                rbZachovatPuvodniKapitoly.Text = Texts2.saghdafsghdsadhgas;
+                rbVytvoritNoveKapitoly.Text = Texts2.dshgfuihksdjfsdkfsd;
+                rbPouzitExistujiciKapitoly.Text = Texts2.hjfguzfksdshfjsdrsd;
+                rbVlastniFormat.Text = Texts2.dsgfuzrksjdhfjfhkjsdhf;
+                rbCSV.Text = Texts2.dsfgerzfksdfdhkfshd;
+                butImportovat.Text = Texts2.dsfguzefdksdhsdgfjs;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd;
             }
             catch
             {
@@ -719,11 +719,11 @@ namespace Zenrilin
                 }
 
                 // Only the result of the last block decides whether the success message is shown.
-                if (result) { MessageBox.Show(Texts2.ImportSucceeded, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); }
+                if (result) { MessageBox.Show(Texts2.sagdfuzedgjashdgas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); }
             }
             catch
             {
-                MessageBox.Show(Texts2.ImportFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.dghfuzsdgshdgshds, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 result = false;
             }
 
@@ -1029,7 +1029,7 @@ namespace Zenrilin
                                 }
                                 else
                                 {
-                                    MessageBox.Show(Texts2.AssignmentSkipped, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    MessageBox.Show(Texts2.sdhfguzrfkjasdhfsdjkfg, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     targetManufacturer = sourceManufacturer;
                                     targetSeries = sourceSeries;
                                     targetVariant = sourceVariant;
@@ -1086,7 +1086,7 @@ namespace Zenrilin
                                 }
                                 else
                                 {
-                                    MessageBox.Show(Texts2.AssignmentSkipped, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    MessageBox.Show(Texts2.sdhfguzrfkjasdhfsdjkfg, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     targetManufacturer = sourceManufacturer;
                                     targetSeries = sourceSeries;
                                     targetVariant = sourceVariant;
@@ -1570,11 +1570,11 @@ namespace Zenrilin
                 // The success message is shown whenever the loop ends without an exception, even
                 // if some attached files could not be moved, because those errors are swallowed
                 // per file.
-                MessageBox.Show(Texts2.ImportSucceeded, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.sagdfuzedgjashdgas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch
             {
-                MessageBox.Show(Texts2.ImportFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.dghfuzsdgshdgshds, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 result = false;
             }
 
@@ -1606,7 +1606,7 @@ namespace Zenrilin
                 {
                     // The status label is refreshed explicitly because the import runs on the UI
                     // thread and the form would not repaint on its own until it finishes.
-                    lblProbihaImport.Text = Texts2.ImportInProgress + " " + newName + letter + ".jpg";
+                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".jpg";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".jpg",
                                            targetFolder,
@@ -1623,7 +1623,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".bmp") == false)
                 {
-                    lblProbihaImport.Text = Texts2.ImportInProgress + " " + newName + letter + ".bmp";
+                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".bmp";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".bmp",
                                            targetFolder,
@@ -1640,7 +1640,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".gif") == false)
                 {
-                    lblProbihaImport.Text = Texts2.ImportInProgress + " " + newName + letter + ".gif";
+                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".gif";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".gif",
                                            targetFolder,
@@ -1657,7 +1657,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".png") == false)
                 {
-                    lblProbihaImport.Text = Texts2.ImportInProgress + " " + newName + letter + ".png";
+                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".png";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".png",
                                            targetFolder,
@@ -1674,7 +1674,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".tif") == false)
                 {
-                    lblProbihaImport.Text = Texts2.ImportInProgress + " " + newName + letter + ".tif";
+                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".tif";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".tif",
                                            targetFolder,
@@ -1698,7 +1698,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + ".ptr") == false)
                 {
-                    lblProbihaImport.Text = Texts2.ImportInProgress + " " + newName + ".ptr";
+                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + ".ptr";
                     lblProbihaImport.Refresh();
                     MoveImageSafely(sourceFolder + "\\" + oldName + ".ptr",
                                         targetFolder,
@@ -1723,7 +1723,7 @@ namespace Zenrilin
             //Test mista
             if (MaxValue == 0)
             {
-                MessageBox.Show(Texts2.NothingToImport, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdhgfuzrsjkdhfghsdgf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1735,7 +1735,7 @@ namespace Zenrilin
                 // treated as a CSV file, any other as a data folder.
                 if (txtCesta.Text.ToLower().IndexOf(".csv") > -1)
                 {
-                    MessageBox.Show(Texts2.WrongFileFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.dgsferzfksdgfhsdgjsgd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 else
@@ -1747,7 +1747,7 @@ namespace Zenrilin
             {
                 if (txtCesta.Text.ToLower().IndexOf(".csv") == -1)
                 {
-                    MessageBox.Show(Texts2.WrongFileFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.dgsferzfksdgfhsdgjsgd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 else
@@ -1810,7 +1810,7 @@ namespace Zenrilin
             else
             {
                 OpenFileDialog dialog = new OpenFileDialog();
-                dialog.Filter = string.Format("{0} (.csv)|*.csv", Texts2.CsvFilesFilter);
+                dialog.Filter = string.Format("{0} (.csv)|*.csv", Texts2.dsfgerzfksdfdhkfshd);
                 dialog.FilterIndex = 1;
                 dialog.Multiselect = false;
                 
@@ -1831,38 +1831,38 @@ namespace Zenrilin
             //Pozadovane misto
             if (MaxValue > 1073741824)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.GigabyteUnit;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.GigabyteUnit;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
                 }
             }
             else if (MaxValue > 1048576)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + (MaxValue / 1048576).ToString() + " " + Texts2.MegabyteUnit;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + (TotalValue / 1048576).ToString() + " " + Texts2.MegabyteUnit;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
                 }
             }
             else if (MaxValue > 1024)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + (MaxValue / 1024).ToString() + " " + Texts2.KilobyteUnit;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + (TotalValue / 1024).ToString() + " " + Texts2.KilobyteUnit;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
                 }
             }
             else if (MaxValue > 0)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + MaxValue.ToString() + " " + Texts2.ByteUnit;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + TotalValue.ToString() + " " + Texts2.ByteUnit;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
                 }
             }
             else
@@ -1887,38 +1887,38 @@ namespace Zenrilin
             //Dostupne misto
             if (TotalValue > 1073741824)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.GigabyteUnit;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.GigabyteUnit;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
                 }
             }
             else if (TotalValue > 1048576)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + (TotalValue / 1048576).ToString() + " " + Texts2.MegabyteUnit;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + (MaxValue / 1048576).ToString() + " " + Texts2.MegabyteUnit;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
                 }
             }
             else if (TotalValue > 1024)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + (TotalValue / 1024).ToString() + " " + Texts2.KilobyteUnit;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + (MaxValue / 1024).ToString() + " " + Texts2.KilobyteUnit;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
                 }
             }
             else if (TotalValue > 0)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpaceLabel + " " + TotalValue.ToString() + " " + Texts2.ByteUnit;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpaceLabel + " " + MaxValue.ToString() + " " + Texts2.ByteUnit;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
                 }
             }
             else
