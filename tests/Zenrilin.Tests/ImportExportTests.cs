@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Zenrilin.Tests
+{
+    public class ImportExportTests
+    {
+        private static readonly LocalizedTexts Texts = new LocalizedTexts();
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>The visible field combos of the import dialog, in the order of the file's columns.</summary>
+        private static List<ComboBox> FieldCombos(Form form)
+        {
+            List<ComboBox> combos = new List<ComboBox>();
+            Control control = null;
+            while ((control = form.GetNextControl(control, true)) != null)
+            {
+                if (control is ComboBox && control.Name != "comboTyp" && control.Visible)
+                {
+                    combos.Add((ComboBox)control);
+                }
+            }
+            return combos;
+        }
+
+        /// <summary>Chooses the import type and, for each column of the file, the field it fills.</summary>
+        private static void MapColumns(Form form, string type, params string[] fields)
+        {
+            Find<ComboBox>(form, "comboTyp").Text = type;
+            List<ComboBox> combos = FieldCombos(form);
+            for (int i = 0; i < fields.Length; i++)
+            {
+                combos[i].SelectedItem = fields[i];
+            }
+        }
+
+        /// <summary>Answers the modal windows that open while action runs; returns the texts of the message boxes.</summary>
+        private static List<string> Answering(Action action, Func<Form, bool> answer)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (open.Modal && open.GetType().Name.Contains("MessageBox"))
+                    {
+                        messages.Add((string)open.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(open));
+                        open.Close();
+                    }
+                    else if (open.Modal && open.Visible)
+                    {
+                        answer(open);
+                    }
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return messages;
+        }
+
+        private static CatalogImportForm OpenImport(string folder, params string[] lines)
+        {
+            CatalogImportForm form = new CatalogImportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, lines.ToList(), "Knihy", "Beletrie", "Klasika", true);
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void ALiteratureFileWithAHeaderRowBecomesRecordsWithTheirDates()
+        {
+            string folder = TestFolder.Create();
+            CatalogImportForm form = OpenImport(folder, "Název;Autor;Koupeno", "Babička;Božena Němcová;2019-03-05", "Krakatit;Karel Čapek;");
+            Find<CheckBox>(form, "chkImportovatPrvniRadek").Checked = false;
+            MapColumns(form, Texts.fdhgfhdskfrgkhsdfd, "Title", "Author", "PurchaseDate");
+            Find<Button>(form, "butImportovat").PerformClick();
+
+            string[] records = File.ReadAllLines(Path.Combine(folder, "Katalogy", "KnihyBeletrieKlasika.ptr"), Encoding.UTF8);
+            Assert.Equal(2, records.Length);
+            string[] first = records[0].Split(';');
+            Assert.Equal(new[] { "LITERATURA", "Knihy", "Beletrie", "Klasika", "1" }, first.Take(5));
+            Assert.Equal("Babička", first[7]);
+            Assert.Equal("Božena Němcová", first[8]);
+            Assert.Contains("2019;3;5", records[0]);
+            Assert.Equal("2", records[1].Split(';')[4]);
+            Assert.Equal("Krakatit", records[1].Split(';')[7]);
+        }
+    
+
+        [Fact]
+        public void AnUnreadableDateIsRefusedWithItsWarningAndTheRowKeptWithoutIt()
+        {
+            string folder = TestFolder.Create();
+            CatalogImportForm form = OpenImport(folder, "Babička;zítra");
+            MapColumns(form, Texts.fdhgfhdskfrgkhsdfd, "Title", "PurchaseDate");
+            List<string> messages = Answering(() => Find<Button>(form, "butImportovat").PerformClick(), open => false);
+
+            Assert.Equal(new[] { Texts.jdsgferifhksdfhkdfdsf }, messages);
+            string record = File.ReadAllText(Path.Combine(folder, "Katalogy", "KnihyBeletrieKlasika.ptr"), Encoding.UTF8);
+            Assert.StartsWith("LITERATURA;Knihy;Beletrie;Klasika;1;1;0;Babička;", record);
+            Assert.DoesNotContain("zítra", record);
+        }
+
+        [Fact]
+        public void ACsvFileIsImportedThroughTheImportWindowIntoANewChapter()
+        {
+            string folder = TestFolder.Create();
+            string csv = Path.Combine(folder, "Temp", "nosice.csv");
+            File.WriteAllText(csv, "Album;Interpret\r\nMá vlast;Česká filharmonie\r\n", Encoding.GetEncoding(1250));
+            ImportForm import = new ImportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true);
+            import.Show();
+            Find<RadioButton>(import, "rbCSV").Checked = true;
+            Find<RadioButton>(import, "rbVytvoritNoveKapitoly").Checked = true;
+            Find<TextBox>(import, "txtCesta").Text = csv;
+            List<string> messages = Answering(() => Find<Button>(import, "butImportovat").PerformClick(), open =>
+            {
+                if (open is AssignmentForm)
+                {
+                    Find<TextBox>(open, "txtSouborNew").Text = "Hudba";
+                    Find<TextBox>(open, "txtKatalogNew").Text = "Klasika";
+                    Find<TextBox>(open, "txtKapitolaNew").Text = "Desky";
+                    Find<Button>(open, "butPriradit").PerformClick();
+                }
+                else if (open is CatalogImportForm)
+                {
+                    Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
+                    MapColumns(open, Texts.sdfguzsjdfhdgsdds, "Column1", "PerformersColumn");
+                    Find<Button>(open, "butImportovat").PerformClick();
+                }
+                return true;
+            });
+
+            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            string record = File.ReadAllText(Path.Combine(folder, "Katalogy", "HudbaKlasikaDesky.ptr"), Encoding.UTF8);
+            Assert.StartsWith("HUDEBNINOSIC;Hudba;Klasika;Desky;1;1;0;Má vlast;", record);
+            Assert.Equal("Česká filharmonie", File.ReadAllText(Path.Combine(folder, "Interpreti", "HudbaKlasikaDesky_1.ptr")));
+            Assert.Contains("Hudba;Klasika;Desky", File.ReadAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr")));
+        }
+    }
+}
