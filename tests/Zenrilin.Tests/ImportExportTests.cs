@@ -65,8 +65,14 @@ namespace Zenrilin.Tests
                 }
             };
             timer.Start();
-            action();
-            timer.Stop();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
             return messages;
         }
 
@@ -146,6 +152,76 @@ namespace Zenrilin.Tests
             Assert.StartsWith("HUDEBNINOSIC;Hudba;Klasika;Desky;1;1;0;Má vlast;", record);
             Assert.Equal("Česká filharmonie", File.ReadAllText(Path.Combine(folder, "Interpreti", "HudbaKlasikaDesky_1.ptr")));
             Assert.Contains("Hudba;Klasika;Desky", File.ReadAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr")));
+        }
+    
+
+        /// <summary>A program folder with two books imported into the chapter Knihy / Beletrie / Klasika.</summary>
+        private static string FolderWithBooks()
+        {
+            string folder = TestFolder.Create();
+            CatalogImportForm form = OpenImport(folder, "Babička;Božena Němcová", "Krakatit;Karel Čapek");
+            MapColumns(form, Texts.fdhgfhdskfrgkhsdfd, "Title", "Author");
+            Find<Button>(form, "butImportovat").PerformClick();
+            return folder;
+        }
+
+        private static List<CatalogItem> Listed(int number)
+        {
+            return new List<CatalogItem> { new CatalogItem { Category = "LITERATURA", FileName = "Knihy", CatalogName = "Beletrie", ChapterName = "Klasika", ItemNumber = number } };
+        }
+
+        [Fact(Skip = "needs CollectionForm.GetFreeSpace to find the drive under Mono (requests/9.txt)")]
+        public void TheListedRecordIsExportedAndTheExportSettingsKept()
+        {
+            string folder = FolderWithBooks();
+            string target = Path.Combine(folder, "Temp");
+            ExportForm export = new ExportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, Listed(2));
+            export.Show();
+            Find<TextBox>(export, "txtCesta").Text = target;
+            Find<CheckBox>(export, "chkPrepisovatExport").Checked = true;
+            List<string> messages = Answering(() => Find<Button>(export, "butExportovat").PerformClick(), open => false);
+
+            Assert.Equal(new[] { Texts.dsfsdfgjhgfwjegfsdfge }, messages);
+            string exported = File.ReadAllText(Path.Combine(target, "ZenrilinExport", "Katalogy", "ZenrilinExport.ptr"));
+            Assert.StartsWith("LITERATURA;Knihy;Beletrie;Klasika;2;1;0;Krakatit;Karel Čapek;", exported);
+            Assert.DoesNotContain("Babička", exported);
+            Assert.StartsWith(target + ";1;", File.ReadAllText(Path.Combine(folder, "Nastaveni", "Export.ptr")));
+        }
+
+        [Fact(Skip = "needs CollectionForm.GetFreeSpace to find the drive under Mono (requests/9.txt)")]
+        public void TheHtmlCatalogueShowsTheListedRecordWithItsPicture()
+        {
+            string folder = FolderWithBooks();
+            using (Bitmap picture = new Bitmap(40, 60))
+            {
+                picture.Save(Path.Combine(folder, "Obrazky", "KnihyBeletrieKlasika_1a.png"), System.Drawing.Imaging.ImageFormat.Png);
+            }
+            string target = Path.Combine(folder, "Temp");
+            ExportForm2 html = new ExportForm2(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, Listed(1), 50);
+            html.Show();
+            Find<TextBox>(html, "txtCesta").Text = target;
+            Find<CheckBox>(html, "chkPrepisovatHtml").Checked = true;
+            // The page's picture paths are relative to the export folder; the program checks them
+            // from its own folder, the one it runs in.
+            string started = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(folder);
+            List<string> messages;
+            try
+            {
+                messages = Answering(() => Find<Button>(html, "butGenerovatHtml").PerformClick(), open => false);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(started);
+            }
+
+            Assert.Equal(new[] { Texts.sgfuzrfkashjfksdfjd }, messages);
+            string page = File.ReadAllText(Path.Combine(target, "ZenrilinHtml", "Index.html"));
+            Assert.Contains("Literatura: název: Babička", page);
+            Assert.DoesNotContain("Krakatit", page);
+            Assert.Contains("<IMG SRC=\"Obrazky/KnihyBeletrieKlasika_1a.png\" HEIGHT=\"98\">", page);
+            Assert.True(File.Exists(Path.Combine(target, "ZenrilinHtml", "Obrazky", "KnihyBeletrieKlasika_1a.png")));
+            Assert.StartsWith(target + ";", File.ReadAllText(Path.Combine(folder, "Nastaveni", "VyberHtml.ptr")));
         }
     }
 }
