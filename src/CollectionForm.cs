@@ -621,12 +621,13 @@ namespace Zenrilin
         /// <summary>
         /// Landscape images are rejected when the width exceeds the height by more than 37 percent
         /// of the height. Example: 1400x1000 is 40 percent and is rejected, while 1300x1000 passes.
-        /// An empty path, a portrait image or a square image counts as suitable.
+        /// An empty path, "x" (a photo-page slot without a picture), a portrait image or a square
+        /// image counts as suitable.
         /// </summary>
         internal bool IsImageSuitable(string path)
         {
             bool suitable = true;
-            if (!string.IsNullOrEmpty(path))
+            if (!string.IsNullOrEmpty(path) && path != "x")
             {
                 using (Image image = Image.FromFile(path.Replace('\\', Path.DirectorySeparatorChar)))
                 {
@@ -1749,7 +1750,8 @@ namespace Zenrilin
 
         /// <summary>
         /// driveName must already be upper case and in the drive's root form, for example "C:\". -1
-        /// means no ready drive matched.
+        /// means no ready drive matched. Where paths have no drive letters (Mono on Linux), the free
+        /// space of the root file system is returned.
         /// </summary>
         public long GetFreeSpace(string driveName)
         {
@@ -1760,7 +1762,7 @@ namespace Zenrilin
                     return drive.AvailableFreeSpace;
                 }
             }
-            return -1L;
+            return Path.DirectorySeparatorChar == '/' ? new DriveInfo("/").AvailableFreeSpace : -1L;
         }
 
         /// <summary>

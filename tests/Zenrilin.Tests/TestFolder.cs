@@ -1,5 +1,8 @@
 using System.IO;
 
+// Forms opened by two test classes at once crash the Mono test host (GDI+/fontconfig).
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Zenrilin.Tests
 {
     /// <summary>A fresh program folder with the data folders CollectionForm.CreateAppFolders makes.</summary>
