@@ -246,14 +246,14 @@ namespace Zenrilin
                     // the item's number fills the next free slot, so one item can take several
                     // slots. A line needs at least eight fields, and field 4 must be numeric or
                     // Convert.ToInt32 throws.
-                    System.IO.StreamReader reader = new StreamReader(AppFolder + "\\Katalogy\\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + ".ptr");
+                    System.IO.StreamReader reader = new StreamReader(AppFolder + "\\Katalogy\\" + item.FileName + item.CatalogName + item.ChapterName + ".ptr");
                     string line = "";
                     while (!reader.EndOfStream)
                     {
                         line = reader.ReadLine();
                         string[] fields = null;
                         fields = line.Split(';');
-                        if (Convert.ToInt32(fields[4]) == item.fhkgghkdfhgf)
+                        if (Convert.ToInt32(fields[4]) == item.ItemNumber)
                         {
                             // The chosen variant radio button adds a letter a to e to the image
                             // file name; rbFoto1, or none checked, gives "a".
@@ -282,7 +282,7 @@ namespace Zenrilin
                             {
                                 gbFotografie1.Text = TruncateText(Convert.ToString(fields[7]).Replace(SemicolonMarker, ";"), maxCaptionLength);
 
-                                RecordLines[1] = LoadImageByExtension(obrazek1, AppFolder + "\\Obrazky\\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + "_" + item.fhkgghkdfhgf.ToString() + variant, false);
+                                RecordLines[1] = LoadImageByExtension(obrazek1, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + variant, false);
 
                                 if (string.IsNullOrEmpty(RecordLines[1]))
                                 {
@@ -301,7 +301,7 @@ namespace Zenrilin
                             {
                                 gbFotografie2.Text = TruncateText(Convert.ToString(fields[7]).Replace(SemicolonMarker, ";"), maxCaptionLength);
 
-                                RecordLines[2] = LoadImageByExtension(obrazek2, AppFolder + "\\Obrazky\\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + "_" + item.fhkgghkdfhgf.ToString() + variant, false);
+                                RecordLines[2] = LoadImageByExtension(obrazek2, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + variant, false);
 
                                 if (string.IsNullOrEmpty(RecordLines[2]))
                                 {
@@ -317,7 +317,7 @@ namespace Zenrilin
                             {
                                 gbFotografie3.Text = TruncateText(Convert.ToString(fields[7]).Replace(SemicolonMarker, ";"), maxCaptionLength);
 
-                                RecordLines[3] = LoadImageByExtension(obrazek3, AppFolder + "\\Obrazky\\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + "_" + item.fhkgghkdfhgf.ToString() + variant, false);
+                                RecordLines[3] = LoadImageByExtension(obrazek3, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + variant, false);
 
                                 if (string.IsNullOrEmpty(RecordLines[3]))
                                 {
@@ -333,7 +333,7 @@ namespace Zenrilin
                             {
                                 gbFotografie4.Text = TruncateText(Convert.ToString(fields[7]).Replace(SemicolonMarker, ";"), maxCaptionLength);
 
-                                RecordLines[4] = LoadImageByExtension(obrazek4, AppFolder + "\\Obrazky\\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + "_" + item.fhkgghkdfhgf.ToString() + variant, false);
+                                RecordLines[4] = LoadImageByExtension(obrazek4, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + variant, false);
 
                                 if (string.IsNullOrEmpty(RecordLines[4]))
                                 {
@@ -349,7 +349,7 @@ namespace Zenrilin
                             {
                                 gbFotografie5.Text = TruncateText(Convert.ToString(fields[7]).Replace(SemicolonMarker, ";"), maxCaptionLength);
 
-                                RecordLines[5] = LoadImageByExtension(obrazek5, AppFolder + "\\Obrazky\\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + "_" + item.fhkgghkdfhgf.ToString() + variant, false);
+                                RecordLines[5] = LoadImageByExtension(obrazek5, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + variant, false);
 
                                 if (string.IsNullOrEmpty(RecordLines[5]))
                                 {
@@ -365,7 +365,7 @@ namespace Zenrilin
                             {
                                 gbFotografie6.Text = TruncateText(Convert.ToString(fields[7]).Replace(SemicolonMarker, ";"), maxCaptionLength);
 
-                                RecordLines[6] = LoadImageByExtension(obrazek6, AppFolder + "\\Obrazky\\" + item.hgruigkhdfgkdf + item.dfhghgjkger + item.fdhgthkhdfjgfhg + "_" + item.fhkgghkdfhgf.ToString() + variant, false);
+                                RecordLines[6] = LoadImageByExtension(obrazek6, AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + variant, false);
 
                                 if (string.IsNullOrEmpty(RecordLines[6]))
                                 {

@@ -30,7 +30,7 @@ namespace Zenrilin
 					// The catalogue file is named from prefix, section and series plus ".ptr", and
 					// every line in it is scanned. More than one line with the same number fills
 					// more than one slot.
-					StreamReader reader = new StreamReader(AppFolder + "\\Katalogy\\" + item.Prefix + item.Section + item.Series + ".ptr");
+					StreamReader reader = new StreamReader(AppFolder + "\\Katalogy\\" + item.FileName + item.CatalogName + item.ChapterName + ".ptr");
 					string text = "";
 					while (!reader.EndOfStream)
 					{
@@ -43,7 +43,7 @@ namespace Zenrilin
 						// Field 4 holds the item number, so a line needs at least eight fields
 						// because field 7 is read below. A field 4 that is not an integer makes
 						// Convert.ToInt32 throw.
-						bool flag2 = Convert.ToInt32(array[4]) == item.Number;
+						bool flag2 = Convert.ToInt32(array[4]) == item.ItemNumber;
 						if (flag2)
 						{
 							// The checked radio button picks a variant letter that is appended to
@@ -90,7 +90,7 @@ namespace Zenrilin
 									// Field 7 holds the caption, in which SemicolonMarker stands
 									// for a literal ';' because ';' separates the fields.
 									groups[slot].Text = TruncateText(Convert.ToString(array[7]).Replace(SemicolonMarker, ";"), maxSelections);
-									RecordLines[slot] = LoadImageByExtension(pictures[slot], AppFolder + "\\Obrazky\\" + item.Prefix + item.Section + item.Series + "_" + item.Number.ToString() + text2, false);
+									RecordLines[slot] = LoadImageByExtension(pictures[slot], AppFolder + "\\Obrazky\\" + item.FileName + item.CatalogName + item.ChapterName + "_" + item.ItemNumber.ToString() + text2, false);
 									bool missing = string.IsNullOrEmpty(RecordLines[slot]);
 									if (missing)
 									{
@@ -118,7 +118,7 @@ namespace Zenrilin
 			bool flag225 = currentLevel + 95 < PhotoList.Count;
 			if (flag225)
 			{
-				ItemLabel.Text = string.Format(Messages.dsgfuzrfskjdjfksdhfsd, new object[]
+				ItemLabel.Text = string.Format(Texts2.dsgfuzrfskjdjfksdhfsd, new object[]
 				{
 					currentLevel,
 					currentLevel + 95,
@@ -127,7 +127,7 @@ namespace Zenrilin
 			}
 			else
 			{
-				ItemLabel.Text = string.Format(Messages.dsgfuzrfskjdjfksdhfsd, new object[]
+				ItemLabel.Text = string.Format(Texts2.dsgfuzrfskjdjfksdhfsd, new object[]
 				{
 					currentLevel,
 					PhotoList.Count,

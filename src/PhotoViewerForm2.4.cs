@@ -5,21 +5,21 @@ public partial class PhotoViewerForm2:CollectionForm{
 
 void ApplyLocalization(bool skipTexts){
 try{if(!skipTexts){
-Text=Messages.dsgfurfksdfjksdhdf;
-butTisk.Text=Messages.dfgrzefkjsdhjhfe;
-butZavrit.Text=Messages.dfguzfskdjhfjsdfdsf;
-ItemLabel.Text=Messages.dgfuzfsjkdfhjdhjkfs;
+Text=Texts2.dsgfurfksdfjksdhdf;
+butTisk.Text=Texts2.dfgrzefkjsdhjhfe;
+butZavrit.Text=Texts2.dfguzfskdjhfjsdfdsf;
+ItemLabel.Text=Texts2.dgfuzfsjkdfhjdhjkfs;
 
-rbFoto1.Text=Messages.dfgsfdjkfhsjkdfd+"1";
-rbFoto2.Text=Messages.dfgsfdjkfhsjkdfd+"2";
-rbFoto3.Text=Messages.dfgsfdjkfhsjkdfd+"3";
-rbFoto4.Text=Messages.dfgsfdjkfhsjkdfd+"4";
-rbFoto5.Text=Messages.dfgsfdjkfhsjkdfd+"5";
-chkNahled.Text=Messages.dkfhjhrkwjhjfhwejkf;
-chkPopisky.Text=Messages.dghjkfhhwekfwekf;}
+rbFoto1.Text=Texts2.dfgsfdjkfhsjkdfd+"1";
+rbFoto2.Text=Texts2.dfgsfdjkfhsjkdfd+"2";
+rbFoto3.Text=Texts2.dfgsfdjkfhsjkdfd+"3";
+rbFoto4.Text=Texts2.dfgsfdjkfhsjkdfd+"4";
+rbFoto5.Text=Texts2.dfgsfdjkfhsjkdfd+"5";
+chkNahled.Text=Texts2.dkfhjhrkwjhjfhwejkf;
+chkPopisky.Text=Texts2.dghjkfhhwekfwekf;}
 // GetNextControl walks nested controls too, so every group box on the form gets the same title.
 Control s=null;while((s=GetNextControl(s,true))!=null){if(s is GroupBox){
-s.Text=Messages.hdgferzfkajsdhdfjf;}}
+s.Text=Texts2.hdgferzfkajsdhdfjf;}}
 }catch{}}
 
 void OnForwardClick(object sender,EventArgs e){

@@ -5,6 +5,26 @@ namespace Zenrilin
     using System.Management;
     public partial class PhotoViewerForm2 : CollectionForm
     {
+        private System.Collections.Generic.List<CatalogItem> PhotoList = new System.Collections.Generic.List<CatalogItem>();
+        private int currentLevel = 1;
+        private int maxSelections = 10;
+
+        /// <summary>
+        /// Fotografie96
+        /// </summary>
+        public PhotoViewerForm2(string appFolder, LocalizedTexts texts, Color backgroundColor, Color buttonColor, Color textBoxColor, System.Collections.Generic.List<CatalogItem> catalogItems)
+        {
+            AppFolder = appFolder;
+            Texts2 = new LocalizedTexts();
+            Texts2 = texts;
+            BackgroundColor = backgroundColor;
+            ButtonColor = buttonColor;
+            TextBoxColor = textBoxColor;
+            PhotoList = catalogItems;
+
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Gives each of the 96 photo slots its own one-item context menu and attaches it to both
         /// controls of that slot, obrazekN and PhotoN. The 192 controls and smallImageList are used
