@@ -272,9 +272,9 @@ namespace Zenrilin
 			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
 			this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
 			this.tableLayoutPanel1.Controls.Add(this.gbFotografie9, 0, 2);
-			this.tableLayoutPanel1.Controls.Add(this.gbFotografie11, 0, 2);
-			this.tableLayoutPanel1.Controls.Add(this.gbFotografie10, 0, 2);
-			this.tableLayoutPanel1.Controls.Add(this.gbFotografie12, 0, 2);
+			this.tableLayoutPanel1.Controls.Add(this.gbFotografie11, 2, 2);
+			this.tableLayoutPanel1.Controls.Add(this.gbFotografie10, 1, 2);
+			this.tableLayoutPanel1.Controls.Add(this.gbFotografie12, 3, 2);
 			this.tableLayoutPanel1.Controls.Add(this.gbFotografie2, 1, 0);
 			this.tableLayoutPanel1.Controls.Add(this.gbFotografie1, 0, 0);
 			this.tableLayoutPanel1.Controls.Add(this.gbFotografie3, 2, 0);
