@@ -534,11 +534,11 @@ namespace Zenrilin
             }
             else if (Settings.TextOption05 == DigitOne)
             {
-                comboNaSobotu.Text = Texts2.Yes;
+                comboNaSobotu.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
             }
             else if (Settings.TextOption05 == DigitZero)
             {
-                comboNaSobotu.Text = Texts2.No;
+                comboNaSobotu.Text = Texts2.dfhkrhkghsdjkfhjkd;
             }
             else
             {
@@ -551,11 +551,11 @@ namespace Zenrilin
             }
             else if (Settings.TextOption06 == DigitOne)
             {
-                comboNaNedeli.Text = Texts2.Yes;
+                comboNaNedeli.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
             }
             else if (Settings.TextOption06 == DigitZero)
             {
-                comboNaNedeli.Text = Texts2.No;
+                comboNaNedeli.Text = Texts2.dfhkrhkghsdjkfhjkd;
             }
             else
             {
@@ -831,8 +831,8 @@ namespace Zenrilin
                             // ReadSettings match these by text, not by index, so reordering them
                             // changes only what is displayed.
                             comboBox.Items.Add(" ");
-                            comboBox.Items.Add(Texts2.Yes);
-                            comboBox.Items.Add(Texts2.No);
+                            comboBox.Items.Add(Texts2.dhfgrhfkjdhfjkerhfkf);
+                            comboBox.Items.Add(Texts2.dfhkrhkghsdjkfhjkd);
                             comboBox.Items.Add(Texts2.OtherChoice);
                         }
                     }
@@ -846,109 +846,109 @@ namespace Zenrilin
         /// </summary>
         private void ApplyTexts()
         {
-            this.Text = Texts2.AdvancedFilter;
+            this.Text = Texts2.sadfwetdjasgdhsagjgs;
 
-            gbMince.Text = Texts2.Coins;
-            gbInvesticniPredmety.Text = Texts2.InvestmentItems;
-            gbOdznaky.Text = Texts2.Badges;
-            gbPohlednice.Text = Texts2.Postcards;
-            gbPostovniZnamky.Text = Texts2.PostageStamps;
-            gbVyznamenani.Text = Texts2.Decorations;
-            gbVlacky.Text = Texts2.Trains;
-            gbPohlednice.Text = Texts2.Postcards;
-            butFiltr.Text = Texts2.Filter;
-            butZavrit.Text = Texts2.Close;
+            gbMince.Text = Texts2.sdhtiughkjdfhjgdfhgjk;
+            gbInvesticniPredmety.Text = Texts2.djgfuzrsfjdfdhgsdfdf;
+            gbOdznaky.Text = Texts2.sdfgrzfsjdfhjskdhfsdjf;
+            gbPohlednice.Text = Texts2.sdgfuzsrfjksdfhgsdf;
+            gbPostovniZnamky.Text = Texts2.sdfgzrefksdfhsjkdf;
+            gbVyznamenani.Text = Texts2.shfgrzsjkdfsdgjsfhdfjh;
+            gbVlacky.Text = Texts2.sdgfuzrfkasdhfjhdfsd;
+            gbPohlednice.Text = Texts2.sdgfuzsrfjksdfhgsdf;
+            butFiltr.Text = Texts2.dsfguzrfskdhfjksdhfs;
+            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
 
             rbCislovanoVse.Text = rbDlouhaAdresaVse.Text = rbInvesticniPredmetVse.Text =
-            rbMinceVse.Text = Texts2.All;
+            rbMinceVse.Text = Texts2.edfrehfhdjkfhsdfe;
             rbCislovanoNe.Text = rbDlouhaAdresaNe.Text = rbInvesticniPredmetNe.Text =
-            rbMinceNe.Text = Texts2.No;
+            rbMinceNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
             rbCislovanoAno.Text = rbDlouhaAdresaAno.Text = rbInvesticniPredmetAno.Text =
-            rbMinceAno.Text = Texts2.Yes;
+            rbMinceAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
 
             rbOdznakyVse.Text = rbPopsanaPohledniceVse.Text = rbProslaPohledniceVse.Text =
-            rbProslaZnamkaVse.Text = Texts2.All;
+            rbProslaZnamkaVse.Text = Texts2.edfrehfhdjkfhsdfe;
             rbOdznakyNe.Text = rbPopsanaPohledniceNe.Text = rbProslaPohledniceNe.Text =
-            rbProslaZnamkaNe.Text = Texts2.No;
+            rbProslaZnamkaNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
             rbOdznakyAno.Text = rbPopsanaPohledniceAno.Text = rbProslaPohledniceAno.Text =
-             rbProslaZnamkaAno.Text = Texts2.Yes;
+             rbProslaZnamkaAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
 
             rbPuvodniEtueVse.Text = rbPuvodniStuhaVse.Text = rbRazitkoVse.Text =
-            rbStrzenaZnamkaVse.Text = Texts2.All;
+            rbStrzenaZnamkaVse.Text = Texts2.edfrehfhdjkfhsdfe;
             rbPuvodniEtueNe.Text = rbPuvodniStuhaNe.Text = rbRazitkoNe.Text =
-            rbStrzenaZnamkaNe.Text = Texts2.No;
+            rbStrzenaZnamkaNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
             rbPuvodniEtueAno.Text = rbPuvodniStuhaAno.Text = rbRazitkoAno.Text =
-            rbStrzenaZnamkaAno.Text = Texts2.Yes;
+            rbStrzenaZnamkaAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
 
             rbZkamenelinyVse.Text = rbDigitalVse.Text = rbZvukVse.Text =
             rbKourovyGeneratorVse.Text = rbOsvetleniVse.Text =
-            Texts2.All;
+            Texts2.edfrehfhdjkfhsdfe;
             rbZkamenelinyAno.Text = rbDigitalAno.Text = rbZvukAno.Text = rbKourovyGeneratorAno.Text =
-             rbOsvetleniAno.Text = Texts2.Yes;
+             rbOsvetleniAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
             rbZkamenelinyNe.Text = rbDigitalNe.Text = rbZvukNe.Text = rbKourovyGeneratorNe.Text =
-                rbOsvetleniNe.Text = Texts2.No;
+                rbOsvetleniNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
 
             // The group title joins four terms with " / ", with all but the first lowercased. For
             // example: "Fossils / shells / seashells / minerals".
-            gbZkameneliny.Text = Texts2.Fossils + " / " +
-                Texts2.Shells.ToLower() + " / " +
-                Texts2.Seashells.ToLower() + " / " +
-                Texts2.Minerals.ToLower();
+            gbZkameneliny.Text = Texts2.dsgjfgfdfsdfgzejfsd + " / " +
+                Texts2.dsfhkerjhfsjkdhfjsdhjfksdh.ToLower() + " / " +
+                Texts2.dfgiruksdhfjdhsfkdf.ToLower() + " / " +
+                Texts2.jhfgrgkfsjdhfjkhdf.ToLower();
 
-            lblPametni.Text = Texts2.Commemorative;
-            lblCislovanoInvesticniPredmet.Text = Texts2.Numbered;
-            lblCislovanoOdznaky.Text = Texts2.Numbered;
-            lblDlouhaAdresa.Text = Texts2.LongAddress;
-            lblPopsana.Text = Texts2.Written;
-            lblProslaPostou.Text = Texts2.SentByPost;
-            lblStrzenaZnamka.Text = Texts2.TornStamp;
-            lblRazitko.Text = Texts2.Postmark;
-            lblProslaPostouZnamka.Text = Texts2.SentByPost;
-            lblCislovanoVyznamenani.Text = Texts2.Numbered;
-            lblPuvodniEtue.Text = Texts2.OriginalCase;
-            lblPuvodniStuha.Text = Texts2.OriginalRibbon;
-            lblDigital.Text = Texts2.Digital;
-            lblZvuk.Text = Texts2.Sound;
-            lblKourovyGenerator.Text = Texts2.SmokeGenerator;
-            lblOsvetleni.Text = Texts2.Lighting;
-            lblVlastni.Text = Texts2.Own;
+            lblPametni.Text = Texts2.gfrzsjkdhfjdfskd;
+            lblCislovanoInvesticniPredmet.Text = Texts2.asdgfzfrgasjgsfdhgf;
+            lblCislovanoOdznaky.Text = Texts2.asdgfzfrgasjgsfdhgf;
+            lblDlouhaAdresa.Text = Texts2.dhfgrzfjksdhfjdsdhsd;
+            lblPopsana.Text = Texts2.asdfgerfgjsgdgdsdfsds;
+            lblProslaPostou.Text = Texts2.dhfgerfgksjdfhjskdfsd;
+            lblStrzenaZnamka.Text = Texts2.sdfgrzfsjkdhfsdjskdhfs;
+            lblRazitko.Text = Texts2.dsgfrzfsjdfghdshfsd;
+            lblProslaPostouZnamka.Text = Texts2.dhfgerfgksjdfhjskdfsd;
+            lblCislovanoVyznamenani.Text = Texts2.asdgfzfrgasjgsfdhgf;
+            lblPuvodniEtue.Text = Texts2.dgfsjdfegfsgefwesdf;
+            lblPuvodniStuha.Text = Texts2.dgfeurfsjkdgfjhrfgjhgf;
+            lblDigital.Text = Texts2.dsfgzrksdfjsdksfh;
+            lblZvuk.Text = Texts2.sdhfgzrfjkasdhfjkd;
+            lblKourovyGenerator.Text = Texts2.sdfgrzfjksdfjksdsf;
+            lblOsvetleni.Text = Texts2.dshgfrufksdhjfsdh;
+            lblVlastni.Text = Texts2.sdfgrfkhsdfhdkfhsdf;
 
             // The customer group gets its title from the mode. Mode 1 uses Customer and every
             // other mode uses CustomerSection.
             if (PageNumber == 1)
             {
-                gbZakaznik.Text = Texts2.Customer;
+                gbZakaznik.Text = Texts2.hfgrzfskdfsdjkfhs;
             }
             else
             {
-                gbZakaznik.Text = Texts2.CustomerSection;
+                gbZakaznik.Text = Texts2.dsjkfhdhfjksdfhksdf;
             }
 
-            lblPochod.Text = Texts2.Hike;
-            lblRocnik.Text = Texts2.EditionShort;
-            lblKategorie.Text = Texts2.Category;
-            lblStartovne.Text = Texts2.EntryFee;
-            lblPrihlaska.Text = Texts2.Application;
-            lblUbytovani.Text = Texts2.Accommodation;
-            lblNaSobotu.Text = Texts2.ForSaturday;
-            lblNaNedeli.Text = Texts2.ForSunday;
-            lblDatumRegistrace.Text = Texts2.RegistrationDate;
-            lblZaplaceno.Text = Texts2.Paid;
-            lblSnidane.Text = Texts2.Breakfast;
-            lblBalicek.Text = Texts2.Package;
-            lblVecere.Text = Texts2.Dinner;
-            lblStarostribro.Text = Texts2.OldSilver;
-            lblStarobronz.Text = Texts2.OldBronze;
+            lblPochod.Text = Texts2.dsfguksdfjdkfsdkfd;
+            lblRocnik.Text = Texts2.dkshfgruihskdgdhfkg;
+            lblKategorie.Text = Texts2.sdhfgrkshdfhdgjsdhsf;
+            lblStartovne.Text = Texts2.sdfgzfsjkdfdgfsdsd;
+            lblPrihlaska.Text = Texts2.sdfgrzfsdgfsdhgfsjd;
+            lblUbytovani.Text = Texts2.dsgfrzfskdjfhsdjkfh;
+            lblNaSobotu.Text = Texts2.hfgusjkdfdghsffrs;
+            lblNaNedeli.Text = Texts2.sdfguzskdfjksdhfjsd;
+            lblDatumRegistrace.Text = Texts2.sdhgfuerzfsjkdfdkfs;
+            lblZaplaceno.Text = Texts2.sdfguzfsdafhdgfsdjs;
+            lblSnidane.Text = Texts2.rfsjkdhfjdkfsdsdg;
+            lblBalicek.Text = Texts2.dghfzrfkdhfjhsd;
+            lblVecere.Text = Texts2.hfgsdhfgsdhghsd;
+            lblStarostribro.Text = Texts2.dsgfuzrsfjdfgjdg;
+            lblStarobronz.Text = Texts2.dghsfrzfgjksdshdg;
 
             rbSnidaneAno.Text = rbBalicekAno.Text = rbVecereAno.Text = rbStarostribroAno.Text =
                 rbStarobronzAno.Text = rbZaplacenoAno.Text =
-                Texts2.Yes;
+                Texts2.dhfgrhfkjdhfjkerhfkf;
             rbSnidaneNe.Text = rbBalicekNe.Text = rbVecereNe.Text = rbStarostribroNe.Text =
                 rbStarobronzNe.Text = rbZaplacenoNe.Text =
-                Texts2.No;
+                Texts2.dfhkrhkghsdjkfhjkd;
             rbSnidaneVse.Text = rbBalicekVse.Text = rbVecereVse.Text = rbStarostribroVse.Text =
                 rbStarobronzVse.Text = rbZaplacenoVse.Text =
-                Texts2.All;
+                Texts2.edfrehfhdjkfhsdfe;
         }
 
         /// <summary>
@@ -1223,11 +1223,11 @@ namespace Zenrilin
             {
                 Settings.TextOption05 = DigitTwo;
             }
-            else if (comboNaSobotu.Text == Texts2.Yes)
+            else if (comboNaSobotu.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
             {
                 Settings.TextOption05 = DigitOne;
             }
-            else if (comboNaSobotu.Text == Texts2.No)
+            else if (comboNaSobotu.Text == Texts2.dfhkrhkghsdjkfhjkd)
             {
                 Settings.TextOption05 = DigitZero;
             }
@@ -1240,11 +1240,11 @@ namespace Zenrilin
             {
                 Settings.TextOption06 = DigitTwo;
             }
-            else if (comboNaNedeli.Text == Texts2.Yes)
+            else if (comboNaNedeli.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
             {
                 Settings.TextOption06 = DigitOne;
             }
-            else if (comboNaNedeli.Text == Texts2.No)
+            else if (comboNaNedeli.Text == Texts2.dfhkrhkghsdjkfhjkd)
             {
                 Settings.TextOption06 = DigitZero;
             }

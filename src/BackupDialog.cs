@@ -293,31 +293,31 @@ namespace Zenrilin
         {
             if (MaxValue > 1073741824)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
             }
             else if (MaxValue > 1048576)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
             }
             else if (MaxValue > 1024)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
             }
             else if (MaxValue > 0)
             {
-                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
+                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.AvailableSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
+                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
             }
             else
             {
@@ -337,31 +337,31 @@ namespace Zenrilin
         {
             if (TotalValue > 1073741824)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
             }
             else if (TotalValue > 1048576)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
             }
             else if (TotalValue > 1024)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
             }
             else if (TotalValue > 0)
             {
-                lblDostupneMisto.Text = Texts2.AvailableSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
+                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
+                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
             }
             else
             {
@@ -382,7 +382,7 @@ namespace Zenrilin
         {
             if (string.IsNullOrEmpty(txtCesta.Text))
             {
-                MessageBox.Show(Texts2.BackupPathMissing, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.jhsdfdghfgsdfrzfjdsdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
@@ -396,7 +396,7 @@ namespace Zenrilin
                 // a removed USB disk.
                 if (GetFreeSpace(pole[0].ToUpper() + "\\") == -1)
                 {
-                    MessageBox.Show(Texts2.PathUnavailableStart + " " + txtCesta.Text + " " + Texts2.PathUnavailableEnd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.dsghfrzfksdhfjsdkf + " " + txtCesta.Text + " " + Texts2.aslkjdhfgshdjkfhsdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
             }
@@ -405,7 +405,7 @@ namespace Zenrilin
             // again here.
             if (MaxValue > TotalValue)
             {
-                MessageBox.Show(Texts2.NotEnoughSpace, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.jkdfhssdgshfsdffjsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
@@ -523,7 +523,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     // The copy runs on the UI thread, so the label only repaints if it is
                     // refreshed explicitly.
                     lblProbihaZaloha.Refresh();
@@ -535,7 +535,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di2.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Poznamky\\" + soubor.Name, cestaPomocna + "\\Poznamky\\" + soubor.Name);
@@ -545,7 +545,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di3.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Interpreti\\" + soubor.Name, cestaPomocna + "\\Interpreti\\" + soubor.Name);
@@ -555,7 +555,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di4.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Skladby\\" + soubor.Name, cestaPomocna + "\\Skladby\\" + soubor.Name);
@@ -565,7 +565,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di5.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Pouziti\\" + soubor.Name, cestaPomocna + "\\Pouziti\\" + soubor.Name);
@@ -575,7 +575,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di6.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Ingredience\\" + soubor.Name, cestaPomocna + "\\Ingredience\\" + soubor.Name);
@@ -585,7 +585,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di7.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Postupy\\" + soubor.Name, cestaPomocna + "\\Postupy\\" + soubor.Name);
@@ -595,7 +595,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di8.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Obchod\\" + soubor.Name, cestaPomocna + "\\Obchod\\" + soubor.Name);
@@ -605,7 +605,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di9.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\PopisyAversu\\" + soubor.Name, cestaPomocna + "\\PopisyAversu\\" + soubor.Name);
@@ -615,7 +615,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di10.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\PopisyReversu\\" + soubor.Name, cestaPomocna + "\\PopisyReversu\\" + soubor.Name);
@@ -625,7 +625,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di11.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\PoznamkyDetailu\\" + soubor.Name, cestaPomocna + "\\PoznamkyDetailu\\" + soubor.Name);
@@ -635,7 +635,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di12.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Popisy\\" + soubor.Name, cestaPomocna + "\\Popisy\\" + soubor.Name);
@@ -645,7 +645,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di13.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Historie\\" + soubor.Name, cestaPomocna + "\\Historie\\" + soubor.Name);
@@ -655,7 +655,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di14.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Ceny\\" + soubor.Name, cestaPomocna + "\\Ceny\\" + soubor.Name);
@@ -678,7 +678,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Obrazky\\" + soubor.Name, cestaPomocna + "\\Obrazky\\" + soubor.Name);
@@ -697,7 +697,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di2.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\ObrazkyKN\\" + soubor.Name, cestaPomocna + "\\ObrazkyKN\\" + soubor.Name);
@@ -716,7 +716,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di3.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\ObrazkyOR\\" + soubor.Name, cestaPomocna + "\\ObrazkyOR\\" + soubor.Name);
@@ -735,7 +735,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di4.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\ObrazkySV\\" + soubor.Name, cestaPomocna + "\\ObrazkySV\\" + soubor.Name);
@@ -759,7 +759,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di.GetFiles("*.ptr"))
                 {
-                    lblProbihaZaloha.Text = Texts2.BackupInProgress + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Nastaveni\\" + soubor.Name, cestaPomocna + "\\Nastaveni\\" + soubor.Name);
@@ -781,13 +781,13 @@ namespace Zenrilin
             {
                 if (VerifyBackup())
                 {
-                    MessageBox.Show(Texts2.BackupCompleted, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(Texts2.dhgfuzsjdgfsdfhsdfsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     DialogResult = DialogResult.OK;
                     Close();
                 }
                 else
-                    MessageBox.Show(Texts2.BackupFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(Texts2.dsfgerzfsjkdfjdfd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -810,7 +810,7 @@ namespace Zenrilin
 
                 ApplyTexts();
 
-                AddContextMenu(txtCesta, null, Texts2.PathContextText);
+                AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
 
                 // LoadSettings never touches the data checkbox, so it keeps its designer default
                 // (unchecked) until the next line.
@@ -843,20 +843,20 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.BackupTitle;
-                lblCesta.Text = Texts2.PathLabel;
-                butVybratCestu.Text = Texts2.SelectButton;
-                chkZalohovatProgramoveSoubory.Text = Texts2.BackupProgramFiles;
-                chkZalohovatDatoveSoubory.Text = Texts2.BackupDataFiles;
-                chkZalohovatObrazky.Text = Texts2.BackupImages;
-                chkPrepisovatZalohu.Text = Texts2.OverwriteBackup;
-                lblProbihaZaloha.Text = Texts2.BackupInProgress;
+                this.Text = Texts2.dfgrskdjfjhdkfsdf;
+                lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
+                butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
+                chkZalohovatProgramoveSoubory.Text = Texts2.dsfgkjsdfhsjdfhsjkd;
+                chkZalohovatDatoveSoubory.Text = Texts2.gfzskdjfhdfksjdfsdf;
+                chkZalohovatObrazky.Text = Texts2.sgfrzfksdfhdfhsdds;
+                chkPrepisovatZalohu.Text = Texts2.sdhgfrzskdfhsdjkf;
+                lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs;
 
 
-                butObnovit.Text = Texts2.RestoreButton;
-                butZalohovat.Text = Texts2.BackupButton;
-                butUlozit.Text = Texts2.SaveButton;
-                butZavrit.Text = Texts2.CloseButton;
+                butObnovit.Text = Texts2.sdgfrjgsfhdgsdfdsd;
+                butZalohovat.Text = Texts2.dgferzgfjksdhjfkhsfjk;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
             }
             catch
             {
@@ -1029,7 +1029,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1039,7 +1039,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1049,7 +1049,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1059,7 +1059,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1069,7 +1069,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1079,7 +1079,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1089,7 +1089,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1099,7 +1099,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1109,7 +1109,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1119,7 +1119,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1129,7 +1129,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1139,7 +1139,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1149,7 +1149,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1159,7 +1159,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
                 }
@@ -1172,7 +1172,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1182,7 +1182,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1192,7 +1192,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1202,7 +1202,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
                 }
@@ -1215,7 +1215,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.VerifyingFile + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
                 }
@@ -1249,7 +1249,7 @@ namespace Zenrilin
                 if (VerifyBackup())
                     Close();
                 else
-                    MessageBox.Show(Texts2.BackupFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(Texts2.dsfgerzfsjkdfjdfd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 

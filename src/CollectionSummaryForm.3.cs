@@ -24,7 +24,7 @@ namespace Zenrilin
             {
                 // The path is built by concatenation, so collectionName must not end with a
                 // separator and must point to the folder holding Katalogy.
-                System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(this.collectionName + @"\Katalogy\");
+                System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(this.AppFolder + @"\Katalogy\");
                 // The "*.ptr" mask selects the catalogues. GetFiles gives no guaranteed order,
                 // which does not matter because every total here is a sum.
                 System.IO.FileInfo[] files = dirInfo.GetFiles("*.ptr");
@@ -43,7 +43,7 @@ namespace Zenrilin
                     {
                         // Each catalogue is read with the reader's default encoding, one line per
                         // item.
-                        tr = new System.IO.StreamReader(this.collectionName + @"\Katalogy\" + katalog);
+                        tr = new System.IO.StreamReader(this.AppFolder + @"\Katalogy\" + katalog);
                         radek = "";
                         // Every line of the file is an item. There is no header line to skip.
                         while (!tr.EndOfStream)
@@ -79,7 +79,7 @@ namespace Zenrilin
                                 {
                                     // All four key parts must match. Chapter, section and
                                     // subsection are compared as exact, case-sensitive strings.
-                                    if (seznamPredmetu.Number == System.Convert.ToInt32(sloupce[4]) && seznamPredmetu.Chapter == sloupce[1] && seznamPredmetu.Section == sloupce[2] && seznamPredmetu.Subsection == sloupce[3]) { bzavedenyPredmetUzaSeznamu = false; }
+                                    if (seznamPredmetu.ItemNumber == System.Convert.ToInt32(sloupce[4]) && seznamPredmetu.FileName == sloupce[1] && seznamPredmetu.CatalogName == sloupce[2] && seznamPredmetu.ChapterName == sloupce[3]) { bzavedenyPredmetUzaSeznamu = false; }
                                 }
                                 // A row that matched no list entry is dropped here, before any
                                 // category totals are touched.
@@ -232,7 +232,7 @@ namespace Zenrilin
                                 this.txtCenaProdejniSvatostky.Text = (System.Convert.ToDouble(this.txtCenaProdejniSvatostky.Text) + this.ParseCzechNumber(sloupce[40])).ToString();
                             }
                             //Turisticke stitky/nalepky
-                            else if (sloupce[0] == this.TouristStickersCategory)
+                            else if (sloupce[0] == TouristBadgeType)
                             {
                                 this.txtPocetTuristickeStitky.Text = (System.Convert.ToInt32(this.txtPocetTuristickeStitky.Text) + 1).ToString();
                                 this.txtCenaZiskanoTuristickeStitky.Text = (System.Convert.ToDouble(this.txtCenaZiskanoTuristickeStitky.Text) + this.ParseCzechNumber(sloupce[48])).ToString();

@@ -330,7 +330,7 @@ namespace Zenrilin
             this.activeCheck.TabIndex = 4;
             this.activeCheck.Text = "aktivní";
             this.activeCheck.UseVisualStyleBackColor = true;
-            this.activeCheck.CheckedChanged += new System.EventHandler(this.FilterChanged);
+            this.activeCheck.CheckedChanged += new System.EventHandler(this.OnSelectionChanged);
             // 
             // lblZobrazit
             // 
@@ -384,7 +384,7 @@ namespace Zenrilin
             this.allRadio.TabStop = true;
             this.allRadio.Text = "Vše";
             this.allRadio.UseVisualStyleBackColor = true;
-            this.allRadio.CheckedChanged += new System.EventHandler(this.FilterChanged);
+            this.allRadio.CheckedChanged += new System.EventHandler(this.OnSelectionChanged);
             // 
             // chkMimoSbirku
             // 
@@ -395,7 +395,7 @@ namespace Zenrilin
             this.chkMimoSbirku.TabIndex = 7;
             this.chkMimoSbirku.Text = "mimo sbírku";
             this.chkMimoSbirku.UseVisualStyleBackColor = true;
-            this.chkMimoSbirku.CheckedChanged += new System.EventHandler(this.FilterChanged);
+            this.chkMimoSbirku.CheckedChanged += new System.EventHandler(this.OnSelectionChanged);
             // 
             // chkListyVse
             // 
@@ -406,7 +406,7 @@ namespace Zenrilin
             this.chkListyVse.TabIndex = 3;
             this.chkListyVse.Text = "Listy vše";
             this.chkListyVse.UseVisualStyleBackColor = true;
-            this.chkListyVse.CheckedChanged += new System.EventHandler(this.FilterChanged);
+            this.chkListyVse.CheckedChanged += new System.EventHandler(this.OnSelectionChanged);
             // 
             // txtCenaProdejniCelkem
             // 
@@ -505,7 +505,7 @@ namespace Zenrilin
             this.chkSmazane.TabIndex = 6;
             this.chkSmazane.Text = "smazané";
             this.chkSmazane.UseVisualStyleBackColor = true;
-            this.chkSmazane.CheckedChanged += new System.EventHandler(this.FilterChanged);
+            this.chkSmazane.CheckedChanged += new System.EventHandler(this.OnSelectionChanged);
             // 
             // gbPocetPolozekVeSbirce
             // 
@@ -3077,7 +3077,7 @@ namespace Zenrilin
             this.chkUzavrene.TabIndex = 5;
             this.chkUzavrene.Text = "uzavřené";
             this.chkUzavrene.UseVisualStyleBackColor = true;
-            this.chkUzavrene.CheckedChanged += new System.EventHandler(this.FilterChanged);
+            this.chkUzavrene.CheckedChanged += new System.EventHandler(this.OnSelectionChanged);
             // 
             // CollectionSummaryForm
             // 

@@ -18,7 +18,7 @@ namespace Zenrilin
         /// Keeps the caller's item list and filter as they are. LoadStatistics reads them only
         /// once, when the form loads.
         /// </summary>
-        public StatisticsForm(string appFolder, LocalizedTexts texts, Color buttonColor, Color backgroundColor, Color textBoxColor, List<CatalogItem> items, FilterOptions filterOptions, int type)
+        public StatisticsForm(string appFolder, LocalizedTexts texts, Color backgroundColor, Color buttonColor, Color textBoxColor, List<CatalogItem> items, FilterOptions filterOptions, int type)
         {
             AppFolder = appFolder;
             Texts2 = new LocalizedTexts();
@@ -76,12 +76,12 @@ namespace Zenrilin
                             // positions up to 54, so every line needs at least 55 fields.
                             fields = str.Split(';');
 
-                            if (filter.dhsfkjdjkhfhsdfwe == false)
+                            if (filter.OutsideCollection == false)
                             {
                                 if (fields[41] == DigitOne) { continue; }
                             }
 
-                            if (filter.dfgrzfjkdgfdhhffw == false)
+                            if (filter.IncludeActive == false)
                             {
                                 if (fields[53] != DigitOne && fields[54] != DigitOne && fields[41] != DigitOne) { continue; }
                             }
@@ -90,18 +90,18 @@ namespace Zenrilin
                             // item matches it on all four key fields: fields[4] as an integer,
                             // plus fields[1], fields[2] and fields[3]. Convert.ToInt32 throws on a
                             // non-numeric fields[4].
-                            if (filter.jkdhfjkhfkjhdjfhekrf == true)
+                            if (filter.SelectedListOnly == true)
                             {
                                 bool notSelected = true;
                                 foreach(CatalogItem item in selectedItems)
                                 {
-                                    if (item.fhkgghkdfhgf == Convert.ToInt32(fields[4]))
+                                    if (item.ItemNumber == Convert.ToInt32(fields[4]))
                                     {
-                                        if (item.hgruigkhdfgkdf == fields[1])
+                                        if (item.FileName == fields[1])
                                         {
-                                            if (item.dfhghgjkger == fields[2])
+                                            if (item.CatalogName == fields[2])
                                             {
-                                                if (item.fdhgthkhdfjgfhg == fields[3])
+                                                if (item.ChapterName == fields[3])
                                                 {
                                                     notSelected = false;
                                                 }
@@ -112,12 +112,12 @@ namespace Zenrilin
                                 if(notSelected == true) { continue; }
                             }
 
-                            if (filter.dgfrzfksdfjksdhfe == false) 
+                            if (filter.IncludeDeleted == false) 
                             {
                                 if (fields[54] == DigitOne) { continue; }
                             }
 
-                            if (filter.dfgerzfsdhfjhsgdff == false)
+                            if (filter.IncludeClosed == false)
                             {
                                 if (fields[53] == DigitOne) { continue; }
                             }
@@ -458,7 +458,7 @@ namespace Zenrilin
                             // && binds tighter than ||, so the fields[52] and filter condition
                             // applies only to CoinsChapterCategory. The other four coin categories
                             // always enter this block.
-                            if (fields[0] == CoinsCategory || fields[0] == CoinsMemoryType || fields[0] == CoinsMediumCategory || fields[0] == CoinsCirculationCategory || fields[0] == CoinsChapterCategory && (fields[52] == DigitOne || (fields[52] != DigitOne && filter.djhfgerzfkshdsdjfsd == true)))
+                            if (fields[0] == CoinsCategory || fields[0] == CoinsMemoryType || fields[0] == CoinsMediumCategory || fields[0] == CoinsCirculationCategory || fields[0] == CoinsChapterCategory && (fields[52] == DigitOne || (fields[52] != DigitOne && filter.AllSheets == true)))
                             {
                                 if (statisticsType == 1)
                                 {
