@@ -170,7 +170,7 @@ namespace Zenrilin.Tests
             return new List<CatalogItem> { new CatalogItem { Category = "LITERATURA", FileName = "Knihy", CatalogName = "Beletrie", ChapterName = "Klasika", ItemNumber = number } };
         }
 
-        [Fact(Skip = "needs CollectionForm.GetFreeSpace to find the drive under Mono (requests/9.txt)")]
+        [Fact]
         public void TheListedRecordIsExportedAndTheExportSettingsKept()
         {
             string folder = FolderWithBooks();
@@ -188,7 +188,7 @@ namespace Zenrilin.Tests
             Assert.StartsWith(target + ";1;", File.ReadAllText(Path.Combine(folder, "Nastaveni", "Export.ptr")));
         }
 
-        [Fact(Skip = "needs CollectionForm.GetFreeSpace to find the drive under Mono (requests/9.txt)")]
+        [Fact]
         public void TheHtmlCatalogueShowsTheListedRecordWithItsPicture()
         {
             string folder = FolderWithBooks();
