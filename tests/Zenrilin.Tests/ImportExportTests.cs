@@ -155,6 +155,20 @@ namespace Zenrilin.Tests
         }
     
 
+        [Fact]
+        public void AChapterLeftEmptyIsRefusedWhenAssigningTheImport()
+        {
+            AssignmentForm assignment = new AssignmentForm(TestFolder.Create(), Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, "", "", "", true, "");
+            assignment.Show();
+            Find<TextBox>(assignment, "txtSouborNew").Text = "Hudba";
+            Find<TextBox>(assignment, "txtKatalogNew").Text = "Klasika";
+            List<string> messages = Answering(() => Find<Button>(assignment, "butPriradit").PerformClick(), open => false);
+
+            Assert.Equal(new[] { Texts.sfgreuikhsfhjdkhfs }, messages);
+            Assert.True(assignment.Visible);
+            Assert.Equal(DialogResult.None, assignment.DialogResult);
+        }
+
         /// <summary>A program folder with two books imported into the chapter Knihy / Beletrie / Klasika.</summary>
         private static string FolderWithBooks()
         {
