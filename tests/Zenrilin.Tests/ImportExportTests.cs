@@ -45,7 +45,7 @@ namespace Zenrilin.Tests
         }
 
         /// <summary>Answers the modal windows that open while action runs; returns the texts of the message boxes.</summary>
-        private static List<string> Answering(Action action, Func<Form, bool> answer)
+        private static List<string> Answering(Action action, Action<Form> answer)
         {
             List<string> messages = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -110,7 +110,7 @@ namespace Zenrilin.Tests
             string folder = TestFolder.Create();
             CatalogImportForm form = OpenImport(folder, "Babička;zítra");
             MapColumns(form, Texts.fdhgfhdskfrgkhsdfd, "Title", "PurchaseDate");
-            List<string> messages = Answering(() => Find<Button>(form, "butImportovat").PerformClick(), open => false);
+            List<string> messages = Answering(() => Find<Button>(form, "butImportovat").PerformClick(), open => { });
 
             Assert.Equal(new[] { Texts.jdsgferifhksdfhkdfdsf }, messages);
             string record = File.ReadAllText(Path.Combine(folder, "Katalogy", "KnihyBeletrieKlasika.ptr"), Encoding.UTF8);
@@ -144,7 +144,6 @@ namespace Zenrilin.Tests
                     MapColumns(open, Texts.sdfguzsjdfhdgsdds, "Column1", "PerformersColumn");
                     Find<Button>(open, "butImportovat").PerformClick();
                 }
-                return true;
             });
 
             Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
@@ -162,7 +161,7 @@ namespace Zenrilin.Tests
             assignment.Show();
             Find<TextBox>(assignment, "txtSouborNew").Text = "Hudba";
             Find<TextBox>(assignment, "txtKatalogNew").Text = "Klasika";
-            List<string> messages = Answering(() => Find<Button>(assignment, "butPriradit").PerformClick(), open => false);
+            List<string> messages = Answering(() => Find<Button>(assignment, "butPriradit").PerformClick(), open => { });
 
             Assert.Equal(new[] { Texts.sfgreuikhsfhjdkhfs }, messages);
             Assert.True(assignment.Visible);
@@ -193,7 +192,7 @@ namespace Zenrilin.Tests
             export.Show();
             Find<TextBox>(export, "txtCesta").Text = target;
             Find<CheckBox>(export, "chkPrepisovatExport").Checked = true;
-            List<string> messages = Answering(() => Find<Button>(export, "butExportovat").PerformClick(), open => false);
+            List<string> messages = Answering(() => Find<Button>(export, "butExportovat").PerformClick(), open => { });
 
             Assert.Equal(new[] { Texts.dsfsdfgjhgfwjegfsdfge }, messages);
             string exported = File.ReadAllText(Path.Combine(target, "ZenrilinExport", "Katalogy", "ZenrilinExport.ptr"));
@@ -222,7 +221,7 @@ namespace Zenrilin.Tests
             List<string> messages;
             try
             {
-                messages = Answering(() => Find<Button>(html, "butGenerovatHtml").PerformClick(), open => false);
+                messages = Answering(() => Find<Button>(html, "butGenerovatHtml").PerformClick(), open => { });
             }
             finally
             {
