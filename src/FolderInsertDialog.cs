@@ -10,6 +10,11 @@ using System.Management;
 
 namespace Zenrilin
 {
+    /// <summary>
+    /// Fossil card (ZKAMENELINA), on the shell card's layout with the fossil fields the import and
+    /// export use: material 10, period 14, print type 19, layer 27, formation 28, named by 31 and
+    /// registered by 33.
+    /// </summary>
     public class FolderInsertDialog : CollectionForm
     {
         #region "konstruktor formu"

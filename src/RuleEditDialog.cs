@@ -12,6 +12,11 @@ using System.Drawing.Printing;
 
 namespace Zenrilin
 {
+    /// <summary>
+    /// Statuette, statue and figurine card (SOSKA, SOCHA, FIGURKA), on the lottery card's layout: name
+    /// 7, theme 8, material 10, height 11, weight 12, style or character 14, author or story 15,
+    /// description 18 and maker 23, as the export reads them.
+    /// </summary>
     public class RuleEditDialog : CollectionForm
     {
         private const int ShortFieldWidth = 69;
@@ -1228,7 +1233,7 @@ namespace Zenrilin
             this.Controls.Add(this.gbButtny);
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.gbZiskano);
-            this.Name = "Los";
+            this.Name = "Soska";
             this.ShowIcon = true;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Soška";
