@@ -11,9 +11,10 @@ using System.Management;
 namespace Zenrilin
 {
     /// <summary>
-    /// Fossil card (ZKAMENELINA), on the shell card's layout with the fossil fields the import and
-    /// export use: material 10, period 14, print type 19, layer 27, formation 28, named by 31 and
-    /// registered by 33.
+    /// Fossil card (ZKAMENELINA), on the shell card's layout with the fossil fields: material 10,
+    /// period 14, print type 19 and formation 28 as the export and quick entry read them; 27, 31
+    /// and 33, which the fossil import fills, carry layer, named by and registered by, the fossil
+    /// texts left over.
     /// </summary>
     public class FolderInsertDialog : CollectionForm
     {
