@@ -73,9 +73,9 @@ namespace Zenrilin
             // index -1.
             if (UseFormattedCodes == true)
             {
-                AddContextMenu(txtPrijmeni, null, Texts2.ContextMenuCaption);
-                AddContextMenu(txtJmeno, null, Texts2.ContextMenuCaption);
-                AddContextMenu(txtSberatelskeCislo, null, Texts2.ContextMenuCaption);
+                AddContextMenu(txtPrijmeni, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtJmeno, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtSberatelskeCislo, null, Texts2.dgfurfsjkdgfsdhgfjsd);
             }
             else
             {
@@ -149,10 +149,10 @@ namespace Zenrilin
 
         private void uzivatelskerozhrani()
         {
-            lblPocet.Text = Texts2.CountLabel;
-            lblPocetDostupnych.Text = Texts2.AvailableCountLabel;
-            butPridat.Text = Texts2.AddButton;
-            butZavrit.Text = Texts2.CloseButton;
+            lblPocet.Text = Texts2.dsfgrzfksdjfhsdjkf;
+            lblPocetDostupnych.Text = Texts2.dfguzfskdfjksdhfkjsdhf;
+            butPridat.Text = Texts2.dshgfuzfsjkdgfhsdgfsjd;
+            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace Zenrilin
                 {
                     if (zobrazitUpozorneni == true)
                     {
-                        MessageBox.Show(Texts2.EnterCountWarning, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Texts2.dhgfueriufskdhfsdhf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
                 }
@@ -319,15 +319,15 @@ namespace Zenrilin
                         // more, matching the singular, few and many forms.
                         if (Convert.ToInt32(txtPocetDostupnych.Text) == 1)
                         {
-                            MessageBox.Show(string.Format(Texts2.NotEnoughAvailableSingular, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Texts2.dfhfseguirfhskldfhsjkdf, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else if (Convert.ToInt32(txtPocetDostupnych.Text) < 5)
                         {
-                            MessageBox.Show(string.Format(Texts2.NotEnoughAvailableFew, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Texts2.dsfgrzfsjkdfjksdhskd, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            MessageBox.Show(string.Format(Texts2.NotEnoughAvailableMany, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Texts2.dfhgruisdklfjsdfsdhf, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         probehl = false;
                     }

@@ -132,11 +132,11 @@ namespace Zenrilin {
     									if (!string.IsNullOrEmpty(Convert.ToString(co[55]))) {	
     										SourceNotes = Convert.ToString(co[55]);
     										
-    										Text += Messages.HandedOverTo + SourceNotes;
+    										Text += Texts2.dhferuihkdhjksdhfk + SourceNotes;
     									}
     									
     									if (!string.IsNullOrEmpty(Convert.ToString(co[56]))) {	
-    										Text += Messages.HandedOverOn + Convert.ToString(co[56]);
+    										Text += Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(co[56]);
     									}
     								}
     							}
@@ -193,7 +193,7 @@ namespace Zenrilin {
     		}
 
     		// The state is reset to adding a new variant. No variant is selected.
-    		butAdd.Text = Messages.AddButtonText;
+    		butAdd.Text = Texts2.dshgfuzfsjkdgfhsdgfsjd;
 
     		selectedKey = "";
 
@@ -235,9 +235,9 @@ namespace Zenrilin {
     	private void SaveItem() {
     		
     		// When saving is refused, the dialog closes with Cancel and nothing is written.
-    		if (!UseFormattedCodes && !IsSaveAllowed()) {
+    		if (!UseFormattedCodes && !CheckLicense()) {
     			
-    			MessageBox.Show(Messages.SaveNotAllowed, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+    			MessageBox.Show(Texts2.sgfuzrfksdfjhfke, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
     			
     			DialogResult = DialogResult.Cancel;
     			

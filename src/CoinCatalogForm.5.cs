@@ -177,17 +177,17 @@ namespace Zenrilin
 			LoadItem(false);
 
 			int index = 0;
-			foreach (kdfggdhgdhfsfseew coin in this.Coins)
+			foreach (CoinRecord coin in this.Coins)
 			{
-				if (label.Name == coin.dkhferifhksdfjksdhf)
+				if (label.Name == coin.LabelText)
 				{
 					// An empty number is stored as DigitZero before Convert.ToInt32. Any other
 					// non-numeric text would throw there. If several coins share the label name,
 					// the last one sets the index.
-					if (String.IsNullOrEmpty(coin.dfgrzfsjkdhfjkdhfs))
-						coin.dfgrzfsjkdhfjkdhfs = DigitZero;
+					if (String.IsNullOrEmpty(coin.Supplement))
+						coin.Supplement = DigitZero;
 
-					index = Convert.ToInt32(coin.dfgrzfsjkdhfjkdhfs);
+					index = Convert.ToInt32(coin.Supplement);
 				}
 			}
 			CoinForm form = new CoinForm(AppFolder, index, Texts2, CoinsCategory, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowPrices, ShowImages, IsExporting);
@@ -195,11 +195,11 @@ namespace Zenrilin
 			// fields are filled from this form and the coin.
 			if (index <= 0)
 			{
-				foreach (kdfggdhgdhfsfseew coin in this.Coins)
+				foreach (CoinRecord coin in this.Coins)
 				{
-					if (label.Name == coin.dkhferifhksdfjksdhf)
+					if (label.Name == coin.LabelText)
 					{
-						form.SetFieldValues(this.txtNominal.Text, this.txtMaterial.Text, this.txtPrumer.Text, this.txtHmotnost.Text, this.txtAutor.Text, this.txtLiteratura.Text, coin.hsdkfgerufkjdfhsdf, coin.sdfgrgsjkdfjkdhf, coin.dhfrfgksdjkfhsjkdf, coin.dhfrfghdjkfjsdkhfsd, coin.dsfhreuihksdhfjksdf, coin.dhfreufghksdjdfjksd, coin.sdhkfrgeuhksjdhsfjkd, coin.dhferiukdhsdhfsd, coin.sdgfrefkjsdhfjkdhfs, coin.sdgfrgksdhjfsdhf, coin.dhfgrzfdjkhfsdjkhfsd, Convert.ToInt32(coin.dhksfrgugzkhfghf), coin.sdhfrgfksdhfjdff, coin.dhferfksdhfdfsfsdf, coin.dgjfrezfgksdhsjdf, coin.dfhjkrfgkjdhfjsdf, coin.dfhegrfksdhjksdhf, coin.hdfkrfgukhsdjhgf, coin.dsfgergfksdhjskdhf, coin.dsgfrzsjkdfhjksdhf, coin.dbshfgdfjkdfs, coin.dfrgeuifksdhjfdsf, coin.fgrkhsdhjksdhfsd, coin.fgrzfjksdfjhdkjfs);
+						form.SetFieldValues(this.txtNominal.Text, this.txtMaterial.Text, this.txtPrumer.Text, this.txtHmotnost.Text, this.txtAutor.Text, this.txtLiteratura.Text, coin.Year, coin.Minted, coin.Rarity, coin.Mint, coin.Price2, coin.Price1, coin.Price0, coin.PricePP, coin.RegistryNumber, coin.CatalogNumber, coin.DetailNote, Convert.ToInt32(coin.Id), coin.Price3, coin.Price4, coin.Price5, coin.AcquiredPrice, coin.CurrentPrice, coin.SalePrice, coin.AcquiredWhere, coin.AcquiredCondition, coin.AcquiredOn, coin.OutsideCollection, coin.DoNotPrint, coin.Storage);
 					}
 				}
 			}
@@ -208,34 +208,34 @@ namespace Zenrilin
 
 			// The values are copied back whatever the dialog result was. Closing without saving
 			// still overwrites the coin with the dialog's current fields.
-			foreach (kdfggdhgdhfsfseew coin in this.Coins)
+			foreach (CoinRecord coin in this.Coins)
 			{
-				if (label.Name == coin.dkhferifhksdfjksdhf)
+				if (label.Name == coin.LabelText)
 				{
-					coin.dfgrzfsjkdhfjkdhfs = Convert.ToString(form.PageSize);
-					coin.dfrgeuifksdhjfdsf = form.OffCollection;
-					coin.fgrkhsdhjksdhfsd = form.DoNotPrint;
-					coin.dgjfrezfgksdhsjdf = form.Grade5Price;
-					coin.dhferfksdhfdfsfsdf = form.Grade4Price;
-					coin.sdhfrgfksdhfjdff = form.Grade3Price;
-					coin.dsfhreuihksdhfjksdf = form.Grade2Price;
-					coin.dhfreufghksdjdfjksd = form.Grade1Price;
-					coin.sdhkfrgeuhksjdhsfjkd = form.Grade0Price;
-					coin.dhferiukdhsdhfsd = form.PpPrice;
-					coin.hsdkfgerufkjdfhsdf = form.Year;
-					coin.sdfgrgsjkdfjkdhf = form.MintageCount;
-					coin.dhfrfgksdjkfhsjkdf = form.Rarity;
-					coin.dhfrfghdjkfjsdkhfsd = form.MintMark;
-					coin.sdgfrefkjsdhfjkdhfs = form.RegistryNumber;
-					coin.sdgfrgksdhjfsdhf = form.CatalogNumber;
-					coin.dhfgrzfdjkhfsdjkhfsd = form.Note;
-					coin.dfhjkrfgkjdhfjsdf = form.AcquiredPrice;
-					coin.dfhegrfksdhjksdhf = form.CurrentPrice;
-					coin.hdfkrfgukhsdjhgf = form.SalePrice;
-					coin.dsfgergfksdhjskdhf = form.AcquiredFrom;
-					coin.dsgfrzsjkdfhjksdhf = form.AcquiredCondition;
-					coin.dbshfgdfjkdfs = new DateTime?(form.AcquiredDate);
-					coin.fgrzfjksdfjhdkjfs = form.StorageLocation;
+					coin.Supplement = Convert.ToString(form.PageSize);
+					coin.OutsideCollection = form.OffCollection;
+					coin.DoNotPrint = form.DoNotPrint;
+					coin.Price5 = form.Grade5Price;
+					coin.Price4 = form.Grade4Price;
+					coin.Price3 = form.Grade3Price;
+					coin.Price2 = form.Grade2Price;
+					coin.Price1 = form.Grade1Price;
+					coin.Price0 = form.Grade0Price;
+					coin.PricePP = form.PpPrice;
+					coin.Year = form.Year;
+					coin.Minted = form.MintageCount;
+					coin.Rarity = form.Rarity;
+					coin.Mint = form.MintMark;
+					coin.RegistryNumber = form.RegistryNumber;
+					coin.CatalogNumber = form.CatalogNumber;
+					coin.DetailNote = form.Note;
+					coin.AcquiredPrice = form.AcquiredPrice;
+					coin.CurrentPrice = form.CurrentPrice;
+					coin.SalePrice = form.SalePrice;
+					coin.AcquiredWhere = form.AcquiredFrom;
+					coin.AcquiredCondition = form.AcquiredCondition;
+					coin.AcquiredOn = new DateTime?(form.AcquiredDate);
+					coin.Storage = form.StorageLocation;
 				}
 			}
 			SaveItem();
@@ -258,11 +258,11 @@ namespace Zenrilin
 
 
 			CoinForm form = new CoinForm(AppFolder, 0, Texts2, CoinsCategory, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowPrices, ShowImages, IsExporting);
-			foreach (kdfggdhgdhfsfseew coin in this.Coins)
+			foreach (CoinRecord coin in this.Coins)
 			{
-				if (label.Name == coin.dkhferifhksdfjksdhf)
+				if (label.Name == coin.LabelText)
 				{
-					form.SetFieldValues(this.txtNominal.Text, this.txtMaterial.Text, this.txtPrumer.Text, this.txtHmotnost.Text, this.txtAutor.Text, this.txtLiteratura.Text, coin.hsdkfgerufkjdfhsdf, coin.sdfgrgsjkdfjkdhf, coin.dhfrfgksdjkfhsjkdf, coin.dhfrfghdjkfjsdkhfsd, coin.dsfhreuihksdhfjksdf, coin.dhfreufghksdjdfjksd, coin.sdhkfrgeuhksjdhsfjkd, coin.dhferiukdhsdhfsd, coin.sdgfrefkjsdhfjkdhfs, coin.sdgfrgksdhjfsdhf, coin.dhfgrzfdjkhfsdjkhfsd, Convert.ToInt32(coin.dhksfrgugzkhfghf), coin.sdhfrgfksdhfjdff, coin.dhferfksdhfdfsfsdf, coin.dgjfrezfgksdhsjdf, coin.dfhjkrfgkjdhfjsdf, coin.dfhegrfksdhjksdhf, coin.hdfkrfgukhsdjhgf, coin.dsfgergfksdhjskdhf, coin.dsgfrzsjkdfhjksdhf, coin.dbshfgdfjkdfs, coin.dfrgeuifksdhjfdsf, coin.fgrkhsdhjksdhfsd, coin.fgrzfjksdfjhdkjfs);
+					form.SetFieldValues(this.txtNominal.Text, this.txtMaterial.Text, this.txtPrumer.Text, this.txtHmotnost.Text, this.txtAutor.Text, this.txtLiteratura.Text, coin.Year, coin.Minted, coin.Rarity, coin.Mint, coin.Price2, coin.Price1, coin.Price0, coin.PricePP, coin.RegistryNumber, coin.CatalogNumber, coin.DetailNote, Convert.ToInt32(coin.Id), coin.Price3, coin.Price4, coin.Price5, coin.AcquiredPrice, coin.CurrentPrice, coin.SalePrice, coin.AcquiredWhere, coin.AcquiredCondition, coin.AcquiredOn, coin.OutsideCollection, coin.DoNotPrint, coin.Storage);
 				}
 			}
 
@@ -298,11 +298,11 @@ namespace Zenrilin
 			}
 
 			CoinForm form = new CoinForm(AppFolder, 0, Texts2, CoinsCategory, manufacturer, series, variant, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowPrices, ShowImages, IsExporting);
-			foreach (kdfggdhgdhfsfseew coin in this.Coins)
+			foreach (CoinRecord coin in this.Coins)
 			{
-				if (label.Name == coin.dkhferifhksdfjksdhf)
+				if (label.Name == coin.LabelText)
 				{
-					form.SetFieldValues(this.txtNominal.Text, this.txtMaterial.Text, this.txtPrumer.Text, this.txtHmotnost.Text, this.txtAutor.Text, this.txtLiteratura.Text, coin.hsdkfgerufkjdfhsdf, coin.sdfgrgsjkdfjkdhf, coin.dhfrfgksdjkfhsjkdf, coin.dhfrfghdjkfjsdkhfsd, coin.dsfhreuihksdhfjksdf, coin.dhfreufghksdjdfjksd, coin.sdhkfrgeuhksjdhsfjkd, coin.dhferiukdhsdhfsd, coin.sdgfrefkjsdhfjkdhfs, coin.sdgfrgksdhjfsdhf, coin.dhfgrzfdjkhfsdjkhfsd, Convert.ToInt32(coin.dhksfrgugzkhfghf), coin.sdhfrgfksdhfjdff, coin.dhferfksdhfdfsfsdf, coin.dgjfrezfgksdhsjdf, coin.dfhjkrfgkjdhfjsdf, coin.dfhegrfksdhjksdhf, coin.hdfkrfgukhsdjhgf, coin.dsfgergfksdhjskdhf, coin.dsgfrzsjkdfhjksdhf, coin.dbshfgdfjkdfs, coin.dfrgeuifksdhjfdsf, coin.fgrkhsdhjksdhfsd, coin.fgrzfjksdfjhdkjfs);
+					form.SetFieldValues(this.txtNominal.Text, this.txtMaterial.Text, this.txtPrumer.Text, this.txtHmotnost.Text, this.txtAutor.Text, this.txtLiteratura.Text, coin.Year, coin.Minted, coin.Rarity, coin.Mint, coin.Price2, coin.Price1, coin.Price0, coin.PricePP, coin.RegistryNumber, coin.CatalogNumber, coin.DetailNote, Convert.ToInt32(coin.Id), coin.Price3, coin.Price4, coin.Price5, coin.AcquiredPrice, coin.CurrentPrice, coin.SalePrice, coin.AcquiredWhere, coin.AcquiredCondition, coin.AcquiredOn, coin.OutsideCollection, coin.DoNotPrint, coin.Storage);
 				}
 			}
 			form.ShowDialog();
@@ -320,14 +320,14 @@ namespace Zenrilin
 			else
 				label.Font = new Font(label.Font, FontStyle.Regular);
 
-			foreach (kdfggdhgdhfsfseew coin in this.Coins)
+			foreach (CoinRecord coin in this.Coins)
 			{
-				if (label.Name == coin.dkhferifhksdfjksdhf)
+				if (label.Name == coin.LabelText)
 				{
 					if (!label.Font.Bold)
-						coin.dhsfrkhfksdjhfsjkd = DigitZero;
+						coin.Accession = DigitZero;
 					else
-						coin.dhsfrkhfksdjhfsjkd = DigitOne;
+						coin.Accession = DigitOne;
 				}
 			}
 		}
@@ -339,11 +339,11 @@ namespace Zenrilin
 		private void ResetLabel(Label label)
 		{
 			label.Text = Texts2.dsfgezfskjdfjkdfdsf;
-			foreach (kdfggdhgdhfsfseew coin in this.Coins) {
-				if (label.Name == coin.dkhferifhksdfjksdhf) {
+			foreach (CoinRecord coin in this.Coins) {
+				if (label.Name == coin.LabelText) {
 					label.Font = new Font(label.Font, FontStyle.Regular);
 					label.ForeColor = Color.Red;
-					coin.dhfrhfskdjhsfjkdhfs = DigitOne;
+					coin.Discarded = DigitOne;
 				}
 			}
 		}
@@ -474,16 +474,16 @@ namespace Zenrilin
 		/// </summary>
 		private void SortCoins()
 		{
-			List<kdfggdhgdhfsfseew> sorted = new List<kdfggdhgdhfsfseew>();
+			List<CoinRecord> sorted = new List<CoinRecord>();
 
 			ComboBox sorter = new ComboBox();
 			int index = 0;
-			foreach (kdfggdhgdhfsfseew coin in this.Coins)
+			foreach (CoinRecord coin in this.Coins)
 			{
 				// The comparison is on text, not numbers, so "900" sorts after "1850". Equal years
 				// are ordered by the index as text, so index 10 comes before index 2. A ';' inside
 				// the year would move the index out of parts[1].
-				sorter.Items.Add(coin.hsdkfgerufkjdfhsdf + ";" + Convert.ToInt32(index));
+				sorter.Items.Add(coin.Year + ";" + Convert.ToInt32(index));
 				index++;
 			}
 
@@ -506,7 +506,7 @@ namespace Zenrilin
 			{
 				this.Coins.Remove(this.Coins[i]);
 			}
-			foreach (kdfggdhgdhfsfseew coin in sorted)
+			foreach (CoinRecord coin in sorted)
 				this.Coins.Add(coin);
 		}
 	}

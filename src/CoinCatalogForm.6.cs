@@ -100,50 +100,50 @@ namespace Zenrilin
 			foreach (CoinRecord record in Coins)
 			{
 				//najdu prislusny itemek v nactenych datech
-				if (record.dkhferifhksdfjksdhf == itemLabel.Name)
+				if (record.LabelText == itemLabel.Name)
 				{
 					//nacte detailniho info do prislusneho itemku
 					butAdd.Text = Texts2.sdfgrzfksjdhfjsfksdhfdf;
 					selectedKey = itemLabel.Name;
-					txtRocnik.Text = record.hsdkfgerufkjdfhsdf;
-					txtRazeno.Text = record.sdfgrgsjkdfjkdhf;
-					rarityTextBox.Text = record.dhfrfgksdjkfhsjkdf;
-					txtMincovna.Text = record.dhfrfghdjkfjsdkhfsd;
-					chkMimoSbirku.Checked = record.dfrgeuifksdhjfdsf;
-					chkNetisknout.Checked = record.fgrkhsdhjksdhfsd;
-					txtCena5.Text = record.dgjfrezfgksdhsjdf;
-					txtCena4.Text = record.dhferfksdhfdfsfsdf;
-					txtCena3.Text = record.sdhfrgfksdhfjdff;
-					txtCena2.Text = record.dsfhreuihksdhfjksdf;
-					txtCena1.Text = record.dhfreufghksdjdfjksd;
-					txtCena0.Text = record.sdhkfrgeuhksjdhsfjkd;
-					txtCenaPP.Text = record.dhferiukdhsdhfsd;
-					txtUlozeni.Text = record.fgrzfjksdfjhdkjfs;
-					txtKatalogCislo.Text = record.sdgfrgksdhjfsdhf;
-					txtEvidCislo.Text = record.sdgfrefkjsdhfjkdhfs;
-					txtPoznamkaDetail.Text = record.dhfgrzfdjkhfsdjkhfsd;
-					txtZiskanoCena.Text = record.dfhjkrfgkjdhfjsdf;
-					txtAktualniCena.Text = record.dfhegrfksdhjksdhf;
-					txtProdejniCena.Text = record.hdfkrfgukhsdjhgf;
-					txtZiskanoKde.Text = record.dsfgergfksdhjskdhf;
-					txtZiskanoStav.Text = record.dsgfrzsjkdfhjksdhf;
+					txtRocnik.Text = record.Year;
+					txtRazeno.Text = record.Minted;
+					rarityTextBox.Text = record.Rarity;
+					txtMincovna.Text = record.Mint;
+					chkMimoSbirku.Checked = record.OutsideCollection;
+					chkNetisknout.Checked = record.DoNotPrint;
+					txtCena5.Text = record.Price5;
+					txtCena4.Text = record.Price4;
+					txtCena3.Text = record.Price3;
+					txtCena2.Text = record.Price2;
+					txtCena1.Text = record.Price1;
+					txtCena0.Text = record.Price0;
+					txtCenaPP.Text = record.PricePP;
+					txtUlozeni.Text = record.Storage;
+					txtKatalogCislo.Text = record.CatalogNumber;
+					txtEvidCislo.Text = record.RegistryNumber;
+					txtPoznamkaDetail.Text = record.DetailNote;
+					txtZiskanoCena.Text = record.AcquiredPrice;
+					txtAktualniCena.Text = record.CurrentPrice;
+					txtProdejniCena.Text = record.SalePrice;
+					txtZiskanoKde.Text = record.AcquiredWhere;
+					txtZiskanoStav.Text = record.AcquiredCondition;
 					// A null acquisition date is shown as an unchecked picker; the value is set to
 					// now only because the picker needs some valid date.
-					if (record.dbshfgdfjkdfs == null)
+					if (record.AcquiredOn == null)
 					{
 						dateZiskanoKdy.Value = DateTime.Now;
 						dateZiskanoKdy.Checked = false;
 					}
 					else
 					{
-						dateZiskanoKdy.Value = (DateTime)record.dbshfgdfjkdfs;
+						dateZiskanoKdy.Value = (DateTime)record.AcquiredOn;
 					}
 					// The lock flag is applied only when present; an empty value leaves the
 					// read-only state from the previous record as it was. Convert.ToInt32 throws
 					// on non-numeric text.
-					if (!string.IsNullOrEmpty(record.dfgrzfsjkdhfjkdhfs))
+					if (!string.IsNullOrEmpty(record.Supplement))
 					{
-						lockValue = Convert.ToInt32(record.dfgrzfsjkdhfjkdhfs);
+						lockValue = Convert.ToInt32(record.Supplement);
 						if (lockValue > 0)
 						{
 							SetFieldsReadOnly(true);
@@ -156,13 +156,13 @@ namespace Zenrilin
 
 					// Zero means "no stored id"; OpenCatalogPicker and OpenCatalogImport refuse to
 					// open while it is zero.
-					if (string.IsNullOrEmpty(record.dhksfrgugzkhfghf))
+					if (string.IsNullOrEmpty(record.Id))
 					{
 						currentRecordId = 0;
 					}
 					else
 					{
-						currentRecordId = Convert.ToInt32(record.dhksfrgugzkhfghf);
+						currentRecordId = Convert.ToInt32(record.Id);
 					}
 
 					// IsModified stays false during the whole load so the note TextChanged handler
@@ -307,40 +307,40 @@ namespace Zenrilin
 
 				foreach (CoinRecord record in Coins)
 				{
-					if (record.dkhferifhksdfjksdhf == itemLabel.Name)
+					if (record.LabelText == itemLabel.Name)
 					{
-						record.hsdkfgerufkjdfhsdf = txtRocnik.Text;
-						record.sdfgrgsjkdfjkdhf = txtRazeno.Text;
-						record.dfrgeuifksdhjfdsf = chkMimoSbirku.Checked;
-						record.fgrkhsdhjksdhfsd = chkNetisknout.Checked;
-						record.dgjfrezfgksdhsjdf = txtCena5.Text;
-						record.dhferfksdhfdfsfsdf = txtCena4.Text;
-						record.sdhfrgfksdhfjdff = txtCena3.Text;
-						record.dsfhreuihksdhfjksdf = txtCena2.Text;
-						record.dhfreufghksdjdfjksd = txtCena1.Text;
-						record.sdhkfrgeuhksjdhsfjkd = txtCena0.Text;
-						record.dhferiukdhsdhfsd = txtCenaPP.Text;
-						record.fgrzfjksdfjhdkjfs = txtUlozeni.Text;
-						record.dhfrfgksdjkfhsjkdf = rarityTextBox.Text;
+						record.Year = txtRocnik.Text;
+						record.Minted = txtRazeno.Text;
+						record.OutsideCollection = chkMimoSbirku.Checked;
+						record.DoNotPrint = chkNetisknout.Checked;
+						record.Price5 = txtCena5.Text;
+						record.Price4 = txtCena4.Text;
+						record.Price3 = txtCena3.Text;
+						record.Price2 = txtCena2.Text;
+						record.Price1 = txtCena1.Text;
+						record.Price0 = txtCena0.Text;
+						record.PricePP = txtCenaPP.Text;
+						record.Storage = txtUlozeni.Text;
+						record.Rarity = rarityTextBox.Text;
 
-						record.dhfrfghdjkfjsdkhfsd = txtMincovna.Text;
-						record.sdgfrgksdhjfsdhf = txtKatalogCislo.Text;
-						record.sdgfrefkjsdhfjkdhfs = txtEvidCislo.Text;
-						record.dhfgrzfdjkhfsdjkhfsd = txtPoznamkaDetail.Text;
+						record.Mint = txtMincovna.Text;
+						record.CatalogNumber = txtKatalogCislo.Text;
+						record.RegistryNumber = txtEvidCislo.Text;
+						record.DetailNote = txtPoznamkaDetail.Text;
 						itemLabel.Text = txtRocnik.Text;
 
-						record.dfhjkrfgkjdhfjsdf = txtZiskanoCena.Text;
-						record.dfhegrfksdhjksdhf = txtAktualniCena.Text;
-						record.hdfkrfgukhsdjhgf = txtProdejniCena.Text;
-						record.dsfgergfksdhjskdhf = txtZiskanoKde.Text;
-						record.dsgfrzsjkdfhjksdhf = txtZiskanoStav.Text;
+						record.AcquiredPrice = txtZiskanoCena.Text;
+						record.CurrentPrice = txtAktualniCena.Text;
+						record.SalePrice = txtProdejniCena.Text;
+						record.AcquiredWhere = txtZiskanoKde.Text;
+						record.AcquiredCondition = txtZiskanoStav.Text;
 						if (dateZiskanoKdy.Checked)
 						{
-							record.dbshfgdfjkdfs = dateZiskanoKdy.Value;
+							record.AcquiredOn = dateZiskanoKdy.Value;
 						}
 						else
 						{
-							record.dbshfgdfjkdfs = null;
+							record.AcquiredOn = null;
 						}
 
 						stored = true;
@@ -354,37 +354,37 @@ namespace Zenrilin
 				if (!itemLabel.Visible)
 				{
 					CoinRecord novyItem = new CoinRecord();
-					novyItem.dkhferifhksdfjksdhf = itemLabel.Name;
-					novyItem.hsdkfgerufkjdfhsdf = txtRocnik.Text;
-					novyItem.sdfgrgsjkdfjkdhf = txtRazeno.Text;
-					novyItem.dfrgeuifksdhjfdsf = chkMimoSbirku.Checked;
-					novyItem.fgrkhsdhjksdhfsd = chkNetisknout.Checked;
-					novyItem.dgjfrezfgksdhsjdf = txtCena5.Text;
-					novyItem.dhferfksdhfdfsfsdf = txtCena4.Text;
-					novyItem.sdhfrgfksdhfjdff = txtCena3.Text;
-					novyItem.dsfhreuihksdhfjksdf = txtCena2.Text;
-					novyItem.dhfreufghksdjdfjksd = txtCena1.Text;
-					novyItem.sdhkfrgeuhksjdhsfjkd = txtCena0.Text;
-					novyItem.dhferiukdhsdhfsd = txtCenaPP.Text;
-					novyItem.fgrzfjksdfjhdkjfs = txtUlozeni.Text;
-					novyItem.dhfrfgksdjkfhsjkdf = rarityTextBox.Text;
+					novyItem.LabelText = itemLabel.Name;
+					novyItem.Year = txtRocnik.Text;
+					novyItem.Minted = txtRazeno.Text;
+					novyItem.OutsideCollection = chkMimoSbirku.Checked;
+					novyItem.DoNotPrint = chkNetisknout.Checked;
+					novyItem.Price5 = txtCena5.Text;
+					novyItem.Price4 = txtCena4.Text;
+					novyItem.Price3 = txtCena3.Text;
+					novyItem.Price2 = txtCena2.Text;
+					novyItem.Price1 = txtCena1.Text;
+					novyItem.Price0 = txtCena0.Text;
+					novyItem.PricePP = txtCenaPP.Text;
+					novyItem.Storage = txtUlozeni.Text;
+					novyItem.Rarity = rarityTextBox.Text;
 
-					novyItem.dhfrfghdjkfjsdkhfsd = txtMincovna.Text;
-					novyItem.sdgfrgksdhjfsdhf = txtKatalogCislo.Text;
-					novyItem.sdgfrefkjsdhfjkdhfs = txtEvidCislo.Text;
-					novyItem.dhfgrzfdjkhfsdjkhfsd = txtPoznamkaDetail.Text;
-					novyItem.dfhjkrfgkjdhfjsdf = txtZiskanoCena.Text;
-					novyItem.dfhegrfksdhjksdhf = txtAktualniCena.Text;
-					novyItem.hdfkrfgukhsdjhgf = txtProdejniCena.Text;
-					novyItem.dsfgergfksdhjskdhf = txtZiskanoKde.Text;
-					novyItem.dsgfrzsjkdfhjksdhf = txtZiskanoStav.Text;
+					novyItem.Mint = txtMincovna.Text;
+					novyItem.CatalogNumber = txtKatalogCislo.Text;
+					novyItem.RegistryNumber = txtEvidCislo.Text;
+					novyItem.DetailNote = txtPoznamkaDetail.Text;
+					novyItem.AcquiredPrice = txtZiskanoCena.Text;
+					novyItem.CurrentPrice = txtAktualniCena.Text;
+					novyItem.SalePrice = txtProdejniCena.Text;
+					novyItem.AcquiredWhere = txtZiskanoKde.Text;
+					novyItem.AcquiredCondition = txtZiskanoStav.Text;
 					if (dateZiskanoKdy.Checked)
 					{
-						novyItem.dbshfgdfjkdfs = dateZiskanoKdy.Value;
+						novyItem.AcquiredOn = dateZiskanoKdy.Value;
 					}
 					else
 					{
-						novyItem.dbshfgdfjkdfs = null;
+						novyItem.AcquiredOn = null;
 					}
 
 					Coins.Add(novyItem);
@@ -668,6 +668,16 @@ namespace Zenrilin
 		{
 			// Slot 1 stores its file under Obrazky with suffix "a" and shows it in obrazek1.
 			HandleImageDrop(e, 1, "Obrazky", "a", obrazek1, PlaceholderPicture1);
+		}
+
+		private void OnImageBDragDrop(object sender, System.Windows.Forms.DragEventArgs e)
+		{
+			HandleImageDrop(e, 2, "Obrazky", "b", obrazek2, PlaceholderPicture2);
+		}
+
+		private void OnImageCDragDrop(object sender, System.Windows.Forms.DragEventArgs e)
+		{
+			HandleImageDrop(e, 3, "Obrazky", "c", obrazek3, PlaceholderPicture3);
 		}
 
         private void ImageDragOver(object sender, System.Windows.Forms.DragEventArgs e)

@@ -2468,7 +2468,7 @@ public partial class CoinCatalogForm : CollectionForm
 			this.txtNominal.Name = "txtNominal";
 			this.txtNominal.Size = new System.Drawing.Size(DefaultCodeBase, 20);
 			this.txtNominal.TabIndex = 1;
-			this.txtNominal.TextChanged += new System.EventHandler(this.KeyFieldTextChanged);
+			this.txtNominal.TextChanged += new System.EventHandler(this.RequiredFieldChanged);
 			// 
 			// lblGramu
 			// 
@@ -2604,7 +2604,7 @@ public partial class CoinCatalogForm : CollectionForm
 			this.txtEvidCislo.Name = "txtEvidCislo";
 			this.txtEvidCislo.Size = new System.Drawing.Size(106, 20);
 			this.txtEvidCislo.TabIndex = 14;
-			this.txtEvidCislo.TextChanged += new System.EventHandler(this.KeyFieldTextChanged);
+			this.txtEvidCislo.TextChanged += new System.EventHandler(this.RequiredFieldChanged);
 			// 
 			// txtKatalogCislo
 			// 
@@ -2614,7 +2614,7 @@ public partial class CoinCatalogForm : CollectionForm
 			this.txtKatalogCislo.Name = "txtKatalogCislo";
 			this.txtKatalogCislo.Size = new System.Drawing.Size(106, 20);
 			this.txtKatalogCislo.TabIndex = 15;
-			this.txtKatalogCislo.TextChanged += new System.EventHandler(this.KeyFieldTextChanged);
+			this.txtKatalogCislo.TextChanged += new System.EventHandler(this.RequiredFieldChanged);
 			// 
 			// txtUlozeni
 			// 
@@ -2872,7 +2872,7 @@ public partial class CoinCatalogForm : CollectionForm
 			this.txtRocnik.Name = "txtRocnik";
 			this.txtRocnik.Size = new System.Drawing.Size(106, 20);
 			this.txtRocnik.TabIndex = 1;
-			this.txtRocnik.TextChanged += new System.EventHandler(this.KeyFieldTextChanged);
+			this.txtRocnik.TextChanged += new System.EventHandler(this.RequiredFieldChanged);
 			// 
 			// lblRazenoKusu
 			// 
@@ -2956,7 +2956,7 @@ public partial class CoinCatalogForm : CollectionForm
 			this.panel3.Size = new System.Drawing.Size(46, 233);
 			this.panel3.TabIndex = 5;
 			this.panel3.DragDrop += new System.Windows.Forms.DragEventHandler(this.OnImageCDragDrop);
-			this.panel3.DragEnter += new System.Windows.Forms.DragEventHandler(this.OnDragEnterMove);
+			this.panel3.DragEnter += new System.Windows.Forms.DragEventHandler(this.ImageDragEnter);
 			// 
 			// PlaceholderPicture3
 			// 
@@ -3001,7 +3001,7 @@ public partial class CoinCatalogForm : CollectionForm
 			this.ShowIcon = true;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Mince kapitola";
-			this.Load += new System.EventHandler(this.CoinCatalogFormLoad);
+			this.Load += new System.EventHandler(this.CoinCatalogForm_Load);
 			this.gbZiskano.ResumeLayout(false);
 			this.gbZiskano.PerformLayout();
 			this.layoutPanel.ResumeLayout(false);

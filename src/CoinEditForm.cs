@@ -196,9 +196,9 @@ namespace Zenrilin
 
 			// The three acquisition price boxes use fixed tooltip texts rather than their own
 			// content.
-			txtZiskanoCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePriceTooltip); };//cena
-			txtAktualniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTooltip); };//cena
-			txtProdejniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SalePriceTooltip); };//cena
+			txtZiskanoCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };//cena
+			txtAktualniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };//cena
+			txtProdejniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };//cena
 		}
 		#endregion
 
@@ -221,7 +221,7 @@ namespace Zenrilin
 		private void SetupContextMenus()
 		{
 			ContextMenuStrip nastaveniMenu = new ContextMenuStrip();
-			ToolStripMenuItem odemknouceny = new ToolStripMenuItem(Texts2.UnlockMenuText);
+			ToolStripMenuItem odemknouceny = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
 			odemknouceny.Image = smallImageList.Images[34];
 			odemknouceny.Click += new System.EventHandler(this.UnlockRecord_Click);
 			nastaveniMenu.Items.Add(odemknouceny);
@@ -229,9 +229,9 @@ namespace Zenrilin
 
 			////////////// menu pro obrazek1
 			ContextMenuStrip obrazek1Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek1 = new ToolStripMenuItem(Texts2.ChooseImageMenuText);
-            ToolStripMenuItem fotoobrazek2 = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-			ToolStripMenuItem fotoobrazek3 = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+			ToolStripMenuItem fotoobrazek1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem fotoobrazek2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem fotoobrazek3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			fotoobrazek1.Image = smallImageList.Images[53];
 			fotoobrazek2.Image = smallImageList.Images[19];
 			fotoobrazek3.Image = smallImageList.Images[54];
@@ -245,9 +245,9 @@ namespace Zenrilin
             placeholder1.ContextMenuStrip = obrazek1Menu;
 
 			ContextMenuStrip obrazek2Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek21 = new ToolStripMenuItem(Texts2.ChooseImageMenuText);
-            ToolStripMenuItem fotoobrazek22 = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-			ToolStripMenuItem fotoobrazek23 = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+			ToolStripMenuItem fotoobrazek21 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem fotoobrazek22 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem fotoobrazek23 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			fotoobrazek21.Image = smallImageList.Images[53];
 			fotoobrazek22.Image = smallImageList.Images[19];
 			fotoobrazek23.Image = smallImageList.Images[54];
@@ -261,9 +261,9 @@ namespace Zenrilin
             placeholder2.ContextMenuStrip = obrazek2Menu;
 
 			ContextMenuStrip obrazek3Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek31 = new ToolStripMenuItem(Texts2.ChooseImageMenuText);
-            ToolStripMenuItem fotoobrazek32 = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-			ToolStripMenuItem fotoobrazek33 = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+			ToolStripMenuItem fotoobrazek31 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem fotoobrazek32 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem fotoobrazek33 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			fotoobrazek31.Image = smallImageList.Images[53];
 			fotoobrazek32.Image = smallImageList.Images[19];
 			fotoobrazek33.Image = smallImageList.Images[54];
@@ -277,9 +277,9 @@ namespace Zenrilin
             placeholder3.ContextMenuStrip = obrazek3Menu;
 
 			ContextMenuStrip obrazek4Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek41 = new ToolStripMenuItem(Texts2.ChooseImageMenuText);
-            ToolStripMenuItem fotoobrazek42 = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-			ToolStripMenuItem fotoobrazek43 = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+			ToolStripMenuItem fotoobrazek41 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem fotoobrazek42 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem fotoobrazek43 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			fotoobrazek41.Image = smallImageList.Images[53];
 			fotoobrazek42.Image = smallImageList.Images[19];
 			fotoobrazek43.Image = smallImageList.Images[54];
@@ -293,9 +293,9 @@ namespace Zenrilin
             placeholder4.ContextMenuStrip = obrazek4Menu;
 
 			ContextMenuStrip obrazek5Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek51 = new ToolStripMenuItem(Texts2.ChooseImageMenuText);
-            ToolStripMenuItem fotoobrazek52 = new ToolStripMenuItem(Texts2.RemoveImageMenuText);
-			ToolStripMenuItem fotoobrazek53 = new ToolStripMenuItem(Texts2.OpenImageMenuText);
+			ToolStripMenuItem fotoobrazek51 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem fotoobrazek52 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			ToolStripMenuItem fotoobrazek53 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 			fotoobrazek51.Image = smallImageList.Images[53];
 			fotoobrazek52.Image = smallImageList.Images[19];
 			fotoobrazek53.Image = smallImageList.Images[54];
@@ -337,7 +337,7 @@ namespace Zenrilin
 			AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
 
-			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenuText, Texts2.PasteMenuText);
+			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
 
 			AddFullContextMenu(txtOpisLic, 43, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtOpisRub, 44, Texts2, UseFormattedCodes);
@@ -409,11 +409,11 @@ namespace Zenrilin
 		{
 			int occasionOffset = this.gbZakladniInfo.Size.Width - FieldOffset;
 
-			ShowTextBoxError(txtPrilezitost, Texts2.RequiredFieldError, TextErrorProvider, occasionOffset, null);
-			ShowTextBoxError(txtNominal, Texts2.RequiredFieldError, RequiredErrorProvider, FieldOffset, null);
-			ShowTextBoxError(txtRocnik, Texts2.RequiredFieldError, NumberErrorProvider, FieldOffset, null);
-			ShowTextBoxError(txtEvidCislo, Texts2.RequiredFieldError, ComboErrorProvider, FieldOffset, null);
-			ShowTextBoxError(txtKatalogCislo, Texts2.RequiredFieldError, GeneralErrorProvider, NarrowFieldOffset, null);
+			ShowTextBoxError(txtPrilezitost, Texts2.dsfguierhfkjsdjk, TextErrorProvider, occasionOffset, null);
+			ShowTextBoxError(txtNominal, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, FieldOffset, null);
+			ShowTextBoxError(txtRocnik, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, FieldOffset, null);
+			ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, FieldOffset, null);
+			ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, NarrowFieldOffset, null);
 		}
 
 		private void ValidatedField_TextChanged(object sender, System.EventArgs e)
@@ -560,12 +560,12 @@ namespace Zenrilin
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.ModifiedTitlePart + SourceNotes;
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
 
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.ExtraTitlePart + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
                             }
 
                             // Lines written before field 57 existed have fewer fields, so the
@@ -604,7 +604,7 @@ namespace Zenrilin
 			// Callers that check PageSize after this call see it still below 1.
 			if (UseFormattedCodes == false && CheckLicense() == false)
 			{
-				MessageBox.Show(Texts2.LicenseInvalidMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.sgfuzrfksdfjhfke, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				DialogResult = DialogResult.Cancel;
 				Close();
 				return;
@@ -901,7 +901,7 @@ namespace Zenrilin
 			
 			OpenFileDialog dialog = new OpenFileDialog();
 
-			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImageFilterName);
+			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
 			dialog.FilterIndex = 1;
 			dialog.Multiselect = false;
 			
@@ -1085,27 +1085,27 @@ namespace Zenrilin
 		{
 			try
 			{
-				this.Text = Texts2.CoinFormTitle;
-				gbMinceLic.Text = Texts2.ObverseText;
-				gbMinceRub.Text = Texts2.ReverseText;
-				gbHrana.Text = Texts2.EdgeText;
-				gbDetail1.Text = Texts2.DetailText;
-				gbDetail2.Text = Texts2.DetailText;
-				gbZakladniInfo.Text = Texts2.BasicInfoText;
-				lblPrilezitost.Text = Texts2.OccasionText;
-				lblNominal.Text = Texts2.NominalText;
-				lblMaterial.Text = Texts2.MaterialText;
-				lblPrumer.Text = Texts2.DiameterText;
-				lblMilimetru.Text = Texts2.MillimetersText;
-				lblHmotnost.Text = Texts2.WeightText;
-				lblGramu.Text = Texts2.GramsText;
-				lblAutor.Text = Texts2.AuthorText;
-				lblLiteratura.Text = Texts2.LiteratureText;
-				lblRocnik.Text = Texts2.YearText;
-				lblRazenoKusu.Text = Texts2.MintageText;
-				lblVzacnost.Text = Texts2.RarityText;
-				lblMincovna.Text = Texts2.MintText;
-				lblCeny.Text = Texts2.PricesText;
+				this.Text = Texts2.sadgfrfasjgfsdgfsdh;
+				gbMinceLic.Text = Texts2.dgfzerfsdjhfjksdf;
+				gbMinceRub.Text = Texts2.djfherukfhsdhfsd;
+				gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
+				gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+				gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+				gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+				lblPrilezitost.Text = Texts2.dasfgerfikshdfjksdf;
+				lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+				lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+				lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
+				lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+				lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
+				lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
+				lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+				lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+				lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
+				lblRazenoKusu.Text = Texts2.dsghfrzfsjkdhfjksdhfjksd;
+				lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
+				lblMincovna.Text = Texts2.sdhfgzsjdgfsdgjfsjdhfshd;
+				lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
 				
 				// With ShowPrices the three grade labels are fixed grading abbreviations.
 				// Otherwise localized names are used.
@@ -1118,44 +1118,44 @@ namespace Zenrilin
 				}
 				else
 				{
-					lblCena2.Text = Texts2.Grade2Text;
-					lblCena1.Text = Texts2.Grade1Text;
-					lblCena0.Text = Texts2.Grade0Text;
+					lblCena2.Text = Texts2.hsdfgrksdhjkdfds;
+					lblCena1.Text = Texts2.dsghfrzkdhskjdhfs;
+					lblCena0.Text = Texts2.sdfhgrzfksdhkjsdhf;
 				}
 				
-				lblCenaPP.Text = Texts2.ProofText;
-				lblUlozeni.Text = Texts2.StorageText;
+				lblCenaPP.Text = Texts2.dfgrzfsjkdfdfjksdfhsdj;
+				lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
 				if (ShowImages)
 				{
-					lblEvidCislo.Text = Texts2.EvidenceNumberText;
+					lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
 				}
 				else
 				{
-					lblEvidCislo.Text = Texts2.InventoryNumberText;
+					lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
 				}
 				
-				lblKatalogCislo.Text = Texts2.CatalogNumberText;
-				lblOpisLic.Text = Texts2.ObverseText;
-				lblOpisRub.Text = Texts2.ReverseText;
-				lblNapisHrana.Text = Texts2.EdgeInscriptionText;
-				lblPoznamkaDetail.Text = Texts2.NoteText;
-				gbZiskano.Text = Texts2.AcquiredText;
-				lblDatumZiskani.Text = Texts2.DateText;
-				lblKdeZiskano.Text = Texts2.WhereText;
-				lblStavZiskano.Text = Texts2.ConditionText; ;
-				lblCenaZiskano.Text = Texts2.PricesText;
-				chkMimoSbirku.Text = Texts2.OutsideCollectionText;
-				chkNetisknout.Text = Texts2.DoNotPrintText;
-				chkUzavreno.Text = Texts2.ClosedText;
-				chkSmazano.Text = Texts2.DeletedText;
-				butKopirovat.Text = Texts2.CopyText;
-				butUlozit.Text = Texts2.SaveText;
-				butUlozitAZavrit.Text = Texts2.SaveAndCloseText;
-				butZavrit.Text = Texts2.CloseText;
-				butPresunout.Text = Texts2.MoveText;
-				butFotografie.Text = Texts2.PhotosText;
-				butDokumenty.Text = Texts2.DocumentsText;
-				butCeny.Text = Texts2.PricesText;
+				lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+				lblOpisLic.Text = Texts2.dgfzerfsdjhfjksdf;
+				lblOpisRub.Text = Texts2.djfherukfhsdhfsd;
+				lblNapisHrana.Text = Texts2.dshgfrzsjdfgjhdgfsdsdf;
+				lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+				gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+				lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+				lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+				lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs; ;
+				lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+				chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+				chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+				chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+				chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+				butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+				butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+				butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+				butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+				butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+				butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
 			} // try
 			catch (Exception ex)
 			{
@@ -1218,7 +1218,7 @@ namespace Zenrilin
 		{
 			if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.TrialLimitMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 			if (EditItemDetails(Texts2))
@@ -1508,7 +1508,7 @@ namespace Zenrilin
 		{
 			if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			
@@ -1530,7 +1530,7 @@ namespace Zenrilin
 			// or more) blocks adding records.
 			if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.TrialLimitMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return; //maximalni pocet katalogu
 			}
 			
@@ -1732,7 +1732,7 @@ namespace Zenrilin
 		{
 			if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			
@@ -1769,7 +1769,7 @@ namespace Zenrilin
 				// it is.
 				if (!String.IsNullOrEmpty(RecordLines[index]))
 				{
-                    if (MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) { return; }
+                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) { return; }
 				}
 
 				if (files != null)
@@ -1805,7 +1805,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-                MessageBox.Show(Texts2.ImageDropError, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

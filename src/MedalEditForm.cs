@@ -145,9 +145,9 @@ namespace Zenrilin
                 current.TextChanged += (s, ev) => UpdateTextBoxTooltip(current);
             }
 
-            txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePriceTip);
-            txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTip);
-            txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.SalePriceTip);
+            txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+            txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+            txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.Unlock);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += UnlockMenuItem_Click;
             buttonsMenu.Items.Add(unlockItem);
@@ -218,7 +218,7 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
             AddFullContextMenu(txtLicMedaile, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRubMedaile, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtNapisHrana, 45, Texts2, UseFormattedCodes);
@@ -234,9 +234,9 @@ namespace Zenrilin
         private void AddImageMenu(int index, PictureBox picture, PictureBox placeholder, string suffix)
         {
             ContextMenuStrip menu = new ContextMenuStrip();
-            ToolStripMenuItem loadItem = new ToolStripMenuItem(Texts2.LoadImage);
-            ToolStripMenuItem clearItem = new ToolStripMenuItem(Texts2.ClearImage);
-            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.OpenImage);
+            ToolStripMenuItem loadItem = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem clearItem = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             loadItem.Image = smallImageList.Images[53];
             clearItem.Image = smallImageList.Images[19];
             openItem.Image = smallImageList.Images[54];
@@ -357,15 +357,15 @@ namespace Zenrilin
             PadRecordLines();
             if (ItemKey == MedalsCategory)
             {
-                Text = Texts2.MedalsTitle;
+                Text = Texts2.sdgfuzfsdjkdhgfsjdfd;
             }
             if (ItemKey == TokensCategory)
             {
-                Text = Texts2.TokensTitle;
+                Text = Texts2.sdfguzrfjsgdhdhfsdf;
             }
             if (ItemKey == PlaquesCategory)
             {
-                Text = Texts2.PlaquesTitle;
+                Text = Texts2.dfgurzfsjkdgfhsdgsj;
             }
             BuildReportFooter();
             ApplyTexts();
@@ -405,10 +405,10 @@ namespace Zenrilin
         private void ShowRequiredFieldErrors()
         {
             int width = gbZakladniInfo.Size.Width - TextBoxMargin;
-            ShowTextBoxError(txtPrilezitost, Texts2.RequiredFieldError, TextErrorProvider, width, null);
-            ShowTextBoxError(txtLetopocet, Texts2.RequiredFieldError, RequiredErrorProvider, YearErrorPadding, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.RequiredFieldError, ComboErrorProvider, NumberErrorPadding, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.RequiredFieldError, GeneralErrorProvider, NumberErrorPadding, null);
+            ShowTextBoxError(txtPrilezitost, Texts2.dsfguierhfkjsdjk, TextErrorProvider, width, null);
+            ShowTextBoxError(txtLetopocet, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, YearErrorPadding, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, NumberErrorPadding, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, NumberErrorPadding, null);
         }
 
         private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -519,11 +519,11 @@ namespace Zenrilin
                     if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                     {
                         SourceNotes = Convert.ToString(fields[55]);
-                        Text = Text + Texts2.CreatedLabel + SourceNotes;
+                        Text = Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                     }
                     if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                     {
-                        Text = Text + Texts2.ModifiedLabel + Convert.ToString(fields[56]);
+                        Text = Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
                     }
                     // Field 57 is read inside its own try, so a line with fewer fields still loads
                     // everything before it.
@@ -584,7 +584,7 @@ namespace Zenrilin
         {
             if (!UseFormattedCodes && !IsRegistered())
             {
-                MessageBox.Show(Texts2.UnregisteredMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 // Unregistered saves are refused only when UseFormattedCodes is false;
@@ -691,7 +691,7 @@ namespace Zenrilin
                 }
             }
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImagesFilterLabel);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -873,59 +873,59 @@ namespace Zenrilin
         {
             try
             {
-                gbLic.Text = Texts2.Obverse;
-                gbRub.Text = Texts2.Reverse;
-                gbHrana.Text = Texts2.Edge;
-                gbDetail1.Text = Texts2.Detail;
-                gbDetail2.Text = Texts2.Detail;
-                gbZakladniInfo.Text = Texts2.BasicInfo;
-                lblPrilezitost.Text = Texts2.Occasion;
-                lblTypRazby.Text = Texts2.StrikeType;
-                lblMaterial.Text = Texts2.Material;
-                lblPrumer.Text = Texts2.Diameter;
-                lblMilimetru.Text = Texts2.Millimetres;
-                lblHmotnost.Text = Texts2.Weight;
-                lblGramu.Text = Texts2.Grams;
-                lblAutor.Text = Texts2.Author;
-                lblLiteratura.Text = Texts2.Literature;
-                lblLetopocet.Text = Texts2.Year;
-                lblRazenoKusu.Text = Texts2.MintedCount;
-                lblVzacnost.Text = Texts2.Rarity;
-                lblVyrazil.Text = Texts2.StruckBy;
-                lblCeny.Text = Texts2.Prices;
-                lblCenaBK.Text = Texts2.PriceBK;
-                lblCenaPP.Text = Texts2.PricePP;
+                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                gbRub.Text = Texts2.djfherukfhsdhfsd;
+                gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
+                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                lblPrilezitost.Text = Texts2.dasfgerfikshdfjksdf;
+                lblTypRazby.Text = Texts2.sdfgreufikshdjsdkfh;
+                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
+                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
+                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
+                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+                lblLetopocet.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                lblRazenoKusu.Text = Texts2.dsghfrzfsjkdhfjksdhfjksd;
+                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
+                lblVyrazil.Text = Texts2.hjcfgerzfgsjdfhsdgfhsd;
+                lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                lblCenaBK.Text = Texts2.dsfgrfjksdfhjdksfdfsg;
+                lblCenaPP.Text = Texts2.dfgrzfsjkdfdfjksdfhsdj;
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.BarNumber;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.RegistryNumber;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
                 }
-                lblKatalogCislo.Text = Texts2.CatalogNumber;
-                lblUlozeni.Text = Texts2.Storage;
-                lblLicMedaile.Text = Texts2.Obverse;
-                lblRubMedaile.Text = Texts2.Reverse;
-                lblOpisHrana.Text = Texts2.EdgeInscription;
-                lblPoznamkaDetail.Text = Texts2.Note;
-                gbZiskano.Text = Texts2.Acquired;
-                lblDatumZiskani.Text = Texts2.Date;
-                lblKdeZiskano.Text = Texts2.Where;
-                lblStavZiskano.Text = Texts2.Condition;
-                lblCenaZiskano.Text = Texts2.Prices;
-                chkUzavreno.Text = Texts2.Closed;
-                chkSmazano.Text = Texts2.Deleted;
-                chkMimoSbirku.Text = Texts2.OutsideCollection;
-                chkNetisknout.Text = Texts2.DoNotPrint;
-                butKopirovat.Text = Texts2.CopyRecord;
-                butUlozit.Text = Texts2.Save;
-                butUlozitAZavrit.Text = Texts2.SaveAndClose;
-                butZavrit.Text = Texts2.CloseButton;
-                butPresunout.Text = Texts2.Move;
-                butFotografie.Text = Texts2.Photographs;
-                butDokumenty.Text = Texts2.Documents;
-                butCeny.Text = Texts2.Prices;
+                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                lblLicMedaile.Text = Texts2.dgfzerfsdjhfjksdf;
+                lblRubMedaile.Text = Texts2.djfherukfhsdhfsd;
+                lblOpisHrana.Text = Texts2.dshgfrzsjdfgjhdgfsdsdf;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
             }
             catch
             {
@@ -965,7 +965,7 @@ namespace Zenrilin
         {
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.DemoLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return true;
             }
             return false;
@@ -1033,7 +1033,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm form = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -1150,7 +1150,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm form = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -1187,7 +1187,7 @@ namespace Zenrilin
                 {
                     return;
                 }
-                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -1231,7 +1231,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.ImageLoadError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

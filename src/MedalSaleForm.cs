@@ -153,15 +153,15 @@ public partial class MedalSaleForm : CollectionForm
 
             txtStandardniCena.TextChanged += new EventHandler((s, ev) =>
 													{
-														SetProductTooltip(txtStandardniCena,    Texts2.StandardPriceText, txtCenaStandardni.Text);
+														SetProductTooltip(txtStandardniCena,    Texts2.dsfgrefskdfjkdhfjksd, txtCenaStandardni.Text);
 													});
             txtZvyhodnenaCena.TextChanged += new EventHandler((s, ev) =>
                                                     {
-                                                        SetProductTooltip(txtZvyhodnenaCena, Texts2.DiscountPriceText, txtCenaZvyhodnena.Text);
+                                                        SetProductTooltip(txtZvyhodnenaCena, Texts2.dsfguzerfksdfjhfksde, txtCenaZvyhodnena.Text);
                                                     });
             txtVelkoObchodniCena.TextChanged += new EventHandler((s, ev) =>
                                                     {
-                                                        SetProductTooltip(txtVelkoObchodniCena, Texts2.WholesalePriceText, txtCenaVelkoObchodni.Text);
+                                                        SetProductTooltip(txtVelkoObchodniCena, Texts2.sdfgriskdfkjsdfdfe, txtCenaVelkoObchodni.Text);
                                                     });
 		}
         #endregion       
@@ -176,7 +176,7 @@ public partial class MedalSaleForm : CollectionForm
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaStandardni);
-                SetProductTooltip(txtStandardniCena, Texts2.StandardPriceText, txtCenaStandardni.Text);
+                SetProductTooltip(txtStandardniCena, Texts2.dsfgrefskdfjkdhfjksd, txtCenaStandardni.Text);
             }  
             UpdateTextBoxTooltip(txtCenaStandardni);
         }
@@ -186,7 +186,7 @@ public partial class MedalSaleForm : CollectionForm
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaZvyhodnena);
-                SetProductTooltip(txtZvyhodnenaCena, Texts2.DiscountPriceText, txtCenaZvyhodnena.Text);
+                SetProductTooltip(txtZvyhodnenaCena, Texts2.dsfguzerfksdfjhfksde, txtCenaZvyhodnena.Text);
             }              
             UpdateTextBoxTooltip(txtCenaZvyhodnena);
         }
@@ -196,7 +196,7 @@ public partial class MedalSaleForm : CollectionForm
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaVelkoObchodni);
-                SetProductTooltip(txtVelkoObchodniCena, Texts2.WholesalePriceText, txtCenaVelkoObchodni.Text);
+                SetProductTooltip(txtVelkoObchodniCena, Texts2.sdfgriskdfkjsdfdfe, txtCenaVelkoObchodni.Text);
             }
             UpdateTextBoxTooltip(txtCenaVelkoObchodni);
         }
@@ -239,7 +239,7 @@ public partial class MedalSaleForm : CollectionForm
             //GBOX BUTTONY
             ContextMenuStrip gbButtonyContextMenuStrip = new ContextMenuStrip();
 
-            ToolStripMenuItem gbButtonyMenuItem2 = new ToolStripMenuItem(Texts2.UnlockButtonsText);
+            ToolStripMenuItem gbButtonyMenuItem2 = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
 
             // This image index refers to the image list set up in the designer.
             gbButtonyMenuItem2.Image = this.smallImageList.Images[34];
@@ -257,11 +257,11 @@ public partial class MedalSaleForm : CollectionForm
 
             ContextMenuStrip pbIVO1ContextMenuStrip = new ContextMenuStrip();
 
-            ToolStripMenuItem pbIVO1MenuItem1 = new ToolStripMenuItem(Texts2.LoadPictureText);
+            ToolStripMenuItem pbIVO1MenuItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
 
-            ToolStripMenuItem pbIVO1MenuItem2 = new ToolStripMenuItem(Texts2.RemovePictureText);
+            ToolStripMenuItem pbIVO1MenuItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
 
-            ToolStripMenuItem pbIVO1MenuItem3 = new ToolStripMenuItem(Texts2.OpenPictureText);
+            ToolStripMenuItem pbIVO1MenuItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 
             pbIVO1MenuItem1.Image = smallImageList.Images[53];
 
@@ -297,11 +297,11 @@ public partial class MedalSaleForm : CollectionForm
 
             ContextMenuStrip obrazek2ContextMenuStrip = new ContextMenuStrip();
 
-            ToolStripMenuItem obrazek2MenuItem1 = new ToolStripMenuItem(Texts2.LoadPictureText);
+            ToolStripMenuItem obrazek2MenuItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
 
-            ToolStripMenuItem obrazek2MenuItem2 = new ToolStripMenuItem(Texts2.RemovePictureText);
+            ToolStripMenuItem obrazek2MenuItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
 
-            ToolStripMenuItem obrazek2MenuItem3 = new ToolStripMenuItem(Texts2.OpenPictureText);
+            ToolStripMenuItem obrazek2MenuItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 
             obrazek2MenuItem1.Image = smallImageList.Images[53];
 
@@ -338,9 +338,9 @@ public partial class MedalSaleForm : CollectionForm
 
             ContextMenuStrip pbSeznamZakazniku = new ContextMenuStrip();
 
-            ToolStripMenuItem pbSeznamZakazniku1 = new ToolStripMenuItem(Texts2.AddCustomerText);
+            ToolStripMenuItem pbSeznamZakazniku1 = new ToolStripMenuItem(Texts2.sdfrgtufsidkhfkjsdhfjsdhf);
 
-            ToolStripMenuItem pbSeznamZakazniku2 = new ToolStripMenuItem(Texts2.RemoveCustomerText);
+            ToolStripMenuItem pbSeznamZakazniku2 = new ToolStripMenuItem(Texts2.sfgruiiksfjhdjkfhsfe);
 
             pbSeznamZakazniku1.Image = smallImageList.Images[61];
 
@@ -394,7 +394,7 @@ public partial class MedalSaleForm : CollectionForm
             AddFullContextMenu(txtZvyhodnenaCena,                       39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtVelkoObchodniCena,                    40, Texts2, UseFormattedCodes);
             
-            AddCopyPasteContextMenu(txtPoznamkaDetail,                     Texts2.CopyMenuText, Texts2.PasteMenuText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail,                     Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
 
             AddFullContextMenu(txtLicVyznamenani,                       43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRubVyznamenani,                       44, Texts2, UseFormattedCodes);
@@ -414,13 +414,13 @@ public partial class MedalSaleForm : CollectionForm
         {            
             if(string.IsNullOrEmpty(txtZbyva.Text))
             {
-                MessageBox.Show(Texts2.MissingQuantityMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.dhgfueriufskdhfsdhf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             // At least one piece must be left before a customer can be added.
             if(Convert.ToInt32(txtZbyva.Text) < 1)
             {
-                MessageBox.Show(Texts2.NothingLeftMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdgfrfuzsdkfhsdkjfhsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -672,10 +672,10 @@ public partial class MedalSaleForm : CollectionForm
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtPopis,                   Texts2.RequiredFieldText, TextErrorProvider, DescriptionFieldWidth, null);
-            ShowTextBoxError(txtTypVyznamenani,          Texts2.RequiredFieldText, RequiredErrorProvider, TypeFieldWidth, null);
-            ShowTextBoxError(txtEvidCislo,               Texts2.RequiredFieldText, ComboErrorProvider, RecordNumberFieldWidth, null);
-            ShowTextBoxError(txtKatalogCislo,            Texts2.RequiredFieldText, GeneralErrorProvider, CatalogNumberFieldWidth, null);
+            ShowTextBoxError(txtPopis,                   Texts2.dsgfrzfskdfhsdkjfhsd, TextErrorProvider, DescriptionFieldWidth, null);
+            ShowTextBoxError(txtTypVyznamenani,          Texts2.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, TypeFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo,               Texts2.dsgfrzfskdfhsdkjfhsd, ComboErrorProvider, RecordNumberFieldWidth, null);
+            ShowTextBoxError(txtKatalogCislo,            Texts2.dsgfrzfskdfhsdkjfhsd, GeneralErrorProvider, CatalogNumberFieldWidth, null);
       
         }
 
@@ -1067,11 +1067,11 @@ public partial class MedalSaleForm : CollectionForm
                             {
                                 SourceNotes = Convert.ToString(polozky[55]);
 
-                                this.Text = this.Text + Texts2.CreatedText + SourceNotes;
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(polozky[56])))
                             {
-                                this.Text = this.Text + Texts2.ModifiedText + Convert.ToString(polozky[56]);
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(polozky[56]);
                             }
 
                             // Lines with fewer fields have no field 57, and the resulting error is
@@ -1110,7 +1110,7 @@ public partial class MedalSaleForm : CollectionForm
             {
                 if (!CheckLicense())
                 {
-                    MessageBox.Show(Texts2.LicenseInvalidMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.DialogResult = DialogResult.Cancel;
                     this.Close();
                     return;
@@ -1415,7 +1415,7 @@ public partial class MedalSaleForm : CollectionForm
             
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = string.Format
-                    ("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImageFilterText);
+                    ("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
 
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
@@ -1472,69 +1472,69 @@ public partial class MedalSaleForm : CollectionForm
         {
             try
             {
-                this.Text = Texts2.MedalSaleTitle;
+                this.Text = Texts2.dsgfuzfsjkdfjsdkfsd;
 
-                gbZakladniInfo.Text = Texts2.BasicInfoText;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
 
-                lblPopis.Text = Texts2.DescriptionText;
-                lblTypVyznamenani.Text = Texts2.AwardTypeText;
-                lblMaterial.Text = Texts2.MaterialText;
-                lblHmotnost.Text = Texts2.WeightText;
-                lblGramu.Text = Texts2.GramsText;
+                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                lblTypVyznamenani.Text = Texts2.asdfguzfshkdfjsd;
+                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
+                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
                 
-                lblRozmery.Text = Texts2.DimensionsText;
-                lblMilimetru.Text = Texts2.MillimetersText;
-                lblAutor.Text = Texts2.AuthorText;
-                lblVyrobce.Text = Texts2.MakerText;
+                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
+                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
                
-                lblLiteratura.Text = Texts2.LiteratureText;
-                lblLetopocet.Text = Texts2.YearText;
-                lblVyrobenoKusu.Text = Texts2.PiecesMadeText;
-                lblCeny.Text = Texts2.PricesText;
+                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+                lblLetopocet.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                lblVyrobenoKusu.Text = Texts2.dsfgrzfjksdfjhdfksdsf;
+                lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
 
-                lblStandardni.Text = Texts2.StandardText;
-                lblZvyhodnena.Text = Texts2.DiscountedText;
-                lblVelkoObchodni.Text = Texts2.WholesaleText;
-                lblMena.Text = Texts2.CurrencyText;
-                lblKurz.Text = Texts2.ExchangeRateText;
-                lblStat.Text = Texts2.CountryText;
+                lblStandardni.Text = Texts2.jkdsfhgerzfsdkhfdgfs;
+                lblZvyhodnena.Text = Texts2.cvsdzsgjkgcfuzsgsdfe;
+                lblVelkoObchodni.Text = Texts2.fgurzfskdgfdjfsdg;
+                lblMena.Text = Texts2.asgdfashdfgjdgfs;
+                lblKurz.Text = Texts2.dsfrgusudkjfhjksdfke;
+                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
 
-                lblUlozeni.Text = Texts2.StorageText;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
 
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.InventoryNumberText;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.EvidenceNumberText;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
                 }
 
-                lblKatalogCislo.Text = Texts2.CatalogNumberText;
+                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
 
-                lblLic.Text = Texts2.ObverseText;
-                lblRub.Text = Texts2.ReverseText;
-                lblPoznamka.Text = Texts2.NoteText;               
+                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                lblRub.Text = Texts2.djfherukfhsdhfsd;
+                lblPoznamka.Text = Texts2.sdfgrzfskdhfjdhdf;               
 
-                gbStav.Text = Texts2.StatusText;
-                lblDatumZiskani.Text = Texts2.AcquiredDateText;
-                lblKdeZiskano.Text = Texts2.AcquiredWhereText;
-                chkMimoSbirku.Text = Texts2.OutsideCollectionText;
-                chkNetisknout.Text = Texts2.DoNotPrintText;
-                chkUzavreno.Text = Texts2.ClosedText;
-                chkSmazano.Text = Texts2.DeletedText;
-                butKopirovat.Text = Texts2.CopyButtonText;
-                butUlozit.Text = Texts2.SaveText;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseText;
-                butZavrit.Text = Texts2.CloseText;
-                gbLic.Text = Texts2.ObverseText;
-                gbRub.Text = Texts2.ReverseText;
-                butPresunout.Text = Texts2.MoveText;
-                butCeny.Text = Texts2.PricesText;
-                butFotografie.Text = Texts2.PhotosText;
-                Zakaznik.HeaderText = Texts2.CustomerText;
-                ECZakaznika.HeaderText = Texts2.RecordNumberText;
-                Pocet.HeaderText = Texts2.CountText;
+                gbStav.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                gbRub.Text = Texts2.djfherukfhsdhfsd;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                Zakaznik.HeaderText = Texts2.dsjkfhdhfjksdfhksdf;
+                ECZakaznika.HeaderText = Texts2.dsfgerufzgsjdfsddsf;
+                Pocet.HeaderText = Texts2.dsfguzfsjdfdjgfsjd;
 
             }
             catch
@@ -1587,7 +1587,7 @@ public partial class MedalSaleForm : CollectionForm
                 // lines.
                 if (CountCatalogRecords() > 49)
                 {
-                    MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
             }
@@ -1613,7 +1613,7 @@ public partial class MedalSaleForm : CollectionForm
             {
                 if (CountCatalogRecords() > 49)
                 {
-                    MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
             }
@@ -1681,7 +1681,7 @@ public partial class MedalSaleForm : CollectionForm
             // The prices and photos dialogs need a saved record number.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveItemFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -2077,7 +2077,7 @@ public partial class MedalSaleForm : CollectionForm
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveItemFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -2124,7 +2124,7 @@ public partial class MedalSaleForm : CollectionForm
                 // An existing picture is replaced only after the user confirms.
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (MessageBox.Show(Texts2.ReplacePictureQuestion, Texts2.ReplacePictureCaption, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -2186,7 +2186,7 @@ public partial class MedalSaleForm : CollectionForm
               }
               catch
               {
-                  MessageBox.Show(Texts2.PictureLoadErrorMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);                 
+                  MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);                 
               }            
         }
         private void panel1_DragEnter(object sender, DragEventArgs e)
@@ -2233,7 +2233,7 @@ public partial class MedalSaleForm : CollectionForm
                 if (pocetVybranych > 0)
                 {
                     chkSmazano.Checked = false;
-                    MessageBox.Show(Texts2.CustomersAssignedMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.dfgurfsjkdfjdhfgsjdfh, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }

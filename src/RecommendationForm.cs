@@ -37,9 +37,9 @@ namespace Zenrilin
                 Double share = 0;
                 ApplyColorTheme();
                 ApplyTexts();
-                HookComboAndTextContextMenus(Texts2.ContextMenuText, null);
+                HookComboAndTextContextMenus(Texts2.dgfurfsjkdgfsdhgfjsd, null);
                 // This label is set here rather than in ApplyTexts, which sets the other labels.
-                lblPocetZpracovanychCen.Text = Texts2.ProcessedPricesCountLabel;
+                lblPocetZpracovanychCen.Text = Texts2.dsgfjkfjsdfjkhsdjhfs;
 
                 // The processed count is the higher count plus the lower count. The same sum
                 // drives the average and the recommendation branches below.
@@ -149,7 +149,7 @@ namespace Zenrilin
 
                 if (record.IntValue2 + record.IntValue1 == 0)
                 {
-                    lblDoporuceno.Text = Texts2.NoDataRecommendation;
+                    lblDoporuceno.Text = Texts2.fguzrfksdhfjsdhjkfs;
                 }
                 else if (record.IntValue2 + record.IntValue1 == 1)
                 {
@@ -157,18 +157,18 @@ namespace Zenrilin
                     // higher.
                     if (record.IntValue1 == 1)
                     {
-                        lblDoporuceno.Text = Texts2.StrongRecommendation;
+                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.WeakRecommendation;
+                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
                     }
                 }
                 else if (record.IntValue2 + record.IntValue1 == 2)
                 {
                     if (record.IntValue1 == 2)
                     {
-                        lblDoporuceno.Text = Texts2.StrongRecommendation;
+                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
                     }
                     else if (record.IntValue1 == 1)
                     {
@@ -179,39 +179,39 @@ namespace Zenrilin
 
                         if (record.DoubleValue1 >= average)
                         {
-                            lblDoporuceno.Text = Texts2.NeutralRecommendation;
+                            lblDoporuceno.Text = Texts2.fguzrjsdgfdhghfsdg;
                         }
                         else
                         {
-                            lblDoporuceno.Text = Texts2.GoodRecommendation;
+                            lblDoporuceno.Text = Texts2.hjfguzrfksdhfsdgfs;
                         }
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.WeakRecommendation;
+                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
                     }
                 }
                 else if (record.IntValue2 + record.IntValue1 == 3)
                 {
                     if (record.IntValue1 == 3)
                     {
-                        lblDoporuceno.Text = Texts2.StrongRecommendation;
+                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
                     }
                     else if (record.IntValue1 == 2 && record.DoubleValue2 >= record.DoubleValue1)
                     {
-                        lblDoporuceno.Text = Texts2.StrongRecommendation;
+                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
                     }
                     else if (record.IntValue1 == 2)
                     {
-                        lblDoporuceno.Text = Texts2.GoodRecommendation;
+                        lblDoporuceno.Text = Texts2.hjfguzrfksdhfsdgfs;
                     }
                     else if (record.IntValue1 == 1)
                     {
-                        lblDoporuceno.Text = Texts2.NeutralRecommendation;
+                        lblDoporuceno.Text = Texts2.fguzrjsdgfdhghfsdg;
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.WeakRecommendation;
+                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
                     }
                 }
                 else
@@ -260,19 +260,19 @@ namespace Zenrilin
                     // 101 gives the weak text.
                     if (score > 301)
                     {
-                        lblDoporuceno.Text = Texts2.StrongRecommendation;
+                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
                     }
                     else if (score > 201)
                     {
-                        lblDoporuceno.Text = Texts2.GoodRecommendation;
+                        lblDoporuceno.Text = Texts2.hjfguzrfksdhfsdgfs;
                     }
                     else if (score > 101)
                     {
-                        lblDoporuceno.Text = Texts2.NeutralRecommendation;
+                        lblDoporuceno.Text = Texts2.fguzrjsdgfdhghfsdg;
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.WeakRecommendation;
+                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
                     }
                 }
             }
@@ -287,17 +287,17 @@ namespace Zenrilin
             // designer captions.
             try
             {
-                this.Text = Texts2.RecommendationTitle;
-                lblPrumernaCena.Text = Texts2.AveragePriceLabel;
-                lblPocetVetsichCen.Text = Texts2.HigherPricesCountLabel;
-                lblPocetMensichCen.Text = Texts2.LowerPricesCountLabel;
-                lblPorovnavanaCena.Text = Texts2.ComparedPriceLabel;
-                lblRozdilOdPrumeru.Text = Texts2.DifferenceFromAverageLabel;
-                lblNejvyssiCena.Text = Texts2.HighestPriceLabel;
-                lblNejnizsiCena.Text = Texts2.LowestPriceLabel;
-                lblPocetObdobiNad.Text = Texts2.PeriodsAboveCountLabel;
-                lblPocetObdobiPod.Text = Texts2.PeriodsBelowCountLabel;
-                butZavrit.Text = Texts2.CloseButtonText;
+                this.Text = Texts2.sdjgfuzfksdfhjsdf;
+                lblPrumernaCena.Text = Texts2.jfgurzksdhfjsdhjhd;
+                lblPocetVetsichCen.Text = Texts2.gfuzsrfjkdfshdjkfs;
+                lblPocetMensichCen.Text = Texts2.jdksfhdjkhfjhdfsd;
+                lblPorovnavanaCena.Text = Texts2.sdfguksdjhfjsdfsd;
+                lblRozdilOdPrumeru.Text = Texts2.fguzefkjdfhsdjksfhd;
+                lblNejvyssiCena.Text = Texts2.dghfurfskjdfjksdhf;
+                lblNejnizsiCena.Text = Texts2.dgfuzrfksdjfhsdjkfs;
+                lblPocetObdobiNad.Text = Texts2.sdhfguzefkajsgfhsdg;
+                lblPocetObdobiPod.Text = Texts2.dhgfuzfsjkdgjhfgdgfs;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
             }
             catch { }
         }
