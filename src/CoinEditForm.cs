@@ -728,7 +728,6 @@ namespace Zenrilin
                             FieldSeparator2 +
                             FieldSeparator2 +
                             FieldSeparator2 +
-                            FieldSeparator2 +
                             txtAktualniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtProdejniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             outsideFlag + FieldSeparator2 +
@@ -829,7 +828,6 @@ namespace Zenrilin
                             txtUlozeni.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtKatalogCislo.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtEvidCislo.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            FieldSeparator2 +
                             FieldSeparator2 +
                             FieldSeparator2 +
                             FieldSeparator2 +

@@ -2638,10 +2638,12 @@ namespace Zenrilin
 			// splitContainer1.Panel1
 			// 
 			this.splitContainer1.Panel1.Controls.Add( this.groupBox1 );
+			this.splitContainer1.Panel1.TabIndex = 0;
 			// 
 			// splitContainer1.Panel2
 			// 
 			this.splitContainer1.Panel2.Controls.Add( this.groupBox2 );
+			this.splitContainer1.Panel2.TabIndex = 1;
 			this.splitContainer1.Size = new System.Drawing.Size( 910, 605 );
 			this.splitContainer1.SplitterDistance = 454;
 			this.splitContainer1.TabIndex = 1;

@@ -621,7 +621,7 @@ namespace Zenrilin
                 record.DoubleValue6 = maxPrice;
                 record.IntValue5 = lastSign;
                 RecommendationForm recommendationForm = new
-                    RecommendationForm(AppFolder, Texts2, BackgroundColor, ButtonColor, TextBoxColor, record);
+                    RecommendationForm(AppFolder, Texts2, ButtonColor, BackgroundColor, TextBoxColor, record);
                 recommendationForm.ShowDialog();
                 record = null;
             }
