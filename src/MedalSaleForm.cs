@@ -616,6 +616,20 @@ public partial class MedalSaleForm : CollectionForm
 
         #endregion
 
+        /// <summary>
+        /// The catalogue line as this card reads and writes it. Trade coins and trade medals
+        /// (CoinDetailForm2) keep the occasion in field 30 and the storage in field 33.
+        /// </summary>
+        internal virtual string[] ReadFields(string[] fields)
+        {
+            return fields;
+        }
+
+        internal virtual string WriteFields(string line)
+        {
+            return line;
+        }
+
         private void MedalSaleForm_Load(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
@@ -970,7 +984,7 @@ public partial class MedalSaleForm : CollectionForm
 
                     if (!string.IsNullOrEmpty(k))
                     {
-                        polozky = k.Split(';');
+                        polozky = ReadFields(k.Split(';'));
 
                         // The record is found by the item key and a field 4 that equals the record
                         // number.
@@ -1247,7 +1261,7 @@ public partial class MedalSaleForm : CollectionForm
 
                         // Stray line breaks are removed before one CRLF is added, so each record
                         // stays on exactly one line.
-                        zapisovac.Write(zapis.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+                        zapisovac.Write(WriteFields(zapis.ToString().Replace("\n", "").Replace("\r", "")) + "\r\n");
                         zapisovac.Close();
                     }
                     finally
@@ -1348,7 +1362,7 @@ public partial class MedalSaleForm : CollectionForm
                                                FieldSeparator2 +
                                                bools + FieldSeparator2);
 
-                        zapisovac.Write(zapis.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+                        zapisovac.Write(WriteFields(zapis.ToString().Replace("\n", "").Replace("\r", "")) + "\r\n");
                         zapisovac.Close();
 
                         // Storing the creation date here lets later edits write it back to field

@@ -28,6 +28,7 @@ namespace Zenrilin.Tests
                 case "DogTagForm": card = new DogTagForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "DecorationForm": card = new DecorationForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "MedalDetailForm": card = new MedalDetailForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
+                case "CoinDetailForm2": card = new CoinDetailForm2(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "MedalSaleForm": card = new MedalSaleForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 default: throw new ArgumentException(form);
             }
@@ -78,6 +79,8 @@ namespace Zenrilin.Tests
             new object[] { "DecorationForm", "SPORTOVNIKARTICKA", "txtPopis" },
             new object[] { "MedalDetailForm", "VYZNAMENANIB", "txtPopis" },
             new object[] { "MedalSaleForm", "TYPVYZNAMENANIOBCHODNI", "txtPopis" },
+            new object[] { "CoinDetailForm2", "TYPMINCEPAMETNIOBCHODNI", "txtPopis" },
+            new object[] { "CoinDetailForm2", "MEDAILEOBCHODNI", "txtPopis" },
         };
 
         [Theory, MemberData(nameof(Kinds))]
@@ -109,6 +112,22 @@ namespace Zenrilin.Tests
 
             card = Card(form, folder, category, 1);
             Assert.True(Find<CheckBox>(card, "chkSmazano").Checked);
+            card.Close();
+        }
+
+        [Theory, InlineData("TYPMINCEPAMETNIOBCHODNI"), InlineData("MEDAILEOBCHODNI")]
+        public void ATradeCoinOrMedalKeepsItsOccasionInField30(string category)
+        {
+            string folder = TestFolder.Create();
+            CollectionForm card = Card("CoinDetailForm2", folder, category, 0);
+            Type(card, "txtTypVyznamenani", "Olympiáda 1980");
+            Type(card, "txtUlozeni", "Album 2");
+            Click(card, "butUlozitAZavrit");
+            string[] line = Lines(folder).Single().Split(';');
+            Assert.Equal(new[] { "", "Olympiáda 1980", "Album 2" }, new[] { line[8], line[30], line[33] });
+            card = Card("CoinDetailForm2", folder, category, 1);
+            Assert.Equal("Olympiáda 1980", Find<TextBox>(card, "txtTypVyznamenani").Text);
+            Assert.Equal("Album 2", Find<TextBox>(card, "txtUlozeni").Text);
             card.Close();
         }
 
