@@ -27,6 +27,7 @@ namespace Zenrilin.Tests
                 case "CommemorativeTokenForm": card = new CommemorativeTokenForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "DogTagForm": card = new DogTagForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "DecorationForm": card = new DecorationForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
+                case "MedalEditForm": card = new MedalEditForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "MedalDetailForm": card = new MedalDetailForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "CoinDetailForm2": card = new CoinDetailForm2(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
                 case "MedalSaleForm": card = new MedalSaleForm(folder, record, t, category, "K", "S", "V", Back, Button, Box, true, true, false); break;
@@ -63,6 +64,9 @@ namespace Zenrilin.Tests
             new object[] { "CoinEditForm", "TYPMINCEPAMETNI", "txtNominal" },
             new object[] { "MedievalCoinForm", "MINCESTREDOVEK", "txtNominal" },
             new object[] { "CoinDetailForm", "MINCECIRKEVNI", "stTxtNominal" },
+            new object[] { "MedalEditForm", "MEDAILE", "txtPrilezitost" },
+            new object[] { "MedalEditForm", "ZETON", "txtPrilezitost" },
+            new object[] { "MedalEditForm", "PLAKETA", "txtPrilezitost" },
             new object[] { "BanknoteForm", "BANKOVKA", "txtVzor" },
             new object[] { "CommemorativeTokenForm", "UCELOVAZNAMKA", "txtNominal" },
             new object[] { "CommemorativeTokenForm", "NOUZOVAMINCE", "txtNominal" },
