@@ -153,6 +153,30 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void TheTrialVersionRefusesACopyPastFiftyRecords()
+        {
+            string folder = TestFolder.Create();
+            File.WriteAllLines(Path.Combine(folder, "Katalogy", "KSV.ptr"), Enumerable.Range(1, 50).Select(i => "MINCE;K;S;V;" + i + new string(';', 55)));
+            CollectionForm card = Card("CoinForm", folder, "MINCE", 1);
+            bool refused = false;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                if (box != null) { refused = true; box.Close(); }
+            };
+            using (closer)
+            {
+                closer.Start();
+                Click(card, "butKopirovat");
+            }
+            Assert.True(refused);
+            Assert.Equal(50, Lines(folder).Length);
+            Assert.False(Application.OpenForms.OfType<ChapterSelectDialog>().Any());
+            card.Close();
+        }
+
+        [Fact]
         public void AnEmptyRequiredFieldIsMarkedUntilItIsFilled()
         {
             CollectionForm card = Card("CoinForm", TestFolder.Create(), "MINCE", 0);
