@@ -217,7 +217,7 @@ namespace Zenrilin.Tests
             Assert.All(lines, l => Assert.Equal(new[] { "MINCEKAPITOLA", "1 Kčs" }, new[] { l[0], l[7] }));
         }
 
-        [Fact(Skip = "PriceEditorForm needs its placeholder resources (requests/4.txt)")]
+        [Fact]
         public void ThePriceOverviewRecommendsFromTheSavedPrices()
         {
             string folder = TestFolder.Create();
