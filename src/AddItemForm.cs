@@ -68,8 +68,8 @@ namespace Zenrilin
             }
             else
             {
-                AddContextMenu(txtPredmet, null, Texts2.ContextMenuText);
-                AddContextMenu(txtKatalogoveCislo, null, Texts2.ContextMenuText);
+                AddContextMenu(txtPredmet, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtKatalogoveCislo, null, Texts2.dgfurfsjkdgfsdhgfjsd);
             }
         }
 
@@ -199,11 +199,11 @@ namespace Zenrilin
 
         private void texty()
         {
-            this.lblPredmet.Text = this.Texts2.ItemLabel;
-            this.lblKatalogoveCislo.Text = this.Texts2.CatalogNumberLabel;
-            this.lblPocet.Text = this.Texts2.CountLabel;
-            this.butPridat.Text = this.Texts2.AddButton;
-            this.butZavrit.Text = this.Texts2.CloseButton;
+            this.lblPredmet.Text = this.Texts2.dsgfuzrfgsjkdgfhdgfssd;
+            this.lblKatalogoveCislo.Text = this.Texts2.shgdfrjsdgfhsdgfsdf;
+            this.lblPocet.Text = this.Texts2.dsfgrzfksdjfhsdjkf;
+            this.butPridat.Text = this.Texts2.dshgfuzfsjkdgfhsdgfsjd;
+            this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace Zenrilin
                                         }
 
                                         // Kalkulace vypocti na sklad
-                                        this.UpdateStock(Convert.ToInt32(vysledekRozpadnuty[4]), vysledekRozpadnuty[1].ToString() + vysledekRozpadnuty[2].ToString() + vysledekRozpadnuty[3].ToString(),
+                                        this.UpdateStockRecord(Convert.ToInt32(vysledekRozpadnuty[4]), vysledekRozpadnuty[1].ToString() + vysledekRozpadnuty[2].ToString() + vysledekRozpadnuty[3].ToString(),
                                         this.nazevUzivatele, this.AppFolder, this.txtPocet.Text, cenaSkladova);
                                     }
                                     finally
@@ -336,7 +336,7 @@ namespace Zenrilin
                                         ulozPredmet.Close();
 
                                         // Kalkulace vypocti na sklad
-                                        this.UpdateStock(Convert.ToInt32(vysledekRozpadnuty[4]), vysledekRozpadnuty[1].ToString() + vysledekRozpadnuty[2].ToString() + vysledekRozpadnuty[3].ToString(),
+                                        this.UpdateStockRecord(Convert.ToInt32(vysledekRozpadnuty[4]), vysledekRozpadnuty[1].ToString() + vysledekRozpadnuty[2].ToString() + vysledekRozpadnuty[3].ToString(),
                                         this.nazevUzivatele, this.AppFolder, this.txtPocet.Text, "0");
                                     }
                                     finally
@@ -442,7 +442,7 @@ namespace Zenrilin
                 {
                     if (zobrazitHlaseni)
                     {
-                        MessageBox.Show(this.Texts2.EnterCountMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(this.Texts2.dsfhruigskdfjhfsdjkfe, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return false;
                     }
                 }
@@ -466,7 +466,7 @@ namespace Zenrilin
                         {
                             // The number shown is the 1-based position in the sorted list, not in
                             // the catalogue file.
-                            MessageBox.Show(String.Format(this.Texts2.NotEnoughInStockMessage, i + 1), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(String.Format(this.Texts2.dfhjksdhfsdjhfkjsdhf, i + 1), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                             vratHodnotu = false;
                             break;

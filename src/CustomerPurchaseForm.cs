@@ -1665,15 +1665,15 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.UnlockMenuText);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
             ContextMenuStrip pictureMenu = new ContextMenuStrip();
-            ToolStripMenuItem chooseItem = new ToolStripMenuItem(Texts2.ChoosePictureMenuText);
-            ToolStripMenuItem removeItem = new ToolStripMenuItem(Texts2.RemovePictureMenuText);
-            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.OpenPictureMenuText);
+            ToolStripMenuItem chooseItem = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem removeItem = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             chooseItem.Image = smallImageList.Images[53];
             removeItem.Image = smallImageList.Images[19];
             openItem.Image = smallImageList.Images[54];
@@ -1694,8 +1694,8 @@ namespace Zenrilin
             obrazek1.ContextMenuStrip = pictureMenu;
             picPlaceholder.ContextMenuStrip = pictureMenu;
             ContextMenuStrip itemsMenu = new ContextMenuStrip();
-            ToolStripMenuItem addItem = new ToolStripMenuItem(Texts2.AddItemMenuText);
-            ToolStripMenuItem deleteItem = new ToolStripMenuItem(Texts2.RemoveItemMenuText);
+            ToolStripMenuItem addItem = new ToolStripMenuItem(Texts2.hdfgrzfhksdfjdhfjk);
+            ToolStripMenuItem deleteItem = new ToolStripMenuItem(Texts2.dhferfhksdhjksdhfef);
             addItem.Image = smallImageList.Images[61];
             deleteItem.Image = smallImageList.Images[63];
             addItem.Click += new System.EventHandler((object s, EventArgs ev) =>
@@ -1735,7 +1735,7 @@ namespace Zenrilin
             AddFullContextMenu(txtSberatelskeCislo, 35, Texts2, UseFormattedCodes);
             // The note box gets only copy and paste. Its text is kept in a separate file under
             // Poznamky, not in the record line.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenuText, Texts2.PasteMenuText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
         }
         /// <summary>
         /// Removes the selected purchase from this customer's file under Obchod. It rebuilds the
@@ -1806,7 +1806,7 @@ namespace Zenrilin
                                 // LoadPurchasedItems shows the same field in the count column.
                                 restoredCount = removedFields[15];
                             }
-                            ReturnItemToStock(Convert.ToInt32(gridZakoupenePredmety.SelectedCells[8].Value), gridZakoupenePredmety.SelectedCells[5].Value.ToString() + gridZakoupenePredmety.SelectedCells[6].Value.ToString() + gridZakoupenePredmety.SelectedCells[7].Value.ToString(), comboKategorie.Text, this.AppFolder, "0", restoredCount);
+                            UpdateStockRecord(Convert.ToInt32(gridZakoupenePredmety.SelectedCells[8].Value), gridZakoupenePredmety.SelectedCells[5].Value.ToString() + gridZakoupenePredmety.SelectedCells[6].Value.ToString() + gridZakoupenePredmety.SelectedCells[7].Value.ToString(), comboKategorie.Text, this.AppFolder, "0", restoredCount);
                         }
                     }
                 }
@@ -1950,10 +1950,10 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtJmeno, Texts2.RequiredFieldMessage, TextErrorProvider, NarrowFieldWidth, null);
-            ShowTextBoxError(txtPrijmeni, Texts2.RequiredFieldMessage, RequiredErrorProvider, NarrowFieldWidth, null);
-            ShowTextBoxError(txtJmenoNa, Texts2.RequiredFieldMessage, NumberErrorProvider, NarrowFieldWidth, null);
-            ShowTextBoxError(txtSberatelskeCislo, Texts2.RequiredFieldMessage, ComboErrorProvider, WideFieldWidth, null);
+            ShowTextBoxError(txtJmeno, Texts2.dsfguierhfkjsdjk, TextErrorProvider, NarrowFieldWidth, null);
+            ShowTextBoxError(txtPrijmeni, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, NarrowFieldWidth, null);
+            ShowTextBoxError(txtJmenoNa, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, NarrowFieldWidth, null);
+            ShowTextBoxError(txtSberatelskeCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, WideFieldWidth, null);
         }
         private void txtJmenoNa_TextChanged(Object sender, EventArgs e)
         {
@@ -2225,17 +2225,17 @@ namespace Zenrilin
         private void FillComboBoxes()
         {
             comboKategorie.Items.Add(" ");
-            comboKategorie.Items.Add(Texts2.CategoryOne);
-            comboKategorie.Items.Add(Texts2.CategoryTwo);
-            comboKategorie.Items.Add(Texts2.CategoryThree);
+            comboKategorie.Items.Add(Texts2.dfjlkgjklghrtlkgjlj);
+            comboKategorie.Items.Add(Texts2.jhdgdhgjkfhgre);
+            comboKategorie.Items.Add(Texts2.jhfgrghkldjgkjrg);
             comboPrihlaska.Items.Add(" ");
-            comboPrihlaska.Items.Add(Texts2.ApplicationStatus0);
-            comboPrihlaska.Items.Add(Texts2.ApplicationStatus1);
-            comboPrihlaska.Items.Add(Texts2.ApplicationStatus2);
+            comboPrihlaska.Items.Add(Texts2.djfhkjhfjkhgre);
+            comboPrihlaska.Items.Add(Texts2.hsdfrgehksdfjkhger);
+            comboPrihlaska.Items.Add(Texts2.dgfujhfkhfkefsd);
             comboStartovne.Items.Add(" ");
-            comboStartovne.Items.Add(Texts2.FeeStatus0);
-            comboStartovne.Items.Add(Texts2.FeeStatus1);
-            comboStartovne.Items.Add(Texts2.FeeStatus2);
+            comboStartovne.Items.Add(Texts2.hsdfgzrfkhfjksdfh);
+            comboStartovne.Items.Add(Texts2.hfgrzfkhsskdjfh);
+            comboStartovne.Items.Add(Texts2.gzrfsdjkhfhgkger);
             Control control = null;
             while ((control = this.GetNextControl(control, true)) != null)
             {
@@ -2257,9 +2257,9 @@ namespace Zenrilin
                                     // The items are added in the order 1, 0, 2. StoreCurrentYear
                                     // and ShowYear match by text, not by position, so the order
                                     // only affects the display.
-                                    combo.Items.Add(Texts2.AccommodationCount1);
-                                    combo.Items.Add(Texts2.AccommodationCount0);
-                                    combo.Items.Add(Texts2.AccommodationCount2);
+                                    combo.Items.Add(Texts2.dhfgrhfkjdhfjkerhfkf);
+                                    combo.Items.Add(Texts2.dfhkrhkghsdjkfhjkd);
+                                    combo.Items.Add(Texts2.dfsdfgheruihfksdfhjsdf);
                                 }
                             }
                         }
@@ -2309,15 +2309,15 @@ namespace Zenrilin
                             // leaves the combo empty.
                             if (Convert.ToString(fields[14]).Replace(SemicolonMarker, ";") == DigitOne)
                             {
-                                comboKategorie.Text = Texts2.CategoryOne;
+                                comboKategorie.Text = Texts2.dfjlkgjklghrtlkgjlj;
                             }
                             else if (Convert.ToString(fields[14]).Replace(SemicolonMarker, ";") == DigitTwo)
                             {
-                                comboKategorie.Text = Texts2.CategoryTwo;
+                                comboKategorie.Text = Texts2.jhdgdhgjkfhgre;
                             }
                             else if (Convert.ToString(fields[14]).Replace(SemicolonMarker, ";") == DigitThree)
                             {
-                                comboKategorie.Text = Texts2.CategoryThree;
+                                comboKategorie.Text = Texts2.jhfgrghkldjgkjrg;
                             }
                             txtClenKVV.Text = Convert.ToString(fields[15]).Replace(SemicolonMarker, ";");
                             txtEmail1.Text = Convert.ToString(fields[16]).Replace(SemicolonMarker, ";");
@@ -2368,15 +2368,15 @@ namespace Zenrilin
                                 LockFormForReadOnly(this, obrazek1, picPlaceholder, null, null, null, null, null, null, null, null);
                             }
                             // For an existing record, field 55 is kept and written back unchanged
-                            // by SaveRecord, and it is shown in the title as the closing text.
+                            // by SaveRecord, and it is shown in the title as the date the record was added.
                             if (String.IsNullOrEmpty(Convert.ToString(fields[55])) == false)
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.ClosedOnTitle + SourceNotes;
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
                             if (String.IsNullOrEmpty(Convert.ToString(fields[56])) == false)
                             {
-                                this.Text = this.Text + Texts2.CreatedOnTitle + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
                             }
                                                         
                             // Field 57 may be absent in older lines. The empty catch lets such
@@ -2542,15 +2542,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].Title = "0";
             }
-            if (comboNaSobotu.Text == Texts2.AccommodationCount2)
+            if (comboNaSobotu.Text == Texts2.dfsdfgheruihfksdfhjsdf)
             {
                 yearRecords[currentYearIndex].FirstName = "2";
             }
-            else if (comboNaSobotu.Text == Texts2.AccommodationCount1)
+            else if (comboNaSobotu.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
             {
                 yearRecords[currentYearIndex].FirstName = "1";
             }
-            else if (comboNaSobotu.Text == Texts2.AccommodationCount0)
+            else if (comboNaSobotu.Text == Texts2.dfhkrhkghsdjkfhjkd)
             {
                 yearRecords[currentYearIndex].FirstName = "0";
             }
@@ -2558,15 +2558,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].FirstName = "";
             }
-            if (comboNaNedeli.Text == Texts2.AccommodationCount2)
+            if (comboNaNedeli.Text == Texts2.dfsdfgheruihfksdfhjsdf)
             {
                 yearRecords[currentYearIndex].LastName = "2";
             }
-            else if (comboNaNedeli.Text == Texts2.AccommodationCount1)
+            else if (comboNaNedeli.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
             {
                 yearRecords[currentYearIndex].LastName = "1";
             }
-            else if (comboNaNedeli.Text == Texts2.AccommodationCount0)
+            else if (comboNaNedeli.Text == Texts2.dfhkrhkghsdjkfhjkd)
             {
                 yearRecords[currentYearIndex].LastName = "0";
             }
@@ -2574,15 +2574,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].LastName = "";
             }
-            if (comboPrihlaska.Text == Texts2.ApplicationStatus2)
+            if (comboPrihlaska.Text == Texts2.dgfujhfkhfkefsd)
             {
                 yearRecords[currentYearIndex].Street = "2";
             }
-            else if (comboPrihlaska.Text == Texts2.ApplicationStatus1)
+            else if (comboPrihlaska.Text == Texts2.hsdfrgehksdfjkhger)
             {
                 yearRecords[currentYearIndex].Street = "1";
             }
-            else if (comboPrihlaska.Text == Texts2.ApplicationStatus0)
+            else if (comboPrihlaska.Text == Texts2.djfhkjhfjkhgre)
             {
                 yearRecords[currentYearIndex].Street = "0";
             }
@@ -2590,15 +2590,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].Street = "";
             }
-            if (comboStartovne.Text == Texts2.FeeStatus2)
+            if (comboStartovne.Text == Texts2.gzrfsdjkhfhgkger)
             {
                 yearRecords[currentYearIndex].City = "2";
             }
-            else if (comboStartovne.Text == Texts2.FeeStatus1)
+            else if (comboStartovne.Text == Texts2.hfgrzfkhsskdjfh)
             {
                 yearRecords[currentYearIndex].City = "1";
             }
-            else if (comboStartovne.Text == Texts2.FeeStatus0)
+            else if (comboStartovne.Text == Texts2.hsdfgzrfkhfjksdfh)
             {
                 yearRecords[currentYearIndex].City = "0";
             }
@@ -2686,15 +2686,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].FirstName == "2")
             {
-                comboNaSobotu.Text = Texts2.AccommodationCount2;
+                comboNaSobotu.Text = Texts2.dfsdfgheruihfksdfhjsdf;
             }
             else if (yearRecords[yearIndex].FirstName == "1")
             {
-                comboNaSobotu.Text = Texts2.AccommodationCount1;
+                comboNaSobotu.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
             }
             else if (yearRecords[yearIndex].FirstName == "0")
             {
-                comboNaSobotu.Text = Texts2.AccommodationCount0;
+                comboNaSobotu.Text = Texts2.dfhkrhkghsdjkfhjkd;
             }
             else
             {
@@ -2702,15 +2702,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].LastName == "2")
             {
-                comboNaNedeli.Text = Texts2.AccommodationCount2;
+                comboNaNedeli.Text = Texts2.dfsdfgheruihfksdfhjsdf;
             }
             else if (yearRecords[yearIndex].LastName == "1")
             {
-                comboNaNedeli.Text = Texts2.AccommodationCount1;
+                comboNaNedeli.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
             }
             else if (yearRecords[yearIndex].LastName == "0")
             {
-                comboNaNedeli.Text = Texts2.AccommodationCount0;
+                comboNaNedeli.Text = Texts2.dfhkrhkghsdjkfhjkd;
             }
             else
             {
@@ -2718,15 +2718,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].Street == "2")
             {
-                comboPrihlaska.Text = Texts2.ApplicationStatus2;
+                comboPrihlaska.Text = Texts2.dgfujhfkhfkefsd;
             }
             else if (yearRecords[yearIndex].Street == "1")
             {
-                comboPrihlaska.Text = Texts2.ApplicationStatus1;
+                comboPrihlaska.Text = Texts2.hsdfrgehksdfjkhger;
             }
             else if (yearRecords[yearIndex].Street == "0")
             {
-                comboPrihlaska.Text = Texts2.ApplicationStatus0;
+                comboPrihlaska.Text = Texts2.djfhkjhfjkhgre;
             }
             else
             {
@@ -2734,15 +2734,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].City == "2")
             {
-                comboStartovne.Text = Texts2.FeeStatus2;
+                comboStartovne.Text = Texts2.gzrfsdjkhfhgkger;
             }
             else if (yearRecords[yearIndex].City == "1")
             {
-                comboStartovne.Text = Texts2.FeeStatus1;
+                comboStartovne.Text = Texts2.hfgrzfkhsskdjfh;
             }
             else if (yearRecords[yearIndex].City == "0")
             {
-                comboStartovne.Text = Texts2.FeeStatus0;
+                comboStartovne.Text = Texts2.hsdfgzrfkhfjksdfh;
             }
             else
             {
@@ -2964,7 +2964,7 @@ namespace Zenrilin
             // UseFormattedCodes.
             if (!UseFormattedCodes && !IsLicensed())
             {
-                MessageBox.Show(Texts2.LicenseInvalidMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -3005,11 +3005,11 @@ namespace Zenrilin
                 // Any category that is not One or Two, including the blank item, is saved as
                 // Three.
                 string categoryCode = DigitZero;
-                if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.CategoryTwo)
+                if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.jhdgdhgjkfhgre)
                 {
                     categoryCode = DigitTwo;
                 }
-                else if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.CategoryOne)
+                else if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.dfjlkgjklghrtlkgjlj)
                 {
                     categoryCode = DigitOne;
                 }
@@ -3045,7 +3045,7 @@ namespace Zenrilin
                         // contacts and address, 29..31 year lists, 32 e-mail 2, 33..34 empty, 35
                         // collector number, 36..38 birth date, 39..40 year lists, 41 out of
                         // collection, 42 empty, 43..49 year lists, 50..52 empty, 53 closed, 54
-                        // deleted, 55 closing text, 56 save date, 57 no print.
+                        // deleted, 55 date added, 56 date modified, 57 no print.
                         lineBuilder.AppendLine(ItemKey + FieldSeparator2 + this.Manufacturer + FieldSeparator2 + this.Series + FieldSeparator2 + this.Variant2 + FieldSeparator2 + Convert.ToString(this.PageSize) + FieldSeparator2 + DigitOne + FieldSeparator2 + CurrentItemNumber + FieldSeparator2 + txtPrijmeni.Text.Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + txtJmeno.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtStat.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtHodnost.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtTitulPred.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtTitulZa.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtJmenoNa.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + categoryCode + FieldSeparator2 + txtClenKVV.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtEmail1.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtWWW.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtFacebook.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + txtSkype.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtViber.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtWhatsApp.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtMobilniTelefon.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtUlice.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtMesto.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtPSC.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtPrislusnikACR.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtPrislusnikOSSR.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + JoinTitles() + FieldSeparator2 + JoinFirstNames() + FieldSeparator2 + JoinLastNames() + FieldSeparator2 + txtEmail2.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + this.txtSberatelskeCislo.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + birthYear + FieldSeparator2 + birthMonth + FieldSeparator2 + birthDay + FieldSeparator2 + JoinStreets() + FieldSeparator2 + JoinCities() + FieldSeparator2 + outOfCollectionFlag + FieldSeparator2 + FieldSeparator2 + JoinBirthDates() + FieldSeparator2 + JoinIssueDates() + FieldSeparator2 + JoinPhoneNumbers() + FieldSeparator2 + JoinEmails() + FieldSeparator2 + JoinPostalCodes() + FieldSeparator2 + JoinCountries() + FieldSeparator2 + JoinNotes() + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + closedFlag + FieldSeparator2 + deletedFlag + FieldSeparator2 + SourceNotes + FieldSeparator2 + datum_uzavreni + FieldSeparator2 + doNotPrintFlag + FieldSeparator2);
                         // Removes every CR and LF so the record stays on one line. Surname line
                         // breaks were turned into EnterMarker above. Line breaks in other fields
@@ -3118,66 +3118,66 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.CustomerTitle;
-                gbFoto.Text = Texts2.PhotoGroupText;
-                gbZakladniInfo.Text = Texts2.BasicInfoGroupText;
-                gbZakoupenePolozky.Text = Texts2.PurchasedItemsGroupText;
-                gbPoStopach.Text = Texts2.MarchGroupText;
-                lblHodnost.Text = Texts2.RankLabel;
-                lblTitulPred.Text = Texts2.TitleBeforeLabel;
-                lblJmeno.Text = Texts2.FirstNameLabel;
-                lblPrijmeni.Text = Texts2.LastNameLabel;
-                lblTitulZa.Text = Texts2.TitleAfterLabel;
-                lblDatumNarozeni.Text = Texts2.BirthDateLabel;
-                lblJmenoNa.Text = Texts2.NameOnLabel;
-                lblClenKVV.Text = Texts2.MemberLabel;
-                lblKategorie.Text = Texts2.CategoryLabel;
-                lblMobilniTelefon.Text = Texts2.MobilePhoneLabel;
-                lblEmail1.Text = Texts2.EmailLabel + " " + DigitOne;
-                lblEmail2.Text = Texts2.EmailLabel + " " + DigitTwo;
-                lblWWW.Text = Texts2.WebLabel;
-                lblFacebook.Text = Texts2.FacebookLabel;
-                lblSkype.Text = Texts2.SkypeLabel;
-                lblViber.Text = Texts2.ViberLabel;
-                lblWhatsApp.Text = Texts2.WhatsAppLabel;
-                lblUlice.Text = Texts2.StreetLabel;
-                lblMesto.Text = Texts2.CityLabel;
-                lblPSC.Text = Texts2.PostalCodeLabel;
-                lblStat.Text = Texts2.CountryLabel;
-                lblPrislusnikACR.Text = Texts2.ArmyMemberLabel;
-                lblPrislusnikOSSR.Text = Texts2.SlovakArmyMemberLabel;
-                lblSberatelskeCislo.Text = Texts2.CollectorNumberLabel;
-                lblPoznamkaDetail.Text = Texts2.NoteLabel;
-                lblPochod.Text = Texts2.MarchLabel;
-                lblRocnik.Text = Texts2.YearLabel;
-                chkRocnik.Text = Texts2.YearCheckText;
-                lblPrihlaska.Text = Texts2.ApplicationLabel;
-                lblStartovne.Text = Texts2.FeeLabel;
-                lblUbytovani.Text = Texts2.AccommodationLabel;
-                lblNaSobotu.Text = Texts2.SaturdayLabel;
-                lblNaNedeli.Text = Texts2.SundayLabel;
-                lblDatumPlatby.Text = Texts2.PaymentDateLabel;
-                lblDatumRegistrace.Text = Texts2.RegistrationDateLabel;
-                chkSnidane.Text = Texts2.BreakfastText;
-                chkBalicek.Text = Texts2.PackageText;
-                chkVecere.Text = Texts2.DinnerText;
-                chkStaroStribro.Text = Texts2.OldSilverText;
-                chkStaroBronz.Text = Texts2.OldBronzeText;
-                chkUzavreno.Text = Texts2.ClosedText;
-                chkSmazano.Text = Texts2.DeletedText;
-                chkNetisknout.Text = Texts2.DoNotPrintText ;
-                chkMimoSbirku.Text = Texts2.OutOfCollectionText;
-                butKopirovat.Text = Texts2.CopyButtonText;
-                butUlozit.Text = Texts2.SaveButtonText;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseButtonText;
-                butZavrit.Text = Texts2.CloseButtonText;
-                butPresunout.Text = Texts2.MoveButtonText;
-                butFotografie.Text = Texts2.PhotosButtonText;
-                butCeny.Text = Texts2.PricesButtonText;
-                butFotografie.Text = Texts2.PhotosButtonText;
-                Predmet.HeaderText = Texts2.ItemColumnText;
-                KatalogCislo.HeaderText = Texts2.CatalogNumberColumnText;
-                Pocet.HeaderText = Texts2.CountColumnText; 
+                this.Text = Texts2.dsjkfhdhfjksdfhksdf;
+                gbFoto.Text = Texts2.dfgsfdjkfhsjkdfd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                gbZakoupenePolozky.Text = Texts2.sdgfuzksdhfsdhfhsdf;
+                gbPoStopach.Text = Texts2.gfsuzfkdhfsdhfsghd;
+                lblHodnost.Text = Texts2.dgjfuzriskdhfdkjfhs;
+                lblTitulPred.Text = Texts2.dfsgrufksdgsdhfsed;
+                lblJmeno.Text = Texts2.dgfuzfskdfgjsdgjkfsgdfh;
+                lblPrijmeni.Text = Texts2.dfjgzrfskdhfdfjksdf;
+                lblTitulZa.Text = Texts2.dsfguzskdfdgjfjsgdf;
+                lblDatumNarozeni.Text = Texts2.fgrskdhfhsdfgsdgfjs;
+                lblJmenoNa.Text = Texts2.sdfguskdfgjdgfsdh;
+                lblClenKVV.Text = Texts2.dfgfishkdfsdgfjsdgfs;
+                lblKategorie.Text = Texts2.sdhfgrkshdfhdgjsdhsf;
+                lblMobilniTelefon.Text = Texts2.dsfhgrzskdhfdjfhjksd;
+                lblEmail1.Text = Texts2.dsfguzrfkhsdfhgsdhg + " " + DigitOne;
+                lblEmail2.Text = Texts2.dsfguzrfkhsdfhgsdhg + " " + DigitTwo;
+                lblWWW.Text = Texts2.sdfgskdhfhjkdhfsdf;
+                lblFacebook.Text = Texts2.fhdgirugskldgjhfhkj;
+                lblSkype.Text = Texts2.dsfhgerzfshdfjdhfkjs;
+                lblViber.Text = Texts2.fgrsfkjdfsdjhfksdh;
+                lblWhatsApp.Text = Texts2.sfguzskdfsdkfhsddsgh;
+                lblUlice.Text = Texts2.sadgfksdfhdjsdsdfgrg;
+                lblMesto.Text = Texts2.hdfgsdfgshdgfjhsdgf;
+                lblPSC.Text = Texts2.jsefgurzksdhfsjkdhfkhs;
+                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                lblPrislusnikACR.Text = Texts2.dsfgzskdfhjkdfsdfdsf;
+                lblPrislusnikOSSR.Text = Texts2.dghfzrufiskdfjkdhkfsd;
+                lblSberatelskeCislo.Text = Texts2.dhfgerzfksdhjfhjfk;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                lblPochod.Text = Texts2.dsfguksdfjdkfsdkfd;
+                lblRocnik.Text = Texts2.dkshfgruihskdgdhfkg;
+                chkRocnik.Text = Texts2.shfdrifhksdfshdfksdsf;
+                lblPrihlaska.Text = Texts2.sdfgrzfsdgfsdhgfsjd;
+                lblStartovne.Text = Texts2.sdfgzfsjkdfdgfsdsd;
+                lblUbytovani.Text = Texts2.dsgfrzfskdjfhsdjkfh;
+                lblNaSobotu.Text = Texts2.hfgusjkdfdghsffrs;
+                lblNaNedeli.Text = Texts2.sdfguzskdfjksdhfjsd;
+                lblDatumPlatby.Text = Texts2.sdfgzfsjdfsjdfsdsd;
+                lblDatumRegistrace.Text = Texts2.sdhgfuerzfsjkdfdkfs;
+                chkSnidane.Text = Texts2.rfsjkdhfjdkfsdsdg;
+                chkBalicek.Text = Texts2.dghfzrfkdhfjhsd;
+                chkVecere.Text = Texts2.hfgsdhfgsdhghsd;
+                chkStaroStribro.Text = Texts2.dsgfuzrsfjdfgjdg;
+                chkStaroBronz.Text = Texts2.dghsfrzfgjksdshdg;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd ;
+                chkMimoSbirku.Text = Texts2.dsfgerzfskdfhjdgf;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                Predmet.HeaderText = Texts2.dsgfuzrfgsjkdgfhdgfssd;
+                KatalogCislo.HeaderText = Texts2.dsgfuzrsfkdfjshdkj;
+                Pocet.HeaderText = Texts2.dsfguzfsjdfdjgfsjd; 
             }
             catch
             { }
@@ -3200,7 +3200,7 @@ namespace Zenrilin
                 return this.RecordLines[1];
             }
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImagesFilterText);
+            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -3239,13 +3239,13 @@ namespace Zenrilin
         /// <summary>
         /// In the limited mode, copying is refused once all catalogue files together hold more than
         /// 49 lines. Otherwise the form is kept but turned into a new unsaved record (PageSize 0),
-        /// so the next save appends a copy. The photo and closing text are not carried over.
+        /// so the next save appends a copy. The photo and date added are not carried over.
         /// </summary>
         private void butKopirovat_Click(Object sender, EventArgs e)
         {
             if (UseFormattedCodes &&  CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.DemoLimitMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             if (EditItemDetails(Texts2))
@@ -3517,7 +3517,7 @@ namespace Zenrilin
         {
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.DemoLimitMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             chkSmazano.Checked = true;
@@ -3634,7 +3634,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -3683,7 +3683,7 @@ namespace Zenrilin
                 // Asks before replacing an existing picture. Cancel leaves everything as it was.
                 if (!String.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (MessageBox.Show(Texts2.ReplacePictureQuestion, Texts2.ReplacePictureCaption, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -3726,7 +3726,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.PictureLoadError, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void panel1_DragEnter(Object sender, DragEventArgs e)
@@ -3745,7 +3745,7 @@ namespace Zenrilin
                 if (selectedCount > 0)
                 {
                     chkSmazano.Checked = false;
-                    MessageBox.Show(Texts2.DeleteHasItemsMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.dfgurfsjkdfjdhfgsjdfh, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 }
             }

@@ -58,24 +58,24 @@ namespace Zenrilin {
         {
             try
             {
-                Text = Texts2.PrintDialogTitle;
-                rbTisknoutSeznam.Text = Texts2.PrintListOption;
-                rbTisknoutSeznamVelkyNahled.Text = Texts2.PrintListLargePreviewOption;
-                chkTisknoutNazev.Text = Texts2.PrintNameOption;
-                chkTisknoutProTisk.Text = Texts2.PrintForOption;
-                chkTisknoutPodrobnosti.Text = Texts2.PrintDetailsOption;
-                chkTisknoutHodnoceni.Text = Texts2.PrintRatingOption;
-                chkTisknoutNarocnost.Text = Texts2.PrintDifficultyOption;
-                chkTisknoutCeny.Text = Texts2.PrintPricesOption;
-                chkTisknoutIngredience.Text = Texts2.PrintIngredientsOption;
-                chkTisknoutNasobeneIngredience.Text = Texts2.PrintMultipliedIngredientsOption;
-                chkTisknoutPostup.Text = Texts2.PrintProcedureOption;
-                chkTisknoutPoznamku.Text = Texts2.PrintNoteOption;
-                chkTisknoutEvidencniCislo.Text = Texts2.PrintRecordNumberOption;
-                chkNahled.Text = Texts2.PreviewOption;
-                butTisknout.Text = Texts2.PrintButtonText;
-                butUlozit.Text = Texts2.SaveButtonText;
-                butZavrit.Text = Texts2.CloseButtonText;
+                Text = Texts2.dfgrzefkjsdhjhfe;
+                rbTisknoutSeznam.Text = Texts2.dghfrzfksdfhjgrfghr;
+                rbTisknoutSeznamVelkyNahled.Text = Texts2.ghfurfsdfhgrfgrefg;
+                chkTisknoutNazev.Text = Texts2.dsfguerfkjsdhfkjsd;
+                chkTisknoutProTisk.Text = Texts2.dfguzfjksdfjksdhfjks;
+                chkTisknoutPodrobnosti.Text = Texts2.sdghiufkhdfshdkfjshd;
+                chkTisknoutHodnoceni.Text = Texts2.dsfkhsdfdhfksdfsdhf;
+                chkTisknoutNarocnost.Text = Texts2.dsgfuruifhksdfjdhfs;
+                chkTisknoutCeny.Text = Texts2.sdhfguzerfksdfgsdh;
+                chkTisknoutIngredience.Text = Texts2.sghfuzefkjashfjkhf;
+                chkTisknoutNasobeneIngredience.Text = Texts2.jhfgzerufuksdhfjdf;
+                chkTisknoutPostup.Text = Texts2.fgruifhksdjfksdhfjksd;
+                chkTisknoutPoznamku.Text = Texts2.sdhfgrzfksjdhfjkdf;
+                chkTisknoutEvidencniCislo.Text = Texts2.sdgcfrfkasjhfjdhfksjdf;
+                chkNahled.Text = Texts2.dkfhjhrkwjhjfhwejkf;
+                butTisknout.Text = Texts2.dsjgferufwkefhwef;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
             }
             catch
             {
@@ -99,8 +99,8 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.ForLabel + " " + 
-                    printData.ForText;
+                text = text + Texts2.dshfguzrfksdhssfd + " " + 
+                    printData.PrintType;
             }
 
             if (chkTisknoutPodrobnosti.Checked == true)
@@ -110,25 +110,25 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.DetailLabel + ": " + 
-                    printData.Detail;
-                text = text + "\r\n" + Texts2.CategoryLabel + 
-                    ": " + printData.Category + " " + 
-                    Texts2.SubcategoryWord + " " + printData.Subcategory + 
-                    " " + Texts2.CategoryEnding;
-                text = text + "\r\n" + Texts2.PageLabel + ": " + 
-                    printData.Page + " " + Texts2.FolderWord
-                    + " " + printData.Folder + " " + Texts2.FolderEnding;
-                text = text + "\r\n" + Texts2.OperatorLabel + ": " + 
-                    printData.Operator;
-                text = text + "\r\n" + Texts2.PeriodLabel + ": " + 
-                    printData.Period;
-                text = text + "\r\n" + Texts2.ChangedByLabel + ": " + 
-                    printData.ChangedBy;
-                text = text + "\r\n" + Texts2.ChangedDateLabel + ": " + 
-                    printData.ChangedDate;
-                text = text + "\r\n" + Texts2.OtherInfoLabel + ": " + 
-                    printData.OtherInfo;
+                text = text + Texts2.dsgfuzfkjsdhfjksdfdj + ": " + 
+                    printData.Servings;
+                text = text + "\r\n" + Texts2.shgdfuzrsfjkdfshf + 
+                    ": " + printData.Calories + " " + 
+                    Texts2.hsdgfuzsfjkdfhjksdh + " " + printData.Joules + 
+                    " " + Texts2.sdgfuzrfksdjhfjksd;
+                text = text + "\r\n" + Texts2.sdfhgrzfskdhfjkdhfs + ": " + 
+                    printData.Hours + " " + Texts2.dsgfzuerfksjdsfhdjf
+                    + " " + printData.Minutes + " " + Texts2.fgreuzfjsdfgdhsded;
+                text = text + "\r\n" + Texts2.dsjfhgrkshsdjkfhs + ": " + 
+                    printData.Author;
+                text = text + "\r\n" + Texts2.dshgfuzrfsjkdhfkjdf + ": " + 
+                    printData.Storage;
+                text = text + "\r\n" + Texts2.dhsfguzrfkjfhdgfsdhdsd + ": " + 
+                    printData.Country;
+                text = text + "\r\n" + Texts2.dghfzrgkhsdfjsdkfs + ": " + 
+                    printData.Freezing;
+                text = text + "\r\n" + Texts2.fdhgfhdskfrgkhsdfd + ": " + 
+                    printData.Literature;
             }
 
             if (chkTisknoutHodnoceni.Checked == true)
@@ -138,7 +138,7 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.RatingLabel  + ": " + 
+                text = text + Texts2.sdhfgerzfksjdhfjds  + ": " + 
                     printData.Rating;
             }
 
@@ -149,7 +149,7 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.DifficultyLabel + ": " + 
+                text = text + Texts2.fgiusdkhfdjfkhsdjf + ": " + 
                     printData.Difficulty;
             }
 
@@ -160,8 +160,8 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.RecordNumberLabel + ": " +
-                    printData.RecordNumber;
+                text = text + Texts2.dgfuzrfskjdhfjdkd + ": " +
+                    printData.RegistrationNumber;
             }
 
             if (chkTisknoutIngredience.Checked == true)
@@ -175,8 +175,8 @@ namespace Zenrilin {
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    text = text + "\r\n" + Texts2.PriceLabel + ": " +
-                        printData.IngredientsPrice;
+                    text = text + "\r\n" + Texts2.dsfhjhfwhdjkfhsdj + ": " +
+                        printData.PricePerServing;
                 }
             }
 
@@ -187,12 +187,12 @@ namespace Zenrilin {
                     text = text + "\r\n\r\n";
                 }
 
-                text = text + printData.MultipliedIngredients;
+                text = text + printData.ScaledIngredients;
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    text = text + "\r\n" + Texts2.PriceLabel + 
-                        ": " + printData.MultipliedIngredientsPrice;
+                    text = text + "\r\n" + Texts2.dsfhjhfwhdjkfhsdj + 
+                        ": " + printData.PriceAllServings;
                 }
             }
 
@@ -235,8 +235,8 @@ namespace Zenrilin {
             HtmlPageBuilder builder = new HtmlPageBuilder();
             string imageWidth = "310";
             string content = String.Empty;
-            string imageBase = AppFolder + @"\Obrazky\" + printData.ImageNamePart1 + 
-                printData.ImageNamePart2 + printData.ImageNamePart3 + "_" + printData.ImageIndex;
+            string imageBase = AppFolder + @"\Obrazky\" + printData.Part1 + 
+                printData.Part2 + printData.Part3 + "_" + printData.RecipeId;
 
             if (!IsFileMissing(imageBase + "a.jpg"))
             {
@@ -310,8 +310,8 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.ForLabel + " " + 
-                    printData.ForText;
+                content = content + Texts2.dshfguzrfksdhssfd + " " + 
+                    printData.PrintType;
             }
 
             if (chkTisknoutPodrobnosti.Checked == true)
@@ -321,24 +321,24 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.DetailLabel + ": " + 
-                    printData.Detail;
-                content = content + "<BR>" + Texts2.CategoryLabel 
-                    + ": " + printData.Category + " " + Texts2.SubcategoryWord + 
-                    " " + printData.Subcategory + " " + Texts2.CategoryEnding;
-                content = content + "<BR>" + Texts2.PageLabel + ": " + 
-                    printData.Page + " " + Texts2.FolderWord + " " + 
-                    printData.Folder + " " + Texts2.FolderEnding;
-                content = content + "<BR>" + Texts2.OperatorLabel + ": " + 
-                    printData.Operator;
-                content = content + "<BR>" + Texts2.PeriodLabel + ": " + 
-                    printData.Period;
-                content = content + "<BR>" + Texts2.ChangedByLabel + ": " + 
-                    printData.ChangedBy;
-                content = content + "<BR>" + Texts2.ChangedDateLabel + ": " + 
-                    printData.ChangedDate;
-                content = content + "<BR>" + Texts2.OtherInfoLabel + ": " + 
-                    printData.OtherInfo;
+                content = content + Texts2.dsgfuzfkjsdhfjksdfdj + ": " + 
+                    printData.Servings;
+                content = content + "<BR>" + Texts2.shgdfuzrsfjkdfshf 
+                    + ": " + printData.Calories + " " + Texts2.hsdgfuzsfjkdfhjksdh + 
+                    " " + printData.Joules + " " + Texts2.sdgfuzrfksdjhfjksd;
+                content = content + "<BR>" + Texts2.sdfhgrzfskdhfjkdhfs + ": " + 
+                    printData.Hours + " " + Texts2.dsgfzuerfksjdsfhdjf + " " + 
+                    printData.Minutes + " " + Texts2.fgreuzfjsdfgdhsded;
+                content = content + "<BR>" + Texts2.dsjfhgrkshsdjkfhs + ": " + 
+                    printData.Author;
+                content = content + "<BR>" + Texts2.dshgfuzrfsjkdhfkjdf + ": " + 
+                    printData.Storage;
+                content = content + "<BR>" + Texts2.dhsfguzrfkjfhdgfsdhdsd + ": " + 
+                    printData.Country;
+                content = content + "<BR>" + Texts2.dghfzrgkhsdfjsdkfs + ": " + 
+                    printData.Freezing;
+                content = content + "<BR>" + Texts2.fdhgfhdskfrgkhsdfd + ": " + 
+                    printData.Literature;
             }
 
             if (chkTisknoutHodnoceni.Checked == true)
@@ -348,7 +348,7 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.RatingHtmlLabel + ": " + 
+                content = content + Texts2.fgrzgjkasfjhdjhdhksdjf + ": " + 
                     printData.Rating;
             }
 
@@ -359,7 +359,7 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.DifficultyHtmlLabel + ": " + 
+                content = content + Texts2.dsjgfuzrfjksdfhdfdsf + ": " + 
                     printData.Difficulty;
             }
 
@@ -370,8 +370,8 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.RecordNumberLabel + ": " +
-                    printData.RecordNumber;
+                content = content + Texts2.dgfuzrfskjdhfjdkd + ": " +
+                    printData.RegistrationNumber;
             }
 
             if (chkTisknoutIngredience.Checked == true)
@@ -381,13 +381,13 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.IngredientsHeading + "<BR>";
+                content = content + Texts2.dsfguzrfksjdfjddsf + "<BR>";
                 content = content + printData.Ingredients.Replace("\r\n", "<BR>");
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    content = content + "<BR>" + Texts2.PriceHtmlLabel + 
-                        ": " + printData.IngredientsPrice;
+                    content = content + "<BR>" + Texts2.dsfhjhfwhdjkfhsdj + 
+                        ": " + printData.PricePerServing;
                 }
             }
 
@@ -398,13 +398,13 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.IngredientsHeading + "<BR>";
-                content = content + printData.MultipliedIngredients.Replace("\r\n", "<BR>");
+                content = content + Texts2.dsfguzrfksjdfjddsf + "<BR>";
+                content = content + printData.ScaledIngredients.Replace("\r\n", "<BR>");
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    content = content + "<BR>" + Texts2.PriceHtmlLabel + 
-                        ": " + printData.MultipliedIngredientsPrice;
+                    content = content + "<BR>" + Texts2.dsfhjhfwhdjkfhsdj + 
+                        ": " + printData.PriceAllServings;
                 }
             }
 
@@ -415,7 +415,7 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.ProcedureHeading + "<BR>";
+                content = content + Texts2.shdgcfuzrfsjkdskf + "<BR>";
                 content = content + printData.Procedure;
             }
 
@@ -426,7 +426,7 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.NoteHeading + "<BR>";
+                content = content + Texts2.sdfgrzfskdhfjdhdf + "<BR>";
                 content = content + printData.Note;
             }
 

@@ -191,7 +191,7 @@ namespace Zenrilin
 		{	// Kontextove menu pro tlačítka
 			ContextMenuStrip buttonsMenu = new ContextMenuStrip();
 			
-			ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.UnlockMenuText);
+			ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
 			// Image indexes refer to positions in smallImageList, so reordering that list changes
 			// these icons.
 			unlockItem.Image = smallImageList.Images[34];
@@ -207,9 +207,9 @@ namespace Zenrilin
 			ToolStripMenuItem di2;
 			ToolStripMenuItem di3;
 
-			di1 = new ToolStripMenuItem(Texts2.ChoosePictureText);
-			di2 = new ToolStripMenuItem(Texts2.RemovePictureText);
-			di3 = new ToolStripMenuItem(Texts2.OpenPictureText);
+			di1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+			di2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			di3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 
 			di1.Image = smallImageList.Images[53];
 			di2.Image = smallImageList.Images[19];
@@ -243,9 +243,9 @@ namespace Zenrilin
 			ToolStripMenuItem di5;
 			ToolStripMenuItem di6;
 
-			di4 = new ToolStripMenuItem(Texts2.ChoosePictureText);
-			di5 = new ToolStripMenuItem(Texts2.RemovePictureText);
-			di6 = new ToolStripMenuItem(Texts2.OpenPictureText);
+			di4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+			di5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+			di6 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
 
 			di4.Image = smallImageList.Images[53];
 			di5.Image = smallImageList.Images[19];
@@ -272,8 +272,8 @@ namespace Zenrilin
 		
 			AddFullContextMenu(txtNazev, 7, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtStat, 9, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtKalorii, Texts2.CopyText, Texts2.PasteText);
-			AddCopyPasteContextMenu(txtJoulu, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtKalorii, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtJoulu, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
 			AddFullContextMenu(txtPocetPorci, 13, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtAutor, 15, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtLiteratura, 16, Texts2, UseFormattedCodes);
@@ -282,16 +282,16 @@ namespace Zenrilin
 			AddFullContextMenu(txtTypProTisk, 19, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtHodin, 23, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtMinut, 24, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtIngredienceKrat, Texts2.CopyText, Texts2.PasteText);
-			AddCopyPasteContextMenu(txtIngredienceDeleno, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtIngredienceKrat, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtIngredienceDeleno, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
 			AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);	
-			AddCopyPasteContextMenu(txtIngredience, Texts2.CopyText, Texts2.PasteText);
-			AddCopyPasteContextMenu(txtIngredienceNasobek, Texts2.CopyText, Texts2.PasteText);		
-			AddCopyPasteContextMenu(txtPostup, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);	
+			AddCopyPasteContextMenu(txtIngredience, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtIngredienceNasobek, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);		
+			AddCopyPasteContextMenu(txtPostup, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
 			AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtCenaJednePorce, Texts2.CopyText, Texts2.PasteText);
-			AddCopyPasteContextMenu(txtCenaVsechPorci, Texts2.CopyText, Texts2.PasteText);          		
+			AddCopyPasteContextMenu(txtCenaJednePorce, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtCenaVsechPorci, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);          		
 		}
 		
 		
@@ -322,7 +322,7 @@ namespace Zenrilin
 				butTisk.Image = smallImageList.Images[27];
 			}
 
-			ToolTips.SetToolTip(butTisk,Texts2.PrintTip); 
+			ToolTips.SetToolTip(butTisk,Texts2.dfgrzefkjsdhjhfe); 
 		
 			// Defaults for a new recipe. LoadRecipe overwrites them from the record when one
 			// exists.
@@ -373,9 +373,9 @@ namespace Zenrilin
 			// Nastaví rozměry polí po změně formátu
 			int nameWidth = gbZakladniInfo.Size.Width - 598;  // 273 rozdíl mezi začátkem a textboxem + 20 sirka scrollbaru + 15 padding + 290 nazev
 			// The name field is the only one whose width follows the group box.
-			ShowTextBoxError(txtNazev, Texts2.FieldErrorText, TextErrorProvider,nameWidth, null);	
-			ShowTextBoxError(txtTypProTisk, Texts2.FieldErrorText, DateErrorProvider,WideFieldWidth, null);
-			ShowTextBoxError(txtEvidCislo, Texts2.FieldErrorText, ComboErrorProvider,NarrowFieldWidth, null);
+			ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, TextErrorProvider,nameWidth, null);	
+			ShowTextBoxError(txtTypProTisk, Texts2.dsfguierhfkjsdjk, DateErrorProvider,WideFieldWidth, null);
+			ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider,NarrowFieldWidth, null);
 		}
 		
 		void ResizeField_TextChanged(object sender, EventArgs e)
@@ -570,20 +570,20 @@ namespace Zenrilin
 							
 							if(!string.IsNullOrEmpty(txtTypProTisk.Text))
 							{
-								Text = Texts2.RecipeTitle  + " " + txtTypProTisk.Text + " " + BaseCatalogNumber;
+								Text = Texts2.dshfgrusfhkdhjkfsd  + " " + txtTypProTisk.Text + " " + BaseCatalogNumber;
 							}
 								
                             // Field 55 is remembered in SourceNotes so that saving an edited
                             // record writes it back unchanged.
                             if(!string.IsNullOrEmpty(Convert.ToString(split[55])))
-                            {   // Datum tisku
+                            {   // Datum vložení
                                 SourceNotes = Convert.ToString(split[55]); 
-                                Text = Text + Texts2.PrintedOnText + SourceNotes;
+                                Text = Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
                             
                             if(!string.IsNullOrEmpty(Convert.ToString(split[56])))
-                            {   // Typové číslo tisku
-                                Text = Text + Texts2.PrintNumberText  + Convert.ToString(split[56]);
+                            {   // Datum úpravy
+                                Text = Text + Texts2.dhferfgkhdjhfjksdfs  + Convert.ToString(split[56]);
                             }
                             // Records with fewer fields have no index 57. The exception is
                             // swallowed, so the no-print flag just stays off.
@@ -622,7 +622,7 @@ namespace Zenrilin
 			// Uloží data receptu
 			if ((!UseFormattedCodes) && (!CheckLicense()))
 			{
-				MessageBox.Show(Texts2.LicenseMissingMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				this.DialogResult = DialogResult.Cancel;
 				this.Close();
 				return;
@@ -869,7 +869,7 @@ namespace Zenrilin
 			OpenFileDialog dialog = new OpenFileDialog();
 
 			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-			                                             Texts2.ImageFilesText);
+			                                             Texts2.sdfjksfhdsjkfhjkd);
 
 			dialog.FilterIndex = 1;
 			dialog.Multiselect = false;
@@ -1177,55 +1177,55 @@ namespace Zenrilin
 		{
 			try
 			{
-				Text = Texts2.RecipeTitle;
-				gbFotografie1.Text = Texts2.PhotoText;
-				gbFotgrafie2.Text = Texts2.PhotoText;
-				gbZakladniInfo.Text = Texts2.BasicInfoText;
-				lblNazev.Text = Texts2.NameText;
-				lblTypProTisk.Text = Texts2.ForPrintText;
-				lblDobaPripravy.Text = Texts2.PreparationTimeText;
-				lblHodin.Text = Texts2.HoursText;
-				lblMinut.Text = Texts2.MinutesText;
-				lblAutor.Text = Texts2.AuthorText;
-				lblStat.Text = Texts2.CountryText;
-				lblZmrazit.Text = Texts2.FreezeText;
-				lblUchovavat.Text = Texts2.StoreText;
-				lblPocetPorci.Text = Texts2.ServingsText;
-				lblKalorickaHodnota.Text = Texts2.CaloricValueText;
-				lblJoulu.Text = Texts2.JoulesText;
-				lblKalorii.Text = Texts2.CaloriesText;
-				chkPrepocitat.Text = Texts2.RecalculateText;
-				lblLiteratura.Text = Texts2.LiteratureText;
+				Text = Texts2.dshfgrusfhkdhjkfsd;
+				gbFotografie1.Text = Texts2.hdgferzfkajsdhdfjf;
+				gbFotgrafie2.Text = Texts2.hdgferzfkajsdhdfjf;
+				gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+				lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
+				lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+				lblDobaPripravy.Text = Texts2.sdfhgrzfskdhfjkdhfs;
+				lblHodin.Text = Texts2.dsgfzuerfksjdsfhdjf;
+				lblMinut.Text = Texts2.fgreuzfjsdfgdhsded;
+				lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+				lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+				lblZmrazit.Text = Texts2.dghfzrgkhsdfjsdkfs;
+				lblUchovavat.Text = Texts2.dshgfuzrfsjkdhfkjdf;
+				lblPocetPorci.Text = Texts2.dsgfuzfkjsdhfjksdfdj;
+				lblKalorickaHodnota.Text = Texts2.shgdfuzrsfjkdfshf;
+				lblJoulu.Text = Texts2.sdgfuzrfksdjhfjksd;
+				lblKalorii.Text = Texts2.hsdgfuzsfjkdfhjksdh;
+				chkPrepocitat.Text = Texts2.sdfguzrfjksdgfhsdgfhs;
+				lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
 				if(ShowImages)
 				{
-					lblEvidCislo.Text = Texts2.AltRegistrationNumberText;
+					lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
 				}
 				else
 				{
-					lblEvidCislo.Text = Texts2.RegistrationNumberText;
+					lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
 				}
-				lblIngredience.Text = Texts2.IngredientsText;
-				lblPostup.Text = Texts2.ProcedureText;
-				lblPoznamkaDetail.Text = Texts2.NoteText;
-				gbZiskano.Text = Texts2.AcquiredText;
-				lblDatumZiskani.Text = Texts2.DateText;
-				lblKdeZiskano.Text = Texts2.WhereText;
-				lblHodn.Text = Texts2.RatingText;
-				lblNaroc.Text = Texts2.DifficultyText;
-				lblCenaZiskano.Text = Texts2.PricesText;
-				chkMimoSbirku.Text = Texts2.OutsideCollectionText;
-				chkNetisknout.Text = Texts2.DoNotPrintText;
-				chkUzavreno.Text = Texts2.ClosedText;
-				chkSmazano.Text = Texts2.DeletedText;
-				butCeny.Text = Texts2.PricesText;
-				butKopirovat.Text = Texts2.CopyButtonText;
-				butUlozit.Text = Texts2.SaveText;
-				butUlozitAZavrit.Text = Texts2.SaveAndCloseText;
-				butZavrit.Text = Texts2.CloseText;
-				butPresunout.Text = Texts2.MoveText;
-				butFotografie.Text = Texts2.PhotosText;
+				lblIngredience.Text = Texts2.dsfguzrfksjdfjddsf;
+				lblPostup.Text = Texts2.shdgcfuzrfsjkdskf;
+				lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+				gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+				lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+				lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+				lblHodn.Text = Texts2.sdhfgerzfksjdhfjds;
+				lblNaroc.Text = Texts2.fgiusdkhfdjfkhsdjf;
+				lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+				chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+				chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+				chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+				chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+				butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+				butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+				butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+				butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+				butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
 				
-				butDokumenty.Text = Texts2.DocumentsText;
+				butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
 				
 			}
 			catch
@@ -1270,7 +1270,7 @@ namespace Zenrilin
 			// Kopírovat
 			if (UseFormattedCodes && (CountCatalogRecords() > 49))
 			{
-				MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 			// After the new identity is accepted, PageSize 0 makes the next save create a new
@@ -1516,7 +1516,7 @@ namespace Zenrilin
 			// Nacitani cen
 			if( PageSize == 0)
 			{
-				MessageBox.Show(Texts2.SaveRecipeFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			
@@ -1530,7 +1530,7 @@ namespace Zenrilin
 			// Načitaní fotek
 			if( PageSize == 0)
 			{
-				MessageBox.Show(Texts2.SaveRecipeFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -1666,7 +1666,7 @@ namespace Zenrilin
 			//Přesunout
 			if (UseFormattedCodes && (CountCatalogRecords() > 49))
 			{
-				MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
 			}
 			chkSmazano.Checked = true;
@@ -2071,7 +2071,7 @@ namespace Zenrilin
 				}
 				if(!string.IsNullOrEmpty(RecordLines[index]))
 				{
-					if(MessageBox.Show(Texts2.ReplacePictureQuestion, Texts2.ReplacePictureTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+					if(MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 					{
 						return;
 					}
@@ -2119,7 +2119,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-				MessageBox.Show(Texts2.PictureLoadError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		
