@@ -20,7 +20,7 @@ namespace Zenrilin.Tests
         }
 
         // Drives the first window of type T that a modal dialog opens, then closes what is still open.
-        private static void WhenOpen<T>(Action<T> drive, Form besides = null) where T : Form
+        private static Timer WhenOpen<T>(Action<T> drive, Form besides = null) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -31,6 +31,7 @@ namespace Zenrilin.Tests
                 drive(form);
             };
             timer.Start();
+            return timer;
         }
 
         private static CustomerPurchaseForm Customer(string folder, int record, string category)
@@ -122,6 +123,21 @@ namespace Zenrilin.Tests
             form.Close();
         }
 
+        [Fact]
+        public void AnItemWithoutACountIsRefused()
+        {
+            string folder = TestFolder.Create();
+            ShopMedal(folder);
+            AddItemForm add = new AddItemForm(folder, new LocalizedTexts(), Color.MediumAquamarine, Color.Aquamarine, Color.LightCyan, "Zakaznici", "Klub", "2024", 1, "c-1", "ZAKAZNIK", true, "");
+            add.Show();
+            Get<CheckedListBox>(add, "listCheck").SetItemChecked(0, true);
+            WhenOpen<Form>(box => box.Close(), add);
+            Get<Button>(add, "butPridat").PerformClick();
+            Assert.True(add.Visible);
+            Assert.False(File.Exists(Path.Combine(folder, @"Obchod\ZakazniciKlub2024_1.ptr")));
+            add.Close();
+        }
+
         // In the trial the card hides its print button, so the print window is opened as the card's
         // butTisk_Click opens it, with the values it hands over.
         [Fact]
@@ -134,8 +150,9 @@ namespace Zenrilin.Tests
             print.Show();
             Get<RadioButton>(print, "rbTisknoutSeznamVelkyNahled").Checked = true;
             Get<CheckBox>(print, "chkNahled").Checked = false;
-            WhenOpen<Form>(box => box.Close(), print);
+            Timer closer = WhenOpen<Form>(box => box.Close(), print);
             Get<Button>(print, "butTisknout").PerformClick();
+            closer.Dispose();
             print.Close();
             string page = File.ReadAllText(Path.Combine(folder, @"Temp\SeznamRecept.html"));
             Assert.Contains("Bramboráky", page);
