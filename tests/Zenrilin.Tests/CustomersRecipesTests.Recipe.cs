@@ -6,7 +6,6 @@ using Xunit;
 
 namespace Zenrilin.Tests
 {
-    // Pending until RecipeForm is in the build (it opens PriceEditorForm of the coin/medal part).
     public partial class CustomersRecipesTests
     {
         private static RecipeForm Recipe(string folder, int record)
