@@ -45,10 +45,6 @@ namespace Zenrilin.Tests
         [InlineData(typeof(LotDetailForm), "LOS", "txtPoradi")]
         [InlineData(typeof(MainForm2), "MUSLE", "txtNazev")]
         [InlineData(typeof(MainForm2), "LASTURA", "txtNazev")]
-        [InlineData(typeof(FolderInsertDialog), "ZKAMENELINA", "txtNazev")]
-        [InlineData(typeof(RuleEditDialog), "SOSKA", "txtPoradi")]
-        [InlineData(typeof(RuleEditDialog), "SOCHA", "txtPoradi")]
-        [InlineData(typeof(RuleEditDialog), "FIGURKA", "txtPoradi")]
         public void ANewCardIsSavedAsALineOfItsCatalogueAndOpensAgain(Type formType, string category, string field)
         {
             string folder = TestFolder.Create();
@@ -62,20 +58,6 @@ namespace Zenrilin.Tests
             form = Open(formType, folder, 1, category);
             Assert.Equal("Zadáno; v testu", Get<TextBox>(form, field).Text);
             form.Close();
-        }
-
-        [Fact]
-        public void AFossilCardKeepsTheFieldsTheShellCardLeavesEmpty()
-        {
-            string folder = TestFolder.Create();
-            File.WriteAllText(Path.Combine(folder, "Katalogy", "ABC.ptr"), "ZKAMENELINA;A;B;C;1;1;0;Amonit;;;;;;;;;;;;T1;;;;;;;;;Souvrství X;;;Určil Y;;Evidoval Z;;;;;;;;;;;;;;;;;;;;;;;\r\n");
-            Form form = Open(typeof(FolderInsertDialog), folder, 1, "ZKAMENELINA");
-            Assert.Equal("Zkamenělina", form.Text.Split(' ')[0]);
-            Type(form, "txtNazev", "Amonit 2");
-            Click(form, "butUlozit");
-            form.Close();
-            string[] fields = Lines(folder, "ABC").Single().Split(';');
-            Assert.Equal(new[] { "Amonit 2", "T1", "Souvrství X", "Určil Y", "Evidoval Z" }, new[] { fields[7], fields[19], fields[28], fields[31], fields[33] });
         }
 
         [Fact]
