@@ -19,13 +19,13 @@ namespace Zenrilin.Tests
             return File.ReadAllLines(Path.Combine(folder, file)).Where(l => l.Length > 0).ToArray();
         }
 
-        // Drives the first window of type T that a modal dialog opens, then closes what is still open.
+        // Drives the first modal window of type T (windows other tests left open are passed over).
         private static Timer WhenOpen<T>(Action<T> drive, Form besides = null) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f != besides);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f != besides && f.Modal);
                 if (form == null) return;
                 timer.Stop();
                 drive(form);
