@@ -170,6 +170,27 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void ABackupCopiesTheDataIntoThePickedFolder()
+        {
+            string folder = TestFolder.Create();
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "Mince.ptr"), Record("MINCE", 1, "100", "150", "200"));
+            File.WriteAllText(Path.Combine(folder, "Poznamky", "Poznamka1.txt"), "Ražba z roku 1923");
+            string target = Path.Combine(Path.GetTempPath(), "zenrilin-zaloha-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(target);
+
+            BackupDialog dialog = OpenBackup(folder);
+            Get<CheckBox>(dialog, "chkPrepisovatZalohu").Checked = true;
+            Get<TextBox>(dialog, "txtCesta").Text = target;
+            Timer timer = AnswerDialogsWithOk();
+            Get<Button>(dialog, "butZalohovat").PerformClick();
+            timer.Stop();
+
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Equal(File.ReadAllText(Path.Combine(folder, "Katalogy", "Mince.ptr")), File.ReadAllText(Path.Combine(target, "ZenrilinZaloha", "Katalogy", "Mince.ptr")));
+            Assert.Equal("Ražba z roku 1923", File.ReadAllText(Path.Combine(target, "ZenrilinZaloha", "Poznamky", "Poznamka1.txt")));
+        }
+
+        [Fact]
         public void ABackupWithoutAPathIsRefusedAndCopiesNothing()
         {
             string folder = TestFolder.Create();
