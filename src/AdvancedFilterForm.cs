@@ -493,15 +493,15 @@ namespace Zenrilin
             // means No.
             if (Settings.TextOption03 == DigitTwo)
             {
-                comboPrihlaska.Text = Texts2.ApplicationTwo;
+                comboPrihlaska.Text = Texts2.dgfujhfkhfkefsd;
             }
             else if (Settings.TextOption03 == DigitOne)
             {
-                comboPrihlaska.Text = Texts2.ApplicationOne;
+                comboPrihlaska.Text = Texts2.hsdfrgehksdfjkhger;
             }
             else if (Settings.TextOption03 == DigitZero)
             {
-                comboPrihlaska.Text = Texts2.ApplicationZero;
+                comboPrihlaska.Text = Texts2.djfhkjhfjkhgre;
             }
             else
             {
@@ -513,15 +513,15 @@ namespace Zenrilin
 
             if (Settings.TextOption04 == DigitTwo)
             {
-                comboStartovne.Text = Texts2.EntryFeeTwo;
+                comboStartovne.Text = Texts2.gzrfsdjkhfhgkger;
             }
             else if (Settings.TextOption04 == DigitOne)
             {
-                comboStartovne.Text = Texts2.EntryFeeOne;
+                comboStartovne.Text = Texts2.hfgrzfkhsskdjfh;
             }
             else if (Settings.TextOption04 == DigitZero)
             {
-                comboStartovne.Text = Texts2.EntryFeeZero;
+                comboStartovne.Text = Texts2.hsdfgzrfkhfjksdfh;
             }
             else
             {
@@ -530,7 +530,7 @@ namespace Zenrilin
 
             if (Settings.TextOption05 == DigitTwo)
             {
-                comboNaSobotu.Text = Texts2.OtherChoice;
+                comboNaSobotu.Text = Texts2.dfsdfgheruihfksdfhjsdf;
             }
             else if (Settings.TextOption05 == DigitOne)
             {
@@ -547,7 +547,7 @@ namespace Zenrilin
 
             if (Settings.TextOption06 == DigitTwo)
             {
-                comboNaNedeli.Text = Texts2.OtherChoice;
+                comboNaNedeli.Text = Texts2.dfsdfgheruihfksdfhjsdf;
             }
             else if (Settings.TextOption06 == DigitOne)
             {
@@ -566,15 +566,15 @@ namespace Zenrilin
             // with whatever text it already had.
             if (Settings.TextOption02 == DigitOne)
             {
-                comboKategorie.Text = Texts2.CategoryOne;
+                comboKategorie.Text = Texts2.dfjlkgjklghrtlkgjlj;
             }
             else if (Settings.TextOption02 == DigitTwo)
             {
-                comboKategorie.Text = Texts2.CategoryTwo;
+                comboKategorie.Text = Texts2.jhdgdhgjkfhgre;
             }
             else if (Settings.TextOption02 == DigitThree)
             {
-                comboKategorie.Text = Texts2.CategoryThree;
+                comboKategorie.Text = Texts2.jhfgrghkldjgkjrg;
             }
 
             // Jestli existuje registrace
@@ -787,21 +787,21 @@ namespace Zenrilin
         {
             // Naplnění seznamů kategorií
             comboKategorie.Items.Add(" ");
-            comboKategorie.Items.Add(Texts2.CategoryOne);
-            comboKategorie.Items.Add(Texts2.CategoryTwo);
-            comboKategorie.Items.Add(Texts2.CategoryThree);
+            comboKategorie.Items.Add(Texts2.dfjlkgjklghrtlkgjlj);
+            comboKategorie.Items.Add(Texts2.jhdgdhgjkfhgre);
+            comboKategorie.Items.Add(Texts2.jhfgrghkldjgkjrg);
 
             // Naplnění seznamů přihlášek
             comboPrihlaska.Items.Add(" ");
-            comboPrihlaska.Items.Add(Texts2.ApplicationZero);
-            comboPrihlaska.Items.Add(Texts2.ApplicationOne);
-            comboPrihlaska.Items.Add(Texts2.ApplicationTwo);
+            comboPrihlaska.Items.Add(Texts2.djfhkjhfjkhgre);
+            comboPrihlaska.Items.Add(Texts2.hsdfrgehksdfjkhger);
+            comboPrihlaska.Items.Add(Texts2.dgfujhfkhfkefsd);
 
             // Naplnění seznamů startovného
             comboStartovne.Items.Add(" ");
-            comboStartovne.Items.Add(Texts2.EntryFeeZero);
-            comboStartovne.Items.Add(Texts2.EntryFeeOne);
-            comboStartovne.Items.Add(Texts2.EntryFeeTwo);
+            comboStartovne.Items.Add(Texts2.hsdfgzrfkhfjksdfh);
+            comboStartovne.Items.Add(Texts2.hfgrzfkhsskdjfh);
+            comboStartovne.Items.Add(Texts2.gzrfsdjkhfhgkger);
 
             // Najití GroupBoxu se jménem gbZakaznik a v tomto panelu naplnění pole
             Control control = null;
@@ -833,7 +833,7 @@ namespace Zenrilin
                             comboBox.Items.Add(" ");
                             comboBox.Items.Add(Texts2.dhfgrhfkjdhfjkerhfkf);
                             comboBox.Items.Add(Texts2.dfhkrhkghsdjkfhjkd);
-                            comboBox.Items.Add(Texts2.OtherChoice);
+                            comboBox.Items.Add(Texts2.dfsdfgheruihfksdfhjsdf);
                         }
                     }
                 }
@@ -1198,19 +1198,19 @@ namespace Zenrilin
             // and any text that matches nothing is stored as an empty string.
             if (comboKategorie.Text.Replace(
                 ";",
-                SemicolonMarker) == Texts2.CategoryTwo)
+                SemicolonMarker) == Texts2.jhdgdhgjkfhgre)
             {
                 Settings.TextOption02 = DigitTwo;
             }
             else if (comboKategorie.Text.Replace(
                 ";",
-                SemicolonMarker) == Texts2.CategoryOne)
+                SemicolonMarker) == Texts2.dfjlkgjklghrtlkgjlj)
             {
                 Settings.TextOption02 = DigitOne;
             }
             else if (comboKategorie.Text.Replace(
                 ";",
-                SemicolonMarker) == Texts2.CategoryThree)
+                SemicolonMarker) == Texts2.jhfgrghkldjgkjrg)
             {
                 Settings.TextOption02 = DigitThree;
             }
@@ -1219,7 +1219,7 @@ namespace Zenrilin
                 Settings.TextOption02 = "";
             }
 
-            if (comboNaSobotu.Text == Texts2.OtherChoice)
+            if (comboNaSobotu.Text == Texts2.dfsdfgheruihfksdfhjsdf)
             {
                 Settings.TextOption05 = DigitTwo;
             }
@@ -1236,7 +1236,7 @@ namespace Zenrilin
                 Settings.TextOption05 = "";
             }
 
-            if (comboNaNedeli.Text == Texts2.OtherChoice)
+            if (comboNaNedeli.Text == Texts2.dfsdfgheruihfksdfhjsdf)
             {
                 Settings.TextOption06 = DigitTwo;
             }
@@ -1253,15 +1253,15 @@ namespace Zenrilin
                 Settings.TextOption06 = "";
             }
 
-            if (comboPrihlaska.Text == Texts2.ApplicationTwo)
+            if (comboPrihlaska.Text == Texts2.dgfujhfkhfkefsd)
             {
                 Settings.TextOption03 = DigitTwo;
             }
-            else if (comboPrihlaska.Text == Texts2.ApplicationOne)
+            else if (comboPrihlaska.Text == Texts2.hsdfrgehksdfjkhger)
             {
                 Settings.TextOption03 = DigitOne;
             }
-            else if (comboPrihlaska.Text == Texts2.ApplicationZero)
+            else if (comboPrihlaska.Text == Texts2.djfhkjhfjkhgre)
             {
                 Settings.TextOption03 = DigitZero;
             }
@@ -1270,15 +1270,15 @@ namespace Zenrilin
                 Settings.TextOption03 = "";
             }
 
-            if (comboStartovne.Text == Texts2.EntryFeeTwo)
+            if (comboStartovne.Text == Texts2.gzrfsdjkhfhgkger)
             {
                 Settings.TextOption04 = DigitTwo;
             }
-            else if (comboStartovne.Text == Texts2.EntryFeeOne)
+            else if (comboStartovne.Text == Texts2.hfgrzfkhsskdjfh)
             {
                 Settings.TextOption04 = DigitOne;
             }
-            else if (comboStartovne.Text == Texts2.EntryFeeZero)
+            else if (comboStartovne.Text == Texts2.hsdfgzrfkhfjksdfh)
             {
                 Settings.TextOption04 = DigitZero;
             }

@@ -32,11 +32,13 @@ namespace Zenrilin.Tests
             PrintSettings settings = new PrintSettings { FlagOption01 = true };
             AdvancedFilterForm form = Open(settings, 1);
             Get<RadioButton>(form, "rbMinceAno").Checked = true;
-            Get<ComboBox>(form, "comboNaSobotu").Text = "ano";
+            Get<ComboBox>(form, "comboNaSobotu").Text = "stan";
+            Get<ComboBox>(form, "comboPrihlaska").Text = "dlouhá trať";
             Get<Button>(form, "butFiltr").PerformClick();
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal(2, settings.NumericOption01);
-            Assert.Equal("1", settings.TextOption05);
+            Assert.Equal("2", settings.TextOption05);
+            Assert.Equal("1", settings.TextOption03);
         }
 
         [Fact]
