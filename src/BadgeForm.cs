@@ -218,17 +218,17 @@ namespace Zenrilin
 			// caption rather than just repeating the text.
 			txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtZiskanoCena, Texts2.AcquiredPriceTooltip);
+				SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
 			};
 
 			txtAktualniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTooltip);
+				SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
 			};
 
 			txtProdejniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtProdejniCena, Texts2.SalePriceTooltip);
+				SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
 			};
         }
 
@@ -256,16 +256,16 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip lokalni_menu_1 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_1 = new ToolStripMenuItem(this.Texts2.UnlockRecord);
+            ToolStripMenuItem vsechny_menu_1 = new ToolStripMenuItem(this.Texts2.dsfhjdfhjksdhfjksdhfjk);
             vsechny_menu_1.Image = smallImageList.Images[34];
             vsechny_menu_1.Click += new System.EventHandler(this.UnlockRecordMenu_Click);
             lokalni_menu_1.Items.Add(vsechny_menu_1);
             gbButtny.ContextMenuStrip = lokalni_menu_1;
 
             ContextMenuStrip lokalni_menu_2 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_2_1 = new ToolStripMenuItem(this.Texts2.LoadPicture);
-            ToolStripMenuItem vsechny_menu_2_2 = new ToolStripMenuItem(this.Texts2.RemovePicture);
-            ToolStripMenuItem vsechny_menu_2_3 = new ToolStripMenuItem(this.Texts2.OpenPicture);
+            ToolStripMenuItem vsechny_menu_2_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem vsechny_menu_2_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem vsechny_menu_2_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
             vsechny_menu_2_1.Image = smallImageList.Images[53];
             vsechny_menu_2_2.Image = smallImageList.Images[19];
             vsechny_menu_2_3.Image = smallImageList.Images[54];
@@ -289,9 +289,9 @@ namespace Zenrilin
             emptyPicture1.ContextMenuStrip = lokalni_menu_2;
 
             ContextMenuStrip lokalni_menu_3 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_3_1 = new ToolStripMenuItem(this.Texts2.LoadPicture);
-            ToolStripMenuItem vsechny_menu_3_2 = new ToolStripMenuItem(this.Texts2.RemovePicture);
-            ToolStripMenuItem vsechny_menu_3_3 = new ToolStripMenuItem(this.Texts2.OpenPicture);
+            ToolStripMenuItem vsechny_menu_3_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem vsechny_menu_3_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem vsechny_menu_3_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
             vsechny_menu_3_1.Image = smallImageList.Images[53];
             vsechny_menu_3_2.Image = smallImageList.Images[19];
             vsechny_menu_3_3.Image = smallImageList.Images[54];
@@ -313,9 +313,9 @@ namespace Zenrilin
             emptyPicture2.ContextMenuStrip = lokalni_menu_3;
 
             ContextMenuStrip lokalni_menu_4 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_4_1 = new ToolStripMenuItem(this.Texts2.LoadPicture);
-            ToolStripMenuItem vsechny_menu_4_2 = new ToolStripMenuItem(this.Texts2.RemovePicture);
-            ToolStripMenuItem vsechny_menu_4_3 = new ToolStripMenuItem(this.Texts2.OpenPicture);
+            ToolStripMenuItem vsechny_menu_4_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem vsechny_menu_4_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem vsechny_menu_4_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
             vsechny_menu_4_1.Image = smallImageList.Images[53];
             vsechny_menu_4_2.Image = smallImageList.Images[19];
             vsechny_menu_4_3.Image = smallImageList.Images[54];
@@ -337,9 +337,9 @@ namespace Zenrilin
             emptyPicture3.ContextMenuStrip = lokalni_menu_4;
 
             ContextMenuStrip lokalni_menu_5 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_5_1 = new ToolStripMenuItem(this.Texts2.LoadPicture);
-            ToolStripMenuItem vsechny_menu_5_2 = new ToolStripMenuItem(this.Texts2.RemovePicture);
-            ToolStripMenuItem vsechny_menu_5_3 = new ToolStripMenuItem(this.Texts2.OpenPicture);
+            ToolStripMenuItem vsechny_menu_5_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem vsechny_menu_5_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem vsechny_menu_5_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
             vsechny_menu_5_1.Image = smallImageList.Images[53];
             vsechny_menu_5_2.Image = smallImageList.Images[19];
             vsechny_menu_5_3.Image = smallImageList.Images[54];
@@ -389,7 +389,7 @@ namespace Zenrilin
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note is not a catalogue field, since it lives in its own file, so it gets only
             // copy and paste.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -451,11 +451,11 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtPopis, Texts2.RequiredFieldMessage, TextErrorProvider, TextBoxWidth, null);
-            ShowTextBoxError(txtLetopocet, Texts2.RequiredFieldMessage, RequiredErrorProvider, TextBoxWidth, null);
+            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, TextBoxWidth, null);
+            ShowTextBoxError(txtLetopocet, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, TextBoxWidth, null);
 
-            ShowTextBoxError(txtEvidCislo, Texts2.RequiredFieldMessage, ComboErrorProvider, ShortTextBoxWidth, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.RequiredFieldMessage, GeneralErrorProvider, ShortTextBoxWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, ShortTextBoxWidth, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, ShortTextBoxWidth, null);
         }
 
         private void RequiredField_TextChanged(object sender, System.EventArgs e)
@@ -584,12 +584,12 @@ namespace Zenrilin
                                     // on every later save of this record.
                                     SourceNotes = System.Convert.ToString(pole[55]);
 
-                                    this.Text = this.Text + Texts2.SavedPrefix + SourceNotes;
+                                    this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                                 }
 
                                 if (!(string.IsNullOrEmpty(System.Convert.ToString(pole[56]))))
                                 {
-                                    this.Text = this.Text + Texts2.DeletedPrefix + System.Convert.ToString(pole[56]);
+                                    this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + System.Convert.ToString(pole[56]);
                                 }
 
                                 // Field 57 is the only index read under its own guard. A shorter
@@ -874,7 +874,7 @@ namespace Zenrilin
             {
                 if (CheckLicense() == false)
                 {
-                    System.Windows.Forms.MessageBox.Show(Texts2.LicenseFileMissing, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                    System.Windows.Forms.MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                     this.Close();
                     return;
@@ -1152,71 +1152,71 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.BadgeTitle;
+                this.Text = Texts2.sadfgurzsfjdfgsdhgs;
 
-                gbLic.Text = Texts2.Obverse;
-                gbRub.Text = Texts2.Reverse;
-                gbDetail1.Text = Texts2.Detail;
-                gbDetail2.Text = Texts2.Detail;
-                gbZakladniInfo.Text = Texts2.BasicInformation;
+                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                gbRub.Text = Texts2.djfherukfhsdhfsd;
+                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
 
-                lblPopis.Text = Texts2.Description;
-                lblTyp.Text = Texts2.Type;
-                lblStat.Text = Texts2.Country;
+                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                lblTyp.Text = Texts2.asdfguzfshkdfjsd;
+                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
 
-                lblMaterial.Text = Texts2.Material;
-                lblVyska.Text = Texts2.Height;
-                lblMilimetruVyska.Text = Texts2.Millimeters;
-                lblSirka.Text = Texts2.Width;
-                lblMilimetruSirka.Text = Texts2.Millimeters;
-                lblHmotnost.Text = Texts2.Weight;
-                lblGramu.Text = Texts2.Grams;
-                lblTvar.Text = Texts2.Shape;
-                lblBarva.Text = Texts2.Color;
-                lblLic.Text = Texts2.Obverse;
-                lblRub.Text = Texts2.Reverse;
+                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                lblVyska.Text = Texts2.dfguzrfsjkdfhjksdhfsjkd;
+                lblMilimetruVyska.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblSirka.Text = Texts2.sdfgrjkfhsdfjhdkfjhsd;
+                lblMilimetruSirka.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
+                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
+                lblTvar.Text = Texts2.hfkrjsfhdhfgsdjkfhdjfs;
+                lblBarva.Text = Texts2.dsgfuzsjdfgdhfgsjd;
+                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                lblRub.Text = Texts2.djfherukfhsdhfsd;
 
-                chkCislovano.Text = Texts2.Numbered;
+                chkCislovano.Text = Texts2.asdgfzfrgasjgsfdhgf;
 
-                lblLetopocet.Text = Texts2.Year;
+                lblLetopocet.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
 
-                lblVzacnost.Text = Texts2.Rarity;
-                lblAutor.Text = Texts2.Author;
-                lblLiteratura.Text = Texts2.Literature;
-                lblVyrobce.Text = Texts2.Producer;
-                lblVyrobenoKusu.Text = Texts2.PiecesProduced;
-                lblCena.Text = Texts2.Price;
+                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
+                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
+                lblVyrobenoKusu.Text = Texts2.dsfgrzfjksdfjhdfksdsf;
+                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
 
                 // ShowImages switches between two captions for the inventory-number label.
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.InventoryNumberAlt;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.InventoryNumber;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
                 }
-                lblKatalogCislo.Text = Texts2.CatalogNumber;
-                lblUlozeni.Text = Texts2.Storage;
-                lblPoznamkaDetail.Text = Texts2.Note;
+                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
 
-                gbZiskano.Text = Texts2.Acquired;
-                lblDatumZiskani.Text = Texts2.Date;
-                lblKdeZiskano.Text = Texts2.Where;
-                lblStavZiskano.Text = Texts2.Condition;
-                lblCenaZiskano.Text = Texts2.Prices;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
 
-                chkUzavreno.Text = Texts2.Closed;
-                chkSmazano.Text = Texts2.Deleted;
-                chkMimoSbirku.Text = Texts2.OutOfCollection;
-                chkNetisknout.Text = Texts2.DoNotPrint;
-                butKopirovat.Text = Texts2.CopyRecord;
-                butUlozit.Text = Texts2.Save;
-                butUlozitAZavrit.Text = Texts2.SaveAndClose;
-                butZavrit.Text = Texts2.CloseForm;
-                butPresunout.Text = Texts2.MoveRecord;
-                butCeny.Text = Texts2.Prices;
-                butFotografie.Text = Texts2.Photos;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
             }
             catch
             {
@@ -1269,7 +1269,7 @@ namespace Zenrilin
 
             OpenFileDialog dialog = new OpenFileDialog();
 
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImagesFilterName);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
 
@@ -1350,7 +1350,7 @@ namespace Zenrilin
         {
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.DemoLimitReached, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
 
@@ -1639,7 +1639,7 @@ namespace Zenrilin
             string[] pole_ano = null;
             // AcceptedKeys is a semicolon-separated list, and a match must be exact and
             // case-sensitive.
-            pole_ano = Texts2.AcceptedKeys.Split(';');
+            pole_ano = Texts2.jfherukfgkjhfjkdf.Split(';');
 
             foreach (string prvek_pole in pole_ano)
             {
@@ -1712,7 +1712,7 @@ namespace Zenrilin
             // be saved first.
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.SaveRecordFirst, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1729,7 +1729,7 @@ namespace Zenrilin
         {
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.DemoLimitReached, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
 
@@ -1894,7 +1894,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.SaveRecordFirst, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1929,7 +1929,7 @@ namespace Zenrilin
                 // it was.
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (System.Windows.Forms.MessageBox.Show(Texts2.ReplacePictureQuestion, Texts2.ReplacePictureCaption, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (System.Windows.Forms.MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -1980,7 +1980,7 @@ namespace Zenrilin
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.PictureLoadError, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
 

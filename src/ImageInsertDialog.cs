@@ -101,30 +101,30 @@ namespace Zenrilin
          {
             try
             {
-               this.Text = this.Texts2.ImageInsertTitle;
-               this.gbZakladniInfo.Text = this.Texts2.BasicInfoText;
-               this.chkUlozitZdroj.Text = this.Texts2.SaveSourceText;
-               this.chkDoNazvu.Text = this.Texts2.OriginalNameText;
-               this.chkDefaultniNazev.Text = this.Texts2.DefaultNameText;
-               this.chkVlastniNazev.Text = this.Texts2.CustomNameText;
-               this.lblSufix.Text = this.Texts2.SuffixText;
+               this.Text = this.Texts2.dsjkfdfjksdhffs;
+               this.gbZakladniInfo.Text = this.Texts2.hfgeiruhkdfjkdhfs;
+               this.chkUlozitZdroj.Text = this.Texts2.gfuzsjfkdfhdgsjgfsdgd;
+               this.chkDoNazvu.Text = this.Texts2.dsfhgfsdhkfsdjkfsdf;
+               this.chkDefaultniNazev.Text = this.Texts2.dsfgrzfsdkhfjdhfsdf;
+               this.chkVlastniNazev.Text = this.Texts2.fggejdgfhjgwkefe;
+               this.lblSufix.Text = this.Texts2.dsfheruifshdkfksdfsdjf;
                if (this.ShowImages == true)
                {
-                  this.lblEvidCislo.Text = this.Texts2.ImageRecordNumberText;
+                  this.lblEvidCislo.Text = this.Texts2.dfsguzrfksdfhdjksfhd;
                }
                else
                {
-                  this.lblEvidCislo.Text = this.Texts2.RecordNumberText;
+                  this.lblEvidCislo.Text = this.Texts2.sdhfguzrfsjkdfdk;
                }
-               this.chkMimoSbirku.Text = this.Texts2.OutsideCollectionText;
-               this.chkDatumStazeni.Text = this.Texts2.DownloadDateText;
-               this.lblPoznamka.Text = this.Texts2.NoteText;
-               this.gbObrazek.Text = this.Texts2.ImageText;
-               this.butZavrit.Text = this.Texts2.CloseText;
+               this.chkMimoSbirku.Text = this.Texts2.defgzsdfjkhfkjefh;
+               this.chkDatumStazeni.Text = this.Texts2.sdfghrtesdkhfdfjksdf;
+               this.lblPoznamka.Text = this.Texts2.sdfgrzfskdhfjdhdf;
+               this.gbObrazek.Text = this.Texts2.dsjkfdfjksdhffs;
+               this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
             }
             catch
             {
-               MessageBox.Show(this.Texts2.LocalizationErrorMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
          }
 
@@ -138,12 +138,12 @@ namespace Zenrilin
          {
             if (this.UseFormattedCodes == true && this.CountCatalogRecords() > 49)
             {
-               MessageBox.Show(this.Texts2.RecordLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+               MessageBox.Show(this.Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                return;
             }
             if (this.UseFormattedCodes == false && this.CheckLicence() == false)
             {
-               MessageBox.Show(this.Texts2.InvalidLicenceMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+               MessageBox.Show(this.Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                this.DialogResult = DialogResult.Cancel;
                this.Close();
                return;
@@ -231,7 +231,7 @@ namespace Zenrilin
                {
                   return;
                }
-               this.lblProbihaStahovani.Text = this.Texts2.DownloadInProgressText;
+               this.lblProbihaStahovani.Text = this.Texts2.dsfhgrsdhkfdjfksdf;
                string imageName = string.Empty;
                string source = string.Empty;
                // With no catalogue file, numbering starts at 1. Otherwise it continues from the
@@ -320,7 +320,7 @@ namespace Zenrilin
             }
             catch
             {
-               MessageBox.Show(this.Texts2.ImageInsertErrorMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -147,9 +147,9 @@ namespace Zenrilin {
             txtZiskanoKde.TextChanged += (x, y) => UpdateTextBoxTooltip(txtZiskanoKde);
             txtZiskanoStav.TextChanged += (x, y) => UpdateTextBoxTooltip(txtZiskanoStav);
             // The three price boxes get a labelled tooltip rather than a copy of their own text.
-            txtZiskanoCena.TextChanged += (x, y) => SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePriceTooltip);
-            txtAktualniCena.TextChanged += (x, y) => SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTooltip);
-            txtProdejniCena.TextChanged += (x, y) => SetLabeledTooltip(txtProdejniCena, Texts2.SellingPriceTooltip);
+            txtZiskanoCena.TextChanged += (x, y) => SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+            txtAktualniCena.TextChanged += (x, y) => SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+            txtProdejniCena.TextChanged += (x, y) => SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
         }
         /// <summary>
         /// Clears the closed and deleted flags and re-enables saving, which undoes what
@@ -170,7 +170,7 @@ namespace Zenrilin {
         /// </summary>
         private void CreateContextMenus() {
             System.Windows.Forms.ContextMenuStrip buttonsMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.UnlockMenuText);
+            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
             // These are indexes into the designer's image list. Reordering that list changes the
             // menu icons.
             unlockItem.Image = smallImageList.Images[34];
@@ -178,9 +178,9 @@ namespace Zenrilin {
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
             System.Windows.Forms.ContextMenuStrip frontMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem frontSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.SelectImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem frontRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem frontOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImageMenuText);
+            System.Windows.Forms.ToolStripMenuItem frontSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            System.Windows.Forms.ToolStripMenuItem frontRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            System.Windows.Forms.ToolStripMenuItem frontOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             frontSelectItem.Image = smallImageList.Images[53];
             frontRemoveItem.Image = smallImageList.Images[19];
             frontOpenItem.Image = smallImageList.Images[54];
@@ -195,9 +195,9 @@ namespace Zenrilin {
             obrazek1.ContextMenuStrip = frontMenu;
             obrazek1Prazdny.ContextMenuStrip = frontMenu;
             System.Windows.Forms.ContextMenuStrip backMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem backSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.SelectImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem backRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImageMenuText);
-            System.Windows.Forms.ToolStripMenuItem backOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImageMenuText);
+            System.Windows.Forms.ToolStripMenuItem backSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            System.Windows.Forms.ToolStripMenuItem backRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            System.Windows.Forms.ToolStripMenuItem backOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
             backSelectItem.Image = smallImageList.Images[53];
             backRemoveItem.Image = smallImageList.Images[19];
             backOpenItem.Image = smallImageList.Images[54];
@@ -232,7 +232,7 @@ namespace Zenrilin {
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note is stored in its own file under Poznamky, not in the catalogue line, so it
             // gets only copy and paste.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenuText, Texts2.PasteMenuText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -280,12 +280,12 @@ namespace Zenrilin {
         /// another. The author is required only for the photo category.
         /// </summary>
         private void ValidateRequiredFields() {
-            ShowTextBoxError(txtPopis, Texts2.RequiredFieldMessage, TextErrorProvider, 137, null);
-            ShowTextBoxError(txtTema, Texts2.RequiredFieldMessage, RequiredErrorProvider, 137, null);
+            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, 137, null);
+            ShowTextBoxError(txtTema, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, 137, null);
             if (ItemKey == PhotosBCategory) {
-                ShowTextBoxError(txtAutor, Texts2.RequiredFieldMessage, NumberErrorProvider, 137, null);
+                ShowTextBoxError(txtAutor, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, 137, null);
             }
-            ShowTextBoxError(txtEvidCislo, Texts2.RequiredFieldMessage, ComboErrorProvider, 137, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, 137, null);
         }
         private void RequiredFieldTextChanged(object sender, EventArgs e) {
             ValidateRequiredFields();
@@ -386,10 +386,10 @@ namespace Zenrilin {
                             // date.
                             if (String.IsNullOrEmpty(Convert.ToString(parts[55])) == false) {
                                 SourceNotes = Convert.ToString(parts[55]);
-                                this.Text = this.Text + Texts2.CreatedOnTitle + SourceNotes;
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
                             if (String.IsNullOrEmpty(Convert.ToString(parts[56])) == false) {
-                                this.Text = this.Text + Texts2.ModifiedOnTitle + Convert.ToString(parts[56]);
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(parts[56]);
                             }
                             // Field 57 may be missing from shorter lines. The empty catch leaves
                             // the box unchecked in that case.
@@ -415,7 +415,7 @@ namespace Zenrilin {
             // When UseFormattedCodes is false, the licence is checked again before every save. A
             // failed check closes the form with Cancel and saves nothing.
             if (UseFormattedCodes == false && CheckLicense() == false) {
-                MessageBox.Show(Texts2.LicenseInvalidMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 this.DialogResult = DialogResult.Cancel;
                 this.Close();
                 return;
@@ -567,7 +567,7 @@ namespace Zenrilin {
         /// </summary>
         private void CopyClick(object sender, EventArgs e) {
             if (UseFormattedCodes == true && CountCatalogRecords() > 49) {
-                MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             // After the item details are edited, resetting the number to 0 makes the next save
@@ -607,7 +607,7 @@ namespace Zenrilin {
             }
             OpenFileDialog dialog = new OpenFileDialog();
             // Nastavení filtru pro výběr obrázků
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImagesFilterName);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
@@ -650,71 +650,71 @@ namespace Zenrilin {
         /// </summary>
         private void ApplyLocalizedTexts() {
             try {
-                gbPohledniceLic.Text = Texts2.FrontTitle;
-                gbPohledniceRub.Text = Texts2.BackTitle;
-                gbZakladniInfo.Text = Texts2.BasicInfoTitle;
-                gbZakladniInfo2.Text = Texts2.BasicInfoTitle;
-                lblPopis.Text = Texts2.DescriptionLabel;
-                lblTema.Text = Texts2.ThemeLabel;
-                lblStat.Text = Texts2.CountryLabel;
-                lblFormat.Text = Texts2.FormatLabel;
-                lblRozmery.Text = Texts2.DimensionsLabel;
-                lblMilimetru.Text = Texts2.MillimetersLabel;
-                lblOrientacniCena.Text = Texts2.EstimatedPriceLabel;
-                lblMaterial.Text = Texts2.MaterialLabel;
-                lblUlozeni.Text = Texts2.StorageLabel;
+                gbPohledniceLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                gbPohledniceRub.Text = Texts2.djfherukfhsdhfsd;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                gbZakladniInfo2.Text = Texts2.hfgeiruhkdfjkdhfs;
+                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                lblTema.Text = Texts2.dshfgrzfsjkdjksdhfjks;
+                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                lblFormat.Text = Texts2.dhsgfuzerfjskdgfhdsf;
+                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
+                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblOrientacniCena.Text = Texts2.dshfgrzfsjkdhfsjkdhfjksd;
+                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
                 if (ShowImages == true) {
-                    lblEvidCislo.Text = Texts2.CatalogNumberLabel;
+                    lblEvidCislo.Text = Texts2.dfsguzrfksdfhdjksfhd;
                 } else {
-                    lblEvidCislo.Text = Texts2.RegistrationNumberLabel;
+                    lblEvidCislo.Text = Texts2.sdhfguzrfsjkdfdk;
                 }
-                lblPoznamkaDetail.Text = Texts2.NoteLabel;
-                gbZiskano.Text = Texts2.AcquiredTitle;
-                lblDatumZiskani.Text = Texts2.DateLabel;
-                lblKdeZiskano.Text = Texts2.WhereLabel;
-                lblStavZiskano.Text = Texts2.ConditionLabel;
-                lblCenaZiskano.Text = Texts2.PricesLabel;
-                chkMimoSbirku.Text = Texts2.OutsideCollectionText;
-                chkNetisknout.Text = Texts2.DoNotPrintText;
-                chkUzavreno.Text = Texts2.ClosedText;
-                chkSmazano.Text = Texts2.DeletedText;
-                butKopirovat.Text = Texts2.CopyButtonText;
-                butUlozit.Text = Texts2.SaveButtonText;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseButtonText;
-                butZavrit.Text = Texts2.CloseButtonText;
-                butPresunout.Text = Texts2.MoveButtonText;
-                butCeny.Text = Texts2.PricesLabel;
-                butFotografie.Text = Texts2.PhotosButtonText;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
                 if (ItemKey == PostcardsBCategory) {
-                    this.Text = Texts2.PostcardTitle;
-                    lblAutor.Text = Texts2.PostcardAuthorLabel;
-                    lblVydavatel.Text = Texts2.PostcardPublisherLabel;
-                    lblDatacePohlednice.Text = Texts2.PostcardDatingLabel;
-                    lblNaklad.Text = Texts2.PostcardEditionLabel;
-                    lblVzacnost.Text = Texts2.PostcardRarityLabel;
-                    lblTechnikaTisku.Text = Texts2.PostcardPrintTechniqueLabel;
-                    lblDatacePostyRok.Text = Texts2.PostcardPostYearLabel;
-                    lblDatacePosty.Text = Texts2.PostcardPostDateLabel;
-                    lblPodaciPosta.Text = Texts2.PostcardPostOfficeLabel;
-                    chkDlouhaAdresa.Text = Texts2.PostcardLongAddressText;
-                    chkPopsana.Text = Texts2.PostcardWrittenText;
-                    chkProslaPostou.Text = Texts2.PostcardPostedText;
-                    chkStrzenaZnamka.Text = Texts2.PostcardStampTornText;
+                    this.Text = Texts2.sdgfuzsrfjksdfhgsdf;
+                    lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+                    lblVydavatel.Text = Texts2.sdfgrzfsjdfhgdsdfds;
+                    lblDatacePohlednice.Text = Texts2.dsfgzksdjhsjdhfsjkdhf;
+                    lblNaklad.Text = Texts2.sdhgfrzfksjdfjsdhsfjkd;
+                    lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
+                    lblTechnikaTisku.Text = Texts2.fgerzfjksdhfjksdfhsdf;
+                    lblDatacePostyRok.Text = Texts2.dkshfrufhsdklflsdjf;
+                    lblDatacePosty.Text = Texts2.jhfgzrfjksdhfsjdfksdh;
+                    lblPodaciPosta.Text = Texts2.dfgerzfksjdhfjsdkd;
+                    chkDlouhaAdresa.Text = Texts2.dhfgrzfjksdhfjdsdhsd;
+                    chkPopsana.Text = Texts2.asdfgerfgjsgdgdsdfsds;
+                    chkProslaPostou.Text = Texts2.dhfgerfgksjdfhjskdfsd;
+                    chkStrzenaZnamka.Text = Texts2.sdfgrzfsjkdhfsdjskdhfs;
                 } else if (ItemKey == PhotosBCategory) {
-                    this.Text = Texts2.PhotoTitle;
-                    lblAutor.Text = Texts2.PhotoAuthorLabel;
-                    lblVydavatel.Text = Texts2.PhotoPublisherLabel;
-                    lblDatacePohlednice.Text = Texts2.PhotoDatingLabel;
-                    lblNaklad.Text = Texts2.PhotoEditionLabel;
-                    lblVzacnost.Text = Texts2.PhotoRarityLabel;
-                    lblTechnikaTisku.Text = Texts2.PhotoPrintTechniqueLabel;
-                    lblDatacePostyRok.Text = Texts2.PhotoPostYearLabel;
-                    lblDatacePosty.Text = Texts2.PhotoPostDateLabel;
-                    lblPodaciPosta.Text = Texts2.PhotoPostOfficeLabel;
-                    chkDlouhaAdresa.Text = Texts2.PhotoLongAddressText;
-                    chkPopsana.Text = Texts2.PhotoWrittenText;
-                    chkProslaPostou.Text = Texts2.PhotoPostedText;
-                    chkStrzenaZnamka.Text = Texts2.PhotoStampTornText;
+                    this.Text = Texts2.hdgferzfkajsdhdfjf;
+                    lblAutor.Text = Texts2.sdfhgukdfhgjdfghdkjfhg;
+                    lblVydavatel.Text = Texts2.sdfgrkhgsdjfhdkjfdsd;
+                    lblDatacePohlednice.Text = Texts2.sdfjrgjsgdfhsgdfdds;
+                    lblNaklad.Text = Texts2.sdhgfrzfksjdfjsdhsfjkd;
+                    lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
+                    lblTechnikaTisku.Text = Texts2.fgerzfjksdhfjksdfhsdf;
+                    lblDatacePostyRok.Text = Texts2.dkshfrufhsdklflsdjf;
+                    lblDatacePosty.Text = Texts2.jhfgzrfjksdhfsjdfksdh;
+                    lblPodaciPosta.Text = Texts2.dfgerzfksjdhfjsdkd;
+                    chkDlouhaAdresa.Text = Texts2.dhfgrzfjksdhfjdsdhsd;
+                    chkPopsana.Text = Texts2.asdfgerfgjsgdgdsdfsds;
+                    chkProslaPostou.Text = Texts2.dhfgerfgksjdfhjskdfsd;
+                    chkStrzenaZnamka.Text = Texts2.sdfgrzfsjkdhfsdjskdhfs;
                 }
             } catch {
             }
@@ -858,7 +858,7 @@ namespace Zenrilin {
         private bool IsKnownCode(string code) {
             bool result = false;
             string[] knownCodes = null;
-            knownCodes = Texts2.KnownCodes.Split(';');
+            knownCodes = Texts2.jfherukfgkjhfjkdf.Split(';');
             foreach (string knownCode in knownCodes) {
                 if (code == knownCode) {
                     return true;
@@ -1048,7 +1048,7 @@ namespace Zenrilin {
         /// </summary>
         private void PricesClick(object sender, EventArgs e) {
             if (PageSize == 0) {
-                MessageBox.Show(Texts2.SaveFirstMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm priceForm = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -1061,7 +1061,7 @@ namespace Zenrilin {
         /// </summary>
         private void MoveClick(object sender, EventArgs e) {
             if (UseFormattedCodes == true && CountCatalogRecords() > 49) {
-                MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 return;
             }
             // The delete is saved before asking for the new details. If the dialog is cancelled,
@@ -1160,7 +1160,7 @@ namespace Zenrilin {
         }
         private void PhotosClick(object sender, EventArgs e) {
             if (PageSize == 0) {
-                MessageBox.Show(Texts2.SaveFirstMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(
@@ -1206,7 +1206,7 @@ namespace Zenrilin {
                     return;
                 }
                 // Replacing an existing image asks first, and Cancel keeps the old image.
-                if (String.IsNullOrEmpty(RecordLines[imageIndex]) == false && MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageCaption, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel) {
+                if (String.IsNullOrEmpty(RecordLines[imageIndex]) == false && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }
                 if (droppedFiles != null) {
@@ -1240,7 +1240,7 @@ namespace Zenrilin {
                     }
                 }
             } catch {
-                MessageBox.Show(Texts2.ImageLoadErrorMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
         private void FrontPanelDragEnter(object sender, System.Windows.Forms.DragEventArgs e) {

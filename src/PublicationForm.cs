@@ -103,9 +103,9 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += new EventHandler((object s, EventArgs ev) => { UpdateTextBoxTooltip(txtZiskanoStav); });
             // The three price fields use a labelled tooltip text instead of the plain one used for
             // the other fields.
-            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.AcquiredPriceTooltip); });
-            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPriceTooltip); });
-            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPriceTooltip); });
+            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); });
+            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); });
+            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); });
         }
 
         #region KONTEXTOVÁ MENU
@@ -135,7 +135,7 @@ namespace Zenrilin
         {
             ContextMenuStrip kontxtDetailed = new ContextMenuStrip();
 
-            ToolStripMenuItem resetuj = new ToolStripMenuItem(Texts2.ResetMenuText);
+            ToolStripMenuItem resetuj = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
             // The reset item re-enables the closed and deleted boxes and the save buttons after a
             // lock.
             resetuj.Image = smallImageList.Images[34]; resetuj.Click += new EventHandler(ResetMenuItem_Click); kontxtDetailed.Items.Add(resetuj);
@@ -143,9 +143,9 @@ namespace Zenrilin
 
             ContextMenuStrip miniMenu = new ContextMenuStrip();
 
-            ToolStripMenuItem vlozit = new ToolStripMenuItem(Texts2.InsertImageMenuText); vlozit.Image = smallImageList.Images[53];
-            ToolStripMenuItem vyjmout = new ToolStripMenuItem(Texts2.RemoveImageMenuText); vyjmout.Image = smallImageList.Images[19];
-            ToolStripMenuItem smazat = new ToolStripMenuItem(Texts2.OpenImageMenuText); smazat.Image = smallImageList.Images[54];
+            ToolStripMenuItem vlozit = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger); vlozit.Image = smallImageList.Images[53];
+            ToolStripMenuItem vyjmout = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk); vyjmout.Image = smallImageList.Images[19];
+            ToolStripMenuItem smazat = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf); smazat.Image = smallImageList.Images[54];
 
             vlozit.Click += new EventHandler(InsertImageMenuItem_Click);
             // Removing the picture clears the stored path through ClearPicture.
@@ -180,7 +180,7 @@ namespace Zenrilin
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note only gets copy and paste, because its text lives in a separate note file.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyMenuText, Texts2.PasteMenuText);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -254,11 +254,11 @@ namespace Zenrilin
         private void ValidateFields()
         {
             // The title field keeps its two-line height (45) while its error state is shown.
-            ShowTextBoxError(txtNazev, Texts2.InvalidCharactersMessage, TextErrorProvider, WideFieldWidth, 45);
+            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, TextErrorProvider, WideFieldWidth, 45);
 
-            ShowTextBoxError(txtRokVydani, Texts2.InvalidCharactersMessage, RequiredErrorProvider, YearFieldWidth, null);
+            ShowTextBoxError(txtRokVydani, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, YearFieldWidth, null);
 
-            ShowTextBoxError(txtEvidCislo, Texts2.InvalidCharactersMessage, ComboErrorProvider, RegistrationFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, RegistrationFieldWidth, null);
         }
 
         /// <summary>
@@ -404,7 +404,7 @@ namespace Zenrilin
             bool allowed = false;
 
             string[] allowedKeys = new string[1];
-            allowedKeys = Texts2.AllowedKeys.Split(';');
+            allowedKeys = Texts2.jfherukfgkjhfjkdf.Split(';');
             foreach (string allowedKey in allowedKeys)
             {
                 if (key == allowedKey) { return true; }
@@ -509,12 +509,12 @@ namespace Zenrilin
                                 SourceNotes = Convert.ToString(fields[55]);
                                 // Field 55 is kept in SourceNotes so an edit save writes it back
                                 // unchanged and shows it in the caption.
-                                this.Text = this.Text + Texts2.ModifiedCaption + SourceNotes;
+                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.AddedCaption + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
                             }
 
                             // Novější vlastnost
@@ -552,7 +552,7 @@ namespace Zenrilin
             // that rely on PageSize being set after SaveRecord must check it again.
             if (!UseFormattedCodes && !CheckLicense())
             {
-                MessageBox.Show(Texts2.LicenseInvalidMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 DialogResult = DialogResult.Cancel;
                 Close();
@@ -813,52 +813,52 @@ namespace Zenrilin
         {
             try
             {
-                Text = Texts2.PublicationFormTitle;
-                gbPublikace.Text = Texts2.PublicationGroupText;
-                gbZakladniInfo.Text = Texts2.BasicInfoText;
-                lblNazev.Text = Texts2.TitleLabel;
-                lblTypPublikace.Text = Texts2.TypeLabel;
-                lblJazyk.Text = Texts2.LanguageLabel;
-                lblPuvodniJazyk.Text = Texts2.OriginalLanguageLabel;
-                lblFormat.Text = Texts2.FormatLabel;
-                lblMilimetru.Text = Texts2.MillimetersLabel;
-                lblAutor.Text = Texts2.AuthorLabel;
-                lblPrelozil.Text = Texts2.TranslatorLabel;
-                lblVydal.Text = Texts2.PublisherLabel;
-                lblVytiskl.Text = Texts2.PrinterLabel;
-                lblStat.Text = Texts2.CountryLabel;
-                lblPocetVytisku.Text = Texts2.CopiesLabel;
-                lblRokVydani.Text = Texts2.YearLabel;
-                lblISBN.Text = Texts2.IsbnLabel;
-                lblUlozeni.Text = Texts2.StorageLabel;
+                Text = Texts2.fdhgfhdskfrgkhsdfd;
+                gbPublikace.Text = Texts2.ahdgfrjksdfghsdsfdsewe;
+                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
+                lblTypPublikace.Text = Texts2.asdfguzfshkdfjsd;
+                lblJazyk.Text = Texts2.dshfgrhksdfjkhdjf;
+                lblPuvodniJazyk.Text = Texts2.dgfrzfskhdfdhfjkhf;
+                lblFormat.Text = Texts2.dhsgfuzerfjskdgfhdsf;
+                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
+                lblPrelozil.Text = Texts2.dhfgerzfjsdgfshdgjd;
+                lblVydal.Text = Texts2.fgrzsjdgfhsdgshfsdsf;
+                lblVytiskl.Text = Texts2.dhgsfuzrfsjdgfjhsdgh;
+                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                lblPocetVytisku.Text = Texts2.dhsgfzjksdfgsdhfsdhfsdhf;
+                lblRokVydani.Text = Texts2.dksjfhdkfhsdjksfkdfsd;
+                lblISBN.Text = Texts2.dhgferzfasjkgfsdhgfs;
+                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.CatalogNumberLabel;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.RegistrationNumberLabel;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
                 }
-                lblCena.Text = Texts2.PriceLabel;
-                lblPoznamkaDetail.Text = Texts2.NoteLabel;
-                gbZiskano.Text = Texts2.AcquiredGroupText;
-                lblDatumZiskani.Text = Texts2.DateLabel;
-                lblKdeZiskano.Text = Texts2.WhereLabel;
-                lblStavZiskano.Text = Texts2.ConditionLabel;
-                lblCenaZiskano.Text = Texts2.PricesText;
-                chkUzavreno.Text = Texts2.ClosedText;
-                chkSmazano.Text = Texts2.DeletedText;
-                chkMimoSbirku.Text = Texts2.OutsideCollectionText;
-                chkNetisknout.Text = Texts2.DoNotPrintText;
-                butKopirovat.Text = Texts2.CopyButtonText;
-                butUlozit.Text = Texts2.SaveButtonText;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseButtonText;
-                butZavrit.Text = Texts2.CloseButtonText;
-                butPresunout.Text = Texts2.MoveButtonText;
-                butFotografie.Text = Texts2.PhotosButtonText;
-                butCeny.Text = Texts2.PricesText;
+                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
+                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
+                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
+                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
+                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
+                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
 
-                butFotografie.Text = Texts2.PhotosButtonText;
+                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
             }
             catch { }
         }
@@ -901,7 +901,7 @@ namespace Zenrilin
 
             OpenFileDialog dialog = new OpenFileDialog();
 
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.ImagesFilterText); // typy souborů, které lze vkládat
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd); // typy souborů, které lze vkládat
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -970,7 +970,7 @@ namespace Zenrilin
             // line and above block it.
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -1331,7 +1331,7 @@ namespace Zenrilin
             // them.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1349,7 +1349,7 @@ namespace Zenrilin
             // Same 50-line limit as copying.
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -1520,7 +1520,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.SaveFirstMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1556,7 +1556,7 @@ namespace Zenrilin
                 }
 
                 // Existující obrázek se přepíše jen po potvrzení
-                if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -1608,7 +1608,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.ImageLoadErrorMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

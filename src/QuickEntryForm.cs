@@ -257,173 +257,173 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.QuickEntryTitle;
+                this.Text = Texts2.dhgferfwekfgweghfw;
 
                 if (ItemKey == CoinsCategory)
                 {
-                    gbNazev.Text = Texts2.CoinsTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.YearLabel;
+                    gbNazev.Text = Texts2.sdhtiughkjdfhjgdfhgjk;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
                 }
                 else if (ItemKey == CoinsMemoryType)
                 {
-                    gbNazev.Text = Texts2.CoinsTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.YearLabel;
+                    gbNazev.Text = Texts2.sdhtiughkjdfhjgdfhgjk;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
                 }
                 else if (ItemKey == CoinsMemoryTradeType)
                 {
-                    gbNazev.Text = Texts2.CoinsMemoryTradeTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.YearLabel;
+                    gbNazev.Text = Texts2.dsghfzrufkhsdjhfd;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
                 }
                 else if (ItemKey == CoinsMediumCategory)
                 {
-                    gbNazev.Text = Texts2.CoinsMediumTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.MintageYearLabel;
-                    lblKatalogCislo.Text = Texts2.CoinsCatalogLabel;
+                    gbNazev.Text = Texts2.gfuzfjkdfgdfdhsfhsdg;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.ksdhfkdhfksdhfkjsdhf;
+                    lblKatalogCislo.Text = Texts2.dshgfuzfjsdgfdsh;
                 }
                 else if (ItemKey == CoinsCirculationCategory)
                 {
-                    gbNazev.Text = Texts2.CoinsCirculationTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.MintageYearLabel;
-                    lblKatalogCislo.Text = Texts2.CoinsCatalogLabel;
+                    gbNazev.Text = Texts2.zrfgsdjkgjhfgsdhfsd;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.ksdhfkdhfksdhfkjsdhf;
+                    lblKatalogCislo.Text = Texts2.dshgfuzfjsdgfdsh;
                 }
                 else if (ItemKey == MedalsCategory)
                 {
-                    gbNazev.Text = Texts2.MedalsTitle;
-                    lblNominal.Text = Texts2.DesignationLabel;
-                    lblRocnik.Text = Texts2.YearOfIssueLabel;
+                    gbNazev.Text = Texts2.sdgfuzfsdjkdhgfsjdfd;
+                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
+                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
                 }
                 else if (ItemKey == MedalsTradeCategory)
                 {
-                    gbNazev.Text = Texts2.MedalsTradeTitle;
-                    lblNominal.Text = Texts2.DesignationLabel;
-                    lblRocnik.Text = Texts2.TradeYearLabel;
+                    gbNazev.Text = Texts2.jdfguzkshadfhjdgfsdgfhsg;
+                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
+                    lblRocnik.Text = Texts2.asdfguzfshkdfjsd;
                 }
                 else if (ItemKey == TokensCategory)
                 {
-                    gbNazev.Text = Texts2.TokensTitle;
-                    lblNominal.Text = Texts2.DesignationLabel;
-                    lblRocnik.Text = Texts2.YearOfIssueLabel;
+                    gbNazev.Text = Texts2.sdfguzrfjsgdhdhfsdf;
+                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
+                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
                 }
                 else if (ItemKey == BanknotesCategory)
                 {
-                    gbNazev.Text = Texts2.BanknotesTitle;
-                    lblNominal.Text = Texts2.ValueLabel;
-                    lblRocnik.Text = Texts2.BanknoteSeriesLabel;
+                    gbNazev.Text = Texts2.sdghfzfjkasfksdf;
+                    lblNominal.Text = Texts2.hfkhjksdhfjdfewe;
+                    lblRocnik.Text = Texts2.hfegirukhsdjkhdfew;
                 }
                 else if (ItemKey == TrainsCategory)
                 {
-                    gbNazev.Text = Texts2.TrainsTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.TrainYearLabel;
+                    gbNazev.Text = Texts2.sdgfuzrfkasdhfjhdfsd;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.fguzrfksjdhfjksdhfs;
                 }
                 else if (ItemKey == PlaquesCategory)
                 {
-                    gbNazev.Text = Texts2.PlaquesTitle;
-                    lblNominal.Text = Texts2.DesignationLabel;
-                    lblRocnik.Text = Texts2.YearOfIssueLabel;
+                    gbNazev.Text = Texts2.dfgurzfsjkdgfhsdgsj;
+                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
+                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
                 }
                 else if (ItemKey == ModelsCategory || ItemKey == CivilianModelsCategory)
                 {
-                    gbNazev.Text = Texts2.ModelsTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.ScaleLabel;
-                    lblTypProTisk.Text = Texts2.PrintTypeLabel;
+                    gbNazev.Text = Texts2.sdhfdfsfgsdgfsdghf;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.gfuzrfsjkdgsfsdser;
+                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
                 }
                 else if (ItemKey == UtilityStampCategory)
                 {
-                    gbNazev.Text = Texts2.UtilityStampTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.YearLabel;
+                    gbNazev.Text = Texts2.etsfdghfsdhgfsdhf;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
                 }
                 else if (ItemKey == EmergencyCoinsCategory)
                 {
-                    gbNazev.Text = Texts2.EmergencyCoinsTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.YearLabel;
+                    gbNazev.Text = Texts2.hdsfjgfsdgjhfgsdf;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
                 }
                 else if (ItemKey == StampAlbumCategory)
                 {
-                    gbNazev.Text = Texts2.StampAlbumTitle;
-                    lblNominal.Text = Texts2.NominalLabel;
-                    lblRocnik.Text = Texts2.YearLabel;
+                    gbNazev.Text = Texts2.dsfguzrfksafhsdgh;
+                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
+                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
                 }
                 else if (ItemKey == DogStampCategory)
                 {
-                    gbNazev.Text = Texts2.DogStampTitle;
-                    lblNominal.Text = Texts2.DogStampNominalLabel;
-                    lblRocnik.Text = Texts2.YearOfIssueLabel;
+                    gbNazev.Text = Texts2.dsfgurzfjsdgfhsdgf;
+                    lblNominal.Text = Texts2.hdfgsdfgshdgfjhsdgf;
+                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
                 }
                 else if (ItemKey == CommemorativesCategory || ItemKey == CommemorativesBCategory)
                 {
-                    gbNazev.Text = Texts2.CommemorativesTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.DateLabel;
+                    gbNazev.Text = Texts2.shfgrzsjkdfsdgjsfhdfjh;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.sgdfrzfjsdfsdhgfsd;
                 }
                 else if (ItemKey == CommemorativesTradeType)
                 {
-                    gbNazev.Text = Texts2.CommemorativesTradeTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.TradeYearLabel;
+                    gbNazev.Text = Texts2.dsgfuzfsjkdfjsdkfsd;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.asdfguzfshkdfjsd;
                 }
                 else if (ItemKey == HolidayStampCategory)
                 {
-                    gbNazev.Text = Texts2.HolidayStampTitle;
-                    lblNominal.Text = Texts2.OccasionLabel;
-                    lblRocnik.Text = Texts2.DateLabel;
+                    gbNazev.Text = Texts2.sdfgrzfskdfhksdjsh;
+                    lblNominal.Text = Texts2.dshfguzrfsjdfjhdfsjk;
+                    lblRocnik.Text = Texts2.sgdfrzfjsdfsdhgfsd;
                 }
-                else if (ItemKey == SpecialIssueCategory)
+                else if (ItemKey == TouristBadgeType)
                 {
-                    gbNazev.Text = Texts2.SpecialIssueTitle;
-                    lblNominal.Text = Texts2.OccasionLabel;
-                    lblRocnik.Text = Texts2.SpecialIssueYearLabel;
+                    gbNazev.Text = Texts2.sdghfrfzksdjfjhsdfjh;
+                    lblNominal.Text = Texts2.dshfguzrfsjdfjhdfsjk;
+                    lblRocnik.Text = Texts2.dsgfjrfksdhfsdjkf;
                 }
                 else if (ItemKey == BadgesCategory)
                 {
-                    gbNazev.Text = Texts2.BadgesTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.YearOfIssueLabel;
+                    gbNazev.Text = Texts2.sdfgrzfsjdfhjskdhfsdjf;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
                 }
                 else if (ItemKey == BadgesTradeCategory)
                 {
-                    gbNazev.Text = Texts2.BadgesTradeTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.TradeYearLabel;
+                    gbNazev.Text = Texts2.hgsdfzjsdgfhsdgfjsgd;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.asdfguzfshkdfjsd;
                 }
                 else if (ItemKey == InvestmentItemsCategory)
                 {
-                    gbNazev.Text = Texts2.InvestmentItemsTitle;
-                    lblNominal.Text = Texts2.MaterialLabel;
-                    lblRocnik.Text = Texts2.WeightLabel;
+                    gbNazev.Text = Texts2.djgfuzrsfjdfdhgsdfdf;
+                    lblNominal.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
+                    lblRocnik.Text = Texts2.dshgffhksdfjkdsfkd;
                 }
                 else if (ItemKey == PostcardsCategory || ItemKey == PostcardsBCategory)
                 {
-                    gbNazev.Text = Texts2.PostcardsTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.DateLabel;
+                    gbNazev.Text = Texts2.sdgfuzsrfjksdfhgsdf;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.sgdfrzfjsdfsdhgfsd;
                 }
                 else if (ItemKey == PostalStampCategory)
                 {
-                    gbNazev.Text = Texts2.PostalStampsTitle;
-                    lblNominal.Text = Texts2.StampNominalLabel;
-                    lblRocnik.Text = Texts2.DesignationLabel;
+                    gbNazev.Text = Texts2.sdfgzrefksdfhsjkdf;
+                    lblNominal.Text = Texts2.fgzrfsjkdhhsdkjsfdd;
+                    lblRocnik.Text = Texts2.dasfgerfikshdfjksdf;
                 }
                 else if (ItemKey == LiteratureCategory)
                 {
-                    gbNazev.Text = Texts2.LiteratureTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.AuthorLabel;
+                    gbNazev.Text = Texts2.fdhgfhdskfrgkhsdfd;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.dksjfhdkfhsdjksfkdfsd;
                 }
                 else if (ItemKey == PhotosACategory || ItemKey == PhotosBCategory)
                 {
-                    gbNazev.Text = Texts2.PhotosTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.OriginLabel;
-                    lblKatalogCislo.Text = Texts2.PhotoNumberLabel;
+                    gbNazev.Text = Texts2.dsgfurfksdfjksdhdf;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
+                    lblKatalogCislo.Text = Texts2.sdfhgukdfhgjdfghdkjfhg;
                 }
                 else if (ItemKey == WatchesCategory)
                 {
@@ -431,25 +431,25 @@ namespace Zenrilin
                 }
                 else if (ItemKey == MusicCarrierCategory)
                 {
-                    gbNazev.Text = Texts2.MusicCarrierTitle;
-                    lblNominal.Text = Texts2.PerformerLabel;
-                    lblRocnik.Text = Texts2.NameLabel;
-                    lblTypProTisk.Text = Texts2.PrintTypeLabel;
-                    lblKatalogCislo.Text = Texts2.CarrierTypeLabel;
+                    gbNazev.Text = Texts2.dgfsdjkhjskdhfkshd;
+                    lblNominal.Text = Texts2.dsghfuzrsfkjdfhd;
+                    lblRocnik.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                    lblKatalogCislo.Text = Texts2.dsfguzrsfkdhfjsdf;
                 }
                 else if (ItemKey == MineralsCategory)
                 {
-                    gbNazev.Text = Texts2.MineralsTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.LocalityLabel;
-                    lblKatalogCislo.Text = Texts2.ValueLabel;
+                    gbNazev.Text = Texts2.jhfgrgkfsjdhfjkhdf;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.sdhgfzfskjdhfkjdsfd;
+                    lblKatalogCislo.Text = Texts2.hfkhjksdhfjdfewe;
                 }
                 else if (ItemKey == MeteoritesCategory)
                 {
-                    gbNazev.Text = Texts2.MeteoritesTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.LocalityLabel;
-                    lblKatalogCislo.Text = Texts2.ClassificationLabel;
+                    gbNazev.Text = Texts2.sdfgezjgsdfhsgdjfs;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.sdhgfzfskjdhfkjdsfd;
+                    lblKatalogCislo.Text = Texts2.dsgfuzrfsjdgfhgsdgsh;
                 }
                 else if (ItemKey == PicturesACategory || ItemKey == PicturesBCategory)
                 {
@@ -457,10 +457,10 @@ namespace Zenrilin
                 }
                 else if (ItemKey == BeerCoastersCategory)
                 {
-                    gbNazev.Text = Texts2.BeerCoastersTitle;
-                    lblNominal.Text = Texts2.MaterialLabel;
-                    lblRocnik.Text = Texts2.NameLabel;
-                    lblTypProTisk.Text = Texts2.PrintTypeLabel;
+                    gbNazev.Text = Texts2.dsfhgsfkdhjkfhsdf;
+                    lblNominal.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
+                    lblRocnik.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
                 }
                 else if (ItemKey == CoverHeadingsCategory)
                 {
@@ -468,10 +468,10 @@ namespace Zenrilin
                 }
                 else if (ItemKey == PuzzleBadgesCategory)
                 {
-                    gbNazev.Text = Texts2.PuzzleBadgesTitle;
-                    lblNominal.Text = Texts2.DescriptionLabel;
-                    lblRocnik.Text = Texts2.PuzzleYearLabel;
-                    lblTypProTisk.Text = Texts2.PrintTypeLabel;
+                    gbNazev.Text = Texts2.sfgurzfskdfjhdfsd;
+                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblRocnik.Text = Texts2.hsdgfrufksdhfjhsdjfk;
+                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
                 }
                 else if (ItemKey == SecondaryWeaponsCategory)
                 {
@@ -479,43 +479,43 @@ namespace Zenrilin
                 }
                 else if (ItemKey == CupCategory)
                 {
-                    gbNazev.Text = Texts2.CupTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.OriginLabel;
+                    gbNazev.Text = Texts2.dsghfruzfsdjkgfdgjsd;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
                 }
                 else if (ItemKey == StatueCategory)
                 {
-                    gbNazev.Text = Texts2.StatueTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.OriginLabel;
+                    gbNazev.Text = Texts2.dsfguzrfsjkdfhdshfgs;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
                 }
                 else if (ItemKey == FigurineCategory)
                 {
-                    gbNazev.Text = Texts2.FigurineTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.OriginLabel;
+                    gbNazev.Text = Texts2.dsfgrufsdggfsdhjhsdf;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
                 }
                 else if (ItemKey == FirearmWeaponsCategory)
                 {
-                    gbNazev.Text = Texts2.FirearmsTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.ValueLabel;
-                    lblTypProTisk.Text = Texts2.PrintTypeLabel;
+                    gbNazev.Text = Texts2.sdhgfuzrfkjsdhgjhdfksf;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.hfkhjksdhfjdfewe;
+                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
                 }
                 else if (ItemKey == MechanicalToysCategory)
                 {
-                    gbNazev.Text = Texts2.MechanicalToysTitle;
-                    lblNominal.Text = Texts2.MaterialLabel;
-                    lblRocnik.Text = Texts2.DescriptionLabel;
-                    lblKatalogCislo.Text = Texts2.ScaleLabel;
+                    gbNazev.Text = Texts2.dshfgrzfksdhfjdsssdfdf;
+                    lblNominal.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
+                    lblRocnik.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    lblKatalogCislo.Text = Texts2.fhkjgfsjgfjhdgfjew;
                 }
                 else if (ItemKey == RecipeCategory)
                 {
-                    gbNazev.Text = Texts2.RecipeTitle;
-                    lblNominal.Text = Texts2.NameLabel;
-                    lblRocnik.Text = Texts2.RecipeTypeLabel;
-                    lblTypProTisk.Text = Texts2.PrintTypeLabel;
-                    lblKatalogCislo.Text = Texts2.RecipeSourceLabel;
+                    gbNazev.Text = Texts2.jksdfdhfkjsdjfkdhjfru;
+                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
+                    lblRocnik.Text = Texts2.dsjfhgrkshsdjkfhs;
+                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                    lblKatalogCislo.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
                 }
                 else if (ItemKey == TechnologyCategory || ItemKey == UniformCategory)
                 {
@@ -523,25 +523,25 @@ namespace Zenrilin
                 }
                 else if (ItemKey == StoneFossilsCategory)
                 {
-                    gbNazev.Text = Texts2.StoneFossilsTitle;
-                    lblNominal.Text = Texts2.SpeciesLabel;
-                    lblRocnik.Text = Texts2.FindLocationLabel;
-                    lblTypProTisk.Text = Texts2.PrintTypeLabel;
-                    lblKatalogCislo.Text = Texts2.AgeLabel;
+                    gbNazev.Text = Texts2.dsgjfgfdfsdfgzejfsd;
+                    lblNominal.Text = Texts2.jhsdgfuzskdjfhsdkjhf;
+                    lblRocnik.Text = Texts2.hfgzersfkdhfjkfshd;
+                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                    lblKatalogCislo.Text = Texts2.dsgfuskdjhfjsdfsd;
                 }
                 else if (ItemKey == MusclesCategory)
                 {
-                    gbNazev.Text = Texts2.MusclesTitle;
-                    lblNominal.Text = Texts2.SpeciesLabel;
-                    lblRocnik.Text = Texts2.FindLocationLabel;
-                    lblKatalogCislo.Text = Texts2.AgeLabel;
+                    gbNazev.Text = Texts2.dsfhkerjhfsjkdhfjsdhjfksdh;
+                    lblNominal.Text = Texts2.jhsdgfuzskdjfhsdkjhf;
+                    lblRocnik.Text = Texts2.hfgzersfkdhfjkfshd;
+                    lblKatalogCislo.Text = Texts2.dsgfuskdjhfjsdfsd;
                 }
                 else if (ItemKey == LeatherCategory)
                 {
-                    gbNazev.Text = Texts2.LeatherTitle;
-                    lblNominal.Text = Texts2.SpeciesLabel;
-                    lblRocnik.Text = Texts2.FindLocationLabel;
-                    lblKatalogCislo.Text = Texts2.AgeLabel;
+                    gbNazev.Text = Texts2.dfgiruksdhfjdhsfkdf;
+                    lblNominal.Text = Texts2.jhsdgfuzskdjfhsdkjhf;
+                    lblRocnik.Text = Texts2.hfgzersfkdhfjkfshd;
+                    lblKatalogCislo.Text = Texts2.dsgfuskdjhfjsdfsd;
                 }
                 else if (ItemKey == SportsCardCategory)
                 {
@@ -549,23 +549,23 @@ namespace Zenrilin
                 }
                 else if (ItemKey == LotteryCategory)
                 {
-                    gbNazev.Text = Texts2.LotteryTitle;
-                    lblNominal.Text = Texts2.LotteryNominalLabel;
-                    lblRocnik.Text = Texts2.DrawDateLabel;
+                    gbNazev.Text = Texts2.hsdgfrzfksjdhfjdfhsd;
+                    lblNominal.Text = Texts2.dhkfgtuirhwkferjge;
+                    lblRocnik.Text = Texts2.dfgrzfkfjkerhf;
                 }
                 else if (ItemKey == Subscriber2Category)
                 {
-                    gbNazev.Text = Texts2.Subscriber2Title;
-                    lblNominal.Text = Texts2.SubscriberNameLabel;
-                    lblRocnik.Text = Texts2.SubscriberDateLabel;
-                    lblKatalogCislo.Text = Texts2.SubscriberNumberLabel;
+                    gbNazev.Text = Texts2.dfhjksdhfkdhfjksdhfg;
+                    lblNominal.Text = Texts2.dgfuzfskdfgjsdgjkfsgdfh;
+                    lblRocnik.Text = Texts2.dfjgzrfskdhfdfjksdf;
+                    lblKatalogCislo.Text = Texts2.dsfguzrfkhsdfhgsdhg;
                 }
                 else if (ItemKey == SubscriberCategory)
                 {
-                    gbNazev.Text = Texts2.SubscriberTitle;
-                    lblNominal.Text = Texts2.SubscriberNameLabel;
-                    lblRocnik.Text = Texts2.SubscriberDateLabel;
-                    lblKatalogCislo.Text = Texts2.SubscriberNumberLabel;
+                    gbNazev.Text = Texts2.sdgfuzfsadghdgfjdgfdf;
+                    lblNominal.Text = Texts2.dgfuzfskdfgjsdgjkfsgdfh;
+                    lblRocnik.Text = Texts2.dfjgzrfskdhfdfjksdf;
+                    lblKatalogCislo.Text = Texts2.dsfguzrfkhsdfhgsdhg;
                 }
                 else if (ItemKey == UniversalCategory)
                 {
@@ -596,43 +596,43 @@ namespace Zenrilin
                 // picks the alternate label.
                 if (ItemKey == SubscriberCategory || ItemKey == Subscriber2Category)
                 {
-                    lblEvidCislo.Text = Texts2.SubscriberRecordLabel;
+                    lblEvidCislo.Text = Texts2.dhfgerzfksdhjfhjfk;
                 }
                 else if (ShowImages == true)
                 {
-                    lblEvidCislo.Text = Texts2.AlternateRecordLabel;
+                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.RecordNumberLabel;
+                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
                 }
 
                 // Categories listed here have already set their own catalogue label above. All
                 // others get the generic one.
                 if (!IsCategory(StoneFossilsCategory, MusclesCategory, LeatherCategory, PhotosACategory, PhotosBCategory, MusicCarrierCategory, MechanicalToysCategory, MineralsCategory, UniversalCategory, RecipeCategory, CoinsMediumCategory, CoinsCirculationCategory, MeteoritesCategory, Subscriber2Category, SubscriberCategory))
                 {
-                    lblKatalogCislo.Text = Texts2.CatalogNumberLabel;
+                    lblKatalogCislo.Text = Texts2.shgdfrjsdgfhsdgfsdf;
                 }
 
                 // Trade and subscriber categories use the trade wording for the outside-collection
                 // box.
                 if (IsCategory(CoinsMemoryTradeType, MedalsTradeCategory, BadgesTradeCategory, CommemorativesTradeType, SubscriberCategory, Subscriber2Category))
                 {
-                    chkMimoSbirku.Text = Texts2.OutsideCollectionTradeLabel;
+                    chkMimoSbirku.Text = Texts2.dsfgerzfskdfhjdgf;
                 }
                 else
                 {
-                    chkMimoSbirku.Text = Texts2.OutsideCollectionLabel;
+                    chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
                 }
 
-                lblPoznamka.Text = Texts2.NoteLabel;
-                lblZaznamBylUlozen.Text = Texts2.RecordSavedLabel;
-                lblKazdeStisknuti.Text = Texts2.EachSaveCreatesNewLabel;
+                lblPoznamka.Text = Texts2.sdfgrzfskdhfjdhdf;
+                lblZaznamBylUlozen.Text = Texts2.dhfgrtzkwefjkerhkw;
+                lblKazdeStisknuti.Text = Texts2.dghfvuzrifhksdfjksdhkf;
 
-                butUlozit.Text = Texts2.SaveButton;
-                butUlozitANovy.Text = Texts2.SaveAndNewButton;
-                butUlozitAZavrit.Text = Texts2.SaveAndCloseButton;
-                butZavrit.Text = Texts2.CloseButton;
+                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
+                butUlozitANovy.Text = Texts2.djfguzerfkejwefw;
+                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
             }
             catch
             {
@@ -650,7 +650,7 @@ namespace Zenrilin
             // more (more than 49) blocks the save before anything is written.
             if (UseFormattedCodes && CountCatalogRecords() > 49)
             {
-                MessageBox.Show(Texts2.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -659,7 +659,7 @@ namespace Zenrilin
             // any later save from this instance goes through the trial branch.
             if (!UseFormattedCodes && !VerifyLicense())
             {
-                MessageBox.Show(Texts2.InvalidLicenseMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;
@@ -720,7 +720,7 @@ namespace Zenrilin
                 {
                     fields[13] = year;
                 }
-                else if (ItemKey == SpecialIssueCategory)
+                else if (ItemKey == TouristBadgeType)
                 {
                     fields[8] = year;
                 }
@@ -779,7 +779,7 @@ namespace Zenrilin
                     fields[9] = catalog;
                     fields[19] = printType;
                 }
-                else if (IsCategory(SpecialIssueCategory, CupCategory, StatueCategory, FigurineCategory, LotteryCategory))
+                else if (IsCategory(TouristBadgeType, CupCategory, StatueCategory, FigurineCategory, LotteryCategory))
                 {
                     fields[8] = year;
                 }
@@ -803,7 +803,7 @@ namespace Zenrilin
                 // Column 20 is the default year column. The exclusion list must name every
                 // category the chain above already maps a year for, or the year would be written
                 // twice.
-                if (!IsCategory(InvestmentItemsCategory, PostalStampCategory, ModelsCategory, CivilianModelsCategory, StoneFossilsCategory, MusclesCategory, LeatherCategory, PhotosACategory, PhotosBCategory, MusicCarrierCategory, FirearmWeaponsCategory, PuzzleBadgesCategory, MechanicalToysCategory, MineralsCategory, BeerCoastersCategory, UniversalCategory, RecipeCategory, SpecialIssueCategory, CupCategory, StatueCategory, FigurineCategory, MeteoritesCategory, SubscriberCategory, Subscriber2Category, MedalsTradeCategory, CommemorativesTradeType, BadgesTradeCategory))
+                if (!IsCategory(InvestmentItemsCategory, PostalStampCategory, ModelsCategory, CivilianModelsCategory, StoneFossilsCategory, MusclesCategory, LeatherCategory, PhotosACategory, PhotosBCategory, MusicCarrierCategory, FirearmWeaponsCategory, PuzzleBadgesCategory, MechanicalToysCategory, MineralsCategory, BeerCoastersCategory, UniversalCategory, RecipeCategory, TouristBadgeType, CupCategory, StatueCategory, FigurineCategory, MeteoritesCategory, SubscriberCategory, Subscriber2Category, MedalsTradeCategory, CommemorativesTradeType, BadgesTradeCategory))
                 {
                     fields[20] = year;
                 }

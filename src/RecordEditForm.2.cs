@@ -11,10 +11,10 @@ namespace Zenrilin
         {
             // Three fields share the 212 limit and the print field uses PrintMaxLength. Each field
             // reports through its own error provider.
-            ShowTextBoxError(txtInterpret, Messages.FieldErrorMessage, TextErrorProvider, 212, null);
-            ShowTextBoxError(txtNazev, Messages.FieldErrorMessage, RequiredErrorProvider, 212, null);
-            ShowTextBoxError(txtProTisk, Messages.FieldErrorMessage, DateErrorProvider, PrintMaxLength, null);
-            ShowTextBoxError(txtEvidCislo, Messages.FieldErrorMessage, ComboErrorProvider, 212, null);
+            ShowTextBoxError(txtInterpret, Texts2.dsfguierhfkjsdjk, TextErrorProvider, 212, null);
+            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, 212, null);
+            ShowTextBoxError(txtProTisk, Texts2.dsfguierhfkjsdjk, DateErrorProvider, PrintMaxLength, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, 212, null);
         }
 
         private void OnFormLoad2(object sender, EventArgs e)
@@ -26,7 +26,7 @@ namespace Zenrilin
         {
             // Only RarityCode is set off by KeySeparator. The first four codes are joined with no
             // separator between them.
-            ReportFooter = NominalCode + UnitCode + MintCode + BrandCode + Messages.KeySeparator + RarityCode;
+            ReportFooter = NominalCode + UnitCode + MintCode + BrandCode + Texts2.dghfrezfgksdjjfkdfh + RarityCode;
         }
 
         private void LoadRecord()
@@ -129,16 +129,16 @@ namespace Zenrilin
                             // current.
                             if (!string.IsNullOrEmpty(txtProTisk.Text))
                             {
-                                Text = Messages.RecordTitlePrefix + " " + txtProTisk.Text + " " + BaseCatalogNumber;
+                                Text = Texts2.dsfgrfkhasdfjdsf + " " + txtProTisk.Text + " " + BaseCatalogNumber;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                Text += Messages.SourceNotesPrefix + SourceNotes;
+                                Text += Texts2.dhferuihkdhjksdhfk + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                Text += Messages.ModifiedPrefix + Convert.ToString(fields[56]);
+                                Text += Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
                             }
 
                             // A line with only 57 fields has no index 57. The exception is
@@ -246,7 +246,7 @@ namespace Zenrilin
             // cancels the dialog and closes the form without writing any file.
             if (!UseFormattedCodes && !IsLicenseValid())
             {
-                MessageBox.Show(Messages.LicenseInvalidMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sgfuzrfksdfjhfke, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 DialogResult = DialogResult.Cancel;
                 Close();
                 return;

@@ -18,7 +18,7 @@ public partial class RecordEditForm : CollectionForm
 	{
 		// With formatted codes, saving is refused once there are 50 or more catalogue lines.
 		if (UseFormattedCodes && CountCatalogLines() > 49) {
-			MessageBox.Show(Texts2.RecordLimitReached, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);	
+			MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);	
 			return;
 		}
 		// The record is saved once with this box checked and, on both outcomes below, saved again
@@ -124,7 +124,7 @@ public partial class RecordEditForm : CollectionForm
 	{
 		// Photos are kept per page size, so an unsaved record has none to show.
 		if (PageSize == 0) {
-			MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 		} else {
 			PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
 			photoForm.ShowDialog();
@@ -191,7 +191,7 @@ public partial class RecordEditForm : CollectionForm
 				return;
 			}
 			// An existing picture is replaced only after the user confirms.
-			if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.ReplaceImageQuestion, Texts2.ReplaceImageTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) {
+			if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) {
 				return;
 			}
 			if (files != null) {
@@ -223,7 +223,7 @@ public partial class RecordEditForm : CollectionForm
 				}
 			}
 		} catch {
-			MessageBox.Show(Texts2.ImageLoadError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		}
 	}
 

@@ -476,7 +476,7 @@ namespace Zenrilin
 
             if (PageSize > 0)
             {
-                dkshfgerfksdfjdhfsf();
+                LoadRecord();
             }
             else
             {
