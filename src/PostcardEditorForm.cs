@@ -282,7 +282,7 @@ namespace Zenrilin {
         private void ValidateRequiredFields() {
             ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, 137, null);
             ShowTextBoxError(txtTema, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, 137, null);
-            if (ItemKey == PhotosBCategory) {
+            if (ItemKey == PhotosACategory || ItemKey == PhotosBCategory) {
                 ShowTextBoxError(txtAutor, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, 137, null);
             }
             ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, 137, null);
@@ -685,7 +685,7 @@ namespace Zenrilin {
                 butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
                 butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
                 butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                if (ItemKey == PostcardsBCategory) {
+                if (ItemKey == PostcardsCategory || ItemKey == PostcardsBCategory) {
                     this.Text = Texts2.sdgfuzsrfjksdfhgsdf;
                     lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
                     lblVydavatel.Text = Texts2.sdfgrzfsjdfhgdsdfds;
@@ -700,7 +700,7 @@ namespace Zenrilin {
                     chkPopsana.Text = Texts2.asdfgerfgjsgdgdsdfsds;
                     chkProslaPostou.Text = Texts2.dhfgerfgksjdfhjskdfsd;
                     chkStrzenaZnamka.Text = Texts2.sdfgrzfsjkdhfsdjskdhfs;
-                } else if (ItemKey == PhotosBCategory) {
+                } else if (ItemKey == PhotosACategory || ItemKey == PhotosBCategory) {
                     this.Text = Texts2.hdgferzfkajsdhdfjf;
                     lblAutor.Text = Texts2.sdfhgukdfhgjdfghdkjfhg;
                     lblVydavatel.Text = Texts2.sdfgrkhgsdjfhdkjfdsd;
