@@ -253,7 +253,7 @@ namespace Zenrilin
         {
             txtSerialNumber.ContextMenuStrip = null;
             ContextMenuStrip serialMenu = new ContextMenuStrip();
-            ToolStripMenuItem copyItem = new ToolStripMenuItem(Texts2.CopyText);
+            ToolStripMenuItem copyItem = new ToolStripMenuItem(Texts2.dgfjksdhjkfhdjkf);
             copyItem.Image = smallImageList.Images[16];
             copyItem.Click += new EventHandler(CopyMenuItem_Click);
             serialMenu.Items.Add(copyItem);
@@ -261,7 +261,7 @@ namespace Zenrilin
 
             txtLicenceCislo.ContextMenuStrip = null;
             ContextMenuStrip licenceMenu = new ContextMenuStrip();
-            ToolStripMenuItem pasteItem = new ToolStripMenuItem(Texts2.PasteText);
+            ToolStripMenuItem pasteItem = new ToolStripMenuItem(Texts2.dghfzrfgkjdhsfjkerw);
             pasteItem.Image = smallImageList.Images[9];
             pasteItem.Click += new EventHandler(PasteMenuItem_Click);
             licenceMenu.Items.Add(pasteItem);
@@ -283,12 +283,12 @@ namespace Zenrilin
             }
             if (txtSerialNumber.Text == txtLicenceCislo.Text)
             {
-                MessageBox.Show(Texts2.NotLicenceNumberText + " " + Texts2.LicenceHintText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.sdferfskjdfjhsdfjkshdf + " " + Texts2.sdfrgfshkdjfjkdhfjkshdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (txtSerialNumber.Text.Length >= txtLicenceCislo.Text.Length)
             {
-                MessageBox.Show(Texts2.InvalidLicenceText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.dsffguzerfskdfjhsdkfh, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             try
@@ -301,14 +301,14 @@ namespace Zenrilin
                 }
                 if (partCount < 2)
                 {
-                    MessageBox.Show(Texts2.InvalidLicenceText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.dsffguzerfskdfjhsdkfh, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 try
                 {
                     if (parts[partCount - 1] != EncodeValue(Environment.MachineName, ""))
                     {
-                        MessageBox.Show(Texts2.WrongComputerText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Texts2.sdgfjhsdgafhgsfj, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
@@ -634,13 +634,13 @@ namespace Zenrilin
             #region "Nastavení jazyka pro formulář LicencniCislo" 
             try
             {
-                Text = Texts2.LicenceNumberText;
-                lblSerialNumber.Text = Texts2.SerialNumberText;
-                lblLicenceNumber.Text = Texts2.LicenceNumberText;
-                butKopirovat.Text = Texts2.CopyText;
-                butVlozit.Text = Texts2.PasteText;
-                butAktivovat.Text = Texts2.ActivateText;
-                butZavrit.Text = Texts2.CloseText;
+                Text = Texts2.sdgfetuagjsdjhgdhasd;
+                lblSerialNumber.Text = Texts2.dhfgtgweruifhkdjfhkj;
+                lblLicenceNumber.Text = Texts2.sdgfetuagjsdjhgdhasd;
+                butKopirovat.Text = Texts2.dgfjksdhjkfhdjkf;
+                butVlozit.Text = Texts2.dghfzrfgkjdhsfjkerw;
+                butAktivovat.Text = Texts2.jksfhrfhksjdfjhdfk;
+                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
             }
             catch
             {
@@ -671,7 +671,7 @@ namespace Zenrilin
         {
             if (txtSerialNumber.Text == txtLicenceCislo.Text)
             {
-                lblNeniLicencniCislo.Text = Texts2.NotLicenceNumberText;
+                lblNeniLicencniCislo.Text = Texts2.sdferfskjdfjhsdfjkshdf;
                 return;
             }
             lblNeniLicencniCislo.Text = string.Empty;

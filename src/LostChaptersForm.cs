@@ -54,7 +54,7 @@ namespace Zenrilin
             {
                 this.ApplyColorTheme();
                 this.ApplyTexts();
-                this.HookComboAndTextContextMenus(this.Texts2.ContextMenuCaption, null);
+                this.HookComboAndTextContextMenus(this.Texts2.dgfurfsjkdgfsdhgfjsd, null);
                 // Entries and file names must be loaded before FindLostChapters, which reads both
                 // fields.
                 this.assignedEntries = this.LoadAssignedEntries();
@@ -138,13 +138,13 @@ namespace Zenrilin
             // If a text fails to load, the captions set in InitializeComponent stay in place.
             try
             {
-                this.Text = this.Texts2.LostChaptersTitle;
-                this.lblSoubor.Text = this.Texts2.FileLabel;
-                this.lblKatalog.Text = this.Texts2.CatalogLabel;
-                this.lblKapitola.Text = this.Texts2.ChapterLabel;
-                this.butObnovit.Text = this.Texts2.RestoreButton;
-                this.butDalsi.Text = this.Texts2.NextButton;
-                this.butZavrit.Text = this.Texts2.CloseButton;
+                this.Text = this.Texts2.sadfetzfgjasdhsdgjdfhsg;
+                this.lblSoubor.Text = this.Texts2.dghfrfgkjdfkdkdf;
+                this.lblKatalog.Text = this.Texts2.djkfhrkhfgkjsdhfjksh;
+                this.lblKapitola.Text = this.Texts2.dfgrzfkhsdfhjksf;
+                this.butObnovit.Text = this.Texts2.sdgfrjgsfhdgsdfdsd;
+                this.butDalsi.Text = this.Texts2.dhfgurzfjksdgfhsdfgsdf;
+                this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
             }
             catch
             {
