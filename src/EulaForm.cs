@@ -516,7 +516,7 @@ namespace Zenrilin
             string exepath = Application.ExecutablePath;
             // Searching a lower-cased copy makes the file-name match case-insensitive. The cut is
             // then taken from the original string, so the folder keeps its real casing.
-            string exepath2 = exepath.ToLower();
+            string exepath2 = exepath.ToLower().Replace('/', '\\');
 
             // If the executable is not named zenrilin.exe, IndexOf returns -1 and the Substring
             // below throws ArgumentOutOfRangeException.

@@ -55,16 +55,16 @@ namespace Zenrilin
             // wins. If none matches, every value keeps its empty default and number stays 0.
             foreach (CatalogItem item in entries)
             {
-                if (id == item.dhfgrthkhjkgdfkg)
+                if (id == item.Position)
                 {
-                    category = item.djfhgeruigdhjkhdfg;
-                    keyPrefix = item.hgruigkhdfgkdf;
-                    keyGroup = item.dfhghgjkger;
-                    keySuffix = item.fdhgthkhdfjgfhg;
-                    number = item.fhkgghkdfhgf;
-                    note = item.fdjkghhkdhgjf;
-                    subtitle = item.fhgtuighdghdjkfg;
-                    typeName = item.fghtuighkdhgdjf;
+                    category = item.Category;
+                    keyPrefix = item.FileName;
+                    keyGroup = item.CatalogName;
+                    keySuffix = item.ChapterName;
+                    number = item.ItemNumber;
+                    note = item.Field42;
+                    subtitle = item.Field19;
+                    typeName = item.Field21;
                 }
             }
 
@@ -217,7 +217,7 @@ namespace Zenrilin
                 lblNominal.Text = Texts.dshfguzrfsjdfjhdfsjk;
                 yearLabel.Text = Texts.sgdfrzfjsdfsdhgfsd;
             }
-            else if (category == fgerkwegherwggferre)
+            else if (category == TouristBadgeType)
             {
                 this.gbDetail.Text = Texts.djkshgrfisdhkfjkhf;
                 lblNominal.Text = Texts.dshfguzrfsjdfjhdfsjk;

@@ -160,7 +160,7 @@ namespace Zenrilin
             {
                 return true;
             }
-            if (chkTuristickeStitky.Checked && category == fgerkwegherwggferre)
+            if (chkTuristickeStitky.Checked && category == TouristBadgeType)
             {
                 return true;
             }

@@ -13,7 +13,7 @@ namespace Zenrilin
             if (chapterSelected == true)
             {
 
-                listGroup.Text = Texts.ListTitle;
+                listGroup.Text = Texts.dsgfuzrfskdjhfsdj;
                 listGroup.ForeColor = System.Drawing.Color.Black;
                 listSeznam.BackColor = TextBoxColor;
 
@@ -23,7 +23,7 @@ namespace Zenrilin
 
             // The label shows the loading text in red while the list is rebuilt, and only gets the
             // count and black colour back at the very end of the method.
-            lblPocetPolozekSeznamu.Text = Texts.LoadingText;
+            lblPocetPolozekSeznamu.Text = Texts.dsghfrfksdjkdfhsjdfh;
             lblPocetPolozekSeznamu.ForeColor = System.Drawing.Color.Red;
             
 
@@ -450,11 +450,11 @@ namespace Zenrilin
                             // unfiltered. For stamps the flags are fields 30 and 31.
                             if (Convert.ToString(fields[0]) == PostalStampCategory)
                             {
-                                if ((filterOptions.StampFilter30 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.StampFilter30 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.StampFilter31 == 2 && Convert.ToString(fields[31]) != DigitOne))
+                                if ((filterOptions.NumericOption08 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.NumericOption08 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.NumericOption09 == 2 && Convert.ToString(fields[31]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.StampFilter31 == 1 && Convert.ToString(fields[31]) == DigitOne)
+                                else if (filterOptions.NumericOption09 == 1 && Convert.ToString(fields[31]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -464,11 +464,11 @@ namespace Zenrilin
                             {
                                 // Trains apply the same 2/1 rule to flag fields 30 to 33. Any
                                 // single flag failing drops the record.
-                                if ((filterOptions.TrainFilter30 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.TrainFilter30 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.TrainFilter31 == 2 && Convert.ToString(fields[31]) != DigitOne) || (filterOptions.TrainFilter31 == 1 && Convert.ToString(fields[31]) == DigitOne) || (filterOptions.TrainFilter32 == 2 && Convert.ToString(fields[32]) != DigitOne) || (filterOptions.TrainFilter32 == 1 && Convert.ToString(fields[32]) == DigitOne) || (filterOptions.TrainFilter33 == 2 && Convert.ToString(fields[33]) != DigitOne))
+                                if ((filterOptions.NumericOption13 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.NumericOption13 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.NumericOption14 == 2 && Convert.ToString(fields[31]) != DigitOne) || (filterOptions.NumericOption14 == 1 && Convert.ToString(fields[31]) == DigitOne) || (filterOptions.NumericOption15 == 2 && Convert.ToString(fields[32]) != DigitOne) || (filterOptions.NumericOption15 == 1 && Convert.ToString(fields[32]) == DigitOne) || (filterOptions.NumericOption16 == 2 && Convert.ToString(fields[33]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.TrainFilter33 == 1 && Convert.ToString(fields[33]) == DigitOne)
+                                else if (filterOptions.NumericOption16 == 1 && Convert.ToString(fields[33]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -477,11 +477,11 @@ namespace Zenrilin
                             else if (Convert.ToString(fields[0]) == CoinsCategory)
                             {
                                 // Coins use CoinFilter on flag field 24.
-                                if ((filterOptions.CoinFilter == 2 && Convert.ToString(fields[24]) != DigitOne))
+                                if ((filterOptions.NumericOption01 == 2 && Convert.ToString(fields[24]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.CoinFilter == 1 && Convert.ToString(fields[24]) == DigitOne)
+                                else if (filterOptions.NumericOption01 == 1 && Convert.ToString(fields[24]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -492,7 +492,7 @@ namespace Zenrilin
                             {
                                 // This category has no flag of its own. CoinFilter set to 1 hides
                                 // all of its records, while 2 keeps them.
-                                if (filterOptions.CoinFilter == 1)
+                                if (filterOptions.NumericOption01 == 1)
                                 {
                                     continue;
                                 }
@@ -502,11 +502,11 @@ namespace Zenrilin
                             {
                                 // These mineral-like categories share MineralFilter on flag field
                                 // 32.
-                                if ((filterOptions.MineralFilter == 2 && Convert.ToString(fields[32]) != DigitOne))
+                                if ((filterOptions.NumericOption17 == 2 && Convert.ToString(fields[32]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.MineralFilter == 1 && Convert.ToString(fields[32]) == DigitOne)
+                                else if (filterOptions.NumericOption17 == 1 && Convert.ToString(fields[32]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -515,11 +515,11 @@ namespace Zenrilin
                             {
                                 // Investment items and badges both test field 18, each with its
                                 // own filter setting.
-                                if ((filterOptions.InvestmentFilter == 2 && Convert.ToString(fields[18]) != DigitOne))
+                                if ((filterOptions.NumericOption02 == 2 && Convert.ToString(fields[18]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.InvestmentFilter == 1 && Convert.ToString(fields[18]) == DigitOne)
+                                else if (filterOptions.NumericOption02 == 1 && Convert.ToString(fields[18]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -527,11 +527,11 @@ namespace Zenrilin
                             }
                             else if (Convert.ToString(fields[0]) == BadgesCategory)
                             {
-                                if ((filterOptions.BadgeFilter == 2 && Convert.ToString(fields[18]) != DigitOne))
+                                if ((filterOptions.NumericOption03 == 2 && Convert.ToString(fields[18]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.BadgeFilter == 1 && Convert.ToString(fields[18]) == DigitOne)
+                                else if (filterOptions.NumericOption03 == 1 && Convert.ToString(fields[18]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -541,11 +541,11 @@ namespace Zenrilin
                             {
                                 // Both postcard categories share the PostcardFilter settings on
                                 // flag fields 30 to 33.
-                                if ((filterOptions.PostcardFilter30 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.PostcardFilter30 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.PostcardFilter31 == 2 && Convert.ToString(fields[31]) != DigitOne) || (filterOptions.PostcardFilter31 == 1 && Convert.ToString(fields[31]) == DigitOne) || (filterOptions.PostcardFilter32 == 2 && Convert.ToString(fields[32]) != DigitOne) || (filterOptions.PostcardFilter32 == 1 && Convert.ToString(fields[32]) == DigitOne) || (filterOptions.PostcardFilter33 == 2 && Convert.ToString(fields[33]) != DigitOne))
+                                if ((filterOptions.NumericOption04 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.NumericOption04 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.NumericOption05 == 2 && Convert.ToString(fields[31]) != DigitOne) || (filterOptions.NumericOption05 == 1 && Convert.ToString(fields[31]) == DigitOne) || (filterOptions.NumericOption06 == 2 && Convert.ToString(fields[32]) != DigitOne) || (filterOptions.NumericOption06 == 1 && Convert.ToString(fields[32]) == DigitOne) || (filterOptions.NumericOption07 == 2 && Convert.ToString(fields[33]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.PostcardFilter33 == 1 && Convert.ToString(fields[33]) == DigitOne)
+                                else if (filterOptions.NumericOption07 == 1 && Convert.ToString(fields[33]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -553,11 +553,11 @@ namespace Zenrilin
                             }
                             else if (Convert.ToString(fields[0]) == PostcardsBCategory)
                             {
-                                if ((filterOptions.PostcardFilter30 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.PostcardFilter30 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.PostcardFilter31 == 2 && Convert.ToString(fields[31]) != DigitOne) || (filterOptions.PostcardFilter31 == 1 && Convert.ToString(fields[31]) == DigitOne) || (filterOptions.PostcardFilter32 == 2 && Convert.ToString(fields[32]) != DigitOne) || (filterOptions.PostcardFilter32 == 1 && Convert.ToString(fields[32]) == DigitOne) || (filterOptions.PostcardFilter33 == 2 && Convert.ToString(fields[33]) != DigitOne))
+                                if ((filterOptions.NumericOption04 == 2 && Convert.ToString(fields[30]) != DigitOne) || (filterOptions.NumericOption04 == 1 && Convert.ToString(fields[30]) == DigitOne) || (filterOptions.NumericOption05 == 2 && Convert.ToString(fields[31]) != DigitOne) || (filterOptions.NumericOption05 == 1 && Convert.ToString(fields[31]) == DigitOne) || (filterOptions.NumericOption06 == 2 && Convert.ToString(fields[32]) != DigitOne) || (filterOptions.NumericOption06 == 1 && Convert.ToString(fields[32]) == DigitOne) || (filterOptions.NumericOption07 == 2 && Convert.ToString(fields[33]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.PostcardFilter33 == 1 && Convert.ToString(fields[33]) == DigitOne)
+                                else if (filterOptions.NumericOption07 == 1 && Convert.ToString(fields[33]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -568,11 +568,11 @@ namespace Zenrilin
                                 // The first commemorative category filters on fields 13, 14 and
                                 // 18. The B category below skips field 14 but uses the same
                                 // settings for 13 and 18.
-                                if ((filterOptions.CommemorativeFilter13 == 2 && Convert.ToString(fields[13]) != DigitOne) || (filterOptions.CommemorativeFilter13 == 1 && Convert.ToString(fields[13]) == DigitOne) || (filterOptions.CommemorativeFilter14 == 2 && Convert.ToString(fields[14]) != DigitOne) || (filterOptions.CommemorativeFilter14 == 1 && Convert.ToString(fields[14]) == DigitOne) || (filterOptions.CommemorativeFilter18 == 2 && Convert.ToString(fields[18]) != DigitOne))
+                                if ((filterOptions.NumericOption10 == 2 && Convert.ToString(fields[13]) != DigitOne) || (filterOptions.NumericOption10 == 1 && Convert.ToString(fields[13]) == DigitOne) || (filterOptions.NumericOption11 == 2 && Convert.ToString(fields[14]) != DigitOne) || (filterOptions.NumericOption11 == 1 && Convert.ToString(fields[14]) == DigitOne) || (filterOptions.NumericOption12 == 2 && Convert.ToString(fields[18]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.CommemorativeFilter18 == 1 && Convert.ToString(fields[18]) == DigitOne)
+                                else if (filterOptions.NumericOption12 == 1 && Convert.ToString(fields[18]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -580,11 +580,11 @@ namespace Zenrilin
                             }
                             else if (Convert.ToString(fields[0]) == CommemorativesBCategory)
                             {
-                                if ((filterOptions.CommemorativeFilter13 == 2 && Convert.ToString(fields[13]) != DigitOne) || (filterOptions.CommemorativeFilter13 == 1 && Convert.ToString(fields[13]) == DigitOne) || (filterOptions.CommemorativeFilter18 == 2 && Convert.ToString(fields[18]) != DigitOne))
+                                if ((filterOptions.NumericOption10 == 2 && Convert.ToString(fields[13]) != DigitOne) || (filterOptions.NumericOption10 == 1 && Convert.ToString(fields[13]) == DigitOne) || (filterOptions.NumericOption12 == 2 && Convert.ToString(fields[18]) != DigitOne))
                                 {
                                     continue;
                                 }
-                                else if (filterOptions.CommemorativeFilter18 == 1 && Convert.ToString(fields[18]) == DigitOne)
+                                else if (filterOptions.NumericOption12 == 1 && Convert.ToString(fields[18]) == DigitOne)
                                 {
                                     continue;
                                 }
@@ -596,7 +596,7 @@ namespace Zenrilin
                                 // SubscriberType of "1", "2" or "3" keeps only records whose field
                                 // 14 holds that same digit text. Any other setting keeps all
                                 // types.
-                                if ((filterOptions.SubscriberType == DigitOne && Convert.ToString(fields[14]) != DigitOne) || (filterOptions.SubscriberType == DigitTwo && Convert.ToString(fields[14]) != DigitTwo) || (filterOptions.SubscriberType == DigitThree && Convert.ToString(fields[14]) != DigitThree))
+                                if ((filterOptions.TextOption02 == DigitOne && Convert.ToString(fields[14]) != DigitOne) || (filterOptions.TextOption02 == DigitTwo && Convert.ToString(fields[14]) != DigitTwo) || (filterOptions.TextOption02 == DigitThree && Convert.ToString(fields[14]) != DigitThree))
                                 {
                                     continue;
                                 }
@@ -606,7 +606,7 @@ namespace Zenrilin
                                     // The slot filters apply only to SubscriberCategory, and only
                                     // when SubscriberSlot is not "0". Subscriber2Category records
                                     // are never slot-filtered.
-                                    if (Convert.ToString(fields[0]) == SubscriberCategory && filterOptions.SubscriberSlot != DigitZero)
+                                    if (Convert.ToString(fields[0]) == SubscriberCategory && filterOptions.TextOption01 != DigitZero)
                                     {
 
                                         string[] parts = null;
@@ -614,7 +614,7 @@ namespace Zenrilin
                                         // lists stored in the slot fields, so slot 1 reads
                                         // parts[0]. Convert.ToInt32 throws if SubscriberSlot is
                                         // not numeric.
-                                        int slot = Convert.ToInt32(filterOptions.SubscriberSlot);
+                                        int slot = Convert.ToInt32(filterOptions.TextOption01);
                                         parts = fields[29].ToString().Split('|');
 
                                         // The slot must be marked "1" in field 29, otherwise the
@@ -623,7 +623,7 @@ namespace Zenrilin
                                         {
                                             continue;
                                         }
-                                        if (String.IsNullOrEmpty(filterOptions.SubscriberValue30) == false)
+                                        if (String.IsNullOrEmpty(filterOptions.TextOption03) == false)
                                         {
 
                                             parts = fields[30].ToString().Split('|');
@@ -631,41 +631,41 @@ namespace Zenrilin
                                             // Lists with fewer than 20 parts are dropped before
                                             // they are indexed. A text filter that is set must
                                             // equal that slot's part exactly, with case counting.
-                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.SubscriberValue30)
+                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.TextOption03)
                                             {
                                                 continue;
                                             }
                                         }
 
-                                        if (String.IsNullOrEmpty(filterOptions.SubscriberValue31) == false)
+                                        if (String.IsNullOrEmpty(filterOptions.TextOption04) == false)
                                         {
 
                                             parts = fields[31].ToString().Split('|');
 
-                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.SubscriberValue31)
+                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.TextOption04)
                                             {
                                                 continue;
                                             }
                                         }
 
-                                        if (String.IsNullOrEmpty(filterOptions.SubscriberValue39) == false)
+                                        if (String.IsNullOrEmpty(filterOptions.TextOption05) == false)
                                         {
 
                                             parts = fields[39].ToString().Split('|');
 
-                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.SubscriberValue39)
+                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.TextOption05)
                                             {
                                                 continue;
                                             }
                                         }
 
 
-                                        if (String.IsNullOrEmpty(filterOptions.SubscriberValue40) == false)
+                                        if (String.IsNullOrEmpty(filterOptions.TextOption06) == false)
                                         {
 
                                             parts = fields[40].ToString().Split('|');
 
-                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.SubscriberValue40)
+                                            if (parts.Length < 20 || parts[slot - 1] != filterOptions.TextOption06)
                                             {
                                                 continue;
                                             }
@@ -677,7 +677,7 @@ namespace Zenrilin
                                         // of them has fewer than 20 parts is always dropped.
                                         parts = fields[45].ToString().Split('|');
 
-                                        if (parts.Length < 20 || (filterOptions.SubscriberFilter45 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.SubscriberFilter45 == 1 && parts[slot - 1] == DigitOne))
+                                        if (parts.Length < 20 || (filterOptions.NumericOption22 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.NumericOption22 == 1 && parts[slot - 1] == DigitOne))
                                         {
                                             continue;
                                         }
@@ -685,7 +685,7 @@ namespace Zenrilin
 
                                         parts = fields[46].ToString().Split('|');
 
-                                        if (parts.Length < 20 || (filterOptions.SubscriberFilter46 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.SubscriberFilter46 == 1 && parts[slot - 1] == DigitOne))
+                                        if (parts.Length < 20 || (filterOptions.NumericOption23 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.NumericOption23 == 1 && parts[slot - 1] == DigitOne))
                                         {
                                             continue;
                                         }
@@ -693,21 +693,21 @@ namespace Zenrilin
 
                                         parts = fields[47].ToString().Split('|');
 
-                                        if (parts.Length < 20 || (filterOptions.SubscriberFilter47 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.SubscriberFilter47 == 1 && parts[slot - 1] == DigitOne))
+                                        if (parts.Length < 20 || (filterOptions.NumericOption24 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.NumericOption24 == 1 && parts[slot - 1] == DigitOne))
                                         {
                                             continue;
                                         }
 
                                         parts = fields[48].ToString().Split('|');
 
-                                        if (parts.Length < 20 || (filterOptions.SubscriberFilter48 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.SubscriberFilter48 == 1 && parts[slot - 1] == DigitOne))
+                                        if (parts.Length < 20 || (filterOptions.NumericOption25 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.NumericOption25 == 1 && parts[slot - 1] == DigitOne))
                                         {
                                             continue;
                                         }
 
                                         parts = fields[49].ToString().Split('|');
 
-                                        if (parts.Length < 20 || (filterOptions.SubscriberFilter49 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.SubscriberFilter49 == 1 && parts[slot - 1] == DigitOne))
+                                        if (parts.Length < 20 || (filterOptions.NumericOption26 == 2 && parts[slot - 1] != DigitOne) || (filterOptions.NumericOption26 == 1 && parts[slot - 1] == DigitOne))
                                         {
                                             continue;
                                         }
@@ -718,7 +718,7 @@ namespace Zenrilin
                                         // Field 44 uses an empty part instead of "1": a value of 2
                                         // keeps only slots with some text, and a value of 1 keeps
                                         // only empty slots.
-                                        if (parts.Length < 20 || (filterOptions.SubscriberFilter44 == 2 && parts[slot - 1] == "") || (filterOptions.SubscriberFilter44 == 1 && parts[slot - 1] != ""))
+                                        if (parts.Length < 20 || (filterOptions.NumericOption21 == 2 && parts[slot - 1] == "") || (filterOptions.NumericOption21 == 1 && parts[slot - 1] != ""))
                                         {
                                             continue;
                                         }
@@ -745,17 +745,17 @@ namespace Zenrilin
                                         // The comparison is on text against the number converted
                                         // with ToString, so a stored day "05" does not match a day
                                         // of 5. Only "5" matches.
-                                        if (dateParts[0] != filterOptions.SubscriberDay.ToString())
+                                        if (dateParts[0] != filterOptions.NumericOption20.ToString())
                                         {
                                             continue;
                                         }
 
-                                        if (dateParts[1] != filterOptions.SubscriberMonth.ToString())
+                                        if (dateParts[1] != filterOptions.NumericOption19.ToString())
                                         {
                                             continue;
                                         }
 
-                                        if (dateParts[2] != filterOptions.SubscriberYear.ToString())
+                                        if (dateParts[2] != filterOptions.NumericOption18.ToString())
                                         {
                                             continue;
                                         }
@@ -917,7 +917,7 @@ namespace Zenrilin
                             {
                                 listSeznam.Items.Add(Convert.ToString(fields[7].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + ";" + Convert.ToString(fields[8].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + "; " + Convert.ToString(fields[34].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + "; " + Convert.ToString(fields[35].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + ";" + poradi);
                             }
-                            else if (Convert.ToString(fields[0]) == OtherCategory)
+                            else if (Convert.ToString(fields[0]) == SecondaryWeaponsCategory)
                             {
 
                                 listSeznam.Items.Add(Convert.ToString(fields[7].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + ";" + Convert.ToString(fields[8].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + "; " + Convert.ToString(fields[34].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + "; " + Convert.ToString(fields[35].Replace(SemicolonMarker, ",").Replace(EnterMarker, ",")) + ";" + poradi);

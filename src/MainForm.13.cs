@@ -517,7 +517,7 @@ namespace Zenrilin
         {
             if (string.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.SelectFileMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboSoubor.Focus();
             }
         }
@@ -532,13 +532,13 @@ namespace Zenrilin
             // the other, and focus ends on the catalogue box.
             if (string.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.SelectFileMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboSoubor.Focus();
             }
 
             if (string.IsNullOrEmpty(comboKatalog.Text))
             {
-                MessageBox.Show(Texts.SelectCatalogMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.fgrfsjdgfhsdgfdsfgsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboKatalog.Focus();
             }
         }
@@ -579,7 +579,7 @@ namespace Zenrilin
             // its casing. For example, "C:\Apps\Zenrilin.exe" gives "C:\Apps".
             string path = System.Windows.Forms.Application.ExecutablePath;
 
-            string lowerPath = path.ToLower();
+            string lowerPath = path.ToLower().Replace('/', '\\');
 
             int index = lowerPath.IndexOf("\\zenrilin.exe");
 
@@ -679,9 +679,9 @@ namespace Zenrilin
                         }
                         else
                         {
-                            MessageBox.Show(Texts.EulaErrorText1 + 
-                                " " + Texts.EulaErrorText2 + 
-                                " " + Texts.EulaErrorText3, 
+                            MessageBox.Show(Texts.sdfgzufjskdfgsdgsdfsd + 
+                                " " + Texts.dsfgurfjsdgfsdhhsjdf + 
+                                " " + Texts.sdfgrzfsjkagfshdgfjsdh, 
 								string.Empty, 
 								MessageBoxButtons.OK, 
 								MessageBoxIcon.Warning);
@@ -695,9 +695,9 @@ namespace Zenrilin
                 // A file that has no ReportHeader line is rejected like a damaged one.
                 if (string.IsNullOrEmpty(eulaFlag))
                 {
-                    MessageBox.Show(Texts.EulaErrorText1 + 
-						" " + Texts.EulaErrorText2 + 
-						" " + Texts.EulaErrorText3, 
+                    MessageBox.Show(Texts.sdfgzufjskdfgsdgsdfsd + 
+						" " + Texts.dsfgurfjsdgfsdhhsjdf + 
+						" " + Texts.sdfgrzfsjkagfshdgfjsdh, 
 						string.Empty, MessageBoxButtons.OK, 
 						MessageBoxIcon.Warning);
                     return false;
@@ -796,9 +796,9 @@ namespace Zenrilin
             {
                 if (!File.Exists(AppFolder + "\\Nastaveni\\Eula.ptr"))
                 {
-                    MessageBox.Show(Texts.EulaErrorText1 + 
-						" " + Texts.EulaErrorText2 + 
-						" " + Texts.EulaErrorText3, 
+                    MessageBox.Show(Texts.sdfgzufjskdfgsdgsdfsd + 
+						" " + Texts.dsfgurfjsdgfsdhhsjdf + 
+						" " + Texts.sdfgrzfsjkagfshdgfjsdh, 
 						string.Empty, 
 						MessageBoxButtons.OK, 
 						MessageBoxIcon.Warning);

@@ -21,47 +21,47 @@ namespace Zenrilin
         /// </summary>
         private void BuildListContextMenu()
         {
-            // The search boxes get the full menu only when isLimitShown is false. Otherwise they
+            // The search boxes get the full menu only when UseFormattedCodes is false. Otherwise they
             // get the plain text-box menu.
-            if (!isLimitShown)
+            if (!UseFormattedCodes)
             {
-                // The second argument is always -1 here, and isLimitShown is always false inside
+                // The second argument is always -1 here, and UseFormattedCodes is always false inside
                 // this branch.
-                AddFullContextMenu(txtFullTextObsahuje, -1, Texts, isLimitShown);
+                AddFullContextMenu(txtFullTextObsahuje, -1, Texts, UseFormattedCodes);
 
-                AddFullContextMenu(txtFullTextObsahuje2, -1, Texts, isLimitShown);
+                AddFullContextMenu(txtFullTextObsahuje2, -1, Texts, UseFormattedCodes);
 
-                AddFullContextMenu(txtFullTextObsahuje3, -1, Texts, isLimitShown);
+                AddFullContextMenu(txtFullTextObsahuje3, -1, Texts, UseFormattedCodes);
 
-                AddFullContextMenu(txtFullTextNeobsahuje, -1, Texts, isLimitShown);
-                AddFullContextMenu(txtFullTextNeobsahuje2, -1, Texts, isLimitShown);
-                AddFullContextMenu(txtFullTextNeobsahuje3, -1, Texts, isLimitShown);
+                AddFullContextMenu(txtFullTextNeobsahuje, -1, Texts, UseFormattedCodes);
+                AddFullContextMenu(txtFullTextNeobsahuje2, -1, Texts, UseFormattedCodes);
+                AddFullContextMenu(txtFullTextNeobsahuje3, -1, Texts, UseFormattedCodes);
             }
             else
             {
-                AddContextMenu(txtFullTextObsahuje, null, Texts.TextBoxMenu);
-                AddContextMenu(txtFullTextObsahuje2, null, Texts.TextBoxMenu);
-                AddContextMenu(txtFullTextObsahuje3, null, Texts.TextBoxMenu);
-                AddContextMenu(txtFullTextNeobsahuje, null, Texts.TextBoxMenu);
-                AddContextMenu(txtFullTextNeobsahuje2, null, Texts.TextBoxMenu);
-                AddContextMenu(txtFullTextNeobsahuje3, null, Texts.TextBoxMenu);
+                AddContextMenu(txtFullTextObsahuje, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtFullTextObsahuje2, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtFullTextObsahuje3, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtFullTextNeobsahuje, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtFullTextNeobsahuje2, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtFullTextNeobsahuje3, null, Texts.dgfurfsjkdgfsdhgfjsd);
 
             }
             // These edit fields and combo boxes always get the text-box menu, whatever
-            // isLimitShown is.
-            AddContextMenu(txtNominal, null, Texts.TextBoxMenu);
+            // UseFormattedCodes is.
+            AddContextMenu(txtNominal, null, Texts.dgfurfsjkdgfsdhgfjsd);
 
-            AddContextMenu(txtKatalogCislo, null, Texts.TextBoxMenu);
-            AddContextMenu(txtRocnik, null, Texts.TextBoxMenu);
-            AddContextMenu(txtEvidCislo, null, Texts.TextBoxMenu);
-            AddContextMenu(txtPoznamka, null, Texts.TextBoxMenu);
+            AddContextMenu(txtKatalogCislo, null, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(txtRocnik, null, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(txtEvidCislo, null, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(txtPoznamka, null, Texts.dgfurfsjkdgfsdhgfjsd);
             // The two AddContextMenu slots are used one at a time: a text box goes in the first
             // with null in the second, a combo box goes in the second with null in the first.
-            AddContextMenu(null, comboLanguage, Texts.TextBoxMenu);
+            AddContextMenu(null, comboLanguage, Texts.dgfurfsjkdgfsdhgfjsd);
 
-            AddContextMenu(null, comboBarvaDialogu, Texts.TextBoxMenu);
-            AddContextMenu(null, comboBarvaButtonu, Texts.TextBoxMenu);
-            AddContextMenu(null, comboBarvaEditu, Texts.TextBoxMenu);
+            AddContextMenu(null, comboBarvaDialogu, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(null, comboBarvaButtonu, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(null, comboBarvaEditu, Texts.dgfurfsjkdgfsdhgfjsd);
             // The old ContextMenu property is cleared so that it does not compete with the
             // ContextMenuStrip assigned at the end.
             listSeznam.ContextMenu = null;
@@ -71,86 +71,86 @@ namespace Zenrilin
             // Every item below is created on every call, including items that never get added.
             // Items that are not added stay out of the strip and do nothing.
             ContextMenuStrip contextMenu = new ContextMenuStrip();
-            ToolStripMenuItem menuItemDelete = new ToolStripMenuItem(Texts.MenuDelete);
+            ToolStripMenuItem menuItemDelete = new ToolStripMenuItem(Texts.sagjdffgjasgdasgdjasg);
             ToolStripMenuItem menuItemEdit = null;
-            // In entryMode 1 the edit item shows the card-editing text. The handler is the same in
+            // In PageNumber 1 the edit item shows the card-editing text. The handler is the same in
             // both cases.
-            if (entryMode == 1)
+            if (PageNumber == 1)
             {
-                menuItemEdit = new ToolStripMenuItem(Texts.MenuEditCard);
+                menuItemEdit = new ToolStripMenuItem(Texts.sdfgurzfsdgjfjdghfdf);
             }
             else
             {
-                menuItemEdit = new ToolStripMenuItem(Texts.MenuEdit);
+                menuItemEdit = new ToolStripMenuItem(Texts.sdfrgetskdhfjsdkfsdf);
             }
-            ToolStripMenuItem menuItemKopiruj = new ToolStripMenuItem(Texts.MenuCopy);
-            ToolStripMenuItem menuItemVloz = new ToolStripMenuItem(Texts.MenuPaste);
-            ToolStripMenuItem menuItemRozmnozit = new ToolStripMenuItem(Texts.MenuDuplicate);
-            ToolStripMenuItem menuItemOvereni = new ToolStripMenuItem(Texts.MenuVerify);
-            ToolStripMenuItem menuItemPrintOvereni = new ToolStripMenuItem(Texts.MenuPrintVerification);
-            ToolStripMenuItem menuItemTisk = new ToolStripMenuItem(Texts.MenuPrint);
-            ToolStripMenuItem menuItemTiskMince = new ToolStripMenuItem(Texts.MenuPrintCoin);
-            ToolStripMenuItem menuItemNahrazkyMince = new ToolStripMenuItem(Texts.MenuCoinReplicas);
-            ToolStripMenuItem menuItemMenuOsa = new ToolStripMenuItem(Texts.MenuAxis);
-            ToolStripMenuItem menuItemDodatekMince = new ToolStripMenuItem(Texts.MenuCoinSupplement);
-            ToolStripMenuItem menuItemPridejOsobu = new ToolStripMenuItem(Texts.MenuAddPerson);
-            ToolStripMenuItem menuItemSablonaCPX = new ToolStripMenuItem(Texts.MenuTemplateCpx);
-            ToolStripMenuItem menuItemSablonaCPY = new ToolStripMenuItem(Texts.MenuTemplateCpy);
-            ToolStripMenuItem menuItemSablonaCPZ = new ToolStripMenuItem(Texts.MenuTemplateCpz);
-            ToolStripMenuItem menuItemSablonaCQA = new ToolStripMenuItem(Texts.MenuTemplateCqa);
-            ToolStripMenuItem menuItemSablonaCQB = new ToolStripMenuItem(Texts.MenuTemplateCqb);
-            ToolStripMenuItem menuItemSablonaCQC = new ToolStripMenuItem(Texts.MenuTemplateCqc);
-            ToolStripMenuItem menuItemSablonaCQD = new ToolStripMenuItem(Texts.MenuTemplateCqd);
-            ToolStripMenuItem menuItemSablonaCQE = new ToolStripMenuItem(Texts.MenuTemplateCqe);
-            ToolStripMenuItem menuItemSablonaCQF = new ToolStripMenuItem(Texts.MenuTemplateCqf);
-            ToolStripMenuItem menuItemSablonaCQG = new ToolStripMenuItem(Texts.MenuTemplateCqg);
-            ToolStripMenuItem menuItemSablonaCQH = new ToolStripMenuItem(Texts.MenuTemplateCqh);
-            ToolStripMenuItem menuItemSablonaCQI = new ToolStripMenuItem(Texts.MenuTemplateCqi);
-            ToolStripMenuItem menuItemSablonaCQJ = new ToolStripMenuItem(Texts.MenuTemplateCqj);
-            ToolStripMenuItem menuItemSablonaCQK = new ToolStripMenuItem(Texts.MenuTemplateCqk);
-            ToolStripMenuItem menuItemSablonaCQL = new ToolStripMenuItem(Texts.MenuTemplateCql);
-            ToolStripMenuItem menuItemSablonaCQM = new ToolStripMenuItem(Texts.MenuTemplateCqm);
-            ToolStripMenuItem menuItemSablonaCQN = new ToolStripMenuItem(Texts.MenuTemplateCqn);
-            ToolStripMenuItem menuItemSablonaCQO = new ToolStripMenuItem(Texts.MenuTemplateCqo);
-            ToolStripMenuItem menuItemSablonaCQP = new ToolStripMenuItem(Texts.MenuTemplateCqp);
-            ToolStripMenuItem menuItemSablonaCQQ = new ToolStripMenuItem(Texts.MenuTemplateCqq);
-            ToolStripMenuItem menuItemSablonaCQR = new ToolStripMenuItem(Texts.MenuTemplateCqr);
-            ToolStripMenuItem menuItemSablonaCQS = new ToolStripMenuItem(Texts.MenuTemplateCqs);
-            ToolStripMenuItem menuItemSablonaCQT = new ToolStripMenuItem(Texts.MenuTemplateCqt);
-            ToolStripMenuItem menuItemSablonaCQU = new ToolStripMenuItem(Texts.MenuTemplateCqu);
-            ToolStripMenuItem menuItemSablonaCQV = new ToolStripMenuItem(Texts.MenuTemplateCqv);
-            ToolStripMenuItem menuItemSablonaCQW = new ToolStripMenuItem(Texts.MenuTemplateCqw);
-            ToolStripMenuItem menuItemSablonaCQX = new ToolStripMenuItem(Texts.MenuTemplateCqx);
-            ToolStripMenuItem menuItemSablonaCQY = new ToolStripMenuItem(Texts.MenuTemplateCqy);
-            ToolStripMenuItem menuItemSablonaCQZ = new ToolStripMenuItem(Texts.MenuTemplateCqz);
-            ToolStripMenuItem menuItemSablonaCRA = new ToolStripMenuItem(Texts.MenuTemplateCra);
-            ToolStripMenuItem menuItemSablonaCRB = new ToolStripMenuItem(Texts.MenuTemplateCrb);
-            ToolStripMenuItem menuItemSablonaCRC = new ToolStripMenuItem(Texts.MenuTemplateCrc);
-            ToolStripMenuItem menuItemSablonaCRD = new ToolStripMenuItem(Texts.MenuTemplateCrd);
-            ToolStripMenuItem menuItemSablonaCRE = new ToolStripMenuItem(Texts.MenuTemplateCre);
-            ToolStripMenuItem menuItemSablonaCRF = new ToolStripMenuItem(Texts.MenuTemplateCrf);
-            ToolStripMenuItem menuItemSablonaCRG = new ToolStripMenuItem(Texts.MenuTemplateCrg);
-            ToolStripMenuItem menuItemSablonaCRH = new ToolStripMenuItem(Texts.MenuTemplateCrh);
-            ToolStripMenuItem menuItemSablonaCRI = new ToolStripMenuItem(Texts.MenuTemplateCri);
-            ToolStripMenuItem menuItemSablonaCRJ = new ToolStripMenuItem(Texts.MenuTemplateCrj);
-            ToolStripMenuItem menuItemSablonaCRK = new ToolStripMenuItem(Texts.MenuTemplateCrk);
-            ToolStripMenuItem menuItemSablonaCRL = new ToolStripMenuItem(Texts.MenuTemplateCrl);
-            ToolStripMenuItem menuItemSablonaCRM = new ToolStripMenuItem(Texts.MenuTemplateCrm);
-            ToolStripMenuItem menuItemSablonaCRN = new ToolStripMenuItem(Texts.MenuTemplateCrn);
-            ToolStripMenuItem menuItemSablonaCRO = new ToolStripMenuItem(Texts.MenuTemplateCro);
-            ToolStripMenuItem menuItemSablonaCRP = new ToolStripMenuItem(Texts.MenuTemplateCrp);
-            ToolStripMenuItem menuItemSablonaCRQ = new ToolStripMenuItem(Texts.MenuTemplateCrq);
-            ToolStripMenuItem menuItemAddUserCard = new ToolStripMenuItem(Texts.MenuAddUserCard);
-            ToolStripMenuItem menuItemEditUserCard = new ToolStripMenuItem(Texts.MenuEditUserCard);
-            ToolStripMenuItem menuItemGenerator = new ToolStripMenuItem(Texts.MenuGenerator);
-            ToolStripMenuItem menuItemGenerator2 = new ToolStripMenuItem(Texts.MenuGenerator2);
-            ToolStripMenuItem menuItemGeneratorEkoUpravlift = new ToolStripMenuItem(Texts.MenuGeneratorEkoUpravlift);
-            ToolStripMenuItem menuItemIndikatorKeMinci = new ToolStripMenuItem(Texts.MenuIndicatorToCoin);
-            ToolStripMenuItem menuItemIndikatorNaKarta = new ToolStripMenuItem(Texts.MenuIndicatorOnCard);
-            ToolStripMenuItem menuItemStatistikyNaKarta = new ToolStripMenuItem(Texts.MenuCardStatistics);
-            ToolStripMenuItem menuItemAktualizaceMince = new ToolStripMenuItem(Texts.MenuCoinUpdate);
-            ToolStripMenuItem menuItemInfoGenerovaniExpedice = new ToolStripMenuItem(Texts.MenuShippingInfo);
-            ToolStripMenuItem menuItemInfoGenerovaniPohledu = new ToolStripMenuItem(Texts.MenuViewInfo);
+            ToolStripMenuItem menuItemKopiruj = new ToolStripMenuItem(Texts.sdfgzfjaskgdashgdajds);
+            ToolStripMenuItem menuItemVloz = new ToolStripMenuItem(Texts.fguzfjasgfhsdgsdfsdf);
+            ToolStripMenuItem menuItemRozmnozit = new ToolStripMenuItem(Texts.dsgfuzrifksdfdhkfjshdj);
+            ToolStripMenuItem menuItemOvereni = new ToolStripMenuItem(Texts.sdjfgzfjasgfsdgjfdsd);
+            ToolStripMenuItem menuItemPrintOvereni = new ToolStripMenuItem(Texts.dsgfrdskhfhsdfhsjdh);
+            ToolStripMenuItem menuItemTisk = new ToolStripMenuItem(Texts.sdahfgruzjsdgfsdhgfsdjf);
+            ToolStripMenuItem menuItemTiskMince = new ToolStripMenuItem(Texts.dsghfuzsjkdfhkskdjsdfsd);
+            ToolStripMenuItem menuItemNahrazkyMince = new ToolStripMenuItem(Texts.dsjfhgkashdgfgfzsjgdsgd);
+            ToolStripMenuItem menuItemMenuOsa = new ToolStripMenuItem(Texts.sdgfuzrfsjkdfsdfhsgdf);
+            ToolStripMenuItem menuItemDodatekMince = new ToolStripMenuItem(Texts.sfgrzfskdjhfsdjhfsjkdf);
+            ToolStripMenuItem menuItemPridejOsobu = new ToolStripMenuItem(Texts.sdafgrzfjsdgfhsdgsfjdf);
+            ToolStripMenuItem menuItemSablonaCPX = new ToolStripMenuItem(Texts.dsfguzrfsjkdfhskdjfhsd);
+            ToolStripMenuItem menuItemSablonaCPY = new ToolStripMenuItem(Texts.dsfguzrfjksdgfhgdsfdfsd);
+            ToolStripMenuItem menuItemSablonaCPZ = new ToolStripMenuItem(Texts.dsfgrfsjdgfhgsdshfsd);
+            ToolStripMenuItem menuItemSablonaCQA = new ToolStripMenuItem(Texts.dsfgrzjsdgfshdgfsdghfsdf);
+            ToolStripMenuItem menuItemSablonaCQB = new ToolStripMenuItem(Texts.dfguzrfsjkdfgsdfsdhjsdgf);
+            ToolStripMenuItem menuItemSablonaCQC = new ToolStripMenuItem(Texts.sdfgerfsdgfdjfsgadfafsd);
+            ToolStripMenuItem menuItemSablonaCQD = new ToolStripMenuItem(Texts.dsghfuziskdgfjhfguzsjg);
+            ToolStripMenuItem menuItemSablonaCQE = new ToolStripMenuItem(Texts.dsfgjsdgfjhdgshfdfsdew);
+            ToolStripMenuItem menuItemSablonaCQF = new ToolStripMenuItem(Texts.dhgfzufjksdfdjkfhsjf);
+            ToolStripMenuItem menuItemSablonaCQG = new ToolStripMenuItem(Texts.sdghferfjsdgfhsdgdfsdfsf);
+            ToolStripMenuItem menuItemSablonaCQH = new ToolStripMenuItem(Texts.fguzerfjgfhsdgfsdfs);
+            ToolStripMenuItem menuItemSablonaCQI = new ToolStripMenuItem(Texts.dfgrzsfjdgfhsdgjdfsdfs);
+            ToolStripMenuItem menuItemSablonaCQJ = new ToolStripMenuItem(Texts.gsdhfegfsjdfgsdfsdhfshd);
+            ToolStripMenuItem menuItemSablonaCQK = new ToolStripMenuItem(Texts.sdghferzsjfgdfsdjgdghfj);
+            ToolStripMenuItem menuItemSablonaCQL = new ToolStripMenuItem(Texts.hsdgfrtezfjsdgfjgsfjdhf);
+            ToolStripMenuItem menuItemSablonaCQM = new ToolStripMenuItem(Texts.fguzrfjsdgfsgdsdjffdsghg);
+            ToolStripMenuItem menuItemSablonaCQN = new ToolStripMenuItem(Texts.sfgjgasgfhdgfshdds);
+            ToolStripMenuItem menuItemSablonaCQO = new ToolStripMenuItem(Texts.shadgfuzfjsdgfhjsdgs);
+            ToolStripMenuItem menuItemSablonaCQP = new ToolStripMenuItem(Texts.dsgfuzrfkjdjhdhsdjs);
+            ToolStripMenuItem menuItemSablonaCQQ = new ToolStripMenuItem(Texts.dfgzefjsgdhsdgshgfsdf);
+            ToolStripMenuItem menuItemSablonaCQR = new ToolStripMenuItem(Texts.sdjkfhdjhfsjkdhjksfhd);
+            ToolStripMenuItem menuItemSablonaCQS = new ToolStripMenuItem(Texts.dsgfuzrfkdjsdjkfhsd);
+            ToolStripMenuItem menuItemSablonaCQT = new ToolStripMenuItem(Texts.dghfruifkdjhsjdhjfs);
+            ToolStripMenuItem menuItemSablonaCQU = new ToolStripMenuItem(Texts.dsghfzsjkdjfdsfd);
+            ToolStripMenuItem menuItemSablonaCQV = new ToolStripMenuItem(Texts.sdfgruikfsdhjfhdsdj);
+            ToolStripMenuItem menuItemSablonaCQW = new ToolStripMenuItem(Texts.jkhgfeuiusdkhfjkdjks);
+            ToolStripMenuItem menuItemSablonaCQX = new ToolStripMenuItem(Texts.gfuzfsjkdfgjgdgfshd);
+            ToolStripMenuItem menuItemSablonaCQY = new ToolStripMenuItem(Texts.sfgzrufkshdfjdhfsdd);
+            ToolStripMenuItem menuItemSablonaCQZ = new ToolStripMenuItem(Texts.djfhgrzfskfdhdjhfsd);
+            ToolStripMenuItem menuItemSablonaCRA = new ToolStripMenuItem(Texts.jhfgrfskdhfjsdhsfjkdhf);
+            ToolStripMenuItem menuItemSablonaCRB = new ToolStripMenuItem(Texts.hjasgfuzeaksjdasasd);
+            ToolStripMenuItem menuItemSablonaCRC = new ToolStripMenuItem(Texts.dsfhgufhskdfjhdsdf);
+            ToolStripMenuItem menuItemSablonaCRD = new ToolStripMenuItem(Texts.dshgfuzfksjdhfsjdhfksjd);
+            ToolStripMenuItem menuItemSablonaCRE = new ToolStripMenuItem(Texts.dsghfuzsfjkdgjhdsgfjsd);
+            ToolStripMenuItem menuItemSablonaCRF = new ToolStripMenuItem(Texts.dshfgurfksdhfjdhfsdd);
+            ToolStripMenuItem menuItemSablonaCRG = new ToolStripMenuItem(Texts.sdgfzeufskjdfjksdhf);
+            ToolStripMenuItem menuItemSablonaCRH = new ToolStripMenuItem(Texts.hgsdfuzksjhjkdhsdh);
+            ToolStripMenuItem menuItemSablonaCRI = new ToolStripMenuItem(Texts.sdghfurfksdhjsdhkjfs);
+            ToolStripMenuItem menuItemSablonaCRJ = new ToolStripMenuItem(Texts.dfguzrksjdfjhdjkfhs);
+            ToolStripMenuItem menuItemSablonaCRK = new ToolStripMenuItem(Texts.dsgfierukfsdfjdsfsf);
+            ToolStripMenuItem menuItemSablonaCRL = new ToolStripMenuItem(Texts.sdfgerzfskdjhfjdhsfjd);
+            ToolStripMenuItem menuItemSablonaCRM = new ToolStripMenuItem(Texts.dsfgzskhdfjdhfsjkdhfs);
+            ToolStripMenuItem menuItemSablonaCRN = new ToolStripMenuItem(Texts.dhsfgufkjsdhfjkdhjksd);
+            ToolStripMenuItem menuItemSablonaCRO = new ToolStripMenuItem(Texts.dsghfuzrfksdfhsdfd);
+            ToolStripMenuItem menuItemSablonaCRP = new ToolStripMenuItem(Texts.dsvbdfsjgsdgfsdffsdhd);
+            ToolStripMenuItem menuItemSablonaCRQ = new ToolStripMenuItem(Texts.hsdgfrfsjkdfhsdgsjdfhsd);
+            ToolStripMenuItem menuItemAddUserCard = new ToolStripMenuItem(Texts.dhjsdkjdfhsjkdhfjksd);
+            ToolStripMenuItem menuItemEditUserCard = new ToolStripMenuItem(Texts.fgerzfksdfhksdjhfsdj);
+            ToolStripMenuItem menuItemGenerator = new ToolStripMenuItem(Texts.dfgrgfjksdhfjksdhkfsd);
+            ToolStripMenuItem menuItemGenerator2 = new ToolStripMenuItem(Texts.sdghferufkdsfhkdjfs);
+            ToolStripMenuItem menuItemGeneratorEkoUpravlift = new ToolStripMenuItem(Texts.jhfgrzskdhfjdhfjsdf);
+            ToolStripMenuItem menuItemIndikatorKeMinci = new ToolStripMenuItem(Texts.dsgfuzfgjsdfsdghhd);
+            ToolStripMenuItem menuItemIndikatorNaKarta = new ToolStripMenuItem(Texts.dgfuzerfsdfgsdgfshd);
+            ToolStripMenuItem menuItemStatistikyNaKarta = new ToolStripMenuItem(Texts.sdgfzfgsjdgfdgfhsdg);
+            ToolStripMenuItem menuItemAktualizaceMince = new ToolStripMenuItem(Texts.dshfguzrfjdsfsdhgfjsd);
+            ToolStripMenuItem menuItemInfoGenerovaniExpedice = new ToolStripMenuItem(Texts.dsfheruifgksdhfjdfdfs);
+            ToolStripMenuItem menuItemInfoGenerovaniPohledu = new ToolStripMenuItem(Texts.dfgrzfsdjkfdjfsdkfhsd);
 
             // The image list must have at least 64 entries, because index 63 is used below. Most
             // entries share image 61. Delete uses 62, adding a user card uses 63, and the last
@@ -541,8 +541,8 @@ namespace Zenrilin
             }
 
             // Universal cards, including the entries from the settings file, are offered only when
-            // isLimitShown is false.
-            if (!isLimitShown)
+            // UseFormattedCodes is false.
+            if (!UseFormattedCodes)
             {
 
                 if (chkUniverzalniKarty.Visible)
@@ -580,7 +580,7 @@ namespace Zenrilin
 
                                 // A new item is created for each line. Two lines with the same
                                 // name give two entries with identical text.
-                                ToolStripMenuItem menuItemSablonaCUArbitrary = new ToolStripMenuItem(Texts.UniversalCardPrefix + " " + lineArray[1].ToString());
+                                ToolStripMenuItem menuItemSablonaCUArbitrary = new ToolStripMenuItem(Texts.dfgdfvhwegfjgfrerzdf + " " + lineArray[1].ToString());
                                 menuItemSablonaCUArbitrary.Image = smallImageList.Images[61];
                                 // All template entries share one handler with CRP, and the sender
                                 // is the only thing that tells them apart.

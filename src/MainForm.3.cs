@@ -15,12 +15,12 @@ namespace Zenrilin
         {
             comboSoubor.ContextMenuStrip = null;
             ContextMenuStrip fileMenu = new ContextMenuStrip();
-            ToolStripMenuItem addFileItem = new ToolStripMenuItem(Texts.AddFileText);
-            ToolStripMenuItem removeFileItem = new ToolStripMenuItem(Texts.RemoveFileText);
+            ToolStripMenuItem addFileItem = new ToolStripMenuItem(Texts.sdfgrzfksdhfjksdfhsjkd);
+            ToolStripMenuItem removeFileItem = new ToolStripMenuItem(Texts.djkghgklsdflksdgge);
             addFileItem.Image = smallImageList.Images[61];
             removeFileItem.Image = smallImageList.Images[63];
             addFileItem.Click += OnAddFileClick;
-            removeFileItem.Click += OnUnsupportedClicked;
+            removeFileItem.Click += OnClearSelectionClicked;
             fileMenu.Items.Add(addFileItem);
             comboSoubor.ContextMenuStrip = fileMenu;
         }
@@ -32,8 +32,8 @@ namespace Zenrilin
         {
             comboKatalog.ContextMenuStrip = null;
             ContextMenuStrip catalogMenu = new ContextMenuStrip();
-            ToolStripMenuItem addCatalogItem = new ToolStripMenuItem(Texts.AddCatalogText);
-            ToolStripMenuItem clearCatalogItem = new ToolStripMenuItem(Texts.ClearCatalogText);
+            ToolStripMenuItem addCatalogItem = new ToolStripMenuItem(Texts.sdgfzsjdgfhsdgssdfd);
+            ToolStripMenuItem clearCatalogItem = new ToolStripMenuItem(Texts.dhgferfkhsdfjhdfsfe);
             addCatalogItem.Image = smallImageList.Images[61];
             clearCatalogItem.Image = smallImageList.Images[63];
             addCatalogItem.Click += OnAddCatalogClick;
@@ -51,11 +51,11 @@ namespace Zenrilin
         {
             comboKapitola.ContextMenuStrip = null;
             ContextMenuStrip chapterMenu = new ContextMenuStrip();
-            ToolStripMenuItem addChapterItem = new ToolStripMenuItem(Texts.AddChapterText);
-            ToolStripMenuItem removeChapterItem = new ToolStripMenuItem(Texts.RemoveChapterText);
-            ToolStripMenuItem deleteChapterItem = new ToolStripMenuItem(Texts.DeleteChapterText);
-            ToolStripMenuItem trashItem = new ToolStripMenuItem(Texts.TrashText);
-            ToolStripMenuItem catalogBrowserItem = new ToolStripMenuItem(Texts.CatalogBrowserText);
+            ToolStripMenuItem addChapterItem = new ToolStripMenuItem(Texts.dsfgrfsjdgfdghfdsfsd);
+            ToolStripMenuItem removeChapterItem = new ToolStripMenuItem(Texts.jsdgfuzkjsdfhjdfsd);
+            ToolStripMenuItem deleteChapterItem = new ToolStripMenuItem(Texts.dfguzesgjfdgjfgsdjgfs);
+            ToolStripMenuItem trashItem = new ToolStripMenuItem(Texts.gfuzerskdfshdkfsdf);
+            ToolStripMenuItem catalogBrowserItem = new ToolStripMenuItem(Texts.sadfetzfgjasdhsdgjdfhsg);
 
             addChapterItem.Image = smallImageList.Images[61];
             removeChapterItem.Image = smallImageList.Images[63];
@@ -150,7 +150,7 @@ namespace Zenrilin
         /// </summary>
         private void ConfirmRemoveChapter(object sender, EventArgs e)
         {
-            if (MessageBox.Show(Texts.ConfirmRemoveChapterText, Texts.RemoveChapterText, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            if (MessageBox.Show(Texts.dsfgfsjkdfjksfksdf, Texts.jsdgfuzkjsdfhjdfsd, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 RemoveChapterEntries();
                 comboKapitola.Text = string.Empty;
@@ -166,7 +166,7 @@ namespace Zenrilin
         /// </summary>
         private void DeleteChapterFiles(object sender, EventArgs e)
         {
-            if (MessageBox.Show(Texts.ConfirmDeleteChapterText, Texts.DeleteChapterText, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            if (MessageBox.Show(Texts.djcfgsjkdfgsdjfgsj, Texts.dfguzesgjfdgjfgsdjgfs, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 // The move only runs when no trashed copy with the same key exists yet; otherwise
                 // the user is told the chapter is already in the trash and nothing is touched, not
@@ -210,7 +210,7 @@ namespace Zenrilin
                     FillComboBox(comboKapitola);
                     return;
                 }
-                MessageBox.Show(string.Format(Texts.AlreadyInTrashText, comboSoubor.Text + comboKatalog.Text + comboKapitola.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(string.Format(Texts.dsfguirhksdfhfksjdhf, comboSoubor.Text + comboKatalog.Text + comboKapitola.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -259,7 +259,7 @@ namespace Zenrilin
 
                 foreach (CatalogItem item in entries)
                 {
-                    if (item.Id == itemId)
+                    if (item.Position == itemId)
                     {
                         matchingItems.Add(item);
                     }
@@ -298,7 +298,7 @@ namespace Zenrilin
 
                 foreach (CatalogItem item in entries)
                 {
-                    if (item.Id == itemId)
+                    if (item.Position == itemId)
                     {
                         matchingItems.Add(item);
                     }
@@ -337,13 +337,13 @@ namespace Zenrilin
 
                 foreach (CatalogItem item in entries)
                 {
-                    if (item.Id == itemId)
+                    if (item.Position == itemId)
                     {
                         matchingItems.Add(item);
                     }
                 }
             }
-            ItemFilterDialog itemFilterDialog = new ItemFilterDialog(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
+            PhotoViewerForm itemFilterDialog = new PhotoViewerForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
             itemFilterDialog.ShowDialog();
         }
 
@@ -376,13 +376,13 @@ namespace Zenrilin
 
                 foreach (CatalogItem item in entries)
                 {
-                    if (item.Id == itemId)
+                    if (item.Position == itemId)
                     {
                         matchingItems.Add(item);
                     }
                 }
             }
-            ItemPreviewDialog itemPreviewDialog = new ItemPreviewDialog(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
+            PhotoViewerForm itemPreviewDialog = new PhotoViewerForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
             itemPreviewDialog.ShowDialog();
         }
 
@@ -415,7 +415,7 @@ namespace Zenrilin
 
                 foreach (CatalogItem item in entries)
                 {
-                    if (item.Id == itemId)
+                    if (item.Position == itemId)
                     {
                         matchingItems.Add(item);
                     }
@@ -440,7 +440,7 @@ namespace Zenrilin
             // at 49 lines one more is still allowed.
             if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.DemoLimitText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             SelectEntry();
@@ -449,13 +449,13 @@ namespace Zenrilin
                 // The menu item text, with the add prefix and its trailing space removed, is
                 // passed as the entry type. For example, a prefix of "Add" and an item text of
                 // "Add Stamp" give "Stamp".
-                QuickEntryForm quickEntryForm = new QuickEntryForm(AppFolder, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, sender.ToString().Replace(Texts.AddPrefixText + " ", ""), ShowImages);
+                QuickEntryForm quickEntryForm = new QuickEntryForm(AppFolder, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, sender.ToString().Replace(Texts.dfgdfvhwegfjgfrerzdf + " ", ""), ShowImages);
                 quickEntryForm.ShowDialog();
                 UseFormattedCodes = quickEntryForm.UseFormattedCodes;
             }
             else
             {
-                UniversalCardForm universalCardForm = new UniversalCardForm(AppFolder, 0, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, sender.ToString().Replace(Texts.AddPrefixText + " ", ""), IsExporting);
+                UniversalCardForm universalCardForm = new UniversalCardForm(AppFolder, 0, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, sender.ToString().Replace(Texts.dfgdfvhwegfjgfrerzdf + " ", ""), IsExporting);
                 // Cancelling the card form skips both the refresh and the read-back of
                 // UseFormattedCodes. The quick entry path has no such check and always refreshes.
                 if (universalCardForm.ShowDialog() == DialogResult.Cancel)
@@ -467,7 +467,7 @@ namespace Zenrilin
             RefreshList();
             // Only the item whose text equals ListMenuTriggerText rebuilds the list context menu
             // after the entry is added.
-            if (sender.ToString() == Texts.ListMenuTriggerText)
+            if (sender.ToString() == Texts.dsvbdfsjgsdgfsdffsdhd)
             {
                 BuildListContextMenu();
             }
@@ -485,7 +485,7 @@ namespace Zenrilin
             }
             if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.DemoLimitText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             SelectEntry();
@@ -518,7 +518,7 @@ namespace Zenrilin
             }
             if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.DemoLimitText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             SelectEntry();
@@ -551,7 +551,7 @@ namespace Zenrilin
             }
             if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.DemoLimitText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             SelectEntry();
@@ -584,7 +584,7 @@ namespace Zenrilin
             }
             if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.DemoLimitText, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             SelectEntry();

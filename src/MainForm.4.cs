@@ -21,7 +21,7 @@ namespace Zenrilin
 			{
 				// The message box has an empty caption and only an OK button. Returning afterwards
 				// leaves the selection and the list unchanged.
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -79,7 +79,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -118,7 +118,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -156,7 +156,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -194,7 +194,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -248,7 +248,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -286,7 +286,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -324,7 +324,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -362,7 +362,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -400,7 +400,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -438,7 +438,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -476,7 +476,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -519,7 +519,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}
@@ -568,7 +568,7 @@ namespace Zenrilin
 			// prekroceni zkusebni doby
 			if (this.UseFormattedCodes && this.CountCatalogLines() > 49)
 			{
-				MessageBox.Show(this.Texts.TrialLimitMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show(this.Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				
 				return;
 			}

@@ -14,10 +14,10 @@ namespace Zenrilin {
 			if (!ValidateSearchInputs()) {
 				return;
 			}
-			// The limit applies only while isLimitShown is set. More than 49 lines, meaning 50 or
+			// The limit applies only while UseFormattedCodes is set. More than 49 lines, meaning 50 or
 			// more, blocks the add before any form opens.
-			if (isLimitShown && CountCatalogLines() > 49) {
-				MessageBox.Show(Texts.LimitReachedMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			if (UseFormattedCodes && CountCatalogLines() > 49) {
+				MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 
@@ -34,14 +34,14 @@ namespace Zenrilin {
 					ButtonColor, 
 					BackgroundColor, 
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					string.Empty,
 					ShowImages);
 
 				stoKnihFrm.ShowDialog();
 				// The quick form's result is not checked, so the flag is copied back and the list
 				// is refreshed even when that form was closed without saving.
-				isLimitShown = stoKnihFrm.UseFormattedCodes;
+				UseFormattedCodes = stoKnihFrm.UseFormattedCodes;
 			} else {
 				RecordEditForm stoNahleduFrm = new RecordEditForm(AppFolder, 
 					0,
@@ -53,16 +53,16 @@ namespace Zenrilin {
 					BackgroundColor,
 					ButtonColor, 
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					ShowImages,
 					
 					IsExporting);
 
-				// Cancel leaves both isLimitShown and the list unchanged.
+				// Cancel leaves both UseFormattedCodes and the list unchanged.
 				if (stoNahleduFrm.ShowDialog() == DialogResult.Cancel) {
 					return;
 				}
-				isLimitShown = stoNahleduFrm.UseFormattedCodes;
+				UseFormattedCodes = stoNahleduFrm.UseFormattedCodes;
 			}
 			// The list is reloaded so that a record the dialog saved shows up.
 			RefreshList();
@@ -73,8 +73,8 @@ namespace Zenrilin {
 			if (!ValidateSearchInputs()) {
 				return;
 			}
-			if (isLimitShown && CountCatalogLines() > 49) {
-				MessageBox.Show(Texts.LimitReachedMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			if (UseFormattedCodes && CountCatalogLines() > 49) {
+				MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 
@@ -91,12 +91,12 @@ namespace Zenrilin {
 					ButtonColor, 
 					BackgroundColor, 
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					string.Empty,
 					ShowImages);
 
 				stoKnihFrm.ShowDialog();
-				isLimitShown = stoKnihFrm.UseFormattedCodes;
+				UseFormattedCodes = stoKnihFrm.UseFormattedCodes;
 			} else {
 				DecorationForm stoNahleduFrm = new DecorationForm(AppFolder,
 					0,
@@ -108,7 +108,7 @@ namespace Zenrilin {
 					BackgroundColor,
 					ButtonColor,
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					ShowImages,
 					
 					IsExporting);
@@ -116,7 +116,7 @@ namespace Zenrilin {
 				if (stoNahleduFrm.ShowDialog() == DialogResult.Cancel) {
 					return;
 				}
-				isLimitShown = stoNahleduFrm.UseFormattedCodes;
+				UseFormattedCodes = stoNahleduFrm.UseFormattedCodes;
 			}
 			RefreshList();
 		}
@@ -130,13 +130,13 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.MarkVojToCivQuestion, Texts.MarkVojToCivTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.sdgfuzrfkjsdfhdjkfshd, Texts.fusjdfgsdjgfshdgsfsdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (ModelsCategory == seZaznam.Category) {
 						// The catalog key is FileName, CatalogName and ChapterName joined
 						// together. This key must match how catalog files under Katalogy are
 						// named.
-						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number, ModelsCategory, CivilianModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number);		
+						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, ModelsCategory, CivilianModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
 					}
 				}
 				RefreshList();
@@ -148,10 +148,10 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.MarkCivToVojQuestion, Texts.MarkCivToVojTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.sdhgfzfjksdgfhdgjfs, Texts.dsfhjfhdksdhfjsdhfgze, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (CivilianModelsCategory == seZaznam.Category) {
-						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number, CivilianModelsCategory, ModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number);		
+						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, CivilianModelsCategory, ModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
 					}
 				}
 				RefreshList();
@@ -168,9 +168,9 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.ResetAllQuestion, Texts.ResetAllTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.sgfuzdajsdjahgdsa, Texts.dhjsdkjdfhsjkdhfjksd, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
-					WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number, DeletedCategory, DeletedCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number);		
+					WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, DeletedCategory, DeletedCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
 				}
 				RefreshList();
 			}
@@ -185,10 +185,10 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.MarkMinToPamOnlyQuestion, Texts.MarkMinToPamOnlyTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.adfgrfuishkdfjsdkhfjksd, Texts.dfsrsdjfhhjfgjshdgfjesf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (CoinsCategory == seZaznam.Category) {
-						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number, CoinsCategory, CoinsMemoryType, true), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number);						
+						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, CoinsCategory, CoinsMemoryType, true), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);						
 					}
 				}
 				RefreshList();
@@ -200,10 +200,10 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.MarkMinToPamQuestion, Texts.MarkMinToPamTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.dsfgruiufskdhfjsdfksd, Texts.dfsrgfuzsjdfskdfddgfss, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (CoinsCategory == seZaznam.Category) {
-						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number, CoinsCategory, CoinsMemoryType, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number);		
+						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, CoinsCategory, CoinsMemoryType, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
 					}
 				}
 				RefreshList();
@@ -215,10 +215,10 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.MarkBanToModQuestion, Texts.MarkBanToModTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.dsgfzskdhfjkdfsdfs, Texts.sdhfkjsdhjfhdgfssd, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (BanknotesCategory == seZaznam.Category) {
-						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number, BanknotesCategory, ModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.Number);		
+						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, BanknotesCategory, ModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
 					}
 				}
 				RefreshList();
@@ -385,8 +385,8 @@ namespace Zenrilin {
 			if (!ValidateSearchInputs()) {
 				return;
 			}
-			if (isLimitShown && CountCatalogLines() > 49) {
-				MessageBox.Show(Texts.LimitReachedMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			if (UseFormattedCodes && CountCatalogLines() > 49) {
+				MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 
@@ -403,12 +403,12 @@ namespace Zenrilin {
 					ButtonColor, 
 					BackgroundColor, 
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					string.Empty,
 					ShowImages);
 
 				stoKnihFrm.ShowDialog();
-				isLimitShown = stoKnihFrm.UseFormattedCodes;
+				UseFormattedCodes = stoKnihFrm.UseFormattedCodes;
 			} else {
 				MedievalCoinForm stoNahleduFrm = new MedievalCoinForm(AppFolder, 
 					0,
@@ -420,7 +420,7 @@ namespace Zenrilin {
 					BackgroundColor,
 					ButtonColor, 
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					ShowImages,
 					
 					IsExporting);
@@ -428,7 +428,7 @@ namespace Zenrilin {
 				if (stoNahleduFrm.ShowDialog() == DialogResult.Cancel) {
 					return;
 				}
-				isLimitShown = stoNahleduFrm.UseFormattedCodes;
+				UseFormattedCodes = stoNahleduFrm.UseFormattedCodes;
 			}
 			RefreshList();
 		}
@@ -438,8 +438,8 @@ namespace Zenrilin {
 			if (!ValidateSearchInputs()) {
 				return;
 			}
-			if (isLimitShown && CountCatalogLines() > 49) {
-				MessageBox.Show(Texts.LimitReachedMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			if (UseFormattedCodes && CountCatalogLines() > 49) {
+				MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 
@@ -456,12 +456,12 @@ namespace Zenrilin {
 					ButtonColor, 
 					BackgroundColor, 
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					string.Empty,
 					ShowImages);
 
 				stoKnihFrm.ShowDialog();
-				isLimitShown = stoKnihFrm.UseFormattedCodes;
+				UseFormattedCodes = stoKnihFrm.UseFormattedCodes;
 			} else {
 				CoinDetailForm stoNahleduFrm = new CoinDetailForm(AppFolder, 
 					0,
@@ -473,7 +473,7 @@ namespace Zenrilin {
 					BackgroundColor,
 					ButtonColor, 
 					TextBoxColor, 
-					isLimitShown, 
+					UseFormattedCodes, 
 					ShowImages,
 					
 					IsExporting);
@@ -481,7 +481,7 @@ namespace Zenrilin {
 				if (stoNahleduFrm.ShowDialog() == DialogResult.Cancel) {
 					return;
 				}
-				isLimitShown = stoNahleduFrm.UseFormattedCodes;
+				UseFormattedCodes = stoNahleduFrm.UseFormattedCodes;
 			}
 			RefreshList();
 		}

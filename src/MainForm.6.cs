@@ -17,14 +17,14 @@ namespace Zenrilin
             {
                 if (string.IsNullOrEmpty(comboSoubor.Text))
                 {
-                    MessageBox.Show(Texts.SelectFileWarning, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     comboSoubor.Focus();
                     return;
                 }
 
                 if (string.IsNullOrEmpty(comboKatalog.Text))
                 {
-                    MessageBox.Show(Texts.SelectCatalogWarning, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts.fgrfsjdgfhsdgfdsfgsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     comboKatalog.Focus();
                     return;
                 }

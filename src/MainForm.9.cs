@@ -8,7 +8,7 @@ namespace Zenrilin {
         private void EditSelectedEntry() {
             int selectedIndex = listSeznam.SelectedIndex;
             if (selectedIndex < 0) {
-                System.Windows.Forms.MessageBox.Show(Texts.NoSelectionMessage, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts.sadgfrfsjdgfhsdgdfdsff, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             string seznamDekodovano = string.Empty;
@@ -39,15 +39,15 @@ namespace Zenrilin {
             // branch below is taken, and the method falls through to the refresh with nothing
             // edited.
             foreach (CatalogItem protokol in entries) {
-                if (idZaznam == protokol.Id) {
+                if (idZaznam == protokol.Position) {
                     dialogTyp = protokol.Category;
-                    vniKey = protokol.FirstKey;
-                    vysledekKey = protokol.SecondKey;
-                    postihKey = protokol.ThirdKey;
+                    vniKey = protokol.FileName;
+                    vysledekKey = protokol.CatalogName;
+                    postihKey = protokol.ChapterName;
                     // ukol carries the entry's Number, which every dialog receives as its second
                     // argument; it stays 0 when no entry matches, but in that case no dialog is
                     // opened.
-                    ukol = protokol.Number;
+                    ukol = protokol.ItemNumber;
                 }
             }
             // The category string alone picks the dialog type. Several categories share one dialog
@@ -199,8 +199,8 @@ namespace Zenrilin {
                     return;
                 }
                 UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == HolidayStampBCategory) {
-                ItemDetailForm2 dialog = new ItemDetailForm2(AppFolder, ukol, Texts, HolidayStampBCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
+            } else if (dialogTyp == TouristBadgeType) {
+                ItemDetailForm2 dialog = new ItemDetailForm2(AppFolder, ukol, Texts, TouristBadgeType, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }

@@ -20,14 +20,14 @@ namespace Zenrilin
             // counting catalogue lines or showing the limit message.
             if (!ValidateSearchInputs())
                 return;
-            // The cap only applies while isLimitShown is set. More than 49 means a catalogue of 50
+            // The cap only applies while UseFormattedCodes is set. More than 49 means a catalogue of 50
             // lines or more is refused, so one at 49 still accepts an entry and reaches 50.
-            if(isLimitShown && CountCatalogLines() > 49)
+            if(UseFormattedCodes && CountCatalogLines() > 49)
 
             {
                 // The message box is informational, with an empty caption. Returning right after
                 // it means no form opens and the list is not refreshed.
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -35,9 +35,9 @@ namespace Zenrilin
             // the selection untouched.
             SelectEntry();
 
-            // entryMode 1 picks SubscriberCategory and the purchase form. Any other value falls to
+            // PageNumber 1 picks SubscriberCategory and the purchase form. Any other value falls to
             // Subscriber2Category and the customer form.
-            if (entryMode == 1)
+            if (PageNumber == 1)
             {
                 // The quick-entry box overrides the per-category form. Every quick-entry call
                 // passes an empty string and the colours in button, background, text-box order.
@@ -48,23 +48,23 @@ namespace Zenrilin
                     QuickEntryForm quickForm = new QuickEntryForm(
                         AppFolder, Texts, SubscriberCategory,
                         comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                        ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                        ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                     quickForm.ShowDialog();
                     // The quick-entry form hands back the flag and it replaces the one passed in.
                     // Its dialog result is not checked, so closing it still updates the flag and
                     // refreshes the list.
-                    isLimitShown = quickForm.UseFormattedCodes;
+                    UseFormattedCodes = quickForm.UseFormattedCodes;
                 }
                 else
                 {
                     CustomerPurchaseForm purchaseForm = new CustomerPurchaseForm(
                         AppFolder, 0, Texts, SubscriberCategory,
                         comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                        BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                        BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                     // A cancelled purchase form returns before the flag is copied back and before
-                    // the refresh, so isLimitShown and the list stay as they were.
+                    // the refresh, so UseFormattedCodes and the list stay as they were.
                     if(purchaseForm.ShowDialog() == DialogResult.Cancel) return;
-                    isLimitShown = purchaseForm.UseFormattedCodes;
+                    UseFormattedCodes = purchaseForm.UseFormattedCodes;
                 }
             }
             else
@@ -76,18 +76,18 @@ namespace Zenrilin
                     QuickEntryForm quickForm = new QuickEntryForm(
                         AppFolder, Texts, Subscriber2Category,
                         comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                        ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                        ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                     quickForm.ShowDialog();
-                    isLimitShown = quickForm.UseFormattedCodes;
+                    UseFormattedCodes = quickForm.UseFormattedCodes;
                 }
                 else
                 {
                     CustomerForm customerForm = new CustomerForm(
                         AppFolder, 0, Texts, Subscriber2Category,
                         comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                        BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                        BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                     if (customerForm.ShowDialog() == DialogResult.Cancel) return;
-                    isLimitShown = customerForm.UseFormattedCodes;
+                    UseFormattedCodes = customerForm.UseFormattedCodes;
                 }
             }
             // Reached after a quick entry, or after a full form that was not cancelled. The flag
@@ -103,10 +103,10 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if(isLimitShown && CountCatalogLines() > 49)
+            if(UseFormattedCodes && CountCatalogLines() > 49)
 
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -117,9 +117,9 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, CoinsCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
@@ -128,10 +128,10 @@ namespace Zenrilin
                 CoinForm editForm = new CoinForm(
                     AppFolder, 0, Texts, CoinsCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, collectionFlagJ, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, collectionFlagJ, ShowImages, IsExporting);
                 // Cancel skips both the flag update and RefreshList.
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -143,10 +143,10 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
 
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -157,18 +157,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, CoinsMemoryType,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 CoinEditForm editForm = new CoinEditForm(
                     AppFolder, 0, Texts, CoinsMemoryType,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, collectionFlagJ, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, collectionFlagJ, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -193,9 +193,9 @@ namespace Zenrilin
                 return;
             // This cap check repeats the one in every handler, so entering through a shared helper
             // is still refused at 50 lines or more.
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -206,18 +206,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 CoinDetailForm2 editForm = new CoinDetailForm2(
                     AppFolder, 0, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -230,9 +230,9 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -241,10 +241,10 @@ namespace Zenrilin
             CoinCatalogForm catalogForm = new CoinCatalogForm(
                 AppFolder, 0, Texts, CoinsChapterCategory,
                 comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, collectionFlagJ, ShowImages, IsExporting);
+                BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, collectionFlagJ, ShowImages, IsExporting);
             // Only a non-Cancel result copies the flag back and refreshes the list.
             if(catalogForm.ShowDialog() == DialogResult.Cancel) return;
-            isLimitShown = catalogForm.UseFormattedCodes;
+            UseFormattedCodes = catalogForm.UseFormattedCodes;
             RefreshList();
         }
 
@@ -277,9 +277,9 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -290,18 +290,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 MedalEditForm editForm = new MedalEditForm(
                     AppFolder, 0, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -320,9 +320,9 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -333,18 +333,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, BanknotesCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 BanknoteForm editForm = new BanknoteForm(
                     AppFolder, 0, Texts, BanknotesCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -357,9 +357,9 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -370,18 +370,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, TrainsCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 CatalogItemForm editForm = new CatalogItemForm(
                     AppFolder, 0, Texts, TrainsCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -409,9 +409,9 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -422,18 +422,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 ItemEditForm editForm = new ItemEditForm(
                     AppFolder, 0, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -467,9 +467,9 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -480,18 +480,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 CommemorativeTokenForm editForm = new CommemorativeTokenForm(
                     AppFolder, 0, Texts, category,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -504,9 +504,9 @@ namespace Zenrilin
         {
             if (!ValidateSearchInputs())
                 return;
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty, MessageBoxButtons.OK,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK,
                                   MessageBoxIcon.Information);
                 return;
             }
@@ -517,18 +517,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, DogStampCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 DogTagForm editForm = new DogTagForm(
                     AppFolder, 0, Texts, DogStampCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if(editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
             RefreshList();
         }
@@ -544,9 +544,9 @@ namespace Zenrilin
                 return;
             }
 
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
                 return;
@@ -559,18 +559,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, CommemorativesCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 DecorationForm editForm = new DecorationForm(
                     AppFolder, 0, Texts, CommemorativesCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if (editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
 
             RefreshList();
@@ -587,9 +587,9 @@ namespace Zenrilin
                 return;
             }
 
-            if (isLimitShown && CountCatalogLines() > 49)
+            if (UseFormattedCodes && CountCatalogLines() > 49)
             {
-                MessageBox.Show(Texts.EntryLimitMessage, string.Empty,
+                MessageBox.Show(Texts.fdghtuighskhgkrtjgre, string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
                 return;
@@ -602,18 +602,18 @@ namespace Zenrilin
                 QuickEntryForm quickForm = new QuickEntryForm(
                     AppFolder, Texts, CommemorativesBCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    ButtonColor, BackgroundColor, TextBoxColor, isLimitShown, string.Empty, ShowImages);
+                    ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, string.Empty, ShowImages);
                 quickForm.ShowDialog();
-                isLimitShown = quickForm.UseFormattedCodes;
+                UseFormattedCodes = quickForm.UseFormattedCodes;
             }
             else
             {
                 MedalDetailForm editForm = new MedalDetailForm(
                     AppFolder, 0, Texts, CommemorativesBCategory,
                     comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
-                    BackgroundColor, ButtonColor, TextBoxColor, isLimitShown, ShowImages, IsExporting);
+                    BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if (editForm.ShowDialog() == DialogResult.Cancel) return;
-                isLimitShown = editForm.UseFormattedCodes;
+                UseFormattedCodes = editForm.UseFormattedCodes;
             }
 
             RefreshList();

@@ -197,15 +197,15 @@ namespace Zenrilin
             // combos.
             if (level == 1 || level == 2 || level == 3)
             {
-                ShowComboBoxError(comboSoubor, Texts.dsgfrzfskdfhsdkjfhsd, TextErrorProvider, ComboMinWidth);
+                ShowComboBoxError(comboSoubor, Texts.dsgfrzfskdfhsdkjfhsd, TextErrorProvider, ComboMinWidth, null);
             }
             if (level == 2 || level == 3)
             {
-                ShowComboBoxError(comboKatalog, Texts.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, ComboMaxWidth);
+                ShowComboBoxError(comboKatalog, Texts.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, ComboMaxWidth, null);
             }
             if (level == 3)
             {
-                ShowComboBoxError(comboKapitola, Texts.dsgfrzfskdfhsdkjfhsd, DateErrorProvider, ComboDefaultWidth);
+                ShowComboBoxError(comboKapitola, Texts.dsgfrzfskdfhsdkjfhsd, DateErrorProvider, ComboDefaultWidth, null);
             }
         }
         /// <summary>

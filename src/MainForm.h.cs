@@ -27,7 +27,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -105,7 +105,7 @@ namespace Zenrilin
             Object sender,
             EventArgs e)
         {
-            InsertPage(OtherStampCategory);
+            InsertPage(TouristBadgeType);
         }
 
         private void
@@ -122,7 +122,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -197,7 +197,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -272,7 +272,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -347,7 +347,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -442,7 +442,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -538,7 +538,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -615,7 +615,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -694,7 +694,7 @@ namespace Zenrilin
             CountCatalogLines() > 49)
             {
                 MessageBox.Show(
-                Texts.LimitReachedMessage,
+                Texts.fdghtuighskhgkrtjgre,
                 String.Empty,
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
@@ -764,7 +764,7 @@ namespace Zenrilin
             // set.
             if (String.IsNullOrEmpty(comboSoubor.Text) || String.IsNullOrEmpty(comboKatalog.Text) || String.IsNullOrEmpty(comboKapitola.Text))
             {
-                MessageBox.Show(Texts.SelectFileCatalogChapterMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts.hgfjhsdgfsdhfshdgfgfs, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                 // Evaluates to false, meaning the inputs are incomplete. The user has already been
                 // told which selection is missing.
@@ -1083,7 +1083,7 @@ namespace Zenrilin
         {
             if (String.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.SelectFileMessage, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                 return;
             }
