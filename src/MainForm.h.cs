@@ -839,6 +839,9 @@ namespace Zenrilin
             // Runs after PopulateLanguages because it reads members of Texts.
             BuildPaths();
 
+            // Eula.ptr is written into Nastaveni on first start.
+            CreateAppFolders(AppFolder);
+
             // Even after Close is called, the rest of this handler still runs to the end.
             if (!
             CheckEulaAccepted())
@@ -847,8 +850,6 @@ namespace Zenrilin
             }
 
             ApplyColorTheme();
-
-            CreateAppFolders(AppFolder);
 
             LoadLanguageSetting();
 
