@@ -664,17 +664,17 @@ namespace Zenrilin
 
                     if (!string.IsNullOrEmpty(line))
                     {
-                        // Any non-empty line of 4 characters or fewer is taken as a damaged file;
+                        // Any non-empty line no longer than ReportHeader is taken as a damaged file;
                         // the warning is shown and the method returns false before the reader is
                         // closed.
-                        if (line.Length > 4)
+                        if (line.Length > ReportHeader.Length)
                         {
-                            if (line.Substring(0, 4) == ReportHeader)
+                            if (line.Substring(0, ReportHeader.Length) == ReportHeader)
                             {
-                                // The flag is the single character right after the 4-character
+                                // The flag is the single character right after the
                                 // ReportHeader prefix; for example, a line made of ReportHeader
                                 // followed by DigitOne gives a flag of DigitOne.
-                                eulaFlag = line.Substring(4, 1);
+                                eulaFlag = line.Substring(ReportHeader.Length, 1);
                             }
                         }
                         else
@@ -728,10 +728,10 @@ namespace Zenrilin
                         // then one new flag set to DigitOne, so licence lines are kept.
                         foreach (string storedLine in lines)
                         {                           
-                            // Substring(0, 4) throws on a line shorter than 4 characters,
+                            // Substring throws on a line shorter than ReportHeader,
                             // including an empty line; the exception is handled by the catch
                             // below, which returns false.
-                            if (storedLine.Substring(0, 4) != ReportHeader)
+                            if (storedLine.Substring(0, ReportHeader.Length) != ReportHeader)
                             {
                                 builder.AppendLine(storedLine);
                             }
