@@ -500,6 +500,8 @@ namespace Zenrilin
                 }
                 catch
                 {
+                    try
+                    {
                     string fallbackId = (string)Texts2.FallbackSource[Texts2.PrimaryIdProperty];
                     string fallbackIdTrimmed = fallbackId.Replace(" ", "");
                     if (string.IsNullOrEmpty(fallbackIdTrimmed))
@@ -513,6 +515,10 @@ namespace Zenrilin
                     else
                     {
                         txtSerialNumber.Text = EncodeValue(Texts2.FallbackDefaultId, separator + "e10");
+                    }
+                    }
+                    catch
+                    {
                     }
                 }
             }
