@@ -343,7 +343,7 @@ namespace Zenrilin
                     }
                 }
             }
-            PhotoViewerForm itemFilterDialog = new PhotoViewerForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
+            PhotoViewerForm2 itemFilterDialog = new PhotoViewerForm2(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
             itemFilterDialog.ShowDialog();
         }
 
@@ -382,7 +382,7 @@ namespace Zenrilin
                     }
                 }
             }
-            PhotoViewerForm itemPreviewDialog = new PhotoViewerForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
+            PhotoViewerForm2 itemPreviewDialog = new PhotoViewerForm2(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, matchingItems);
             itemPreviewDialog.ShowDialog();
         }
 

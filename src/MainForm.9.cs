@@ -224,7 +224,7 @@ namespace Zenrilin {
                 }
                 UseFormattedCodes = dialog.UseFormattedCodes;
             } else if (dialogTyp == PostcardsCategory) {
-                PostcardForm dialog = new PostcardForm(AppFolder, ukol, Texts, PostcardsCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
+                PostcardEditorForm dialog = new PostcardEditorForm(AppFolder, ukol, Texts, PostcardsCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }
@@ -250,7 +250,7 @@ namespace Zenrilin {
             } else if (dialogTyp == PhotosACategory) {
                 // Photos of the first kind reuse the postcard dialog, and the second kind below
                 // reuses the postcard editor, mirroring the two postcard categories.
-                PostcardForm dialog = new PostcardForm(AppFolder, ukol, Texts, PhotosACategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
+                PostcardEditorForm dialog = new PostcardEditorForm(AppFolder, ukol, Texts, PhotosACategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }
@@ -344,7 +344,7 @@ namespace Zenrilin {
                 }
                 UseFormattedCodes = dialog.UseFormattedCodes;
             } else if (dialogTyp == Subscriber2Category) {
-                CustomerForm dialog = new CustomerForm(AppFolder, ukol, Texts, Subscriber2Category, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
+                CustomerPurchaseForm dialog = new CustomerPurchaseForm(AppFolder, ukol, Texts, Subscriber2Category, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }

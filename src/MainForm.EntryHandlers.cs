@@ -82,7 +82,7 @@ namespace Zenrilin
                 }
                 else
                 {
-                    CustomerForm customerForm = new CustomerForm(
+                    CustomerPurchaseForm customerForm = new CustomerPurchaseForm(
                         AppFolder, 0, Texts, Subscriber2Category,
                         comboSoubor.Text, comboKatalog.Text, comboKapitola.Text,
                         BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);

@@ -13,21 +13,21 @@ namespace Zenrilin
         // Nastavení
         private void OnSettingsButtonClick(object sender, EventArgs e)
         {
-            CardSettingsForm settingsForm = new CardSettingsForm(AppFolder, Texts, ButtonColor, BackgroundColor, TextBoxColor);
+            CardSettingsForm settingsForm = new CardSettingsForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor);
             settingsForm.ShowDialog();
         }
 
         // Zálohovat (obnovení se otevírá ze zálohovacího okna)
         private void OnBackupClicked(object sender, EventArgs e)
         {
-            BackupDialog backupDialog = new BackupDialog(AppFolder, Texts, ButtonColor, BackgroundColor, TextBoxColor, false);
+            BackupDialog backupDialog = new BackupDialog(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, false);
             backupDialog.ShowDialog();
         }
 
         // HTML
         private void OnPrintSelectedClicked(object sender, EventArgs e)
         {
-            ExportForm2 htmlForm = new ExportForm2(AppFolder, Texts, ButtonColor, BackgroundColor, TextBoxColor, entries, 0);
+            ExportForm2 htmlForm = new ExportForm2(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, entries, 0);
             htmlForm.ShowDialog();
         }
 
@@ -41,7 +41,7 @@ namespace Zenrilin
         // Import
         private void OnImportClicked(object sender, EventArgs e)
         {
-            ImportForm importForm = new ImportForm(AppFolder, Texts, ButtonColor, BackgroundColor, TextBoxColor, ShowImages);
+            ImportForm importForm = new ImportForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, ShowImages);
             importForm.ShowDialog();
             // Import může založit nové kapitoly.
             catalogEntries = LoadCatalogEntries();
@@ -52,7 +52,7 @@ namespace Zenrilin
         // Export
         private void OnStatisticsClicked(object sender, EventArgs e)
         {
-            ExportForm exportForm = new ExportForm(AppFolder, Texts, ButtonColor, BackgroundColor, TextBoxColor, entries);
+            ExportForm exportForm = new ExportForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor, entries);
             exportForm.ShowDialog();
         }
 
@@ -73,7 +73,7 @@ namespace Zenrilin
         // Statistika (statistiky karet se otevírají ze souhrnu)
         private void OnOpenSearchClicked(object sender, EventArgs e)
         {
-            CollectionSummaryForm summaryForm = new CollectionSummaryForm(AppFolder, Texts, string.Empty, ButtonColor, BackgroundColor, TextBoxColor, entries, PageNumber);
+            CollectionSummaryForm summaryForm = new CollectionSummaryForm(AppFolder, Texts, string.Empty, BackgroundColor, ButtonColor, TextBoxColor, entries, PageNumber);
             summaryForm.ShowDialog();
         }
 
@@ -105,7 +105,7 @@ namespace Zenrilin
             filterOptions.FlagOption07 = chkVlacky.Visible;
             filterOptions.FlagOption08 = chkZkameneliny.Visible;
             filterOptions.FlagOption09 = clientsBox.Visible;
-            AdvancedFilterForm filterForm = new AdvancedFilterForm(filterOptions, Texts, string.Empty, ButtonColor, BackgroundColor, TextBoxColor, PageNumber);
+            AdvancedFilterForm filterForm = new AdvancedFilterForm(filterOptions, Texts, string.Empty, BackgroundColor, ButtonColor, TextBoxColor, PageNumber);
             if (filterForm.ShowDialog() == DialogResult.OK)
             {
                 RefreshList();

@@ -472,9 +472,9 @@ namespace Zenrilin
             }
             else
             {
-                PostcardForm dialog = new
+                PostcardEditorForm dialog = new
 
-                PostcardForm(AppFolder,
+                PostcardEditorForm(AppFolder,
 
                 ((1 + 1) - (1 + 1)),
 
