@@ -5,9 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-// WinForms under Mono crashes when forms are made on several test threads at once.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Zenrilin.Tests
 {
     /// <summary>The dialogs the main window opens: trash, lost chapters, licence, new name.</summary>
