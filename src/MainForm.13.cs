@@ -517,7 +517,7 @@ namespace Zenrilin
         {
             if (string.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.SelectFileMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboSoubor.Focus();
             }
         }
@@ -532,13 +532,13 @@ namespace Zenrilin
             // the other, and focus ends on the catalogue box.
             if (string.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.SelectFileMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboSoubor.Focus();
             }
 
             if (string.IsNullOrEmpty(comboKatalog.Text))
             {
-                MessageBox.Show(Texts.SelectCatalogMessage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.fgrfsjdgfhsdgfdsfgsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboKatalog.Focus();
             }
         }
@@ -579,7 +579,7 @@ namespace Zenrilin
             // its casing. For example, "C:\Apps\Zenrilin.exe" gives "C:\Apps".
             string path = System.Windows.Forms.Application.ExecutablePath;
 
-            string lowerPath = path.ToLower();
+            string lowerPath = path.ToLower().Replace('/', '\\');
 
             int index = lowerPath.IndexOf("\\zenrilin.exe");
 
@@ -664,24 +664,24 @@ namespace Zenrilin
 
                     if (!string.IsNullOrEmpty(line))
                     {
-                        // Any non-empty line of 4 characters or fewer is taken as a damaged file;
+                        // Any non-empty line no longer than ReportHeader is taken as a damaged file;
                         // the warning is shown and the method returns false before the reader is
                         // closed.
-                        if (line.Length > 4)
+                        if (line.Length > ReportHeader.Length)
                         {
-                            if (line.Substring(0, 4) == ReportHeader)
+                            if (line.Substring(0, ReportHeader.Length) == ReportHeader)
                             {
-                                // The flag is the single character right after the 4-character
+                                // The flag is the single character right after the
                                 // ReportHeader prefix; for example, a line made of ReportHeader
                                 // followed by DigitOne gives a flag of DigitOne.
-                                eulaFlag = line.Substring(4, 1);
+                                eulaFlag = line.Substring(ReportHeader.Length, 1);
                             }
                         }
                         else
                         {
-                            MessageBox.Show(Texts.EulaErrorText1 + 
-                                " " + Texts.EulaErrorText2 + 
-                                " " + Texts.EulaErrorText3, 
+                            MessageBox.Show(Texts.sdfgzufjskdfgsdgsdfsd + 
+                                " " + Texts.dsfgurfjsdgfsdhhsjdf + 
+                                " " + Texts.sdfgrzfsjkagfshdgfjsdh, 
 								string.Empty, 
 								MessageBoxButtons.OK, 
 								MessageBoxIcon.Warning);
@@ -695,9 +695,9 @@ namespace Zenrilin
                 // A file that has no ReportHeader line is rejected like a damaged one.
                 if (string.IsNullOrEmpty(eulaFlag))
                 {
-                    MessageBox.Show(Texts.EulaErrorText1 + 
-						" " + Texts.EulaErrorText2 + 
-						" " + Texts.EulaErrorText3, 
+                    MessageBox.Show(Texts.sdfgzufjskdfgsdgsdfsd + 
+						" " + Texts.dsfgurfjsdgfsdhhsjdf + 
+						" " + Texts.sdfgrzfsjkagfshdgfjsdh, 
 						string.Empty, MessageBoxButtons.OK, 
 						MessageBoxIcon.Warning);
                     return false;
@@ -728,10 +728,10 @@ namespace Zenrilin
                         // then one new flag set to DigitOne, so licence lines are kept.
                         foreach (string storedLine in lines)
                         {                           
-                            // Substring(0, 4) throws on a line shorter than 4 characters,
+                            // Substring throws on a line shorter than ReportHeader,
                             // including an empty line; the exception is handled by the catch
                             // below, which returns false.
-                            if (storedLine.Substring(0, 4) != ReportHeader)
+                            if (storedLine.Substring(0, ReportHeader.Length) != ReportHeader)
                             {
                                 builder.AppendLine(storedLine);
                             }
@@ -796,9 +796,9 @@ namespace Zenrilin
             {
                 if (!File.Exists(AppFolder + "\\Nastaveni\\Eula.ptr"))
                 {
-                    MessageBox.Show(Texts.EulaErrorText1 + 
-						" " + Texts.EulaErrorText2 + 
-						" " + Texts.EulaErrorText3, 
+                    MessageBox.Show(Texts.sdfgzufjskdfgsdgsdfsd + 
+						" " + Texts.dsfgurfjsdgfsdhhsjdf + 
+						" " + Texts.sdfgrzfsjkagfshdgfjsdh, 
 						string.Empty, 
 						MessageBoxButtons.OK, 
 						MessageBoxIcon.Warning);
