@@ -298,6 +298,19 @@ namespace Zenrilin {
             ReportFooter = NominalCode + UnitCode + MintCode + BrandCode + Texts2.ReportFooterPart + RarityCode;
         }
         /// <summary>
+        /// Field order of the record line as read from the file; a subclass keeping some fields
+        /// elsewhere (StampDetailForm) moves them back to the postcard positions here.
+        /// </summary>
+        internal virtual string[] ReadFields(string[] fields) {
+            return fields;
+        }
+        /// <summary>
+        /// The record line as written to the file; the counterpart of ReadFields.
+        /// </summary>
+        internal virtual string WriteFields(string line) {
+            return line;
+        }
+        /// <summary>
         /// Finds the line whose key (field 0) and number (field 4) match, and fills the form from
         /// fixed field positions. The positions must match the line built in SaveRecord.
         /// </summary>
@@ -316,6 +329,7 @@ namespace Zenrilin {
                     if (String.IsNullOrEmpty(cp) == false) {
                         parts = cp.Split(';');
                         if (Convert.ToString(parts[0]) == ItemKey && Convert.ToInt32(parts[4]) == PageSize) {
+                            parts = ReadFields(parts);
                             // Semicolons inside text were stored as SemicolonMarker so that
                             // Split(';') keeps the field positions. They are restored here.
                             txtPopis.Text = Convert.ToString(parts[7]).Replace(SemicolonMarker, ";");
@@ -499,7 +513,7 @@ namespace Zenrilin {
                         line.AppendLine(ItemKey + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(PageSize) + FieldSeparator2 + DigitOne + FieldSeparator2 + FieldSeparator2 + txtPopis.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtStat.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtTema.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtMaterial.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtRozmery.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtFormat.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtDatacePosty.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtPodaciPosta.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtAutor.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + txtTechnikaTisku.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + txtDatacePohlednice.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtNaklad.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtVzacnost.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtVydavatel.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtUlozeni.Text.Replace( ";", SemicolonMarker ) + FieldSeparator2 + FieldSeparator2 + txtOrientacniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + longAddressFlag + FieldSeparator2 + postedFlag + FieldSeparator2 + writtenFlag + FieldSeparator2 + stampTornFlag + FieldSeparator2 + FieldSeparator2 + txtEvidCislo.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + postYear + FieldSeparator2 + postMonth + FieldSeparator2 + postDay + FieldSeparator2 + txtAktualniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtProdejniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + outsideFlag + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + txtZiskanoKde.Text.Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + txtZiskanoStav.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtZiskanoCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + acquiredYear + FieldSeparator2 + acquiredMonth + FieldSeparator2 + acquiredDay + FieldSeparator2 + FieldSeparator2 + closedFlag + FieldSeparator2 + deletedFlag + FieldSeparator2 + SourceNotes + FieldSeparator2 + today + FieldSeparator2 + doNotPrintFlag + FieldSeparator2);
                         // AppendLine and any CR or LF in the data are stripped, and exactly one
                         // CRLF is added, so a record always occupies one line.
-                        writer.Write(line.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+                        writer.Write(WriteFields(line.ToString().Replace("\n", "").Replace("\r", "")) + "\r\n");
                         writer.Close();
                     } finally {
                         if (writer != null) ((System.IDisposable)writer).Dispose();
@@ -522,7 +536,7 @@ namespace Zenrilin {
                     StreamWriter catalogWriter = new StreamWriter(AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
                     try {
                         newLine.AppendLine(ItemKey + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(PageSize) + FieldSeparator2 + DigitOne + FieldSeparator2 + FieldSeparator2 + txtPopis.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtStat.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtTema.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtMaterial.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtRozmery.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtFormat.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtDatacePosty.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtPodaciPosta.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtAutor.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + txtTechnikaTisku.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + txtDatacePohlednice.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtNaklad.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtVzacnost.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtVydavatel.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtUlozeni.Text.Replace( ";", SemicolonMarker ) + FieldSeparator2 + FieldSeparator2 + txtOrientacniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + longAddressFlag + FieldSeparator2 + postedFlag + FieldSeparator2 + writtenFlag + FieldSeparator2 + stampTornFlag + FieldSeparator2 + FieldSeparator2 + txtEvidCislo.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + postYear + FieldSeparator2 + postMonth + FieldSeparator2 + postDay + FieldSeparator2 + txtAktualniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtProdejniCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + outsideFlag + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + txtZiskanoKde.Text.Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + txtZiskanoStav.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtZiskanoCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + acquiredYear + FieldSeparator2 + acquiredMonth + FieldSeparator2 + acquiredDay + FieldSeparator2 + FieldSeparator2 + closedFlag + FieldSeparator2 + deletedFlag + FieldSeparator2 + today + FieldSeparator2 + FieldSeparator2 + doNotPrintFlag + FieldSeparator2);
-                        catalogWriter.Write(newLine.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+                        catalogWriter.Write(WriteFields(newLine.ToString().Replace("\n", "").Replace("\r", "")) + "\r\n");
                         catalogWriter.Close();
                         // The creation date is remembered for later saves of this record in the
                         // same session.
