@@ -1681,6 +1681,20 @@ namespace Zenrilin
 
         #region "načtení obrazovky"
 
+        /// <summary>
+        /// The catalogue line as this card reads and writes it. The fossil card
+        /// (FolderInsertDialog) keeps print type, formation, named by and registered by in fields
+        /// 19, 28, 31 and 33, which the shell card leaves empty.
+        /// </summary>
+        internal virtual void ReadFields(string[] fields)
+        {
+        }
+
+        internal virtual string WriteFields(string line)
+        {
+            return line;
+        }
+
         private void MainForm2_Load(object sender, EventArgs e)
         {
             // The loader runs in this order: theme, record-line padding, report footer (needed by
@@ -1830,6 +1844,7 @@ namespace Zenrilin
                             this.txtPoddruh.Text = Convert.ToString(fields[25]).Replace(this.SemicolonMarker, ";");
                             this.txtCena.Text = Convert.ToString(fields[26]).Replace(this.SemicolonMarker, ";");
                             this.txtCeled.Text = Convert.ToString(fields[27]).Replace(this.SemicolonMarker, ";");
+                            this.ReadFields(fields);
                             this.txtNalezl.Text = Convert.ToString(fields[29]).Replace(this.SemicolonMarker, ";");
                             this.txtUlozeni.Text = Convert.ToString(fields[30]).Replace(this.SemicolonMarker, ";");
                             if (Convert.ToString(fields[32]) == this.DigitOne)
@@ -2056,7 +2071,7 @@ namespace Zenrilin
                             // one physical line. The trailing newline from AppendLine goes too,
                             // and a single CRLF is added back. Multi-line text must already carry
                             // EnterMarker instead of line breaks.
-                            tempWriter.Write(lineBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+                            tempWriter.Write(this.WriteFields(lineBuilder.ToString().Replace("\n", "").Replace("\r", "")) + "\r\n");
 
                             tempWriter.Close();
                         }
@@ -2151,7 +2166,7 @@ namespace Zenrilin
                                 this.FieldSeparator2 +
                                 doNotPrintFlag + this.FieldSeparator2);
 
-                            catalogWriter.Write(recordBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
+                            catalogWriter.Write(this.WriteFields(recordBuilder.ToString().Replace("\n", "").Replace("\r", "")) + "\r\n");
 
                             catalogWriter.Close();
 
@@ -2614,7 +2629,7 @@ namespace Zenrilin
         #endregion
 
         #region "akce obrazovky"
-        private void ApplyTexts()
+        internal virtual void ApplyTexts()
         {
             try
             {

@@ -13,7 +13,11 @@ namespace Zenrilin.Tests
     {
         private static T Get<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            for (Type t = form.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(form);
+            }
         }
 
         private static void Type(Form form, string name, string text) { Get<TextBox>(form, name).Text = text; }
