@@ -2044,7 +2044,7 @@ namespace Zenrilin
             RecordLines[2] = SelectPicture(obrazek2, placeholder2, "b.", false);
         }
 
-        private void ApplyTexts()
+        internal virtual void ApplyTexts()
         {
             try
             {

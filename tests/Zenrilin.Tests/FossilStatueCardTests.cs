@@ -13,7 +13,12 @@ namespace Zenrilin.Tests
     {
         private static T Get<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            // The field may be declared on a base card (RuleEditDialog is a LotDetailForm).
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(form);
+            }
         }
 
         private static void Type(Form form, string name, string text) { Get<TextBox>(form, name).Text = text; }
