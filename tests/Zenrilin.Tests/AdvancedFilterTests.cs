@@ -4,21 +4,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Zenrilin.Tests.TestFolder;
+
 namespace Zenrilin.Tests
 {
     /// <summary>The advanced filter: its choices go back to the main window's filter settings.</summary>
     public class AdvancedFilterTests
     {
-        private static T Get<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(name);
-        }
-
         private static AdvancedFilterForm Open(PrintSettings settings, int mode)
         {
             AdvancedFilterForm form = new AdvancedFilterForm(settings, new LocalizedTexts(), string.Empty, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, mode);

@@ -6,24 +6,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Zenrilin.Tests.TestFolder;
+
 namespace Zenrilin.Tests
 {
     /// <summary>Fossil and statue cards (the new FolderInsertDialog and RuleEditDialog).</summary>
     public class FossilStatueCardTests
     {
-        private static T Get<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
-        }
-
-        private static void Type(Form form, string name, string text) { Get<TextBox>(form, name).Text = text; }
-
-        private static void Click(Form form, string name) { Get<Button>(form, name).PerformClick(); }
-
         private static string[] Lines(string folder, string itemCode)
         {
             return File.ReadAllLines(Path.Combine(folder, "Katalogy", itemCode + ".ptr")).Where(l => l.Length > 0).ToArray();

@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Zenrilin.Tests.TestFolder;
+
 namespace Zenrilin.Tests
 {
     /// <summary>
@@ -20,11 +22,6 @@ namespace Zenrilin.Tests
         private static object Call(object form, string method, params object[] args)
         {
             return form.GetType().GetMethod(method, All).Invoke(form, args);
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return MainWindowTests.Get<T>(form, field);
         }
 
         /// <summary>Answers every window that opens on top: clicks its OK or "Souhlasím" button (or closes it) and records its type.</summary>

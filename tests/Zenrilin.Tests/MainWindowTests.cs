@@ -5,16 +5,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Zenrilin.Tests.TestFolder;
+
 namespace Zenrilin.Tests
 {
     /// <summary>The dialogs the main window opens: trash, lost chapters, licence, new name.</summary>
     public class MainWindowTests
     {
-        internal static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         /// <summary>Closes every message box (or other window) that opens on top of the given forms.</summary>
         internal static Timer CloseOtherWindows(params Form[] keep)
         {

@@ -7,21 +7,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Zenrilin.Tests.TestFolder;
+
 namespace Zenrilin.Tests
 {
     /// <summary>Statistics, card settings, backup and restore, driven as the main window opens them.</summary>
     public class StatisticsTests
     {
-        private static T Get<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(name);
-        }
-
         // A catalogue line of 60 fields: 0 kind, 1-3 file/catalogue/chapter, 4 number,
         // 39 current, 40 selling, 48 acquisition price, 41 outside collection, 53 closed, 54 deleted.
         private static string Record(string kind, int number, string acquired, string current, string selling, string deleted = "0")

@@ -6,20 +6,13 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+using static Zenrilin.Tests.TestFolder;
+
 namespace Zenrilin.Tests
 {
     /// <summary>Weapon, clock, sacred plaque, tourist tag, train, model, investment, lottery, universal and shell cards.</summary>
     public class WeaponModelUniversalTests
     {
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Type(Form form, string name, string text) { Get<TextBox>(form, name).Text = text; }
-
-        private static void Click(Form form, string name) { Get<Button>(form, name).PerformClick(); }
-
         private static string[] Lines(string folder, string itemCode)
         {
             return File.ReadAllLines(Path.Combine(folder, "Katalogy", itemCode + ".ptr")).Where(l => l.Length > 0).ToArray();
