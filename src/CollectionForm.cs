@@ -1755,6 +1755,10 @@ namespace Zenrilin
         /// </summary>
         public long GetFreeSpace(string driveName)
         {
+            if (Path.DirectorySeparatorChar == '/')
+            {
+                return new DriveInfo("/").AvailableFreeSpace;
+            }
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
                 if (drive.IsReady && drive.Name.ToUpper() == driveName)
@@ -1762,7 +1766,7 @@ namespace Zenrilin
                     return drive.AvailableFreeSpace;
                 }
             }
-            return Path.DirectorySeparatorChar == '/' ? new DriveInfo("/").AvailableFreeSpace : -1L;
+            return -1L;
         }
 
         /// <summary>
