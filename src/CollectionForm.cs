@@ -1748,6 +1748,9 @@ namespace Zenrilin
             return false;
         }
 
+        [DllImport("libc")]
+        private static extern int statvfs(string path, ulong[] info);
+
         /// <summary>
         /// driveName must already be upper case and in the drive's root form, for example "C:\". -1
         /// means no ready drive matched. Where paths have no drive letters (Mono on Linux), the free
@@ -1755,9 +1758,11 @@ namespace Zenrilin
         /// </summary>
         public long GetFreeSpace(string driveName)
         {
-            if (Path.DirectorySeparatorChar == '/')
+            // DriveInfo would query every mount point, and one that does not answer stops it.
+            ulong[] info = new ulong[16];
+            if (Path.DirectorySeparatorChar == '/' && statvfs("/", info) == 0)
             {
-                return new DriveInfo("/").AvailableFreeSpace;
+                return (long)(info[4] * info[1]); // f_bavail * f_frsize
             }
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
