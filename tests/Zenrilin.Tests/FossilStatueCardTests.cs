@@ -13,18 +13,6 @@ namespace Zenrilin.Tests
     /// <summary>Fossil and statue cards (the new FolderInsertDialog and RuleEditDialog).</summary>
     public class FossilStatueCardTests
     {
-        private static string[] Lines(string folder, string itemCode)
-        {
-            return File.ReadAllLines(Path.Combine(folder, "Katalogy", itemCode + ".ptr")).Where(l => l.Length > 0).ToArray();
-        }
-
-        private static Form Open(Type formType, string folder, int record, string category)
-        {
-            Form form = (Form)Activator.CreateInstance(formType, folder, record, new LocalizedTexts(), category, "A", "B", "C", Color.White, Color.White, Color.White, true, false, false);
-            form.Show();
-            return form;
-        }
-
         [Theory]
         [InlineData(typeof(FolderInsertDialog), "ZKAMENELINA", "txtNazev")]
         [InlineData(typeof(RuleEditDialog), "SOSKA", "txtPoradi")]

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,6 +22,19 @@ namespace Zenrilin.Tests
                 form.CreateAppFolders(folder);
             }
             return folder;
+        }
+
+        public static string[] Lines(string folder, string itemCode)
+        {
+            return File.ReadAllLines(Path.Combine(folder, "Katalogy", itemCode + ".ptr")).Where(l => l.Length > 0).ToArray();
+        }
+
+        /// <summary>Opens a card as MainForm does: folder, record number, texts, category, file, catalogue, chapter, colours, flags.</summary>
+        public static Form Open(Type formType, string folder, int record, string category)
+        {
+            Form form = (Form)Activator.CreateInstance(formType, folder, record, new LocalizedTexts(), category, "A", "B", "C", Color.White, Color.White, Color.White, true, false, false);
+            form.Show();
+            return form;
         }
 
         /// <summary>A form's field by name, also where a base card declares it.</summary>

@@ -13,19 +13,6 @@ namespace Zenrilin.Tests
     /// <summary>Weapon, clock, sacred plaque, tourist tag, train, model, investment, lottery, universal and shell cards.</summary>
     public class WeaponModelUniversalTests
     {
-        private static string[] Lines(string folder, string itemCode)
-        {
-            return File.ReadAllLines(Path.Combine(folder, "Katalogy", itemCode + ".ptr")).Where(l => l.Length > 0).ToArray();
-        }
-
-        /// <summary>Opens a card as MainForm does: folder, record number, texts, category, file, catalogue, chapter, colours, flags.</summary>
-        private static Form Open(Type formType, string folder, int record, string category)
-        {
-            Form form = (Form)Activator.CreateInstance(formType, folder, record, new LocalizedTexts(), category, "A", "B", "C", Color.White, Color.White, Color.White, true, false, false);
-            form.Show();
-            return form;
-        }
-
         [Theory]
         [InlineData(typeof(WeaponDetailForm), "STRELNAZBRAN", "txtNazev")]
         [InlineData(typeof(ItemDetailForm), "MECHANICKYBUDIK", "txtPredmet")]
