@@ -193,7 +193,7 @@ namespace Zenrilin
                 lblNominal.Text = Texts.hdfgsdfgshdgfjhsdgf;
                 yearLabel.Text = Texts.dsjfgkshdfksdjfhsdjkfd;
             }
-            else if (category == CommemorativesCategory)
+            else if (category == CommemorativesCategory || category == UniformCategory || category == CoverHeadingsCategory || category == TechnologyCategory || category == WatchesCategory || category == PicturesACategory || category == PicturesBCategory || category == SportsCardCategory)
             {
                 this.gbDetail.Text = Texts.dsgfjsdgfhsdgfsdhfsd;
                 lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
@@ -205,7 +205,7 @@ namespace Zenrilin
                 lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
                 yearLabel.Text = Texts.sgdfrzfjsdfsdhgfsd;
             }
-            else if (category == CommemorativesTradeType)
+            else if (category == CommemorativesTradeType || category == SecondaryWeaponsCategory)
             {
                 this.gbDetail.Text = Texts.sdfguzjsdgfhdgdfsdfd;
                 lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;

@@ -237,6 +237,35 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void AUniformCardMadeFromTheListMenuOpensOnDoubleClickAndItsEditReplacesItsLine()
+        {
+            string folder = Folder();
+            string chapter = Chapter(folder);
+            MainForm main = Start(folder);
+            Pick(main, "Sbirka", "Katalog1", "Kapitola1");
+            string shown = null, typed = "Uniforma vz. 85";
+            Timer card = Answer(new List<string>(), form =>
+            {
+                if (!(form is DecorationForm)) return;
+                shown = Get<TextBox>(form, "txtPopis").Text;
+                Type(form, "txtPopis", typed);
+                Click(form, "butUlozitAZavrit");
+            });
+            Call(main, "OnFolderClick", main, EventArgs.Empty);
+            ListBox list = Get<ListBox>(main, "listSeznam");
+            int row = list.FindString(typed);
+            Assert.NotEqual(ListBox.NoMatches, row);
+            list.SelectedIndex = row;
+            typed = "Uniforma vz. 85 polní";
+            Call(main, "EntryListMouseUp", list, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            card.Stop();
+            Assert.Equal("Uniforma vz. 85", shown);
+            string[] lines = File.ReadAllLines(chapter).Where(l => l.Length > 0).ToArray();
+            Assert.Equal(3, lines.Length);
+            Assert.Equal("Uniforma vz. 85 polní", lines.Single(l => l.StartsWith("UNIFORMA;")).Split(';')[7]);
+        }
+
+        [Fact]
         public void EveryToolbarButtonOpensItsWindow()
         {
             MainForm main = Start(Folder());
