@@ -181,50 +181,8 @@ namespace Zenrilin {
                     return;
                 }
                 UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == SecondaryWeaponsCategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, SecondaryWeaponsCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
-                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
-                    return;
-                }
-                UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == UniformCategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, UniformCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
-                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
-                    return;
-                }
-                UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == CoverHeadingsCategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, CoverHeadingsCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
-                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
-                    return;
-                }
-                UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == TechnologyCategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, TechnologyCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
-                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
-                    return;
-                }
-                UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == WatchesCategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, WatchesCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
-                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
-                    return;
-                }
-                UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == PicturesACategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, PicturesACategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
-                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
-                    return;
-                }
-                UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == PicturesBCategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, PicturesBCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
-                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
-                    return;
-                }
-                UseFormattedCodes = dialog.UseFormattedCodes;
-            } else if (dialogTyp == SportsCardCategory) {
-                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, SportsCardCategory, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
+            } else if (dialogTyp == SecondaryWeaponsCategory || dialogTyp == UniformCategory || dialogTyp == CoverHeadingsCategory || dialogTyp == TechnologyCategory || dialogTyp == WatchesCategory || dialogTyp == PicturesACategory || dialogTyp == PicturesBCategory || dialogTyp == SportsCardCategory) {
+                DecorationForm dialog = new DecorationForm(AppFolder, ukol, Texts, dialogTyp, vniKey, vysledekKey, postihKey, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, IsExporting);
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }
