@@ -359,7 +359,7 @@ namespace Zenrilin
 		/// download and filter options. It returns true only if a non-empty line was found. Errors
 		/// are shown to the user and not rethrown.
 		/// </summary>
-		private bool NactiNastaveniAplikace()
+		internal bool NactiNastaveniAplikace()
 		{
 			bool soubor = false;
 			try
@@ -1534,7 +1534,7 @@ namespace Zenrilin
 		/// Reads KartyDefault.ptr into the default-card checkboxes. It returns true only if a
 		/// non-empty line was found. A missing file applies the built-in selection instead.
 		/// </summary>
-		private bool NactiKartyDefault()
+		internal bool NactiKartyDefault()
 		{
 			bool soubor = false;
 			try

@@ -15,6 +15,8 @@ namespace Zenrilin
         {
             CardSettingsForm settingsForm = new CardSettingsForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor);
             settingsForm.ShowDialog();
+            NactiNastaveniKaret();
+            BuildListContextMenu();
         }
 
         // Zálohovat (obnovení se otevírá ze zálohovacího okna)
@@ -139,10 +141,13 @@ namespace Zenrilin
             }
         }
 
-        // Def.: výchozí nastavení filtru
+        // Def.: zatrhne výchozí obory z nastavení karet (KartyDefault.ptr)
         private void OnSearchChanged(object sender, EventArgs e)
         {
-            ResetFilters();
+            foreach (Control control in flowLayoutPanel1.Controls)
+            {
+                ((CheckBox)control).Checked = defaultKinds.Contains(control);
+            }
             RefreshList();
         }
 

@@ -817,6 +817,53 @@ namespace Zenrilin
             PageNumber = (0);
         }
 
+        // The kinds "Def." ticks: the settings' "Nastavit defaultní karty pro".
+        private System.Collections.Generic.List<Control> defaultKinds = new System.Collections.Generic.List<Control>();
+
+        /// <summary>
+        /// Applies the card settings through CardSettingsForm's own readers, which fill an unshown
+        /// settings form from Nastaveni\NastaveniKaret.ptr and KartyDefault.ptr (a missing file
+        /// leaves its boxes unticked, or gives NactiKartyDefault's default set). Each kind box here
+        /// bears the Name of its settings box: ticked under "Skrýt" hides it, ticked under
+        /// "Nastavit defaultní karty pro" (Name + "Def") puts it into the set "Def." ticks.
+        /// </summary>
+        private void
+        NactiNastaveniKaret()
+        {
+            using (CardSettingsForm nastaveni = new CardSettingsForm(AppFolder, Texts, BackgroundColor, ButtonColor, TextBoxColor))
+            {
+                nastaveni.NactiNastaveniAplikace();
+                nastaveni.NactiKartyDefault();
+                Func<string, bool> zatrzeno = jmeno => ((CheckBox)nastaveni.Controls.Find(jmeno, true)[0]).Checked;
+                defaultKinds.Clear();
+                foreach (Control obor in flowLayoutPanel1.Controls)
+                {
+                    obor.Visible = !zatrzeno(obor.Name);
+                    if (zatrzeno(obor.Name + "Def"))
+                    {
+                        defaultKinds.Add(obor);
+                    }
+                }
+                // Item previews "po 6" to "po 96" (fields 90 to 94).
+                collectionFlagE = zatrzeno("chkPo6");
+                collectionFlagF = zatrzeno("chkPo12");
+                collectionFlagG = zatrzeno("chkPo24");
+                collectionFlagH = zatrzeno("chkPo48");
+                collectionFlagI = zatrzeno("chkPo96");
+                // Conversions (fields 100, 102 to 105).
+                catalogSelected = zatrzeno("chkBankovkaNaModel");
+                fileSelected = zatrzeno("chkVojenskyModelNaCivilni");
+                collectionFlagA = zatrzeno("chkCivilniModelNaVojensky");
+                collectionFlagC = zatrzeno("chkMinciNaPametniMinci");
+                collectionFlagD = zatrzeno("chkMinciNaPametniMinciJenOznacene");
+                // US coin grades on the coin cards (field 110); BuildSummary blanks the date
+                // inserted (record field 55, settings field 115) and the date changed (56, 116).
+                collectionFlagJ = zatrzeno("chkSpojeneStaty");
+                collectionFlagK = zatrzeno("chkNefiltrovatVlozeni");
+                collectionFlagL = zatrzeno("chkNefiltrovatUpravy");
+            }
+        }
+
         private void
         OnFormLoad(
 
@@ -833,6 +880,9 @@ namespace Zenrilin
 
             // Needs AppFolder, because the flag depends on a file under the settings folder.
             UpdateFileFlag();
+
+            // The card settings gate the kind boxes and flags that the list and its menu read.
+            NactiNastaveniKaret();
 
             PopulateLanguages();
 
