@@ -379,6 +379,7 @@ namespace Zenrilin
                             }
                         }
                     }
+                    reader.Close();
                 }
             }
 

@@ -110,6 +110,7 @@ namespace Zenrilin
 							}
 						}
 					}
+					reader.Close();
 				}
 			}
 			// A full page covers currentLevel through currentLevel + 95. For example, with 250
