@@ -25,7 +25,7 @@ namespace Zenrilin.Tests
         }
 
         /// <summary>Answers every window that opens on top: clicks its OK or "Souhlasím" button (or closes it) and records its type.</summary>
-        private static Timer Answer(List<string> seen, Action<Form> answer = null)
+        internal static Timer Answer(List<string> seen, Action<Form> answer = null)
         {
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -52,7 +52,7 @@ namespace Zenrilin.Tests
             }
         }
 
-        private static MainForm Start(string folder, List<string> seen = null)
+        internal static MainForm Start(string folder, List<string> seen = null)
         {
             MainForm main = new MainForm();
             main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, typeof(MainForm).GetMethod("OnFormLoad", All));
@@ -60,7 +60,7 @@ namespace Zenrilin.Tests
             Timer answer = Answer(seen ?? new List<string>());
             main.Show();
             main.Activate();
-            foreach (string step in new[] { "UpdateFileFlag", "PopulateLanguages", "BuildPaths" }) Call(main, step);
+            foreach (string step in new[] { "UpdateFileFlag", "NactiNastaveniKaret", "PopulateLanguages", "BuildPaths" }) Call(main, step);
             main.CreateAppFolders(folder);
             if (!(bool)Call(main, "CheckEulaAccepted")) main.Close();
             foreach (string step in new[] { "ApplyColorTheme", "LoadLanguageSetting", "PadRecordLines", "PopulateDialogColors", "PopulateButtonColors", "PopulateEditColors", "InitializeCollections" }) Call(main, step);
@@ -72,7 +72,7 @@ namespace Zenrilin.Tests
         }
 
         /// <summary>A program folder whose EULA was accepted on an earlier start (EulaForm needs Zenrilin.exe's folder).</summary>
-        private static string Folder()
+        internal static string Folder()
         {
             string folder = TestFolder.Create();
             File.WriteAllText(Path.Combine(folder, "Nastaveni", "Eula.ptr"), "NUMBRDO\nULA1\n");
