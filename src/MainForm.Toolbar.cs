@@ -46,6 +46,8 @@ namespace Zenrilin
             // Import může založit nové kapitoly.
             catalogEntries = LoadCatalogEntries();
             FillComboBox(comboSoubor);
+            FillComboBox(comboKatalog);
+            FillComboBox(comboKapitola);
             RefreshList();
         }
 
