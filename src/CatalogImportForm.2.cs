@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Management;
 using System.Text;
 using System.Windows.Forms;
@@ -66,23 +67,37 @@ namespace Zenrilin
                 Texts2.jdfguzkshadfhjdgfsdgfhsg, Texts2.dshfgrusfhkdhjkfsd, Texts2.sdfguzsjdfhdgsdds };
             comboBox.Items.Clear();
             comboBox.Items.Add("");
+            // Položka ukazuje popisek pole z karty záznamu (Value), Assign dostane jméno pole (Key).
+            comboBox.DisplayMember = "Value";
             int type = Array.IndexOf(types, comboTyp.Text);
             if (type != -1)
             {
-                comboBox.Items.AddRange(ColumnMap.TypeFields[type]);
+                string[] captions = ColumnMap.TypeCaptions(Texts2)[type];
+                for (int i = 0; i < captions.Length; i++)
+                {
+                    comboBox.Items.Add(new KeyValuePair<string, string>(ColumnMap.TypeFields[type][i], captions[i]));
+                }
             }
         }
 
         /// <summary>
-        /// Metoda uloží volbu výběrového pole: zvolené pole dostane sloupec souboru, v jehož řádku
-        /// výběrové pole je (výběrová pole jdou v pořadí sloupců, první sloupec je 1)
+        /// Metoda uloží volbu výběrového pole: zvolené pole dostane sloupec souboru column, v jehož
+        /// řádku výběrové pole je (výběrová pole jdou v pořadí sloupců, první sloupec je 1). Sloupce
+        /// pole Mincovna jdou do comboIndices: ExportByMode z každého z nich zapíše záznam.
         /// </summary>
-        private void AddComboIndex(ComboBox comboBox)
+        private void AddComboIndex(ComboBox comboBox, int column)
         {
-            comboIndices.Add(comboBox.SelectedIndex);
             if (comboBox.SelectedIndex > 0)
             {
-                columns.Assign(comboBox.Text, comboIndices.Count);
+                string field = ((KeyValuePair<string, string>)comboBox.SelectedItem).Key;
+                if (field == ColumnMap.MintColumns)
+                {
+                    comboIndices.Add(column);
+                }
+                else
+                {
+                    columns.Assign(field, column);
+                }
             }
         }
         #endregion
@@ -97,13 +112,14 @@ namespace Zenrilin
             // combo boxes other than the type selector. Handlers read them in that order.
             comboIndices.Clear();
             Control control = null;
+            int column = 0;
             while ((control = this.GetNextControl(control, true)) != null)
             {
                 if (control is ComboBox)
                 {
                     if (control.Name != comboTyp.Name && control.Visible)
                     {
-                        AddComboIndex((ComboBox)control);
+                        AddComboIndex((ComboBox)control, ++column);
                     }
                 }
             }

@@ -40,7 +40,7 @@ namespace Zenrilin.Tests
             List<ComboBox> combos = FieldCombos(form);
             for (int i = 0; i < fields.Length; i++)
             {
-                combos[i].SelectedItem = fields[i];
+                combos[i].SelectedItem = combos[i].Items.Cast<object>().First(item => item is KeyValuePair<string, string> field && field.Key == fields[i]);
             }
         }
 
@@ -153,6 +153,55 @@ namespace Zenrilin.Tests
             Assert.Contains("Hudba;Klasika;Desky", File.ReadAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr")));
         }
     
+
+        [Fact]
+        public void CoinsFromACsvFileAreImportedIntoAnExistingChapterAndOpenInTheCoinCard()
+        {
+            string folder = TestFolder.Create();
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"), "Sbirka;Mince;CSR;\r\n", Encoding.UTF8);
+            string csv = Path.Combine(folder, "Temp", "mince.csv");
+            File.WriteAllText(csv, "Nominál;Materiál;Ročník;Mincovna;Cena;Evid. číslo\r\n1 Kčs;Al;1962;Kremnica;5;E-1\r\n2 Kčs;CuNi;1972;Praha;8;E-2\r\n", Encoding.GetEncoding(1250));
+            ImportForm import = new ImportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, false);
+            import.Show();
+            Find<RadioButton>(import, "rbCSV").Checked = true;
+            Find<RadioButton>(import, "rbPouzitExistujiciKapitoly").Checked = true;
+            Find<TextBox>(import, "txtCesta").Text = csv;
+            List<string> shown = null;
+            List<string> messages = Answering(() => Find<Button>(import, "butImportovat").PerformClick(), open =>
+            {
+                if (open is AssignmentForm)
+                {
+                    Find<ComboBox>(open, "comboSoubor").Text = "Sbirka";
+                    Find<ComboBox>(open, "comboKatalog").Text = "Mince";
+                    Find<ComboBox>(open, "comboKapitola").Text = "CSR";
+                    Find<Button>(open, "butPriradit").PerformClick();
+                }
+                else if (open is CatalogImportForm && shown == null)
+                {
+                    Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
+                    MapColumns(open, Texts.sdfrgezufskdhfjhdsfj, "dgfrfjhgjhdgf", "gjfuzfgjsdfsdfd", "dhfgefjsdfshdgfd", ColumnMap.MintColumns, "sdgfuzrgsjkdfhsd", "dfhskjhgjksdhkjfgre");
+                    shown = FieldCombos(open).Select(combo => combo.Text).ToList();
+                    // Clicked from the message loop, not from the timer, so the timer still closes
+                    // a message box the import shows.
+                    open.BeginInvoke((Action)(() => Find<Button>(open, "butImportovat").PerformClick()));
+                }
+            });
+
+            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.Equal(new[] { Texts.hfgrzsjdgfhdgfsdsdf, Texts.dshgffhksdfjkdsfkd, Texts.sdhgfrzfsjkdgfhsdghf, Texts.sdhfgzsjdgfsdgjfsjdhfshd, Texts.djfhgerufksdhfjde, Texts.dgfuzrfskjdhfjdkd }, shown);
+            string[] records = TestFolder.Lines(folder, "SbirkaMinceCSR");
+            Assert.Equal(2, records.Length);
+            Assert.All(records, record => Assert.StartsWith("MINCE;Sbirka;Mince;CSR;", record));
+            foreach (int number in new[] { 1, 2 })
+            {
+                CoinForm card = new CoinForm(folder, number, Texts, "MINCE", "Sbirka", "Mince", "CSR", Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true, false, false, false);
+                card.Show();
+                Assert.Equal(number + " Kčs", Find<TextBox>(card, "txtNominal").Text);
+                Assert.Equal(number == 1 ? "1962 Kremnica" : "1972 Praha", Find<TextBox>(card, "txtRocnik").Text);
+                Assert.Equal(number == 1 ? "Kremnica" : "Praha", Find<TextBox>(card, "txtMincovna").Text);
+                card.Close();
+            }
+        }
 
         [Fact]
         public void AChapterLeftEmptyIsRefusedWhenAssigningTheImport()
