@@ -268,14 +268,17 @@ namespace Zenrilin
                 lastSelectedIndex = listCheck.SelectedIndex;
                 // SelectedIndex is -1 when nothing is selected, and GetItemChecked throws in that
                 // case.
-                bool vybrano = listCheck.GetItemChecked(listCheck.SelectedIndex);
-                if (vybrano == true)
+                if (listCheck.SelectedIndex != -1)
                 {
-                    listCheck.SetItemChecked(listCheck.SelectedIndex, false);
-                }
-                else
-                {
-                    listCheck.SetItemChecked(listCheck.SelectedIndex, true);
+                    bool vybrano = listCheck.GetItemChecked(listCheck.SelectedIndex);
+                    if (vybrano == true)
+                    {
+                        listCheck.SetItemChecked(listCheck.SelectedIndex, false);
+                    }
+                    else
+                    {
+                        listCheck.SetItemChecked(listCheck.SelectedIndex, true);
+                    }
                 }
             }
             ZkontrolovatPocet(false);
