@@ -413,6 +413,10 @@ namespace Zenrilin
             if (posledniVybranyIndex != this.listCheck.SelectedIndex)
             {
                 posledniVybranyIndex = this.listCheck.SelectedIndex;
+                if (posledniVybranyIndex < 0)
+                {
+                    return;
+                }
 
                 bool jestZatrzeny = this.listCheck.GetItemChecked(this.listCheck.SelectedIndex);
                 if (jestZatrzeny)
