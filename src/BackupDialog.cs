@@ -402,7 +402,7 @@ namespace Zenrilin
             }
 
             // TotalValue and MaxValue come from the last Options_Changed run and are not measured
-            // again here.
+            // again before this check.
             if (MaxValue > TotalValue)
             {
                 MessageBox.Show(Texts2.jkdfhssdgshfsdffjsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -412,6 +412,9 @@ namespace Zenrilin
             // The options are saved before anything is copied, so they are kept even if the copy
             // fails later.
             SaveSettings();
+
+            // Saving rewrites Zalohovani.ptr, whose size is part of the counted totals.
+            Options_Changed(this, EventArgs.Empty);
 
             string cestaPomocna = txtCesta.Text;
 
