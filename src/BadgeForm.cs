@@ -938,9 +938,9 @@ namespace Zenrilin
                     // All other lines of the file are kept, and this record's line is rewritten at
                     // the end. The file is rebuilt in Temp and then copied over the catalogue.
                     List<string> results = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    // Opened for appending. The temp file is copied and deleted right after each
-                    // save, so normally it starts empty.
-                    StreamWriter sw1 = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    // Opened for overwriting, so anything left in the temp file by an earlier save
+                    // is discarded.
+                    StreamWriter sw1 = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 
                     try
                     {
