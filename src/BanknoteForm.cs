@@ -662,7 +662,7 @@ namespace Zenrilin
                 {
                     StringBuilder oStringBuilder = new StringBuilder();
                     List<string> oList = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    using (StreamWriter oStreamWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                    using (StreamWriter oStreamWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                     {
                         foreach (string item in oList)
                         {
