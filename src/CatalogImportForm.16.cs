@@ -270,14 +270,15 @@ namespace Zenrilin
                                         // name_5_2.ptr.
                                         WriteTextFile(
                                             AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + "_" + idxPrgDs.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
-                                        // noteIndex is not advanced in this mode, so the next row
-                                        // would reuse the same record number unless it is advanced
-                                        // elsewhere.
+                                        // noteIndex is advanced once per row, after all records of
+                                        // the row are written.
                                         idxPrgDs++;
                                     }
                                     #endregion
                                 }
                             }
+                            if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd && idxPrgDs > 1)
+                                noteIndex++;
                         }
                     }
                     sw.Close();
