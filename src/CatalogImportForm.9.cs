@@ -63,6 +63,7 @@ namespace Zenrilin
                             string text2 = string.Empty;
                             string text3 = string.Empty;
                             string text4 = string.Empty;
+                            string text5 = string.Empty;
                             string text6 = string.Empty;
                             string text7 = string.Empty;
                             string text8 = string.Empty;
@@ -102,7 +103,7 @@ namespace Zenrilin
                                 text4 = array[(int)columns.Column1].Replace(";", this.SemicolonMarker);
                                 text6 = array[(int)columns.Column2].Replace(";", this.SemicolonMarker);
                                 text7 = "";
-                                array[(int)columns.Column3].Replace(";", this.SemicolonMarker);
+                                text5 = array[(int)columns.Column3].Replace(";", this.SemicolonMarker);
                                 text9 = array[(int)columns.Column4].Replace(";", this.SemicolonMarker);
                                 text10 = "";
                                 category = TouristBadgeType;
@@ -112,7 +113,7 @@ namespace Zenrilin
                                 text4 = array[(int)columns.Column5].Replace(";", this.SemicolonMarker);
                                 text6 = "";
                                 text7 = array[(int)columns.Column6].Replace(";", this.SemicolonMarker);
-                                array[(int)columns.Column4].Replace(";", this.SemicolonMarker);
+                                text5 = array[(int)columns.Column4].Replace(";", this.SemicolonMarker);
                                 text9 = array[(int)columns.Column7].Replace(";", this.SemicolonMarker);
                                 text10 = array[(int)columns.Column8].Replace(";", this.SemicolonMarker);
                                 category = HolidayStampCategory;
@@ -149,7 +150,7 @@ namespace Zenrilin
                                 + array[(int)columns.Column16].Replace(";", this.SemicolonMarker) + this.FieldSeparator2 
                                 + array[(int)columns.Column17].Replace(";", this.SemicolonMarker) + this.FieldSeparator2 
                                 + text6 + this.FieldSeparator2 
-                                + array[(int)columns.Column4].Replace(";", this.SemicolonMarker) + this.FieldSeparator2 
+                                + text5 + this.FieldSeparator2 
                                 + this.FieldSeparator2 
                                 + text7 + this.FieldSeparator2 
                                 + array[(int)columns.Column18].Replace(";", this.SemicolonMarker) + this.FieldSeparator2 
