@@ -1552,9 +1552,10 @@ namespace Zenrilin
             // record 3 give Obrazky\ABC_3a with whatever extension LoadImageByExtension finds.
             // Slots 1 to 5 map to suffixes a to e.
             RecordLines[1] = LoadImageByExtension(obrazek1, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "a", false); RecordLines[2] = LoadImageByExtension(obrazek2, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "b", false); RecordLines[3] = LoadImageByExtension(obrazek3, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "c", false); RecordLines[4] = LoadImageByExtension(obrazek4, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "d", false); RecordLines[5] = LoadImageByExtension(obrazek5, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "e", false);
+            StreamReader reader = null;
             try
             {
-                StreamReader reader = new StreamReader(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr"); string line = ""; string[] fields = null;
+                reader = new StreamReader(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr"); string line = ""; string[] fields = null;
                 while (reader.EndOfStream == false)
                 {
                     line = reader.ReadLine();
@@ -1603,6 +1604,7 @@ namespace Zenrilin
                 reader.Close();
             }
             catch (Exception e) { MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            finally { if (reader != null) { reader.Close(); } }
         }
         private void SaveRecord()
         {
@@ -1634,7 +1636,7 @@ namespace Zenrilin
                     // this record number are written first, then the new line is appended. The
                     // rebuilt file is then copied over Katalogy and the temp file deleted. The
                     // record therefore moves to the end of the file on every save.
-                    StringBuilder lineBuilder = new StringBuilder(); List<string> keptLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false); StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8); try
+                    StringBuilder lineBuilder = new StringBuilder(); List<string> keptLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false); StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8); try
                     {
                         // Fields are positional and must match the indices LoadRecord reads: 0
                         // key, 4 number, 7 nominal, 10 to 12 material, diameter and weight, 20 to
