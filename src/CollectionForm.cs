@@ -286,9 +286,18 @@ namespace Zenrilin
         {
             errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             // The icon is built from image 48 of the shared list on every call.
-            Bitmap bitmap = new Bitmap(smallImageList.Images[48]);
-            IntPtr iconHandle = bitmap.GetHicon();
-            errorProvider.Icon = Icon.FromHandle(iconHandle);
+            using (Bitmap bitmap = new Bitmap(smallImageList.Images[48]))
+            {
+                IntPtr iconHandle = bitmap.GetHicon();
+                using (Icon icon = Icon.FromHandle(iconHandle))
+                {
+                    errorProvider.Icon = (Icon)icon.Clone();
+                }
+                if (Path.DirectorySeparatorChar == '\\')
+                {
+                    DestroyIcon(iconHandle);
+                }
+            }
             if (string.IsNullOrEmpty(textBox.Text))
             {
                 textBox.Size = new Size(width - 20, height ?? 20);
@@ -299,12 +308,24 @@ namespace Zenrilin
             errorProvider.Clear();
         }
 
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr handle);
+
         internal void ShowComboBoxError(ComboBox comboBox, string message, ErrorProvider errorProvider, int width, int? height)
         {
             errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
-            Bitmap bitmap = new Bitmap(smallImageList.Images[48]);
-            IntPtr iconHandle = bitmap.GetHicon();
-            errorProvider.Icon = Icon.FromHandle(iconHandle);
+            using (Bitmap bitmap = new Bitmap(smallImageList.Images[48]))
+            {
+                IntPtr iconHandle = bitmap.GetHicon();
+                using (Icon icon = Icon.FromHandle(iconHandle))
+                {
+                    errorProvider.Icon = (Icon)icon.Clone();
+                }
+                if (Path.DirectorySeparatorChar == '\\')
+                {
+                    DestroyIcon(iconHandle);
+                }
+            }
             if (string.IsNullOrEmpty(comboBox.Text))
             {
                 comboBox.Size = new Size(width - 20, height ?? 21);
@@ -837,14 +858,13 @@ namespace Zenrilin
         }
 
         /// <summary>
-        /// The source is deleted even when the copy failed, because CopyFile swallows its own
-        /// errors.
+        /// The source is deleted only after the copy succeeded.
         /// </summary>
         internal void MoveFile(string source, string target)
         {
             try
             {
-                CopyFile(source, target);
+                File.Copy(source, target, true);
                 DeleteFile(source);
             }
             catch
@@ -1223,6 +1243,7 @@ namespace Zenrilin
                     if (character != DigitOne && character != DigitTwo && character != DigitThree && character != "4" && character != "5" && character != "6" && character != "7" && character != "8" && character != "9" && character != DigitZero)
                     {
                         text = text.Replace(character, "");
+                        i--;
                     }
                 }
             }
@@ -1405,9 +1426,9 @@ namespace Zenrilin
                     // includeAll is true here, so the item's own line is also read. It is
                     // separated out inside the loop below.
                     List<string> records = ReadRecordsExcludingNumber(appFolder + "\\Katalogy\\" + catalogName + ".ptr", itemNumber, true);
-                    // The temp file is opened in append mode and removed only after the copy back,
-                    // so anything already in it stays in front of the new content.
-                    using (StreamWriter writer = new StreamWriter(appFolder + "\\\\Temp\\\\" + catalogName + ".ptr", true, Encoding.UTF8))
+                    // The temp file is opened for overwriting and removed only after the copy back,
+                    // so anything left in it from an earlier run is discarded.
+                    using (StreamWriter writer = new StreamWriter(appFolder + "\\\\Temp\\\\" + catalogName + ".ptr", false, Encoding.UTF8))
                     {
                         string[] item = null;
                         foreach (string record in records)
