@@ -753,7 +753,7 @@ namespace Zenrilin {
                     // The last argument is passed through as the shown code gives it. Its effect
                     // is not visible here.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
                     try {
                         foreach (string otherLine in otherLines) {
                             builder.Remove(0, builder.Length);
