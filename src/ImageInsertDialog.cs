@@ -180,6 +180,7 @@ namespace Zenrilin
                   day = DateTime.Now.Day.ToString();
                }
                StringBuilder record = new StringBuilder();
+               source = source.Replace(";", this.SemicolonMarker);
                // Opens the catalogue file in append mode with UTF-8, so earlier records are kept
                // and the new line goes at the end.
                using (StreamWriter writer = new StreamWriter(this.AppFolder + "\\\\Katalogy\\\\" + this.ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
@@ -187,8 +188,8 @@ namespace Zenrilin
                   // Builds one catalogue line. The field order is positional, so the runs of empty
                   // separators must keep their exact count. Adding or dropping one moves every
                   // later field, such as source, record number, flags and dates. Semicolons in the
-                  // image name and record number are replaced by SemicolonMarker so user text
-                  // cannot add a field.
+                  // image name, source and record number are replaced by SemicolonMarker so user
+                  // text cannot add a field.
                   record.AppendLine(this.ItemKey + this.FieldSeparator2 + this.Manufacturer + this.FieldSeparator2 + this.Series + this.FieldSeparator2 + this.Variant2 + this.FieldSeparator2 + Convert.ToString(this.PageSize) + this.FieldSeparator2 + this.DigitOne + this.FieldSeparator2 + this.DigitZero + this.FieldSeparator2 + imageName.Replace(";", this.SemicolonMarker) + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + source + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + nameFromOriginal + this.FieldSeparator2 + sourceSaved + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.txtEvidCislo.Text.Replace(";", this.SemicolonMarker) + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + outsideCollection + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + year + this.FieldSeparator2 + month + this.FieldSeparator2 + day + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2 + today + this.FieldSeparator2 + this.FieldSeparator2 + this.FieldSeparator2);
                   // Strips the CR and LF that AppendLine added, and any that came in through the
                   // user text, then appends exactly one CRLF. This keeps each record to one
