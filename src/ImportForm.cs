@@ -688,7 +688,7 @@ namespace Zenrilin
 
                     csvReader.Close();
                 }
-                else if (rbPouzitExistujiciKapitoly.Checked)
+                else
                 {
                     List<string> blockLines = new List<string>();
                     StreamReader csvReader = new StreamReader(txtCesta.Text, Encoding.GetEncoding(1250));
@@ -849,9 +849,9 @@ namespace Zenrilin
 
                 // If the chosen folder ends with a backslash the concatenation yields a doubled
                 // separator, for example "D:\Data\" gives "D:\Data\\Katalogy\...", so doubled
-                // separators are collapsed to one.
-                exportPath = exportPath.Replace("\\\\", "\\");
-                exportUniPath = exportUniPath.Replace("\\\\", "\\");
+                // separators after the first two characters are collapsed to one.
+                exportPath = exportPath.Substring(0, 2) + exportPath.Substring(2).Replace("\\\\", "\\");
+                exportUniPath = exportUniPath.Substring(0, 2) + exportUniPath.Substring(2).Replace("\\\\", "\\");
 
                 // The main export file is opened unconditionally; if it is absent the constructor
                 // throws, the outer catch shows the failure message and nothing is imported.
@@ -865,9 +865,9 @@ namespace Zenrilin
                     exportUniReader = new StreamReader(exportUniPath);
                 }
 
-                // Each entry maps a source record number within a target chapter to the number
-                // given to it here, so several lines that share one source number get the same new
-                // number.
+                // Each entry maps a source chapter's record number within a target chapter to the
+                // number given to it here, so several lines that share one source chapter and
+                // number get the same new number.
                 List<TextBlocks> numberings = new List<TextBlocks>();
                 // Caches the chapter chosen for each source chapter, so the assignment dialog is
                 // shown only once per source chapter during one import.
@@ -902,7 +902,7 @@ namespace Zenrilin
                                     // The local file is read fresh for every new line, so a line
                                     // appended in an earlier pass is seen by the next check and is
                                     // not added twice.
-                                    StreamReader settingsReader = new StreamReader(AppFolder + "\\Nastaveni\\NastaveniUniverzalniA.ptr");
+                                    StreamReader settingsReader = IsFileMissing(AppFolder + "\\Nastaveni\\NastaveniUniverzalniA.ptr") ? new StreamReader(Stream.Null) : new StreamReader(AppFolder + "\\Nastaveni\\NastaveniUniverzalniA.ptr");
 
                                     while (!settingsReader.EndOfStream)
                                     {
@@ -1111,10 +1111,11 @@ namespace Zenrilin
 
                         TextBlocks numbering;
 
-                        // Chapter names and item numbers become parts of file names; any value
-                        // with a directory part throws here, which aborts the whole import through
-                        // the outer catch before anything is written for this line.
+                        // Chapter names, record and item numbers become parts of file names; any
+                        // value with a directory part throws here, which aborts the whole import
+                        // through the outer catch before anything is written for this line.
                         EnsurePlainFileName(targetManufacturer + targetSeries + targetVariant);
+                        EnsurePlainFileName(sourceManufacturer + sourceSeries + sourceVariant + "_" + sourceNumber);
 
                         if (category == CoinsChapterCategory)
                         {
@@ -1175,6 +1176,7 @@ namespace Zenrilin
                                     foreach (TextBlocks existingNumbering in numberings)
                                     {
                                         if ((existingNumbering.Header == sourceNumber) &&
+                                            (existingNumbering.Prefix == sourceManufacturer + sourceSeries + sourceVariant) &&
                                             (existingNumbering.Suffix == targetManufacturer + targetSeries + targetVariant))
                                         {
                                             recordBuilder.Append(existingNumbering.Footer + ";");
