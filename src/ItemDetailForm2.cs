@@ -2249,7 +2249,7 @@ namespace Zenrilin
 
                     StreamWriter writer = new StreamWriter(
                         AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
-                        true,
+                        false,
                         Encoding.UTF8
                         );
 
