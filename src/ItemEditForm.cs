@@ -2102,10 +2102,10 @@ namespace Zenrilin
                     // written back once in its new form.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
 
-                    // The Temp file is opened in append mode. Any content already in
-                    // Temp\<ItemCode>.ptr therefore stays in front of the lines written here and
-                    // is later copied over the catalogue file.
-                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                    // The Temp file is opened for overwriting, so any content left in
+                    // Temp\<ItemCode>.ptr by an earlier save is discarded before the lines
+                    // written here, which are later copied over the catalogue file.
+                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                     {
                         //odstrani se radek ktery se opravi
                         foreach (string otherLine in otherLines)
@@ -2148,7 +2148,7 @@ namespace Zenrilin
                             txtBarva.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtDoplnky.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtTyp.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            SearchText + FieldSeparator2 +
+                            SearchText.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 +
                             FieldSeparator2 +
@@ -2244,7 +2244,7 @@ namespace Zenrilin
                             txtBarva.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtDoplnky.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtTyp.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            SearchText + FieldSeparator2 +
+                            SearchText.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 +
                             FieldSeparator2 +
@@ -3161,6 +3161,10 @@ namespace Zenrilin
             // the old values.
             string oldItemCode = ItemCode;
             int oldRecordNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2) == true)
             {
                 PageSize = 0;
@@ -3170,6 +3174,20 @@ namespace Zenrilin
                 // SaveRecord runs with PageSize 0 here, so it appends a new line and sets PageSize
                 // to the new record number that the image names below use.
                 SaveRecord();
+
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldRecordNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
