@@ -140,9 +140,12 @@ namespace Zenrilin
 
         private void comboPolozka_TextChanged(object sender, EventArgs e)
         {
-            // Fires on every text change, including one keystroke or picking from the list, so any
-            // edit closes the dialog at once.
-            ConfirmSelection();
+            // Fires on every text change, including one keystroke or picking from the list; only a
+            // pick from the list closes the dialog at once.
+            if (comboPolozka.SelectedIndex >= 0)
+            {
+                ConfirmSelection();
+            }
         }
 
         private void lblZavrit_Click(object sender, EventArgs e)
