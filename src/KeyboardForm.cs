@@ -798,7 +798,9 @@ namespace Zenrilin
 		private void AppendCharacter(string character) {
 
 			// Text is appended at the end, not at the caret position.
-			txtText.Text += character;
+			if (txtText.MaxLength <= 0 || txtText.Text.Length + character.Length <= txtText.MaxLength) {
+				txtText.Text += character;
+			}
 			txtText.Focus();
 			txtText.Select(txtText.Text.Length, 0); //dát kursos za text
 		}
@@ -812,8 +814,8 @@ namespace Zenrilin
 	        
 	        try {
 	            
-	            // If the combo text matches no known set, s stays null. The foreach below then
-	            // throws, and the catch reports it in a message box.
+	            // If the combo text matches no known set, s stays null and the keys are left as
+	            // they are.
 	            if (comboAbeceda.Text == LanguageCzech) {
 	                string f = CzechAlphabet; s = f.Split(new char[] {';'});
 	            }
@@ -910,6 +912,7 @@ namespace Zenrilin
 	            
 	            // e ends as the highest valid index into s. For example, a list with 5 entries
 	            // gives e = 4, so butZnak0 to butZnak4 are filled.
+	            if (s == null) { return; }
 	            foreach (string item in s) {e++;}
 	            
 	            
