@@ -16,6 +16,7 @@ namespace Zenrilin
     {
         private const int ShortFieldWidth = 69;
         private const int NumberFieldWidth = 97;
+        private bool saveFailed;
 
         /// <summary>
         /// Each value is the column index of a field after a record line is split on ';'. The gaps
@@ -1645,7 +1646,7 @@ namespace Zenrilin
                     // line is appended. The Temp file then replaces the catalogue, so the edited
                     // record moves to the end of the file.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (String otherLine in otherLines)
                         {
@@ -1721,6 +1722,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(ex.ToString(), String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -2128,7 +2130,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
