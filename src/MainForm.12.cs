@@ -619,7 +619,7 @@ namespace Zenrilin
 
                                         // The slot must be marked "1" in field 29, otherwise the
                                         // record is dropped.
-                                        if (parts[slot - 1] != DigitOne)
+                                        if (parts.Length < slot || parts[slot - 1] != DigitOne)
                                         {
                                             continue;
                                         }
