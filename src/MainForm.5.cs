@@ -348,6 +348,9 @@ namespace Zenrilin {
 											if (sourceCategory == CoinsCategory) {
 												tmpHodnota = tmpHodnota + "MINTOPAM" + FieldSeparator2;
 											}
+											if (sourceCategory == DeletedCategory) {
+												tmpHodnota = tmpHodnota + hodnota + FieldSeparator2;
+											}
 										} else if (iHodnota == 56){
 											// The day, month and year are not zero-padded, so a
 											// single-digit day or month gives a one-digit part.
