@@ -40,7 +40,7 @@ namespace Zenrilin
                     bool exists = false;
 
                     // The check against chapterNames is case-sensitive; an exact match skips only
-                    // the combo insert, while the entry is still selected below.
+                    // the list and combo insert, while the entry is still selected below.
                     foreach (string kapitola in chapterNames)
                     {
                         if (kapitola == chapterFilterText)
@@ -51,6 +51,7 @@ namespace Zenrilin
 
                     if (!exists)
                     {
+                        chapterNames.Add(chapterFilterText);
                         comboKapitola.Items.Add(chapterFilterText);
                         // Setting Sorted after each insert keeps the list alphabetical, so a new
                         // item ends up at its sorted position rather than at the end.
@@ -69,7 +70,7 @@ namespace Zenrilin
 
         /// <summary>
         /// Rewrites the record file from catalogEntries. The first line truncates the file and
-        /// every later line appends, so an empty list leaves the old file untouched.
+        /// every later line appends; an empty list leaves an empty file.
         /// </summary>
         void SaveEntries()
         {
@@ -97,9 +98,15 @@ namespace Zenrilin
                         append = true;
                     }
                 }
+
+                if (!append)
+                {
+                    File.WriteAllText(AppFolder + @"\\Katalogy\\Zenrilin.ptr", string.Empty);
+                }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -222,8 +229,9 @@ namespace Zenrilin
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
