@@ -619,7 +619,7 @@ namespace Zenrilin
                     // exists.
                     List<string> lines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     string tempPath = AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr";
-                    using (StreamWriter writer = new StreamWriter(tempPath, true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(tempPath, false, Encoding.UTF8))
                     {
                         foreach (string line in lines)
                         {
@@ -699,15 +699,19 @@ namespace Zenrilin
                 path = dialog.FileName;
                 string fileName = dialog.SafeFileName;
                 string extension = GetLastSegment(fileName, '.').ToLower();
-                picture.ImageLocation = path;
-                picture.Visible = true;
-                placeholder.Visible = false;
                 // A new record is saved first so PageSize holds a real number before the image
                 // file name is built from it.
                 if (PageSize < 1)
                 {
                     SaveItem();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
+                picture.ImageLocation = path;
+                picture.Visible = true;
+                placeholder.Visible = false;
                 MoveImageToFolder(path, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty);
                 path = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
             }
