@@ -215,7 +215,10 @@ public partial class MedalSaleForm : CollectionForm
                 FilterNumericTextBox(txtVyrobenoKusu);
                 // Pieces left equals pieces made minus the three sold counters. For example, 100
                 // made with 10 standard, 5 discounted and 3 wholesale leaves 82.
-                txtZbyva.Text = (Convert.ToInt32(txtVyrobenoKusu.Text) - Convert.ToInt32(txtStandardniCena.Text) - Convert.ToInt32(txtZvyhodnenaCena.Text) - Convert.ToInt32(txtVelkoObchodniCena.Text)).ToString();                
+                if (!string.IsNullOrEmpty(txtVyrobenoKusu.Text))
+                {
+                    txtZbyva.Text = (Convert.ToInt32(txtVyrobenoKusu.Text) - Convert.ToInt32(txtStandardniCena.Text) - Convert.ToInt32(txtZvyhodnenaCena.Text) - Convert.ToInt32(txtVelkoObchodniCena.Text)).ToString();                
+                }
             }
             UpdateTextBoxTooltip(txtVyrobenoKusu);
         }
@@ -560,15 +563,16 @@ public partial class MedalSaleForm : CollectionForm
                     for (int i = 0; i < pocetVybranych; i++)
                     {                        
                         StringBuilder zapis = new StringBuilder();
+                        DataGridViewRow vybranyRadek = gridSeznamZakazniku.SelectedRows[i];
                         #region Stažení jenolžky a smazání ze souboru
                         // The sale file is named from hidden grid cells 5, 6 and 7 plus "_" and
                         // cell 8. If that file does not exist, nothing is removed for the row.
-                        if (File.Exists(AppFolder + "\\Obchod\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr") == true)
+                        if (File.Exists(AppFolder + "\\Obchod\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr") == true)
                         {
-                            List<string> zaznamy = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", gridSeznamZakazniku.SelectedCells[4].Value.ToString(), true);                            
+                            List<string> zaznamy = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr", vybranyRadek.Cells[4].Value.ToString(), true);
                             // The temp file is opened for append. It is deleted after being copied
                             // back, so the next run starts from an empty file.
-                            StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", true, Encoding.UTF8);
+                            StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr", true, Encoding.UTF8);
                             try
                             {
                                 string[] polozky;
@@ -592,13 +596,13 @@ public partial class MedalSaleForm : CollectionForm
                                 if (zapisovac != null)
                                     ((IDisposable)zapisovac).Dispose();
                             }
-                            string docasnySoubor = AppFolder + "\\" + "Temp" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr";
+                            string docasnySoubor = AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr";
 
                             // The rewritten copy replaces the sale file, so the file is never left
                             // half-written while it is being built.
-                            CopyFile(docasnySoubor, AppFolder + "\\" + "Obchod" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            CopyFile(docasnySoubor, AppFolder + "\\" + "Obchod" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr");
 
-                            DeleteFile(AppFolder + "\\" + "Temp" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            DeleteFile(AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr");
                         }
                         #endregion
                     }
