@@ -726,6 +726,7 @@ namespace Zenrilin
                 placeholder.Visible = false;
                 // A new record is saved first so the picture name carries its record number.
                 if (PageSize < 1) { SaveRecord(); }
+                if (PageSize < 1) { return RecordLines[1]; }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty);
                 imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
             }
