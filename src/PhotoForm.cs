@@ -731,15 +731,16 @@ namespace Zenrilin
         }
         /// <summary>
         /// Returns the new path for the slot, and every caller stores the result in RecordLines.
-        /// While locked or filtered it returns an empty string, which the caller writes over the
-        /// slot path.
+        /// While locked or filtered it returns the current slot path, so the caller's assignment
+        /// keeps it.
         /// </summary>
         private string OpenOrChangePicture(PictureBox picture, PictureBox placeholder, string letter, bool openExisting)
             #region funkce OpenOrChangePicture
         {
+            int slot = "klmnopqrstuv".IndexOf(letter[0]) + 1;
             if (IsLocked || IsFilterActive)
             {
-                return string.Empty;
+                return this.RecordLines[slot];
             }
             string result = string.Empty;
             // With openExisting, a slot that already has a path is opened by the shell and its
@@ -747,6 +748,10 @@ namespace Zenrilin
             if (openExisting)
             {
                 //Spustit - Open
+                if (this.RecordLines[slot] == "x")
+                {
+                    return this.RecordLines[slot];
+                }
                 if (picture.Name == "obrazek1" && !string.IsNullOrEmpty(this.RecordLines[1]))
                 {
                     System.Diagnostics.Process.Start(this.RecordLines[1]);
@@ -1048,7 +1053,7 @@ namespace Zenrilin
             {
                 butZpet.Enabled = false;
             }
-            if (this.catalogItems.Count > this.firstItemIndex + 12)
+            if (this.catalogItems.Count >= this.firstItemIndex + 12)
             {
                 butVpred.Enabled = true;
             }
