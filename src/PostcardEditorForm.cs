@@ -377,7 +377,12 @@ namespace Zenrilin {
                             }
                             // Multiline text also has its line breaks stored as EnterMarker,
                             // because a raw CRLF would split the record.
-                            txtPoznamkaDetail.Text = Convert.ToString(parts[42]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
+                            string notePath = AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr";
+                            if (IsFileMissing(notePath) == false) {
+                                txtPoznamkaDetail.Text = File.ReadAllText(notePath);
+                            } else {
+                                txtPoznamkaDetail.Text = Convert.ToString(parts[42]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
+                            }
                             txtZiskanoKde.Text = Convert.ToString(parts[46]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
                             txtZiskanoStav.Text = Convert.ToString(parts[47]).Replace(SemicolonMarker, ";");
                             txtZiskanoCena.Text = Convert.ToString(parts[48]).Replace(SemicolonMarker, ";");
@@ -497,7 +502,7 @@ namespace Zenrilin {
                     List<string> keptLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     // The new content is built in the Temp folder and then copied over the
                     // catalogue, so a failure while writing leaves the old catalogue in place.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
                     try {
                         // Zápis původních dat do souboru po takový řádek, který se má editovat.
                         foreach (string keptLine in keptLines) {
