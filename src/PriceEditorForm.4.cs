@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -470,19 +471,11 @@ namespace Zenrilin
                 try
                 {
                     txtCenaDoporucit.Text = txtCenaDoporucit.Text.Replace(".", ",").Replace(";", ",");
-                    recommendedPrice = Convert.ToDouble(txtCenaDoporucit.Text);
+                    recommendedPrice = Double.Parse(txtCenaDoporucit.Text, NumberStyles.Float);
                 }
                 catch
                 {
-                    try
-                    {
-                        txtCenaDoporucit.Text = txtCenaDoporucit.Text.Replace(",", ".");
-                        recommendedPrice = Convert.ToDouble(txtCenaDoporucit.Text);
-                    }
-                    catch
-                    {
-
-                    }
+                    recommendedPrice = Convert.ToDouble(txtCenaDoporucit.Text.Replace(",", "."));
                 }
 
                 aboveCount = 0;
@@ -522,7 +515,7 @@ namespace Zenrilin
                     {
                         // Same two-step decimal parsing as for the target price.
                         priceEntry.Price = priceEntry.Price.Replace(".", ",").Replace(";", ",");
-                        currentPrice = Convert.ToDouble(priceEntry.Price);
+                        currentPrice = Double.Parse(priceEntry.Price, NumberStyles.Float);
                     }
                     catch
                     {
@@ -533,7 +526,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-
+                            continue;
                         }
                     }
 
@@ -606,9 +599,9 @@ namespace Zenrilin
 
                 NumericRecord record =
                     new NumericRecord();
-                // This converts the target text again. If neither parsing attempt worked above,
-                // this throws and the outer catch shows the error.
-                record.DoubleValue1 = Convert.ToDouble(txtCenaDoporucit.Text);
+                // If neither parsing attempt for the target worked above, the second one threw
+                // and the outer catch showed the error.
+                record.DoubleValue1 = recommendedPrice;
                 record.DoubleValue2 = lastPrice;
                 record.DoubleValue3 = secondLastPrice;
                 record.DoubleValue4 = thirdLastPrice;
