@@ -35,6 +35,7 @@ namespace Zenrilin
         private TextBox txtTypProTisk;
         private Label lblTypProTisk;
         private Label lblKazdeStisknuti;
+        private bool lastSaveSucceeded;
 
         /// <summary>
         /// Konstruktor třídy
@@ -645,6 +646,8 @@ namespace Zenrilin
         /// </summary>
         private void SaveRecord()
         {
+            lastSaveSucceeded = false;
+
             // Trial mode caps the whole installation, not just this catalogue. CountCatalogRecords
             // returns the line count over every catalogue except the main one, so a count of 50 or
             // more (more than 49) blocks the save before anything is written.
@@ -856,6 +859,7 @@ namespace Zenrilin
                 // After a successful write the catalogue file exists, so the next save reads its
                 // record number from the file.
                 IsReadOnly = false;
+                lastSaveSucceeded = true;
 
                 // The note goes to a separate file named after the catalogue code and record
                 // number. It is written even when the note is empty.
@@ -914,14 +918,17 @@ namespace Zenrilin
 
             // The fields are cleared only after SaveRecord returns, so the values being saved are
             // read before they are reset.
-            txtNominal.Text = string.Empty;
-            txtRocnik.Text = string.Empty;
-            txtEvidCislo.Text = string.Empty;
-            txtKatalogCislo.Text = string.Empty;
-            txtPoznamka.Text = string.Empty;
-            txtTypProTisk.Text = string.Empty;
+            if (lastSaveSucceeded)
+            {
+                txtNominal.Text = string.Empty;
+                txtRocnik.Text = string.Empty;
+                txtEvidCislo.Text = string.Empty;
+                txtKatalogCislo.Text = string.Empty;
+                txtPoznamka.Text = string.Empty;
+                txtTypProTisk.Text = string.Empty;
 
-            chkMimoSbirku.Checked = false;
+                chkMimoSbirku.Checked = false;
+            }
         }
 
         /// <summary>
