@@ -38,6 +38,10 @@ namespace Zenrilin
             // argument is passed through as shown.
             RecordLines[1] = LoadImageByExtension(obrazek1, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize + "a", false);
             RecordLines[2] = LoadImageByExtension(obrazek2, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize + "b", false);
+            if (IsReadOnly)
+            {
+                return;
+            }
 
             try
             {
@@ -328,7 +332,7 @@ namespace Zenrilin
 
                     //I. Step
                     //Prepis do newCatalogFile
-                    var writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    var writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
                     // The temp file must be fully written and closed before it is copied over the
                     // catalog. The copy below relies on that.
                     try
