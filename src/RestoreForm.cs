@@ -612,9 +612,9 @@ namespace Zenrilin
                 // enumerating a missing folder would throw and end the whole restore.
                 CreateAppFolders(AppFolder);
 
-                // A doubled backslash appears when the chosen path already ends with one, for
-                // example a drive root "D:\" gives "D:\\Katalogy". The Replace call collapses it.
-                if (Directory.Exists((txtCesta.Text + "\\Katalogy").Replace("\\\\", "\\"))) {
+                // A drive root such as "D:\" already ends with a backslash, and Path.Combine adds
+                // a separator only when one is missing, so it gives "D:\Katalogy".
+                if (Directory.Exists(Path.Combine(txtCesta.Text, "Katalogy"))) {
                     catalogsExisting = new DirectoryInfo(AppFolder + "\\Katalogy\\");
                     foreach (FileInfo file in catalogsExisting.GetFiles()) {
                         DeleteFile(AppFolder + "\\Katalogy\\" + file.Name);
@@ -626,11 +626,11 @@ namespace Zenrilin
                         // Refresh repaints the label right away. The copy runs on the UI thread,
                         // so the label would not update until the loop ends.
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Katalogy\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Katalogy\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Katalogy\\" + file.Name), AppFolder + "\\Katalogy\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Poznamky").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Poznamky"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Poznamky\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Poznamky\\" + file.Name);
@@ -640,11 +640,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Poznamky\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Poznamky\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Poznamky\\" + file.Name), AppFolder + "\\Poznamky\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Interpreti").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Interpreti"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Interpreti\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Interpreti\\" + file.Name);
@@ -654,11 +654,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Interpreti\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Interpreti\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Interpreti\\" + file.Name), AppFolder + "\\Interpreti\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Skladby").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Skladby"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Skladby\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Skladby\\" + file.Name);
@@ -668,11 +668,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Skladby\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Skladby\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Skladby\\" + file.Name), AppFolder + "\\Skladby\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Pouziti").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Pouziti"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Pouziti\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Pouziti\\" + file.Name);
@@ -682,11 +682,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Pouziti\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Pouziti\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Pouziti\\" + file.Name), AppFolder + "\\Pouziti\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Ingredience").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Ingredience"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Ingredience\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Ingredience\\" + file.Name);
@@ -696,11 +696,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Ingredience\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Ingredience\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Ingredience\\" + file.Name), AppFolder + "\\Ingredience\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Postupy").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Postupy"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Postupy\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Postupy\\" + file.Name);
@@ -710,11 +710,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Postupy\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Postupy\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Postupy\\" + file.Name), AppFolder + "\\Postupy\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Obchod").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Obchod"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Obchod\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Obchod\\" + file.Name);
@@ -724,11 +724,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Obchod\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Obchod\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Obchod\\" + file.Name), AppFolder + "\\Obchod\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\PopisyAversu").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "PopisyAversu"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\PopisyAversu\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\PopisyAversu\\" + file.Name);
@@ -738,11 +738,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\PopisyAversu\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\PopisyAversu\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "PopisyAversu\\" + file.Name), AppFolder + "\\PopisyAversu\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\PopisyReversu").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "PopisyReversu"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\PopisyReversu\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\PopisyReversu\\" + file.Name);
@@ -752,11 +752,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\PopisyReversu\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\PopisyReversu\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "PopisyReversu\\" + file.Name), AppFolder + "\\PopisyReversu\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\PoznamkyDetailu").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "PoznamkyDetailu"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\PoznamkyDetailu\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\PoznamkyDetailu\\" + file.Name);
@@ -766,11 +766,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\PoznamkyDetailu\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\PoznamkyDetailu\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "PoznamkyDetailu\\" + file.Name), AppFolder + "\\PoznamkyDetailu\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Popisy").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Popisy"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Popisy\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Popisy\\" + file.Name);
@@ -780,11 +780,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Popisy\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Popisy\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Popisy\\" + file.Name), AppFolder + "\\Popisy\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Historie").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Historie"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Historie\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Historie\\" + file.Name);
@@ -794,11 +794,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Historie\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Historie\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Historie\\" + file.Name), AppFolder + "\\Historie\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Ceny").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Ceny"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Ceny\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Ceny\\" + file.Name);
@@ -808,11 +808,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Ceny\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Ceny\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Ceny\\" + file.Name), AppFolder + "\\Ceny\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Obrazky").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Obrazky"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Obrazky\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\Obrazky\\" + file.Name);
@@ -822,11 +822,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Obrazky\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Obrazky\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Obrazky\\" + file.Name), AppFolder + "\\Obrazky\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\ObrazkyKN").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "ObrazkyKN"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\ObrazkyKN\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\ObrazkyKN\\" + file.Name);
@@ -836,11 +836,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\ObrazkyKN\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\ObrazkyKN\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "ObrazkyKN\\" + file.Name), AppFolder + "\\ObrazkyKN\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\ObrazkyOR").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "ObrazkyOR"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\ObrazkyOR\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\ObrazkyOR\\" + file.Name);
@@ -850,11 +850,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\ObrazkyOR\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\ObrazkyOR\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "ObrazkyOR\\" + file.Name), AppFolder + "\\ObrazkyOR\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\ObrazkySV").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "ObrazkySV"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\ObrazkySV\\");
                     foreach (FileInfo file in existing.GetFiles()) {
                         DeleteFile(AppFolder + "\\ObrazkySV\\" + file.Name);
@@ -864,11 +864,11 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\ObrazkySV\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\ObrazkySV\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "ObrazkySV\\" + file.Name), AppFolder + "\\ObrazkySV\\" + file.Name);
                     }
                 }
 
-				if (Directory.Exists((txtCesta.Text + "\\Nastaveni").Replace("\\\\", "\\"))) {
+				if (Directory.Exists(Path.Combine(txtCesta.Text, "Nastaveni"))) {
                     DirectoryInfo existing = new DirectoryInfo(AppFolder + "\\Nastaveni\\");
                     // Only *.ptr settings files are deleted, so any other files in the settings
                     // folder stay in place.
@@ -880,7 +880,7 @@ namespace Zenrilin
                     foreach (FileInfo file in backup.GetFiles()) {
                         lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
-                        CopyFile((txtCesta.Text + "\\Nastaveni\\").Replace("\\\\", "\\") + file.Name, AppFolder + "\\Nastaveni\\" + file.Name);
+                        CopyFile(Path.Combine(txtCesta.Text, "Nastaveni\\" + file.Name), AppFolder + "\\Nastaveni\\" + file.Name);
                     }
                 }
 			} catch {
@@ -903,7 +903,7 @@ namespace Zenrilin
 				{
 					// The backup folder decides which program folders are checked, matching the
 					// folders measured and copied.
-					if (Directory.Exists((txtCesta.Text + "\\Katalogy").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Katalogy"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Katalogy\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -913,7 +913,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Poznamky").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Poznamky"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Poznamky\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -923,7 +923,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Interpreti").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Interpreti"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Interpreti\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -933,7 +933,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Skladby").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Skladby"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Skladby\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -943,7 +943,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Pouziti").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Pouziti"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Pouziti\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -953,7 +953,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Ingredience").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Ingredience"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Ingredience\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -963,7 +963,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Postupy").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Postupy"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Postupy\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -973,7 +973,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Obchod").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Obchod"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Obchod\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -983,7 +983,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\PopisyAversu").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "PopisyAversu"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\PopisyAversu\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -993,7 +993,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\PopisyReversu").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "PopisyReversu"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\PopisyReversu\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1003,7 +1003,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\PoznamkyDetailu").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "PoznamkyDetailu"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\PoznamkyDetailu\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1013,7 +1013,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Popisy").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Popisy"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Popisy\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1023,7 +1023,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Historie").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Historie"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Historie\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1033,7 +1033,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Ceny").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Ceny"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Ceny\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1043,7 +1043,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Obrazky").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Obrazky"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Obrazky\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1053,7 +1053,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\ObrazkyKN").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "ObrazkyKN"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\ObrazkyKN\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1063,7 +1063,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\ObrazkyOR").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "ObrazkyOR"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\ObrazkyOR\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1073,7 +1073,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\ObrazkySV").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "ObrazkySV"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\ObrazkySV\\");
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
@@ -1083,7 +1083,7 @@ namespace Zenrilin
 						}
 					}
 					
-					if (Directory.Exists((txtCesta.Text + "\\Nastaveni").Replace("\\\\", "\\"))) {
+					if (Directory.Exists(Path.Combine(txtCesta.Text, "Nastaveni"))) {
 						DirectoryInfo restoredDir = new DirectoryInfo(AppFolder + "\\Nastaveni\\");
 						foreach (FileInfo file in restoredDir.GetFiles("*.ptr")) {
 							restoredSize += file.Length;
