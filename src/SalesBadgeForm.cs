@@ -1827,6 +1827,12 @@ namespace Zenrilin
                 return;
             }
             chkSmazano.Checked = true;
+            // DeletedCheckedChanged refuses the mark while a sale row is selected, and the badge
+            // then stays where it is.
+            if (!chkSmazano.Checked)
+            {
+                return;
+            }
             SaveItem();
             // The old code and number are kept because EditItemDetails changes ItemCode, and the
             // files still have to be found under their old names.
