@@ -266,6 +266,8 @@ namespace Zenrilin
                                     }
 
                                     bool found = false;
+                                    bool foundSecond = false;
+                                    bool foundThird = false;
                                     foreach(MeasurementRecord record in records)
                                     {
                                         if(firstTitle == record.Title)
@@ -301,7 +303,7 @@ namespace Zenrilin
                                                 record.Quantity += Convert.ToInt32(fields[40]);
                                                 if (!string.IsNullOrEmpty(fields[28]) == true) { record.Offset += Convert.ToDouble(fields[28]) * Convert.ToDouble(fields[40]); } 
                                             }
-                                            found = true;
+                                            foundSecond = true;
                                         }
                                         // Third row: the count is fields[47], applied to all three
                                         // unit prices in the same way as the first row.
@@ -314,17 +316,17 @@ namespace Zenrilin
                                                 if (!string.IsNullOrEmpty(fields[27]) == true) { record.Ratio += Convert.ToDouble(fields[27]) * Convert.ToDouble(fields[47]); }
                                                 if (!string.IsNullOrEmpty(fields[28]) == true) { record.Offset += Convert.ToDouble(fields[28]) * Convert.ToDouble(fields[47]); }
                                             }
-                                            found = true;
+                                            foundThird = true;
                                         }
                                     }
-                                    // New rows are created only when none of the three titles
-                                    // already has a record. Each new row is added only if its own
+                                    // A new row is created for each of the three titles that has
+                                    // no record yet. Each new row is added only if its own
                                     // count fields are non-empty.
-                                    if(found == false)
+                                    if(found == false || foundSecond == false || foundThird == false)
                                     {
                                         MeasurementRecord newRecord = new MeasurementRecord();
                                         newRecord.Title = firstTitle;
-                                        if (!string.IsNullOrEmpty(fields[21]) == true) 
+                                        if (found == false && !string.IsNullOrEmpty(fields[21]) == true) 
                                         {
                                             newRecord.Quantity = Convert.ToInt32(fields[21]);
                                             if (!string.IsNullOrEmpty(fields[26]) == true) { newRecord.Amount = Convert.ToDouble(fields[26]) * Convert.ToDouble(fields[21]); }
@@ -352,10 +354,10 @@ namespace Zenrilin
                                             newRecord.Quantity += Convert.ToInt32(fields[40]);
                                             if (!string.IsNullOrEmpty(fields[28]) == true) { newRecord.Offset += Convert.ToDouble(fields[28]) * Convert.ToDouble(fields[40]); } 
                                         }
-                                        if (string.IsNullOrEmpty(fields[48]) == false || string.IsNullOrEmpty(fields[39]) == false || string.IsNullOrEmpty(fields[40]) == false) { records.Add(newRecord); }
+                                        if (foundSecond == false && (string.IsNullOrEmpty(fields[48]) == false || string.IsNullOrEmpty(fields[39]) == false || string.IsNullOrEmpty(fields[40]) == false)) { records.Add(newRecord); }
                                         newRecord = new MeasurementRecord();
                                         newRecord.Title = thirdTitle;
-                                        if (!string.IsNullOrEmpty(fields[47]) == true)
+                                        if (foundThird == false && !string.IsNullOrEmpty(fields[47]) == true)
                                         {
                                             newRecord.Quantity = Convert.ToInt32(fields[47]);
                                             if (!string.IsNullOrEmpty(fields[26]) == true) { newRecord.Amount = Convert.ToDouble(fields[26]) * Convert.ToDouble(fields[47]); }
