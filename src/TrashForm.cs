@@ -68,7 +68,10 @@ namespace Zenrilin
             {
                 // Replace removes ".ptr" wherever it occurs in the name, not only at the end, so a
                 // name containing it elsewhere comes back shortened.
-                listCheck.Items.Add(s.Name.Replace(".ptr", ""));
+                if (s.Name.EndsWith(".ptr"))
+                {
+                    listCheck.Items.Add(s.Name.Replace(".ptr", ""));
+                }
             }
         }
 
@@ -170,7 +173,8 @@ namespace Zenrilin
         }
         /// <summary>
         /// Deletes every file in the folder whose name starts with catalogName plus "_", ignoring
-        /// case. For "Coins" the prefix is "COINS_" (6 chars), so "coins_1.jpg" matches while
+        /// case, unless it belongs to a longer catalogue name in the trash.
+        /// For "Coins" the prefix is "COINS_" (6 chars), so "coins_1.jpg" matches while
         /// "Coins.ptr" and "Coins2_x.jpg" do not.
         /// </summary>
         internal void DeleteFolderFiles(string catalogName, string folder)
@@ -183,12 +187,28 @@ namespace Zenrilin
                 // Substring in range.
                 if (s.Name.Length > delkazbezkonce)
                 {
-                    if ((catalogName + "_").ToUpper() == s.Name.ToUpper().Substring(0, delkazbezkonce))
+                    if ((catalogName + "_").ToUpper() == s.Name.ToUpper().Substring(0, delkazbezkonce) && !BelongsToOtherCatalog(catalogName, folder, s.Name))
                     {
                         DeleteFile(AppFolder + folder + s.Name);
                     }
                 }
             }
+        }
+        /// <summary>
+        /// True when the file is another trashed catalogue's whose longer name starts with
+        /// catalogName plus "_": its main file in the Katalogy folder, or a file with its own prefix.
+        /// </summary>
+        private bool BelongsToOtherCatalog(string catalogName, string folder, string fileName)
+        {
+            foreach (FileInfo c in new DirectoryInfo(AppFolder + @"\Smazane\Katalogy\").GetFiles("*.ptr"))
+            {
+                string other = Path.GetFileNameWithoutExtension(c.Name);
+                if (other.Length > catalogName.Length && ((folder == @"\Smazane\Katalogy\" && fileName.ToUpper() == c.Name.ToUpper()) || fileName.ToUpper().StartsWith((other + "_").ToUpper())))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
         /// <summary>
         /// A single click both selects and toggles the tick. Clicking the same row again does not
@@ -201,6 +221,10 @@ namespace Zenrilin
                 lastSelectedIndex = listCheck.SelectedIndex;
                 // SelectedIndex is -1 when the list is cleared and reloaded; GetItemChecked would
                 // throw if this ran with -1.
+                if (lastSelectedIndex == -1)
+                {
+                    return;
+                }
                 bool check = listCheck.GetItemChecked(listCheck.SelectedIndex);
                 if (check)
                 {
