@@ -16,6 +16,7 @@ namespace Zenrilin
 	public class InvestmentItemForm : CollectionForm
 	{
 		private System.ComponentModel.IContainer components;
+		private bool saveFailed;
 		
 		private GroupBox gbDetail2;
 		private PictureBox prazdnyObrazek3;
@@ -811,7 +812,7 @@ namespace Zenrilin
 					// The file is rebuilt in Temp from every other record, and then this record is
 					// appended. An edited record therefore moves to the end of the file.
 					List<string> temporaryStorageList = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", this.PageSize, false);
-					StreamWriter wrMainStorage = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+					StreamWriter wrMainStorage = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 					try
 					{
 						foreach (string tempString in temporaryStorageList)
@@ -875,6 +876,7 @@ namespace Zenrilin
 			}
 			catch (Exception ex)
 			{
+				saveFailed = true;
 				MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -1103,7 +1105,14 @@ namespace Zenrilin
 			// write.
 			this.butUlozit.Enabled = false;
 			this.butUlozitAZavrit.Enabled = false;
+			saveFailed = false;
 			this.SaveItem();
+			if (saveFailed)
+			{
+				this.butUlozit.Enabled = true;
+				this.butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			DialogResult = DialogResult.OK;
 			Close();
 		}
