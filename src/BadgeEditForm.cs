@@ -909,10 +909,10 @@ namespace Zenrilin
                 if (this.PageSize > 0)
                 {
                     StringBuilder builder = new StringBuilder();
-                    // The Temp file is opened in append mode. If a Temp file from an earlier run
-                    // was not deleted, its lines would come before the copied ones.
+                    // The Temp file is opened for overwriting, so anything left in it by an
+                    // earlier run is discarded.
                     List<string> otherLines = this.ReadRecordsExcludingNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr", this.PageSize, false);
-                    using (StreamWriter writer = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (string otherLine in otherLines)
                         {
