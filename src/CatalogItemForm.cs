@@ -1546,7 +1546,7 @@ namespace Zenrilin
                     // file, then this record is appended last. After a save the edited record
                     // always ends up at the end of the file.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr", PageSize, false);
-                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (string otherLine in otherLines)
                         {
