@@ -265,7 +265,7 @@ namespace Zenrilin {
     				// replaced.
     				List<string> rds = ReadRecordsExcludingNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr", PageSize, false);
     				
-    				using (StreamWriter sw = new StreamWriter(AppFolder + @"\\Temp\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8)) {
+    				using (StreamWriter sw = new StreamWriter(AppFolder + @"\\Temp\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8)) {
     				
     					foreach (string record in rds) {
     						
