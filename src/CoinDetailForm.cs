@@ -640,7 +640,7 @@ namespace Zenrilin
                     // version of the record is dropped before the new one is appended.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);                   
 
-                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                     {
                         foreach (string otherLine in otherLines)
                         {
