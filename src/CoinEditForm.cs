@@ -669,7 +669,7 @@ namespace Zenrilin
                     
                     // The new content is built in Temp and only then copied over the catalogue
                     // file. A failure while writing leaves the catalogue file as it was.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
                     try
                     {
                         foreach (string line in otherLines)
