@@ -1803,7 +1803,7 @@ namespace Zenrilin
 					// appended last. An edited record therefore moves to the end of the file; its
 					// number in column 4 does not change.
 					List<string> list = this.ReadRecordsExcludingNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr", this.PageSize, false);
-					StreamWriter streamWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true, Encoding.UTF8);
+					StreamWriter streamWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false, Encoding.UTF8);
 					try
 					{
 						foreach (string current in list)
