@@ -1766,7 +1766,7 @@ namespace Zenrilin
                             // ".ptr". It must stay the same as in LoadPurchasedItems, or removals
                             // will not find the file.
                             List<string> lines = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", gridZakoupenePredmety.SelectedCells[4].Value.ToString(), true);
-                            StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", true, System.Text.Encoding.UTF8);
+                            StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", false, System.Text.Encoding.UTF8);
                             try
                             {
                                 string[] fields;
@@ -3030,7 +3030,7 @@ namespace Zenrilin
                     // All lines except this record's. This record's new line is appended last, so
                     // its position in the file moves to the end.
                     List<string> otherLines = ReadRecordsExcludingNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr", PageSize, false);
-                    StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
                     try
                     {
                         foreach (string otherLine in otherLines)
