@@ -523,7 +523,7 @@ namespace Zenrilin
                     // appended last, so an edited record moves to the end of the catalogue file.
                     List<string> lines = ReadRecordsExcludingNumber(AppFolder+"\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     //
-                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (string existingLine in lines)
                         {
