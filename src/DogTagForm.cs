@@ -904,10 +904,10 @@ namespace Zenrilin
                     // therefore moves to the end on every save.
                     List<string> ostatniRadky = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
 
-                    // The writer appends (second argument true). If a Temp file of the same name
-                    // survived an earlier run, its lines would precede these ones. It is deleted
-                    // only after a successful copy.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    // The writer overwrites (second argument false), so a Temp file of the same
+                    // name that survived an earlier run is discarded. It is deleted only after a
+                    // successful copy.
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 
                     try
                     {
