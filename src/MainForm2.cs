@@ -1992,7 +1992,7 @@ namespace Zenrilin
                         //je treba vysledny soubor ulozit nanovo pod patricnym a stejnym indexem, na ktere vlastni format cele katalogizace druhu zavisi
                         List<string> otherLines = this.ReadRecordsExcludingNumber(this.AppFolder + "\\" + "Katalogy" + "\\" + this.ItemCode + ".ptr", this.PageSize, false);
 
-                        using (StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\" + "Temp" + "\\" + this.ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                        using (StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\" + "Temp" + "\\" + this.ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                         {
                             foreach (string otherLine in otherLines)
                             {
