@@ -1828,7 +1828,7 @@ namespace Zenrilin
                         // updated line is added last. The record therefore moves to the end of the
                         // catalog file.
                         lines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                        using (StreamWriter outputFile = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                        using (StreamWriter outputFile = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                         {
                             foreach (string line in lines)
                             {
