@@ -1976,7 +1976,7 @@ if (PageSize > 0)
 //přepíšu existující záznam - ostatní záznamy zkopíruji do dočasného souboru
 StringBuilder sbVypocetRZaznamu = new StringBuilder();
 List<string> zaznamy = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-StreamWriter zapis = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+StreamWriter zapis = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 try
 {
 foreach (string zaznam in zaznamy)
