@@ -605,12 +605,12 @@ string todayText = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToStri
 if (PageSize > 0)
 {
 StringBuilder lineBuilder = new StringBuilder();
-// The temp file is opened for append. If a previous temp file was left behind, its lines would
-// come before these.
+// The temp file is opened for overwriting, so anything a previous save left in it is
+// discarded.
 List<string> otherRecords = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" +
 ItemCode + ".ptr", PageSize, false);
 using (StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
-true, Encoding.UTF8))
+false, Encoding.UTF8))
 {
 foreach (string otherRecord in otherRecords)
 {
