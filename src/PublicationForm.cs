@@ -602,7 +602,7 @@ namespace Zenrilin
                     // then the edited one. The edited record therefore moves to the end of the
                     // file. Its field positions must stay in step with the indices read in
                     // LoadRecord.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
 
                     try
                     {
@@ -696,8 +696,7 @@ namespace Zenrilin
                     // and closed. An exception before this point leaves the catalog untouched.
                     CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
 
-                    // The temporary file is opened in append mode, so it must be removed after
-                    // each save or the next save would append to stale content.
+                    // The temporary file is removed after each save.
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 
                     // Poznámky v externím souboru
