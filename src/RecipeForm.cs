@@ -694,7 +694,7 @@ namespace Zenrilin
 					// All other lines are copied first and the edited record is added last, so
 					// after every edit that record sits at the end of the catalog.
 					IList otherRecords = ReadRecordsExcludingNumber(AppFolder+"\\Katalogy\\"+ItemCode+".ptr",PageSize,false);
-					StreamWriter writer = new StreamWriter(AppFolder+"\\\\Temp\\\\"+ItemCode+".ptr",true,System.Text.Encoding.UTF8);
+					StreamWriter writer = new StreamWriter(AppFolder+"\\\\Temp\\\\"+ItemCode+".ptr",false,System.Text.Encoding.UTF8);
 					try
 					{	// Ostatní záznamy
 						foreach(string line in otherRecords)
