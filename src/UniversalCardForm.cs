@@ -771,9 +771,9 @@ namespace Zenrilin
                     // All lines except record PageSize are copied to Temp, the new line is added,
                     // and the file is copied back. So the record moves to the end of the file.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    // The file is opened in append mode, so any content already in the temp file
-                    // stays ahead of these lines.
-                    StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    // The file is opened for overwriting, so any content already in the temp file
+                    // is discarded.
+                    StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
                     try
                     {
                         foreach (string otherLine in otherLines)
