@@ -2231,11 +2231,11 @@ namespace Zenrilin
                     List<string> zaznamy =
                         ReadRecordsExcludingNumber(AppFolder
                             + @"\Katalogy\" + ItemCode + ".ptr", PageSize, false);
-                    // The writer appends, so the Temp file must not exist yet. It is deleted right
-                    // after it is copied over the catalogue.
+                    // The writer overwrites any Temp file left by an earlier save. It is deleted
+                    // right after it is copied over the catalogue.
                     System.IO.StreamWriter sw =
                         new System.IO.StreamWriter(AppFolder
-                            + @"\\Temp\\" + ItemCode + ".ptr", true,
+                            + @"\\Temp\\" + ItemCode + ".ptr", false,
                             System.Text.Encoding.UTF8);
                     try
                     {
