@@ -108,6 +108,15 @@ namespace Zenrilin.Tests
             Assert.DoesNotContain("Sokolský slet 1932", fields);
         }
 
+        [Theory, InlineData("BadgeForm", "ODZNAK", "txtPopis"), InlineData("RecordEditForm", "HUDEBNINOSIC", "txtNazev")]
+        public void ATempFileLeftByAFailedSaveDoesNotDuplicateRecords(string form, string category, string box)
+        {
+            string folder = SaveNew(form, category, box, "Sokolský slet 1932");
+            File.Copy(Path.Combine(folder, "Katalogy", "SouborKatalogKapitola.ptr"), Path.Combine(folder, "Temp", "SouborKatalogKapitola.ptr"));
+            Click(Card(form, category, folder, 1), "butUlozitAZavrit");
+            Assert.Single(Records(folder));
+        }
+
         [Theory, MemberData(nameof(Kinds))]
         public void ACopiedCardIsSavedIntoTheChosenChapter(string form, string category, string box)
         {

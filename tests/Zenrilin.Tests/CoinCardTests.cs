@@ -119,6 +119,21 @@ namespace Zenrilin.Tests
             card.Close();
         }
 
+        [Theory, InlineData("CoinForm", "MINCE", "txtNominal"), InlineData("BanknoteForm", "BANKOVKA", "txtVzor")]
+        [InlineData("CommemorativeTokenForm", "UCELOVAZNAMKA", "txtNominal"), InlineData("DecorationForm", "HODINKY", "txtPopis")]
+        public void ATempFileLeftByAFailedSaveDoesNotDuplicateRecords(string form, string category, string field)
+        {
+            string folder = TestFolder.Create();
+            CollectionForm card = Card(form, folder, category, 0);
+            Type(card, field, "10 Kč");
+            Click(card, "butUlozitAZavrit");
+            File.Copy(Path.Combine(folder, "Katalogy", "KSV.ptr"), Path.Combine(folder, "Temp", "KSV.ptr"));
+            card = Card(form, folder, category, 1);
+            Type(card, field, "20 Kč");
+            Click(card, "butUlozitAZavrit");
+            Assert.Equal("20 Kč", Lines(folder).Single().Split(';')[7]);
+        }
+
         [Theory, InlineData("TYPMINCEPAMETNIOBCHODNI"), InlineData("MEDAILEOBCHODNI")]
         public void ATradeCoinOrMedalKeepsItsOccasionInField30(string category)
         {
