@@ -471,7 +471,7 @@ namespace Zenrilin
                     // All other lines of the catalogue are copied first, then this record is
                     // appended, so an edited record moves to the end of the file.
                     List<string> records = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
 
                     try
                     {
