@@ -2373,6 +2373,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
 
                 // The suffix already includes the dot. For example, ItemCode "AB12X", record 3,
                 // suffix "a." and extension "jpg" give "AB12X_3a.jpg".
