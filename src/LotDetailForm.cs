@@ -1774,6 +1774,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return String.Empty;
+                }
                 // The chosen file is moved into Obrazky under ItemCode_number plus the side suffix
                 // and the lower-cased extension, e.g. record 7 front .JPG becomes ItemCode_7a.jpg.
                 MoveImageToFolder(picturePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName, String.Empty);
