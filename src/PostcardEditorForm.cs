@@ -645,6 +645,9 @@ namespace Zenrilin {
                 if (PageSize < 1) {
                     SaveRecord();
                 }
+                if (PageSize < 1) {
+                    return string.Empty;
+                }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty);
                 imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
             } else {
