@@ -995,6 +995,10 @@ namespace Zenrilin
 				{
 					this.SaveItem();
 				}
+				if (this.PageSize < 1)
+				{
+					return string.Empty;
+				}
 				MoveImageToFolder(cestaObrazek, AppFolder, ItemCode + "_" + this.PageSize.ToString() + suffix + pouzeKoncovka, pouzeJmeno, string.Empty);
 				cestaObrazek = AppFolder + "\\Obrazky\\" + ItemCode + "_" + this.PageSize.ToString() + suffix + pouzeKoncovka;
 			}
