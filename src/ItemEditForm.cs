@@ -28,6 +28,7 @@ namespace Zenrilin
         /// </summary>
         private const int NarrowFieldWidth = 97;
         private const int NarrowFieldHeight = 97;
+        private bool saveFailed;
         /// <summary>
         /// Width passed to ShowTextBoxError for the evidence and catalogue number boxes, which are
         /// also 97 pixels wide.
@@ -2296,6 +2297,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand); 
             }
         }
@@ -2826,7 +2828,14 @@ namespace Zenrilin
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             this.Close();
         }
