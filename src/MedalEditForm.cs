@@ -15,6 +15,7 @@ namespace Zenrilin
         private const int TextBoxMargin = 85;
         private const int YearErrorPadding = 85;
         private const int NumberErrorPadding = 85;
+        private bool saveFailed;
 
         private IContainer components;
         private GroupBox gbZakladniInfo;
@@ -661,6 +662,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -956,7 +958,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
