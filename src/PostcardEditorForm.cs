@@ -17,6 +17,7 @@ namespace Zenrilin {
     /// </summary>
     public class PostcardEditorForm : CollectionForm {
         private System.ComponentModel.IContainer components;
+        private bool saveFailed;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.GroupBox gbPohledniceLic;
         private System.Windows.Forms.PictureBox obrazek1Prazdny;
@@ -555,6 +556,7 @@ namespace Zenrilin {
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
             } catch (Exception e) {
+                saveFailed = true;
                 MessageBox.Show(e.ToString(), string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
@@ -576,7 +578,13 @@ namespace Zenrilin {
         private void SaveAndCloseClick(object sender, EventArgs e) {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed) {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
