@@ -13,6 +13,7 @@ namespace Zenrilin
 {
     public partial class PhotoDetailForm : CollectionForm
     {
+        private bool saveFailed;
         private const int NameErrorOffset = 231;
         private const int FieldErrorOffset = 373;
 
@@ -547,6 +548,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -1004,7 +1006,14 @@ namespace Zenrilin
             // twice.
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
