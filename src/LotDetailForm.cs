@@ -2193,6 +2193,10 @@ namespace Zenrilin
             // needed to find the price file and images to carry over.
             string oldItemCode = ItemCode;
             int oldItemNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2) == true)
             {
                 PageSize = 0;
@@ -2201,6 +2205,19 @@ namespace Zenrilin
                 // Number 0 and empty SourceNotes make this save append a new record. PageSize then
                 // holds the new number used to name the moved files below.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (String.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldItemNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 if (!String.IsNullOrEmpty(RecordLines[1]))
                 {
                     string extension = GetLastSegment(RecordLines[1], '.');
