@@ -1067,6 +1067,10 @@ namespace Zenrilin
             SaveItem();
             string oldCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // PageSize 0 makes the next SaveItem append a new record under the new code and
@@ -1076,6 +1080,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not, the
+                // record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
                 PictureBox[] pictures = Pictures();
                 PictureBox[] placeholders = Placeholders();
                 string[] letters = { "a", "b", "c", "d", "e" };
