@@ -1421,6 +1421,10 @@ namespace Zenrilin
 			SaveItem();
 			string puvodniKatalog = this.ItemCode;
 			int puvodniCislo = this.PageSize;
+			string puvodniSoubor = this.Manufacturer;
+			string puvodniSerie = this.Series;
+			string puvodniKapitola = this.Variant2;
+			string puvodniZapsano = SourceNotes;
 			if (EditItemDetails(Texts2))
 			{
 				// Zero makes SaveItem append the moved copy with a fresh number and a fresh
@@ -1429,6 +1433,19 @@ namespace Zenrilin
 				SourceNotes = string.Empty;
 				this.chkSmazano.Checked = false;
 				SaveItem();
+				// SaveItem sets SourceNotes only once the new line is written. If it was not, the
+				// record is saved back in place undeleted and nothing is moved.
+				if (string.IsNullOrEmpty(SourceNotes))
+				{
+					this.Manufacturer = puvodniSoubor;
+					this.Series = puvodniSerie;
+					this.Variant2 = puvodniKapitola;
+					this.ItemCode = puvodniKatalog;
+					this.PageSize = puvodniCislo;
+					SourceNotes = puvodniZapsano;
+					SaveItem();
+					return;
+				}
 				if (!string.IsNullOrEmpty(RecordLines[1]))
 				{
 					string pridatRozsireni = GetLastSegment(this.RecordLines[1], '.');
