@@ -1098,6 +1098,10 @@ namespace Zenrilin
             // the record.
             string oldItemCode = ItemCode;
             int oldRecordNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             
             if (EditItemDetails(Texts2))
             {
@@ -1107,6 +1111,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldRecordNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 // The picture is renamed after the new record, e.g. AB1_3a.jpg moved to
                 // CD2_1a.jpg.
                 if (!string.IsNullOrEmpty(RecordLines[1]))
