@@ -40,6 +40,25 @@ namespace Zenrilin.Tests
             form.Close();
         }
 
+        [Theory]
+        [InlineData(typeof(ItemEditForm), "MODEL", "txtNazev")]
+        [InlineData(typeof(InvestmentItemForm), "INVESTICNIPREDMET", "txtPredmet")]
+        [InlineData(typeof(LotDetailForm), "LOS", "txtPoradi")]
+        public void AnEditDropsWhatAFailedSaveLeftInTemp(Type formType, string category, string field)
+        {
+            string folder = TestFolder.Create();
+            Form form = Open(formType, folder, 0, category);
+            Type(form, field, "První");
+            Click(form, "butUlozit");
+            form.Close();
+            File.Copy(Path.Combine(folder, "Katalogy", "ABC.ptr"), Path.Combine(folder, "Temp", "ABC.ptr"));
+            form = Open(formType, folder, 1, category);
+            Type(form, field, "Druhý");
+            Click(form, "butUlozit");
+            form.Close();
+            Assert.Contains("Druhý", Lines(folder, "ABC").Single().Split(';'));
+        }
+
         [Fact]
         public void AnEditedCardReplacesItsLine()
         {
