@@ -168,6 +168,19 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void APostcardsNoteIsShownAgainAndKeptByTheNextSave()
+        {
+            string folder = SaveNew("PostcardEditorForm", "POHLEDNICE", "txtPopis", "Karlův most");
+            Form card = Card("PostcardEditorForm", "POHLEDNICE", folder, 1);
+            Find<TextBox>(card, "txtPoznamkaDetail").Text = "Koupeno v Brně";
+            Click(card, "butUlozitAZavrit");
+            card = Card("PostcardEditorForm", "POHLEDNICE", folder, 1);
+            Assert.Equal("Koupeno v Brně", Find<TextBox>(card, "txtPoznamkaDetail").Text);
+            Click(card, "butUlozitAZavrit");
+            Assert.Equal("Koupeno v Brně", File.ReadAllText(Path.Combine(folder, "Poznamky", "SouborKatalogKapitola_1.ptr")));
+        }
+
+        [Fact]
         public void AMusicCarriersTrackListIsSavedBesideItsLine()
         {
             string folder = TestFolder.Create();
