@@ -155,6 +155,38 @@ namespace Zenrilin.Tests
     
 
         [Fact]
+        public void OnTheFirstRunACsvFileIsImportedIntoAnExistingChapter()
+        {
+            string folder = TestFolder.Create();
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"), "Hudba;Klasika;Desky;\r\n", Encoding.UTF8);
+            string csv = Path.Combine(folder, "Temp", "nosice.csv");
+            File.WriteAllText(csv, "Album;Interpret\r\nMá vlast;Česká filharmonie\r\n", Encoding.GetEncoding(1250));
+            ImportForm import = new ImportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true);
+            import.Show();
+            Find<RadioButton>(import, "rbCSV").Checked = true;
+            Find<TextBox>(import, "txtCesta").Text = csv;
+            List<string> messages = Answering(() => Find<Button>(import, "butImportovat").PerformClick(), open =>
+            {
+                if (open is AssignmentForm)
+                {
+                    Find<ComboBox>(open, "comboSoubor").Text = "Hudba";
+                    Find<ComboBox>(open, "comboKatalog").Text = "Klasika";
+                    Find<ComboBox>(open, "comboKapitola").Text = "Desky";
+                    Find<Button>(open, "butPriradit").PerformClick();
+                }
+                else if (open is CatalogImportForm)
+                {
+                    Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
+                    MapColumns(open, Texts.sdfguzsjdfhdgsdds, "Column1", "PerformersColumn");
+                    Find<Button>(open, "butImportovat").PerformClick();
+                }
+            });
+
+            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.StartsWith("HUDEBNINOSIC;Hudba;Klasika;Desky;1;1;0;Má vlast;", TestFolder.Lines(folder, "HudbaKlasikaDesky").Single());
+        }
+
+        [Fact]
         public void CoinsFromACsvFileAreImportedIntoAnExistingChapterAndOpenInTheCoinCard()
         {
             string folder = TestFolder.Create();
