@@ -187,6 +187,33 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void CoinChaptersOfAnotherInstallationKeepTheirRecordsApartInOneNewChapter()
+        {
+            string folder = TestFolder.Create();
+            string source = Path.Combine(folder, "Temp", "Zdroj");
+            Directory.CreateDirectory(Path.Combine(source, "Katalogy"));
+            File.WriteAllText(Path.Combine(source, "Katalogy", "ZenrilinExport.ptr"), "MINCEKAPITOLA;Stara;Mince;CSR;1;1;1 Kčs\r\nMINCEKAPITOLA;Stara;Mince;CSSR;1;1;2 Kčs\r\n");
+            // This program folder has no universal settings yet.
+            File.WriteAllText(Path.Combine(source, "Katalogy", "ZenrilinExportUni.ptr"), "UNIVERZALNIA;Hodinky\r\n");
+            ImportForm import = new ImportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true);
+            import.Show();
+            Find<RadioButton>(import, "rbVlastniFormat").Checked = true;
+            Find<RadioButton>(import, "rbVytvoritNoveKapitoly").Checked = true;
+            Find<TextBox>(import, "txtCesta").Text = source;
+            List<string> messages = Answering(() => Find<Button>(import, "butImportovat").PerformClick(), open =>
+            {
+                Find<TextBox>(open, "txtSouborNew").Text = "Sbirka";
+                Find<TextBox>(open, "txtKatalogNew").Text = "Mince";
+                Find<TextBox>(open, "txtKapitolaNew").Text = "Republika";
+                Find<Button>(open, "butPriradit").PerformClick();
+            });
+
+            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.Equal(new[] { "MINCEKAPITOLA;Sbirka;Mince;Republika;1;1;1 Kčs;", "MINCEKAPITOLA;Sbirka;Mince;Republika;2;1;2 Kčs;" }, TestFolder.Lines(folder, "SbirkaMinceRepublika"));
+            Assert.Contains("UNIVERZALNIA;Hodinky", File.ReadAllText(Path.Combine(folder, "Nastaveni", "NastaveniUniverzalniA.ptr")));
+        }
+
+        [Fact]
         public void CoinsFromACsvFileAreImportedIntoAnExistingChapterAndOpenInTheCoinCard()
         {
             string folder = TestFolder.Create();
