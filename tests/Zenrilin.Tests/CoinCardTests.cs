@@ -216,6 +216,23 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void TypingInTheValuePickerKeepsItOpenUntilAValueIsPicked()
+        {
+            string folder = TestFolder.Create();
+            CollectionForm card = Card("CoinForm", folder, "MINCE", 0);
+            Type(card, "txtNominal", "5 Kčs");
+            Click(card, "butUlozitAZavrit");
+            card = Card("CoinForm", folder, "MINCE", 0);
+            TextBox nominal = Find<TextBox>(card, "txtNominal");
+            DialogResult afterTyping = DialogResult.Abort;
+            using (WhenOpen<ItemPickerForm>(p => { ComboBox c = Find<ComboBox>(p, "comboPolozka"); c.Text = "5"; afterTyping = p.DialogResult; c.SelectedIndex = 0; }))
+                nominal.ContextMenuStrip.Items[0].PerformClick();
+            Assert.Equal(DialogResult.None, afterTyping);
+            Assert.Equal("5 Kčs", nominal.Text);
+            card.Close();
+        }
+
+        [Fact]
         public void AChapterOfCoinsSavesOneLinePerYear()
         {
             string folder = TestFolder.Create();
