@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Management;
 using System.Collections.Generic;
@@ -1574,7 +1575,7 @@ namespace Zenrilin
 						if (!string.IsNullOrEmpty(number))
 						{
 							// Do textu uloží novou hodnotu
-							number = number.Replace(".", ",");
+							number = number.Replace(".", ",").Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
 
 							numberCount = numberCount +1;
 							// An empty or zero factor is reset to 1, which also prevents division
