@@ -664,20 +664,21 @@ namespace Zenrilin
                     {
                         // Načte obsah a vytvoří nový soubor prodejů, který již neobsahuje odstraněný prodej
                         var odstraneneProdeje = new StringBuilder();
+                        DataGridViewRow selectedRow = this.gridSeznamZakazniku.SelectedRows[i];
 
                         // The sales file name is built from hidden grid columns 5 to 8 (file,
                         // catalogue and chapter names plus the customer id). A row whose file is
                         // gone is skipped silently.
-                        if (System.IO.File.Exists(AppFolder + "\\Obchod\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr"))
+                        if (System.IO.File.Exists(AppFolder + "\\Obchod\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr"))
                         {
                             // Reads the sale records of the file, excluding those selected by the
                             // item Guid in column 4.
-                            var salesRecords = this.ReadRecordsExcludingCategory(this.AppFolder + "\\Obchod\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", this.gridSeznamZakazniku.SelectedCells[4].Value.ToString(), true);
+                            var salesRecords = this.ReadRecordsExcludingCategory(this.AppFolder + "\\Obchod\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr", selectedRow.Cells[4].Value.ToString(), true);
 
                             // The writer opens the Temp file for append. The Temp copy is
                             // therefore deleted after every use below, otherwise old lines would
                             // be carried into the next rewrite.
-                            using (var writer = new System.IO.StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", true, Encoding.UTF8))
+                            using (var writer = new System.IO.StreamWriter(this.AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr", true, Encoding.UTF8))
                             {
                                 string[] SrovnaniHlavicek;
 
@@ -700,13 +701,13 @@ namespace Zenrilin
                             }
 
                             // Soubor ve složce Obchod se nahradí souborem bez odebraných prodejů
-                            var tempPath = AppFolder + "\\\\Temp\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr";
+                            var tempPath = AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr";
                             // The sales file is replaced only after the complete new content
                             // exists in Temp.
-                            CopyFile(tempPath, AppFolder + "\\\\Obchod\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            CopyFile(tempPath, AppFolder + "\\\\Obchod\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr");
 
                             // Smažu dočasný soubor v adresáři Temp
-                            DeleteFile(AppFolder + "\\\\Temp\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            DeleteFile(AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr");
                         }
                     }
                 }
