@@ -1639,6 +1639,12 @@ public partial class MedalSaleForm : CollectionForm
             // The original is marked deleted and saved before the details are edited. If the edit
             // is declined, the flag is cleared and saved again below.
             chkSmazano.Checked = true;
+            // chkSmazano_CheckedChanged refuses the mark while a customer row is selected, and the
+            // item then stays where it is.
+            if (!chkSmazano.Checked)
+            {
+                return;
+            }
             SaveItem();
 
             // The old code and number are kept so the price file and the pictures can be moved to
