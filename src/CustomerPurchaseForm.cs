@@ -1754,6 +1754,7 @@ namespace Zenrilin
                     for (Int32 i = 0; i < selectedCount; i++)
                     {
                         StringBuilder lineBuilder = new StringBuilder();
+                        DataGridViewRow selectedRow = gridZakoupenePredmety.SelectedRows[i];
                         // With no purchase file the click does nothing apart from reloading the
                         // grid.
                         if (File.Exists(this.AppFolder + "\\Obchod\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr"))
@@ -1765,7 +1766,7 @@ namespace Zenrilin
                             // The file path repeats the pattern ItemCode + "_" + record number +
                             // ".ptr". It must stay the same as in LoadPurchasedItems, or removals
                             // will not find the file.
-                            List<string> lines = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", gridZakoupenePredmety.SelectedCells[4].Value.ToString(), true);
+                            List<string> lines = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", selectedRow.Cells[4].Value.ToString(), true);
                             StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", false, System.Text.Encoding.UTF8);
                             try
                             {
@@ -1777,7 +1778,7 @@ namespace Zenrilin
 
                                     // Field 8 of a purchase line must parse as an integer, or the
                                     // whole removal ends in the catch block below.
-                                    if (Convert.ToInt32(fields[8]) != Convert.ToInt32(gridZakoupenePredmety.SelectedCells[8].Value))
+                                    if (Convert.ToInt32(fields[8]) != Convert.ToInt32(selectedRow.Cells[8].Value))
                                     {
                                         lineBuilder.Remove(0, lineBuilder.Length);
                                         lineBuilder.AppendLine(line);
@@ -1806,7 +1807,7 @@ namespace Zenrilin
                                 // LoadPurchasedItems shows the same field in the count column.
                                 restoredCount = removedFields[15];
                             }
-                            UpdateStockRecord(Convert.ToInt32(gridZakoupenePredmety.SelectedCells[8].Value), gridZakoupenePredmety.SelectedCells[5].Value.ToString() + gridZakoupenePredmety.SelectedCells[6].Value.ToString() + gridZakoupenePredmety.SelectedCells[7].Value.ToString(), comboKategorie.Text, this.AppFolder, "0", restoredCount);
+                            UpdateStockRecord(Convert.ToInt32(selectedRow.Cells[8].Value), selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString(), comboKategorie.Text, this.AppFolder, "0", restoredCount);
                         }
                     }
                 }
@@ -1862,7 +1863,7 @@ namespace Zenrilin
                             {
                                 // Row layout: name; catalogue no.; count; customer number;
                                 // purchase id; four item fields. This order must match the grid
-                                // columns and the SelectedCells indexes in RemovePurchasedItem.
+                                // columns and the cell indexes in RemovePurchasedItem.
                                 rows.Add(itemFields[30] + ";" + itemFields[34] + ";" + fields[15] + ";" + CurrentItemNumber + ";" + fields[7] + ";" + itemFields[1] + ";" + itemFields[2] + ";" + itemFields[3] + ";" + itemFields[4]);
                             }
                             else
@@ -3521,6 +3522,12 @@ namespace Zenrilin
                 return;
             }
             chkSmazano.Checked = true;
+            // chkSmazano_CheckedChanged refuses the mark while a purchased item is selected, and
+            // the customer then stays where it is.
+            if (!chkSmazano.Checked)
+            {
+                return;
+            }
             SaveRecord();
             // The old code and number are captured after the save and before EditItemDetails,
             // which may change ItemCode.
