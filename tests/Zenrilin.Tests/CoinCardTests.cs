@@ -272,6 +272,30 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void ThePriceOverviewReadsDecimalPricesUnderADotCulture()
+        {
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+            try
+            {
+                PriceEditorForm prices = new PriceEditorForm(TestFolder.Create(), 1, 0, new LocalizedTexts(), "MINCE", "K", "S", "V", Back, Button, Box, true);
+                prices.Show();
+                Type(prices, "txtCena1", "10,5");
+                Type(prices, "txtCenaDoporucit", "12.5");
+                Find<CheckBox>(prices, "chkIgnorovatStav").Checked = true;
+                Find<CheckBox>(prices, "chkIgnorovatDatum").Checked = true;
+                string compared = null, average = null;
+                using (WhenOpen<RecommendationForm>(r => { compared = r.Controls.Find("txtPorovnavanaCena", true)[0].Text; average = r.Controls.Find("txtPrumernaCena", true)[0].Text; r.Close(); }))
+                    Click(prices, "butDoporucit");
+                Assert.Equal(new[] { "12,50", "10,50" }, new[] { compared, average });
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void ADecorationIsSoldToACustomerIntoTheShopFile()
         {
             string folder = TestFolder.Create();
