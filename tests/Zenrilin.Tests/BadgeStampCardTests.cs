@@ -290,5 +290,26 @@ namespace Zenrilin.Tests
             Assert.Contains("O-3", fields);
             Assert.True(File.Exists(Path.Combine(folder, "Obrazky", "SouborKatalogKapitola_1a.png")));
         }
+
+        [Fact]
+        public void ASemicolonInASavedSourcePathStaysInItsField()
+        {
+            string folder = TestFolder.Create();
+            string picture = Path.Combine(folder, "Temp", "hrad;zima.png");
+            using (Bitmap bitmap = new Bitmap(8, 8))
+            {
+                bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            ImageInsertDialog dialog = new ImageInsertDialog(folder, new LocalizedTexts(), "OBRAZEK", "Soubor", "Katalog", "Kapitola", Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true, false, false);
+            dialog.Show();
+            Find<CheckBox>(dialog, "chkUlozitZdroj").Checked = true;
+            Find<TextBox>(dialog, "txtEvidCislo").Text = "O-3";
+            DataObject data = new DataObject(DataFormats.FileDrop, new[] { picture });
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Panel>(dialog, "panel1"), new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+            string[] fields = Records(folder).Single().Split(';');
+            // PhotoDetailForm reads the source from field 14 and the evidence number from field 35.
+            Assert.Equal(picture, fields[14].Replace("@SEMICOLON@", ";"));
+            Assert.Equal("O-3", fields[35]);
+        }
     }
 }
