@@ -1098,6 +1098,7 @@ namespace Zenrilin
 
                 if (!exists)
                 {
+                    fileNames.Add(currentFile);
                     comboSoubor.Items.Add(currentFile);
 
                     // Setting Sorted after the add puts the new name in alphabetical order among
@@ -1165,6 +1166,7 @@ namespace Zenrilin
 
                 if (!exists)
                 {
+                    catalogNames.Add(catalogFilterText);
                     comboKatalog.Items.Add(catalogFilterText);
 
                     // Keeps the catalogue list in alphabetical order after the new name is added.
