@@ -219,6 +219,20 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void RemovingTheLastChapterEmptiesTheNameFile()
+        {
+            string folder = Folder();
+            Chapter(folder);
+            MainForm main = Start(folder);
+            main.UseFormattedCodes = false;
+            Pick(main, "Sbirka", "Katalog1", "Kapitola1");
+            Timer ok = Answer(new List<string>());
+            Call(main, "ConfirmRemoveChapter", main, EventArgs.Empty);
+            ok.Stop();
+            Assert.DoesNotContain("Kapitola1", File.ReadAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr")));
+        }
+
+        [Fact]
         public void TheTrialRefusesAFiftyFirstRecord()
         {
             string folder = Folder();
