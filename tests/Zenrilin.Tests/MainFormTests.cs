@@ -233,6 +233,25 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void RemovingTheDeletedRecordsKeepsEveryFieldInPlace()
+        {
+            string folder = Folder();
+            string chapter = Chapter(folder);
+            string[] fields = File.ReadAllLines(chapter)[0].Split(';');
+            fields[25] = "X"; fields[26] = "Y"; fields[54] = "1";
+            File.WriteAllText(chapter, string.Join(";", fields) + "\n");
+            MainForm main = Start(folder);
+            Pick(main, "Sbirka", "Katalog1", "Kapitola1");
+            Get<CheckBox>(main, "chkSmazane").Checked = true;
+            Get<Button>(main, "butFiltr").PerformClick();
+            Timer ok = Answer(new List<string>());
+            Call(main, "OnResetAllClick", main, EventArgs.Empty);
+            ok.Stop();
+            string[] record = Lines(folder, "SbirkaKatalog1Kapitola1").Single().Split(';');
+            Assert.Equal(new[] { "SMAZANO", "X", "Y" }, new[] { record[0], record[25], record[26] });
+        }
+
+        [Fact]
         public void TheTrialRefusesAFiftyFirstRecord()
         {
             string folder = Folder();
