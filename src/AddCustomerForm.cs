@@ -197,10 +197,9 @@ namespace Zenrilin
                                     // row last. The Temp copy then replaces the shop file.
                                     List<string> kniha = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + usporadane[1] + usporadane[2] + usporadane[3] + "_" + usporadane[4] + ".ptr", CurrentItemNumber, false);
 
-                                    // The writer opens in append mode, so a Temp file left behind
-                                    // by an earlier failure would keep its old lines ahead of the
-                                    // rewritten ones.
-                                    using (StreamWriter sw = new StreamWriter(AppFolder + "\\\\Temp\\\\" + usporadane[1] + usporadane[2] + usporadane[3] + "_" + usporadane[4] + ".ptr", true, Encoding.UTF8))
+                                    // The writer overwrites, so a Temp file left behind by an
+                                    // earlier failure is discarded.
+                                    using (StreamWriter sw = new StreamWriter(AppFolder + "\\\\Temp\\\\" + usporadane[1] + usporadane[2] + usporadane[3] + "_" + usporadane[4] + ".ptr", false, Encoding.UTF8))
                                     {
                                         foreach (string radkyKnihy in kniha)
                                         {
