@@ -258,10 +258,10 @@ namespace Zenrilin
                                     List<string> cteniRadky = this.ReadRecordsExcludingCategory(this.AppFolder +
                                     "\\Obchod\\" + this.Manufacturer + this.Series + this.Variant2 + "_" + this.PageSize + ".ptr", vysledekRozpadnuty[6], true);
 
-                                    // The file is opened in append mode, so anything already
-                                    // present in the temp file stays ahead of the rewritten lines.
+                                    // The file is opened for overwriting, so anything left in the
+                                    // temp file by an earlier failure is discarded.
                                     StreamWriter ulozPredmetTemp = new StreamWriter(this.AppFolder + "\\\\" +
-                                    "Temp" + "\\\\" + this.Manufacturer + this.Series + this.Variant2 + "_" + this.PageSize + ".ptr", true, Encoding.UTF8);
+                                    "Temp" + "\\\\" + this.Manufacturer + this.Series + this.Variant2 + "_" + this.PageSize + ".ptr", false, Encoding.UTF8);
                                     try
                                     {
                                         foreach (string zapisRadek in cteniRadky)
