@@ -234,7 +234,7 @@ namespace Zenrilin {
 			StringBuilder sbToString		= new StringBuilder();
 			List<string>  tmpSeznamOblibene	= ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + catalogName + ".ptr", number, false);
 
-			using (StreamWriter soubor = new StreamWriter(AppFolder  + "\\\\Temp\\\\" + catalogName + ".ptr", true, Encoding.UTF8)) {
+			using (StreamWriter soubor = new StreamWriter(AppFolder  + "\\\\Temp\\\\" + catalogName + ".ptr", false, Encoding.UTF8)) {
 				foreach (string item in tmpSeznamOblibene) {
 					sbToString.Remove(0, sbToString.Length);
 					sbToString.AppendLine(item);
