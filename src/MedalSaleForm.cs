@@ -570,9 +570,9 @@ public partial class MedalSaleForm : CollectionForm
                         if (File.Exists(AppFolder + "\\Obchod\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr") == true)
                         {
                             List<string> zaznamy = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr", vybranyRadek.Cells[4].Value.ToString(), true);
-                            // The temp file is opened for append. It is deleted after being copied
-                            // back, so the next run starts from an empty file.
-                            StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr", true, Encoding.UTF8);
+                            // The temp file is opened for overwriting, so a file left by an
+                            // earlier failure is discarded.
+                            StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr", false, Encoding.UTF8);
                             try
                             {
                                 string[] polozky;
@@ -1190,7 +1190,7 @@ public partial class MedalSaleForm : CollectionForm
                     // catalogue.
                     List<string> ostatniZaznamy = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     
-                    StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr", false, Encoding.UTF8);
 
                     try
                     {
