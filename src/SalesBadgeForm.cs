@@ -675,10 +675,9 @@ namespace Zenrilin
                             // item Guid in column 4.
                             var salesRecords = this.ReadRecordsExcludingCategory(this.AppFolder + "\\Obchod\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr", selectedRow.Cells[4].Value.ToString(), true);
 
-                            // The writer opens the Temp file for append. The Temp copy is
-                            // therefore deleted after every use below, otherwise old lines would
-                            // be carried into the next rewrite.
-                            using (var writer = new System.IO.StreamWriter(this.AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr", true, Encoding.UTF8))
+                            // The writer overwrites the Temp file, so lines left by an earlier
+                            // failure are not carried into this rewrite.
+                            using (var writer = new System.IO.StreamWriter(this.AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr", false, Encoding.UTF8))
                             {
                                 string[] SrovnaniHlavicek;
 
@@ -1234,7 +1233,7 @@ namespace Zenrilin
                                                                        + this.ItemCode + ".ptr",
                         this.PageSize, false);
                     using (var writer = new System.IO.StreamWriter(
-                        this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true,
+                        this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false,
                         Encoding.UTF8))
                     {
                         foreach (var seznam in otherRecords)
