@@ -212,7 +212,7 @@ namespace Zenrilin
                 // where nacistDataKarty reads it. With card "A", print name "P" and items
                 // "x1".."x10", the record is A;P;x1;...;x10 followed by ten empty fields and then
                 // the count, 23 fields in all.
-                using (var apk_radkuZapsat = new StreamWriter(AppFolder + @"\\Temp\\NastaveniUniverzalniA.ptr", true, Encoding.UTF8))
+                using (var apk_radkuZapsat = new StreamWriter(AppFolder + @"\\Temp\\NastaveniUniverzalniA.ptr", false, Encoding.UTF8))
                 {
                     String ss;
                     ss = String.Empty;
