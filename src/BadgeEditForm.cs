@@ -13,6 +13,7 @@ namespace Zenrilin
     /// </summary>
     public class BadgeEditForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// konstanta maximální délky textového pole popisu
         /// </summary>
@@ -1013,6 +1014,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                this.saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -1541,7 +1543,14 @@ namespace Zenrilin
         {
             this.butUlozit.Enabled = false;
             this.butUlozitAZavrit.Enabled = false;
+            this.saveFailed = false;
             this.SaveRecord();
+            if (this.saveFailed)
+            {
+                this.butUlozit.Enabled = true;
+                this.butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
 
             this.Close();
