@@ -12,6 +12,7 @@ namespace Zenrilin
 {
     public partial class BadgeForm : CollectionForm
     {
+	    private bool saveFailed;
 	    /// <summary>
 	    /// Width handed to ShowTextBoxError for the long required fields; it matches the 235-pixel
 	    /// width the designer gives those text boxes.
@@ -1144,6 +1145,7 @@ namespace Zenrilin
             }
             catch (System.Exception excpt)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(excpt.ToString(), string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
@@ -1385,7 +1387,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
