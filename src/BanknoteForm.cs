@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public partial class BanknoteForm : Zenrilin.CollectionForm
     {
+        private bool saveFailed;
         const int FieldWidthLong = 146;
         const int FieldWidthShort = 135;
         const int FieldWidthNumber = 97;
@@ -815,6 +816,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1125,7 +1127,14 @@ namespace Zenrilin
         private void butUlozitAZavrit_Click(object sender, System.EventArgs e) {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             this.Close();
         }
