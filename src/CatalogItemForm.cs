@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public class CatalogItemForm : CollectionForm
     {
+        private bool saveFailed;
         private const int WideFieldWidth = 129;
         private const int InventoryNumberWidth = 97;
         private const int CatalogNumberWidth = 97;
@@ -1613,6 +1614,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(ex.ToString(), String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
@@ -1880,7 +1882,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
