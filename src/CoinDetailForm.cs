@@ -8,6 +8,7 @@ namespace Zenrilin
 {
     public class CoinDetailForm : CollectionForm
     {
+        private bool saveFailed;
 
         #region Konstruktory, inicializace a správa dat
 		const int IssuerErrorOffset = 282;
@@ -700,6 +701,7 @@ namespace Zenrilin
             }
             catch (System.Exception ex)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(ex.ToString(), String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -993,9 +995,16 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             // The dialog closes with OK even when SaveRecord has already closed it as cancelled
             // for a missing licence.
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
