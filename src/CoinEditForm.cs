@@ -15,6 +15,7 @@ namespace Zenrilin
 {
 	public class CoinEditForm : CollectionForm
 	{
+		private bool saveFailed;
 		#region Promenne a konstanty FORMU	
         private System.ComponentModel.IContainer components;
 
@@ -873,6 +874,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 		}
@@ -1201,7 +1203,14 @@ namespace Zenrilin
 		{
 			butUlozit.Enabled = false;
 			butUlozitAZavrit.Enabled = false;
+			saveFailed = false;
 			SaveRecord();
+			if (saveFailed)
+			{
+				butUlozit.Enabled = true;
+				butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			
 			DialogResult = DialogResult.OK;
 			Close();
