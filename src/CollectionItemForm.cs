@@ -17,6 +17,7 @@ namespace Zenrilin
 	/// </summary>
 	public class CollectionItemForm : CollectionForm
 	{
+		private bool saveFailed;
 		/// <summary>
 		/// These widths match the widths passed to ShowTextBoxError in ValidateRequiredFields; keep
 		/// both in step if a box is resized.
@@ -2080,6 +2081,7 @@ namespace Zenrilin
 			}
 			catch (Exception ex)
 			{
+				this.saveFailed = true;
 				MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
@@ -2620,7 +2622,14 @@ namespace Zenrilin
 		{
 			this.butUlozit.Enabled = false;
 			this.butUlozitAZavrit.Enabled = false;
+			this.saveFailed = false;
 			this.SaveRecord();
+			if (this.saveFailed)
+			{
+				this.butUlozit.Enabled = true;
+				this.butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			base.DialogResult = DialogResult.OK;
 			base.Close();
 		}
