@@ -9,6 +9,7 @@ namespace Zenrilin {
     using System.Windows.Forms;
 
     public partial class CommemorativeTokenForm : CollectionForm {
+        private bool saveFailed;
         /// <summary>
         /// These limits match the pixel widths of their text boxes (85 and 130) and are passed to
         /// ShowTextBoxError, so a resized box needs these values changed with it.
@@ -922,6 +923,7 @@ namespace Zenrilin {
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
             } catch (Exception ex) {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -1089,7 +1091,13 @@ namespace Zenrilin {
         private void butUlozitAZavrit_Click(object sender, System.EventArgs e) {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed) {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
