@@ -15,6 +15,7 @@ namespace Zenrilin
     /// </summary>
     public class CustomerPurchaseForm : CollectionForm
     {
+        private bool saveFailed;
         private const int NarrowFieldWidth1 = 124;
         private const int NarrowFieldWidth2 = 124;
         private const int NarrowFieldWidth = 124;
@@ -3108,6 +3109,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -3463,7 +3465,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             this.Close();
         }
