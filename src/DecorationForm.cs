@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public class DecorationForm : CollectionForm
     {
+        private bool saveFailed;
 
 
         /// <summary>
@@ -707,6 +708,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -897,9 +899,15 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false; 
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
-            // Set after SaveRecord so the caller sees OK even though the save reports its own
-            // errors.
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
+            // Set after SaveRecord; a failed write has returned above and keeps the form open.
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
