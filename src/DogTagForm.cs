@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public class DogTagForm : CollectionForm
     {
+        private bool saveFailed;
         private const int MestoErrorOffset = 235;
         private const int LetopocetErrorOffset = 235;
         private const int EvidCisloErrorOffset = 124;
@@ -1125,6 +1126,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1532,7 +1534,14 @@ namespace Zenrilin
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
