@@ -10,6 +10,7 @@ namespace Zenrilin
 {
     public class ItemDetailForm : CollectionForm
     {
+        private bool saveFailed;
         private const int StandardTextBoxWidth = 147;
         /// <summary>
         /// Required designer variable.
@@ -716,6 +717,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -933,7 +935,14 @@ namespace Zenrilin
         { 
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             
             DialogResult = DialogResult.OK;
             Close();
