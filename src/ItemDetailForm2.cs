@@ -19,6 +19,7 @@ namespace Zenrilin
 {
     public class ItemDetailForm2 : global::Zenrilin.CollectionForm
     {
+        private bool saveFailed;
         #region Konstanty
         private const int PlaceFieldWidth = 235;
         private const int DescriptionFieldWidth = 235;
@@ -2516,6 +2517,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(
                     ex.ToString(),
                     string.Empty,
@@ -3077,12 +3079,19 @@ namespace Zenrilin
 
         private void butUlozitAZavrit_Click(object sender, EventArgs e)
         {
-            // The save buttons stay disabled while saving. They are re-enabled only if the record
-            // did not become closed or deleted.
+            // The save buttons stay disabled while saving. They are re-enabled only if the save
+            // fails and the form stays open.
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
