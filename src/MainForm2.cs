@@ -12,6 +12,7 @@ namespace Zenrilin
 {
     public class MainForm2 : CollectionForm
     {
+        private bool saveFailed;
         #region "konstruktor formu"
 
         private const int WideFieldWidth = 303;
@@ -2184,6 +2185,7 @@ namespace Zenrilin
                 }
                 catch (Exception ex)
                 {
+                    this.saveFailed = true;
                     MessageBox.Show(ex.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -2743,7 +2745,14 @@ namespace Zenrilin
             this.butUlozit.Enabled = false;
             this.butUlozitAZavrit.Enabled = false;
 
+            this.saveFailed = false;
             this.SaveRecord();
+            if (this.saveFailed)
+            {
+                this.butUlozit.Enabled = true;
+                this.butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
