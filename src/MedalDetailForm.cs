@@ -17,6 +17,7 @@ namespace Zenrilin
     /// </summary>
     public class MedalDetailForm : CollectionForm
     {
+        private bool saveFailed;
 
         public MedalDetailForm(string dataFolder, int itemIndex, LocalizedTexts texts, string itemKey, string manufacturer, string series, string variant,
                                    System.Drawing.Color backgroundColor, System.Drawing.Color buttonColor, System.Drawing.Color textBoxColor, bool formattedCodes, bool showImages, bool exporting)
@@ -2011,6 +2012,7 @@ namespace Zenrilin
             }
             catch (Exception er)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(er.ToString(), string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
 
@@ -2447,7 +2449,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
            
             DialogResult = DialogResult.OK;
             Close();
