@@ -12,6 +12,7 @@ namespace Zenrilin
 {
 public partial class MedalSaleForm : CollectionForm
 	{
+        private bool saveFailed;
         #region Proměnné 
 
         //Proměnné pro změnu velikosti položek ve formuláři
@@ -1387,6 +1388,7 @@ public partial class MedalSaleForm : CollectionForm
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1591,7 +1593,14 @@ public partial class MedalSaleForm : CollectionForm
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             
             this.DialogResult = DialogResult.OK;
             this.Close();
