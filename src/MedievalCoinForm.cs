@@ -21,6 +21,7 @@ namespace Zenrilin
 ///
 public class MedievalCoinForm : CollectionForm
 {
+private bool saveFailed;
 private const int IssuerLimit = 244;
 private const int CountryLimit = 244;
 private const int NominalLimit = 85;
@@ -2090,6 +2091,7 @@ WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() 
 }
 catch (Exception Msg)
 {
+saveFailed = true;
 MessageBox.Show(Msg.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 }
 }
@@ -2546,7 +2548,14 @@ private void butUlozitAZavrit_Click(object sender, EventArgs e)
 {
 butUlozit.Enabled = false;
 butUlozitAZavrit.Enabled = false;
+saveFailed = false;
 SaveCoin();
+if (saveFailed)
+{
+butUlozit.Enabled = true;
+butUlozitAZavrit.Enabled = true;
+return;
+}
 this.DialogResult = DialogResult.OK;
 this.Close();
 }
