@@ -13,6 +13,7 @@ namespace Zenrilin
 {
 public class MineralDetailForm : CollectionForm
 {
+private bool saveFailed;
 private const int NameErrorOffset = 118;
 private const int CompositionErrorOffset = 118;
 private const int PatternErrorOffset = 118;
@@ -772,6 +773,7 @@ WriteTextFile
 }
 catch (Exception ex)
 {
+saveFailed = true;
 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 }
 }
@@ -1240,7 +1242,14 @@ private void SaveAndClose_Click(object sender, EventArgs e)
 {
 butUlozit.Enabled = false;
 butUlozitAZavrit.Enabled = false;
+saveFailed = false;
 SaveRecord();
+if (saveFailed)
+{
+butUlozit.Enabled = true;
+butUlozitAZavrit.Enabled = true;
+return;
+}
 this.DialogResult = DialogResult.OK;
 this.Close();
 }
