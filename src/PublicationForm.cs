@@ -15,6 +15,7 @@ namespace Zenrilin
     /// </summary>
     public class PublicationForm : CollectionForm
     {
+        private bool saveFailed;
         // [TextBox] o dvojnásobné šířce pro Název
         const int WideFieldWidth = 307;
 
@@ -804,6 +805,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1246,7 +1248,14 @@ namespace Zenrilin
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
 
             DialogResult = DialogResult.OK;
             Close();
