@@ -14,6 +14,7 @@ namespace Zenrilin
 {
 	public partial class RecipeForm : CollectionForm
 	{
+		private bool saveFailed;
 		/// <summary>
 		/// Width given to the print-type field when ResizeFields reserves its error-icon space.
 		/// </summary>
@@ -833,6 +834,7 @@ namespace Zenrilin
 			}
 			catch (Exception ex)
 			{
+				saveFailed = true;
 				MessageBox.Show(ex.ToString(),string.Empty,MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -1260,8 +1262,14 @@ namespace Zenrilin
 			// Uložit a zavřít
 			butUlozit.Enabled = false;
 			butUlozitAZavrit.Enabled = false;
-			// DialogResult is set to OK even if SaveRecipe reported an error.
+			saveFailed = false;
 			SaveRecipe();
+			if (saveFailed)
+			{
+				butUlozit.Enabled = true;
+				butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			DialogResult = DialogResult.OK;
 			this.Close();
 		}
