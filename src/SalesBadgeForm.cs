@@ -16,6 +16,7 @@ namespace Zenrilin
     /// </summary>
     public class SalesBadgeForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// Horizontal offsets for the error icons of the required fields. The pairs match because
         /// each pair of boxes shares a column width.
@@ -1299,6 +1300,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1491,7 +1493,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             this.SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
 
             // Musí to být až po uložení
             DialogResult = DialogResult.OK;
