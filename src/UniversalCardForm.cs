@@ -15,6 +15,7 @@ namespace Zenrilin
     /// </summary>
     public class UniversalCardForm : CollectionForm
     {
+        private bool saveFailed;
         
       
         /// <summary>
@@ -969,6 +970,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
@@ -1312,7 +1314,14 @@ namespace Zenrilin
             // write.
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             this.Close();
         }
