@@ -14,6 +14,7 @@ namespace Zenrilin
     /// </summary>
     public class WeaponDetailForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// Offsets place the error icon beside the matching required text box. The width differs
         /// between the 126 and 118 pixel boxes.
@@ -2428,6 +2429,7 @@ namespace Zenrilin
             }
             catch (Exception error)
             {
+                saveFailed = true;
                 MessageBox.Show(error.ToString(), string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -2818,7 +2820,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
