@@ -12,6 +12,7 @@ namespace Zenrilin
 {
     public class CoinForm : CollectionForm
     {
+        private bool saveFailed;
         private const int NominalErrorOffset = 85;
         private const int YearErrorOffset = 85;
         private const int CatalogErrorOffset = 82;
@@ -1681,7 +1682,7 @@ namespace Zenrilin
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
             }
-            catch (Exception e) { MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { saveFailed = true; MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
         /// <summary>
         /// Returns the path that the caller stores in RecordLines for this slot. A closed or
@@ -1804,9 +1805,8 @@ namespace Zenrilin
         }
         private void butUlozitAZavrit_Click(object sender, EventArgs e)
         {//Tlacitko_ulozit-a-zavrit
-            // The dialog result is OK even when SaveRecord reported an error, because SaveRecord
-            // only shows a message and does not signal failure.
-            butUlozit.Enabled = false; butUlozitAZavrit.Enabled = false; SaveRecord(); StoreFieldValues(); this.DialogResult = DialogResult.OK; this.Close();
+            // A failed write sets saveFailed in SaveRecord; the form then stays open.
+            butUlozit.Enabled = false; butUlozitAZavrit.Enabled = false; saveFailed = false; SaveRecord(); if (saveFailed) { butUlozit.Enabled = true; butUlozitAZavrit.Enabled = true; return; } StoreFieldValues(); this.DialogResult = DialogResult.OK; this.Close();
         }
         /// <summary>
         /// Copies the edited values into the public fields that the caller reads after the dialog
