@@ -423,9 +423,10 @@ namespace Zenrilin {
     			}
     		}
     		catch (Exception ex) {
+    			saveFailed = true;
     			
-    			// Any failure is only shown to the user. Lines written before it stay in the
-    			// target file.
+    			// Any failure is shown to the user and sets saveFailed. Lines written before it
+    			// stay in the target file.
     			MessageBox.Show(ex.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
     		}
     	}

@@ -8,6 +8,7 @@ namespace Zenrilin
 {
 	public partial class CoinCatalogForm : CollectionForm
 	{
+		private bool saveFailed;
 		#region Rutiny
 
 		/// <summary>
@@ -373,7 +374,14 @@ namespace Zenrilin
 			// form closes straight after.
 			if (this.butAdd.Text == Texts2.sdfgrzfksjdhfjsfksdhfdf)
 				AddEntry(new object(), new EventArgs());
+			this.saveFailed = false;
 			SaveItem();
+			if (this.saveFailed)
+			{
+				this.butUlozit.Enabled = true;
+				this.butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			
 			this.DialogResult = DialogResult.OK;
 			Close();
