@@ -518,6 +518,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 // If an error occurs after the catalog was written, the catalog change stays and
                 // some side files may not be written.
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);

@@ -8,6 +8,7 @@ namespace Zenrilin
 {
     public partial class RecordEditForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// Writes one line per row, with tracks, performers, credits and notes in that order. Each
         /// of the five fields has ';' replaced by SemicolonMarker and is followed by
@@ -469,7 +470,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             ClearRows();
             DialogResult = DialogResult.OK;
             Close();
