@@ -7,6 +7,7 @@ namespace Zenrilin
 {
 	public class CardSettingsForm : CollectionForm
 	{
+		private bool saveFailed;
 		private System.ComponentModel.IContainer components;
 		private CheckBox chkMince;
 		private CheckBox chkMinceSeznam;
@@ -338,10 +339,14 @@ namespace Zenrilin
 
 		private void butUlozitAZavrit_Click(object sender, EventArgs e)
 		{
-			// Both files are written before closing. The result is OK even if a write failed,
-			// because the save methods only show the error and do not return a status.
+			// Both files are written before closing. If either write failed, the dialog stays open.
+			saveFailed = false;
 			UlozNastaveniKaretDoSouboru();
 			UlozKartyDefaultDoSouboru();
+			if (saveFailed)
+			{
+				return;
+			}
 			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
@@ -1524,6 +1529,7 @@ namespace Zenrilin
 			}       
 			catch(Exception e) //chytani chyb             
 			{
+				saveFailed = true;
 				// A failure to delete or write shows the full exception. The dialog stays open,
 				// and the other file is still saved by the caller.
 				MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -2407,6 +2413,7 @@ namespace Zenrilin
 			}       
 			catch(Exception e) //chytani chyb             
 			{
+				saveFailed = true;
 				MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}		
