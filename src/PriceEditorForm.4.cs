@@ -255,7 +255,10 @@ namespace Zenrilin
 
         private void OnSaveAndCloseClick(object sender, EventArgs e)    //dejme uloz a zavri
         {
-            SavePrices();
+            if (!SavePrices())
+            {
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -265,7 +268,7 @@ namespace Zenrilin
         /// Writes one line per form row, in control order. The order must be date, place, state,
         /// price, because the row number only moves on after the price box.
         /// </summary>
-        private void SavePrices() //metoda pro ulozeni
+        private bool SavePrices() //metoda pro ulozeni
         {
             StringBuilder content = new StringBuilder();
 
@@ -336,7 +339,7 @@ namespace Zenrilin
                 filePath = AppFolder + "\\Ceny\\" + ItemCode + "_" + PageSize.ToString() + ".ptr";
 
             // This overwrites the whole file, so rows the user cleared disappear from it.
-            WriteTextFile(filePath, content.ToString());
+            return WriteTextFile(filePath, content.ToString());
         }
 
 
