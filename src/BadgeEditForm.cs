@@ -1991,6 +1991,10 @@ namespace Zenrilin
             // kopie
             string originalCode = this.ItemCode;
             int originalNumber = this.PageSize;
+            string oldManufacturer = this.Manufacturer;
+            string oldSeries = this.Series;
+            string oldVariant = this.Variant2;
+            string oldSourceNotes = this.SourceNotes;
 
             if (this.EditItemDetails(this.Texts2))
             {
@@ -2002,6 +2006,19 @@ namespace Zenrilin
 
                 this.chkSmazano.Checked = false;
                 this.SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(this.SourceNotes))
+                {
+                    this.Manufacturer = oldManufacturer;
+                    this.Series = oldSeries;
+                    this.Variant2 = oldVariant;
+                    this.ItemCode = originalCode;
+                    this.PageSize = originalNumber;
+                    this.SourceNotes = oldSourceNotes;
+                    this.SaveRecord();
+                    return;
+                }
 
                 // kopírovat obrázky
                 if (!string.IsNullOrEmpty(this.RecordLines[1]))
