@@ -1751,6 +1751,10 @@ namespace Zenrilin
             // change them; the price file and image copying need them.
             string s1 = ItemCode;
             int i1 = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2) == true)
             {
@@ -1761,6 +1765,19 @@ namespace Zenrilin
                 // This saves under the new ItemCode with PageSize 0, so it appends a new line and
                 // sets PageSize to the new number used for the file names below.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = s1;
+                    PageSize = i1;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
