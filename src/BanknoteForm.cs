@@ -1426,6 +1426,10 @@ namespace Zenrilin
             // calls below use them to find the source's price file and images.
             string oldKatalog = ItemCode;
             int cislokat = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -1436,6 +1440,19 @@ namespace Zenrilin
                 // assigns its new record number. The images below are renamed with that number, so
                 // this save must come first.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldKatalog;
+                    PageSize = cislokat;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
 				if (!string.IsNullOrEmpty(RecordLines[1]))
 				{
