@@ -2184,6 +2184,10 @@ namespace Zenrilin
             // because the price file and image copies are looked up under the old names.
             string oldItemCode = ItemCode;
             int oldItemNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 PageSize = 0;
@@ -2192,6 +2196,19 @@ namespace Zenrilin
                 // This save assigns the new PageSize, which the renamed image and price file names
                 // below depend on.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (String.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldItemNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 if (!String.IsNullOrEmpty(RecordLines[1]))
                 {
                     string extension1 = GetLastSegment(RecordLines[1], '.');
