@@ -1086,6 +1086,10 @@ namespace Zenrilin
             Int32 oldNumber = PageSize;
             // If the user cancels the choice, the deleted mark is removed and the record is saved
             // again, so it stays where it was.
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // Setting the number to 0 makes SaveRecord append a new line to the target
@@ -1094,6 +1098,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (String.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 // Each existing image is moved to the name that uses the new code and number, e.g.
                 // ABC_2a.png becomes XYZ_7a.png.
