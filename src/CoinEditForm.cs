@@ -1547,6 +1547,10 @@ namespace Zenrilin
             // ulozeni a kotrola spravnosti
 			string porovnaniK = ItemCode;
 			int porovnaniP = PageSize;
+			string oldManufacturer = Manufacturer;
+			string oldSeries = Series;
+			string oldVariant = Variant2;
+			string oldSourceNotes = SourceNotes;
 			
 			if (EditItemDetails(Texts2))
 			{
@@ -1556,6 +1560,19 @@ namespace Zenrilin
 				SourceNotes = String.Empty;
 				chkSmazano.Checked = false; //oznaceni pri ukladani a smazano_zpetne(v tehle funkci) musi jit do puvodniho stavu, aby zbyly v _Smazane             
 				SaveRecord();                
+				// SaveRecord sets SourceNotes only once the new line is written. If it was not,
+				// the record is saved back in place undeleted and nothing is moved.
+				if (string.IsNullOrEmpty(SourceNotes))
+				{
+					Manufacturer = oldManufacturer;
+					Series = oldSeries;
+					Variant2 = oldVariant;
+					ItemCode = porovnaniK;
+					PageSize = porovnaniP;
+					SourceNotes = oldSourceNotes;
+					SaveRecord();
+					return;
+				}
 				
 				if (!string.IsNullOrEmpty(RecordLines[1]))
 				{
