@@ -1985,11 +1985,13 @@ namespace Zenrilin
             if (UseFormattedCodes == true && CountCatalogRecords() > 49) { MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             // A move marks the current record deleted and saves it before asking for the new item.
             // If the user cancels, the flag is cleared and the record saved again, restoring it.
-            chkSmazano.Checked = true; SaveRecord(); string oldItemCode = ItemCode; int oldNumber = PageSize; if (EditItemDetails(Texts2) == true)
+            chkSmazano.Checked = true; SaveRecord(); string oldItemCode = ItemCode; int oldNumber = PageSize; string oldManufacturer = Manufacturer; string oldSeries = Series; string oldVariant = Variant2; string oldSourceNotes = SourceNotes; if (EditItemDetails(Texts2) == true)
             {
                 // The record is saved as new under the newly chosen item code. PageSize becomes
                 // its new number, which the image and price file names below depend on.
                 PageSize = 0; SourceNotes = string.Empty; chkSmazano.Checked = false; SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not, the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes)) { Manufacturer = oldManufacturer; Series = oldSeries; Variant2 = oldVariant; ItemCode = oldItemCode; PageSize = oldNumber; SourceNotes = oldSourceNotes; SaveRecord(); return; }
                 if (string.IsNullOrEmpty(RecordLines[1]) == false)
                 {
                     // Each existing image is moved to the new item's name with the same slot
