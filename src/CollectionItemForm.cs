@@ -2915,6 +2915,10 @@ namespace Zenrilin
 				// because the old files are found by them.
 				string text = this.ItemCode;
 				int num = this.PageSize;
+				string oldManufacturer = this.Manufacturer;
+				string oldSeries = this.Series;
+				string oldVariant = this.Variant2;
+				string oldSourceNotes = this.SourceNotes;
 				if (this.EditItemDetails(this.Texts2))
 				{
 					this.PageSize = 0;
@@ -2923,6 +2927,19 @@ namespace Zenrilin
 					// This save assigns the new PageSize, which the new file names below depend
 					// on.
 					this.SaveRecord();
+					// SaveRecord sets SourceNotes only once the new line is written. If it was not,
+					// the record is saved back in place undeleted and nothing is moved.
+					if (string.IsNullOrEmpty(this.SourceNotes))
+					{
+						this.Manufacturer = oldManufacturer;
+						this.Series = oldSeries;
+						this.Variant2 = oldVariant;
+						this.ItemCode = text;
+						this.PageSize = num;
+						this.SourceNotes = oldSourceNotes;
+						this.SaveRecord();
+						return;
+					}
 					if (!string.IsNullOrEmpty(this.RecordLines[1]))
 					{
 						string text2 = this.GetLastSegment(this.RecordLines[1], '.');
