@@ -1188,12 +1188,28 @@ namespace Zenrilin {
             // because the price file and image formats are found under the old names.
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(this.Texts2)) {
                 // reset temp
                 PageSize = 0;
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes)) {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 // Each existing image is moved to the new record's name, and its slot path is
                 // updated, so later saves and opens point at the moved file.
                 if (!string.IsNullOrEmpty(RecordLines[1])) {
