@@ -3542,6 +3542,10 @@ namespace Zenrilin
             // which may change ItemCode.
             String oldItemCode = this.ItemCode;
             Int32 oldRecordNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // PageSize 0 makes the following SaveRecord append a new record under the new
@@ -3550,6 +3554,19 @@ namespace Zenrilin
                 this.SourceNotes = String.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldRecordNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
                     String extension = GetLastSegment(this.RecordLines[1], '.');
