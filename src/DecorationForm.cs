@@ -1172,6 +1172,10 @@ namespace Zenrilin
             //
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // Number 0 makes this save append the record under the new item code with a fresh
@@ -1180,6 +1184,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
