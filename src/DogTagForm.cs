@@ -1649,6 +1649,10 @@ namespace Zenrilin
             // old prices and images.
             string puvodniKod = ItemCode;
             int puvodniCislo = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -1658,6 +1662,19 @@ namespace Zenrilin
 
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = puvodniKod;
+                    PageSize = puvodniCislo;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 // Each image is moved to the new code and number, and the slot is updated to the
                 // new path.
