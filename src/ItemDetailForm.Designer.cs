@@ -1110,6 +1110,10 @@ namespace Zenrilin
             SaveRecord();
             string originalItemCode = ItemCode;
             int originalNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             
             if (EditItemDetails(Texts2))
             {
@@ -1119,6 +1123,19 @@ namespace Zenrilin
 
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = originalItemCode;
+                    PageSize = originalNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
