@@ -3110,6 +3110,10 @@ namespace Zenrilin
                 // The old item code and index are needed to find the price and image files to
                 // move.
                 int originalIndex = this.PageSize;
+                string oldManufacturer = this.Manufacturer;
+                string oldSeries = this.Series;
+                string oldVariant = this.Variant2;
+                string oldSourceNotes = this.SourceNotes;
 
                 if (this.EditItemDetails(this.Texts2) == true)
                 {
@@ -3120,6 +3124,19 @@ namespace Zenrilin
                     //po presunuti si opet odznackneme mazani
                     this.chkSmazano.Checked = false;
                     this.SaveRecord();
+                    // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                    // the record is saved back in place undeleted and nothing is moved.
+                    if (string.IsNullOrEmpty(this.SourceNotes))
+                    {
+                        this.Manufacturer = oldManufacturer;
+                        this.Series = oldSeries;
+                        this.Variant2 = oldVariant;
+                        this.ItemCode = originalItemCode;
+                        this.PageSize = originalIndex;
+                        this.SourceNotes = oldSourceNotes;
+                        this.SaveRecord();
+                        return;
+                    }
 
                     //a ted prilinkujeme aktualne nove JPEGy, pokud je puvodni byl nejaky
                     if (string.IsNullOrEmpty(this.RecordLines[1]) == false)
