@@ -2677,6 +2677,10 @@ namespace Zenrilin
             // them, and the price and image files are still named after them.
             String oldCode = ItemCode;
             int oldIndex = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -2686,6 +2690,19 @@ namespace Zenrilin
                 // This save appends under the new ItemCode, and PageSize becomes the new number
                 // used in the file names below.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldCode;
+                    PageSize = oldIndex;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
