@@ -1660,6 +1660,10 @@ public partial class MedalSaleForm : CollectionForm
             // the new ones.
             string puvodniKod = ItemCode;
             int puvodniCislo = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -1669,6 +1673,19 @@ public partial class MedalSaleForm : CollectionForm
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = puvodniKod;
+                    PageSize = puvodniCislo;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
