@@ -2877,6 +2877,10 @@ SaveCoin();
 //původní kód a číslo mince
 string puvodniKod = ItemCode;
 int puvodniCislo = PageSize;
+string oldManufacturer = Manufacturer;
+string oldSeries = Series;
+string oldVariant = Variant2;
+string oldSourceNotes = SourceNotes;
 if (EditItemDetails(Texts2))
 {
 //uložím jako novou minci
@@ -2884,6 +2888,19 @@ PageSize = 0;
 SourceNotes = string.Empty;
 chkSmazano.Checked = false;
 SaveCoin();
+// SaveCoin sets SourceNotes only once the new line is written. If it was not,
+// the record is saved back in place undeleted and nothing is moved.
+if (string.IsNullOrEmpty(SourceNotes))
+{
+Manufacturer = oldManufacturer;
+Series = oldSeries;
+Variant2 = oldVariant;
+ItemCode = puvodniKod;
+PageSize = puvodniCislo;
+SourceNotes = oldSourceNotes;
+SaveCoin();
+return;
+}
 //přesun existujících obrázků
 if (!string.IsNullOrEmpty(RecordLines[1]))
 {
