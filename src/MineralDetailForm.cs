@@ -1561,6 +1561,10 @@ string oldItemCode = ItemCode;
 int oldNumber = PageSize;
 // When the new details are cancelled, the deleted flag is cleared and saved again, which restores
 // the original record.
+string oldManufacturer = Manufacturer;
+string oldSeries = Series;
+string oldVariant = Variant2;
+string oldSourceNotes = SourceNotes;
 if (EditItemDetails(Texts2))
 {
 PageSize = 0;
@@ -1569,6 +1573,19 @@ chkSmazano.Checked = false;
 // PageSize 0 makes SaveRecord append a new record and assign its number. The image and price file
 // names below use that new number.
 SaveRecord();
+// SaveRecord sets SourceNotes only once the new line is written. If it was not,
+// the record is saved back in place undeleted and nothing is moved.
+if (string.IsNullOrEmpty(SourceNotes))
+{
+Manufacturer = oldManufacturer;
+Series = oldSeries;
+Variant2 = oldVariant;
+ItemCode = oldItemCode;
+PageSize = oldNumber;
+SourceNotes = oldSourceNotes;
+SaveRecord();
+return;
+}
 if (!string.IsNullOrEmpty(RecordLines[1]))
 {
 string extension1 = GetLastSegment(RecordLines[1], '.');
