@@ -1684,6 +1684,10 @@ namespace Zenrilin
 			// The old code and number are kept because the prices file and images are found by the
 			// old names.
 			int oldId = PageSize;
+			string oldManufacturer = Manufacturer;
+			string oldSeries = Series;
+			string oldVariant = Variant2;
+			string oldSourceNotes = SourceNotes;
 					
 			
 			if (EditItemDetails(Texts2))
@@ -1695,6 +1699,19 @@ namespace Zenrilin
 				// This save creates the new record and gives PageSize its new number, which the
 				// file names below need.
 				SaveRecipe();
+				// SaveRecipe sets SourceNotes only once the new line is written. If it was not,
+				// the record is saved back in place undeleted and nothing is moved.
+				if (string.IsNullOrEmpty(SourceNotes))
+				{
+					Manufacturer = oldManufacturer;
+					Series = oldSeries;
+					Variant2 = oldVariant;
+					ItemCode = oldItemCode;
+					PageSize = oldId;
+					SourceNotes = oldSourceNotes;
+					SaveRecipe();
+					return;
+				}
 				if(!string.IsNullOrEmpty(RecordLines[1]))
 				{
 					string extension1 = GetLastSegment(RecordLines[1],'.');
