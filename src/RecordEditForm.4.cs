@@ -29,6 +29,10 @@ public partial class RecordEditForm : CollectionForm
 		int oldPageSize = PageSize;
 		// Old code and page size are captured before editing because the price file and image
 		// copies are still stored under the old names and must be moved to the new ones.
+		string oldManufacturer = Manufacturer;
+		string oldSeries = Series;
+		string oldVariant = Variant2;
+		string oldSourceNotes = SourceNotes;
 		if (EditItemDetails(Texts2)) {
 			// Page size 0 is the unsaved state (see ProcessImageDrop), so the next save runs as
 			// for an unsaved record, and the file names below use the page size that save leaves.
@@ -36,6 +40,18 @@ public partial class RecordEditForm : CollectionForm
 			SourceNotes = string.Empty;
 			chkSmazano.Checked = false;
 			SaveRecord();
+			// SaveRecord sets SourceNotes only once the new line is written. If it was not,
+			// the record is saved back in place undeleted and nothing is moved.
+			if (string.IsNullOrEmpty(SourceNotes)) {
+				Manufacturer = oldManufacturer;
+				Series = oldSeries;
+				Variant2 = oldVariant;
+				ItemCode = oldItemCode;
+				PageSize = oldPageSize;
+				SourceNotes = oldSourceNotes;
+				SaveRecord();
+				return;
+			}
 			if (!string.IsNullOrEmpty(RecordLines[1])) {
 				string extensionA = GetLastSegment(RecordLines[1], '.');
 				extensionA = extensionA.ToLower();
