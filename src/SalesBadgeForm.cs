@@ -1849,6 +1849,10 @@ namespace Zenrilin
             int cisloPredmetu = PageSize;
             
             //+++++++++++++ Přesun předmětu ++++++++++++++++
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(this.Texts2))
             {
                 // Zruší se vazba na původní záznam, uloží se jako nový předmět.
@@ -1858,6 +1862,19 @@ namespace Zenrilin
                 // Saved before the files are moved, so that PageSize holds the new record number
                 // used in their names.
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = cisloPredmetu;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
                 
                 // ++++++Obrazek lice
                 if (!string.IsNullOrEmpty(RecordLines[1]))
