@@ -1540,6 +1540,10 @@ namespace Zenrilin
             SaveItem();
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2) == true)
             {
                 PageSize = 0;
@@ -1548,6 +1552,19 @@ namespace Zenrilin
                 // This save appends the record under the new ItemCode and sets the new PageSize,
                 // which the file names below depend on.
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
                 ///////////////////////////////////////////
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
