@@ -1093,6 +1093,10 @@ namespace Zenrilin
                 {
                     this.SaveRecord();
                 }
+                if (this.PageSize < 1)
+                {
+                    return string.Empty;
+                }
 
                 this.MoveImageToFolder(path, this.AppFolder, this.ItemCode + "_" + this.PageSize.ToString() + suffix + extension, safeFileName, string.Empty);
 
