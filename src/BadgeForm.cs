@@ -1294,6 +1294,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
 
                 MoveImageToFolder(uri, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + fileformat, s1, string.Empty);
                 uri = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + fileformat;
