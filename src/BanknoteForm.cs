@@ -879,6 +879,8 @@ namespace Zenrilin
                 // to get one.
                 if (PageSize < 1)
                     SaveRecord();
+                if (PageSize < 1)
+                    return string.Empty;
 
                 // The copy is stored under Obrazky with the slot letter and the lower-cased
                 // extension of the chosen file. For example, a chosen "Scan.JPG" for slot b of
