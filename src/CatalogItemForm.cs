@@ -1655,6 +1655,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, String.Empty);
                 // suffix already ends in a dot ("a."), so the extension from the chosen file is
                 // appended directly.
