@@ -456,6 +456,8 @@ namespace Zenrilin
 				// the copied file's name.
 				if (PageSize < 1)
 					SaveItem();
+				if (PageSize < 1)
+					return string.Empty;
 
 				// The copy is named from the item code, the page size and the slot suffix. For
 				// example, item code "X", PageSize 3 and suffix "b." give "X_3b.jpg". The
