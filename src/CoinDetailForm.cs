@@ -746,6 +746,7 @@ namespace Zenrilin
                 // An unsaved record is saved first so it has a number. The image file name
                 // includes that number, e.g. ABC_4a.jpg.
                 if (PageSize < 1) { SaveRecord(); }
+                if (PageSize < 1) { return string.Empty; }
                 MoveImageToFolder(filePath, AppFolder, ItemCode + "_" + PageSize + suffix + extension, fileName, String.Empty);
                 filePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize + suffix + extension;
             }
