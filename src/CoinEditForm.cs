@@ -918,6 +918,7 @@ namespace Zenrilin
 				// A new record is saved first so PageSize holds the real record number before the
 				// image file name is built from it.
 				if (PageSize < 1) { SaveRecord(); }
+				if (PageSize < 1) { return string.Empty; }
 				MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName,String.Empty);
 				imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
 			}
