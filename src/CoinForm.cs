@@ -1706,7 +1706,7 @@ namespace Zenrilin
                 // A new record is saved first so PageSize holds a real number before the image
                 // file is named after it. The chosen file is then moved into Obrazky as
                 // ItemCode_number + suffix + extension, for example ABC_3a.jpg.
-                if (PageSize < 1) { SaveRecord(); } MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty); imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
+                if (PageSize < 1) { SaveRecord(); } if (PageSize < 1) { return string.Empty; } MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty); imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
             }
             else
             {
