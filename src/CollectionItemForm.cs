@@ -2147,6 +2147,10 @@ namespace Zenrilin
 							{
 								this.SaveRecord();
 							}
+							if (this.PageSize < 1)
+							{
+								return string.Empty;
+							}
 							this.MoveImageToFolder(text, this.AppFolder, string.Concat(new string[]
 							{
 								this.ItemCode,
@@ -2206,6 +2210,10 @@ namespace Zenrilin
 						if (this.PageSize < 1)
 						{
 							this.SaveRecord();
+						}
+						if (this.PageSize < 1)
+						{
+							return string.Empty;
 						}
 						this.MoveImageToFolder(text, this.AppFolder, string.Concat(new string[]
 						{
