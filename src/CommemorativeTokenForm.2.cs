@@ -978,6 +978,9 @@ namespace Zenrilin {
                 if (PageSize < 1) {
                     SaveRecord();
                 }
+                if (PageSize < 1) {
+                    return string.Empty;
+                }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName, string.Empty);
                 // Example: ItemCode "XYZ", record 7, suffix "a.", extension "png" give
                 // AppFolder\Obrazky\XYZ_7a.png.
