@@ -3218,6 +3218,8 @@ namespace Zenrilin
                 // The target file name needs the record number, so a new record is saved first.
                 if (PageSize < 1)
                     SaveRecord();
+                if (PageSize < 1)
+                    return string.Empty;
                 MoveImageToFolder(selectedPath, AppFolder, this.ItemCode + "_" + this.PageSize.ToString() + suffix + extension, fileName, String.Empty);
                 selectedPath = AppFolder + "\\Obrazky\\" + this.ItemCode + "_" + this.PageSize.ToString() + suffix + extension;
             }
