@@ -767,6 +767,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
                 //
                 MoveImageToFolder(result, AppFolder, ItemCode + "_" + Convert.ToString(PageSize) + suffix + extension, safeFileName, string.Empty);
                 // Example: item code "AB1", record 7, suffix "a.", extension "jpg" gives
