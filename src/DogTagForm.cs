@@ -1262,6 +1262,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
 
 
                 // pismeno already ends with a dot, for example "a.", so "a." plus "jpg" gives
