@@ -2684,6 +2684,10 @@ namespace Zenrilin
                     // Neexistuje ještě v databázi
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
 
                 // The file is moved into Obrazky as <ItemCode>_<number><suffix><ext>. The suffix
                 // already ends with '.', e.g. "a." + "jpg".
