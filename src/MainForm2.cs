@@ -2268,6 +2268,10 @@ namespace Zenrilin
                             //realizuje se pro INSERT
                             this.SaveRecord();
                         }
+                        if (this.PageSize < 1)
+                        {
+                            return string.Empty;
+                        }
 
                         this.MoveImageToFolder(selectedPath, this.AppFolder, this.ItemCode + "_" + this.PageSize.ToString() + suffix.ToString() + extension, fileName, string.Empty);
                         selectedPath = this.AppFolder + "\\Obrazky\\" + this.ItemCode + "_" + this.PageSize.ToString() + suffix.ToString() + extension;
