@@ -2087,6 +2087,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
                 // The picked file is moved into the Obrazky folder under the record's own name.
                 // The returned path points at that copy, not at the original.
                 MoveImageToFolder(path, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, String.Empty);
