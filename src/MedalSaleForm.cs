@@ -1455,6 +1455,10 @@ public partial class MedalSaleForm : CollectionForm
                 {
                     SaveItem();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
                 MoveImageToFolder(cesta, AppFolder, ItemCode + "_" + PageSize.ToString() + strana + koncovka, nazevSouboru, string.Empty);
                 // The stored path follows the pattern ItemCode_Number plus the side "a." or "b."
                 // plus the lower-case extension, inside Obrazky.
