@@ -2150,6 +2150,10 @@ if (PageSize < 1)
 {
 SaveCoin();
 }
+if (PageSize < 1)
+{
+return string.Empty;
+}
 // The target name is ItemCode_number + suffix + lower-case extension. For code ABC, coin 7 and
 // suffix "a." with a JPG file, this gives ABC_7a.jpg in Obrazky.
 MoveImageToFolder(spathOpenFolder, AppFolder, ItemCode + "_" + PageSize.ToString() + pripona + koncovka, nazevSouboru, string.Empty);
