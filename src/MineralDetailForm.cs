@@ -844,6 +844,10 @@ if(PageSize < 1)
 {
 SaveRecord();
 }
+if(PageSize < 1)
+{
+return string.Empty;
+}
 MoveImageToFolder(fileName, AppFolder,
 ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName, string.Empty);
 fileName = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() +
