@@ -923,6 +923,10 @@ namespace Zenrilin
                 {
                     SaveRecord(); // nový záznam se nejprve uloží, aby měl ID
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
 
                 // Target name: code, underscore, ID, suffix "a." and the lower-case extension.
                 // Code "ABC" with ID 7 and a JPG gives "ABC_7a.jpg".
