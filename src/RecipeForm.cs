@@ -893,6 +893,10 @@ namespace Zenrilin
 					// Nejdrive uloží zaznam receptu pokud recept neexistuje
 					SaveRecipe();
 				}
+				if(PageSize<1)
+				{
+					return string.Empty;
+				}
 				// The image is stored as Obrazky\<ItemCode>_<id>a.<ext> or b.<ext>. The suffix
 				// already ends with the dot.
 				MoveImageToFolder(fileName,AppFolder,ItemCode + "_" + PageSize.ToString() + suffix + extension,safeFileName,string.Empty);
