@@ -179,6 +179,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
                 // The target name is ItemCode_PageSize plus suffix plus extension. For example,
                 // code X12 with number 7, suffix "a." and extension "jpg" gives X12_7a.jpg in the
                 // Obrazky folder.
