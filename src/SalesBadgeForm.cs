@@ -1429,6 +1429,10 @@ namespace Zenrilin
                 {
                     SaveItem();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
                 // The file is copied into Obrazky as <ItemCode>_<number><suffix><ext>. The suffix
                 // "a." or "b." already carries the dot.
                 MoveImageToFolder(picturePath, this.AppFolder, this.ItemCode + "_" + PageSize.ToString() + suffix + fileExt, fullPath, string.Empty);
