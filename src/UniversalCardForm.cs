@@ -1204,6 +1204,8 @@ namespace Zenrilin
                     // A new card is saved first, because the file name needs the record number.
                     if (PageSize < 1)
                         SaveItem();
+                    if (PageSize < 1)
+                        return string.Empty;
                     MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName,string.Empty);
                     imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix
                         + extension;
