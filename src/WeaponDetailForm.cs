@@ -2504,6 +2504,8 @@ namespace Zenrilin
                 // number.
                 if (PageSize < 1)
                     SaveRecord();
+                if (PageSize < 1)
+                    return string.Empty;
                 MoveImageToFolder(strObrazek, AppFolder,
                        ItemCode + "_" + PageSize.ToString()
                       + suffix + strTyp, sfilenameObrazek, string.Empty);
