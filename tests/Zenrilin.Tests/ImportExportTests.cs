@@ -263,6 +263,18 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void EachRowOfACoinListGetsItsOwnRecordNumber()
+        {
+            string folder = TestFolder.Create();
+            CatalogImportForm form = OpenImport(folder, "1 Kčs;Kremnica", "2 Kčs;Praha");
+            MapColumns(form, Texts.sdgfzrsfkhdfjkdhfsjkd, "dgfrfjhgjhdgf", ColumnMap.MintColumns);
+            Find<Button>(form, "butImportovat").PerformClick();
+
+            string[] records = TestFolder.Lines(folder, "KnihyBeletrieKlasika");
+            Assert.Equal(new[] { "1;1", "2;1" }, records.Select(record => string.Join(";", record.Split(';').Skip(4).Take(2))));
+        }
+
+        [Fact]
         public void AChapterLeftEmptyIsRefusedWhenAssigningTheImport()
         {
             AssignmentForm assignment = new AssignmentForm(TestFolder.Create(), Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, "", "", "", true, "");
