@@ -275,6 +275,18 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void ATouristTagKeepsItsDescriptionApartFromTheObverseDescription()
+        {
+            string folder = TestFolder.Create();
+            CatalogImportForm form = OpenImport(folder, "Krkonoše;1990;Sněžka;Vrchol");
+            MapColumns(form, Texts.kdjsfhguiskdhfjkdhfs, "Column1", "Column2", "Column3", "Column4");
+            Find<Button>(form, "butImportovat").PerformClick();
+
+            string[] fields = TestFolder.Lines(folder, "KnihyBeletrieKlasika")[0].Split(';');
+            Assert.Equal(new[] { "Sněžka", "Vrchol" }, new[] { fields[18], fields[24] });
+        }
+
+        [Fact]
         public void AChapterLeftEmptyIsRefusedWhenAssigningTheImport()
         {
             AssignmentForm assignment = new AssignmentForm(TestFolder.Create(), Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, "", "", "", true, "");
