@@ -13,6 +13,7 @@ namespace Zenrilin
     /// </summary>
     public class BadgeEditForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// konstanta maximální délky textového pole popisu
         /// </summary>
@@ -909,10 +910,10 @@ namespace Zenrilin
                 if (this.PageSize > 0)
                 {
                     StringBuilder builder = new StringBuilder();
-                    // The Temp file is opened in append mode. If a Temp file from an earlier run
-                    // was not deleted, its lines would come before the copied ones.
+                    // The Temp file is opened for overwriting, so anything left in it by an
+                    // earlier run is discarded.
                     List<string> otherLines = this.ReadRecordsExcludingNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr", this.PageSize, false);
-                    using (StreamWriter writer = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (string otherLine in otherLines)
                         {
@@ -1013,6 +1014,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                this.saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -1090,6 +1092,10 @@ namespace Zenrilin
                 if (this.PageSize < 1)
                 {
                     this.SaveRecord();
+                }
+                if (this.PageSize < 1)
+                {
+                    return string.Empty;
                 }
 
                 this.MoveImageToFolder(path, this.AppFolder, this.ItemCode + "_" + this.PageSize.ToString() + suffix + extension, safeFileName, string.Empty);
@@ -1541,7 +1547,14 @@ namespace Zenrilin
         {
             this.butUlozit.Enabled = false;
             this.butUlozitAZavrit.Enabled = false;
+            this.saveFailed = false;
             this.SaveRecord();
+            if (this.saveFailed)
+            {
+                this.butUlozit.Enabled = true;
+                this.butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
 
             this.Close();
@@ -1982,6 +1995,10 @@ namespace Zenrilin
             // kopie
             string originalCode = this.ItemCode;
             int originalNumber = this.PageSize;
+            string oldManufacturer = this.Manufacturer;
+            string oldSeries = this.Series;
+            string oldVariant = this.Variant2;
+            string oldSourceNotes = this.SourceNotes;
 
             if (this.EditItemDetails(this.Texts2))
             {
@@ -1993,6 +2010,19 @@ namespace Zenrilin
 
                 this.chkSmazano.Checked = false;
                 this.SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(this.SourceNotes))
+                {
+                    this.Manufacturer = oldManufacturer;
+                    this.Series = oldSeries;
+                    this.Variant2 = oldVariant;
+                    this.ItemCode = originalCode;
+                    this.PageSize = originalNumber;
+                    this.SourceNotes = oldSourceNotes;
+                    this.SaveRecord();
+                    return;
+                }
 
                 // kopírovat obrázky
                 if (!string.IsNullOrEmpty(this.RecordLines[1]))

@@ -12,6 +12,7 @@ namespace Zenrilin
 {
     public partial class BadgeForm : CollectionForm
     {
+	    private bool saveFailed;
 	    /// <summary>
 	    /// Width handed to ShowTextBoxError for the long required fields; it matches the 235-pixel
 	    /// width the designer gives those text boxes.
@@ -938,9 +939,9 @@ namespace Zenrilin
                     // All other lines of the file are kept, and this record's line is rewritten at
                     // the end. The file is rebuilt in Temp and then copied over the catalogue.
                     List<string> results = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    // Opened for appending. The temp file is copied and deleted right after each
-                    // save, so normally it starts empty.
-                    StreamWriter sw1 = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    // Opened for overwriting, so anything left in the temp file by an earlier save
+                    // is discarded.
+                    StreamWriter sw1 = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 
                     try
                     {
@@ -1144,6 +1145,7 @@ namespace Zenrilin
             }
             catch (System.Exception excpt)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(excpt.ToString(), string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
@@ -1292,6 +1294,10 @@ namespace Zenrilin
                 {
                     SaveRecord();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
 
                 MoveImageToFolder(uri, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + fileformat, s1, string.Empty);
                 uri = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + fileformat;
@@ -1385,7 +1391,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
@@ -1742,6 +1755,10 @@ namespace Zenrilin
             // change them; the price file and image copying need them.
             string s1 = ItemCode;
             int i1 = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2) == true)
             {
@@ -1752,6 +1769,19 @@ namespace Zenrilin
                 // This saves under the new ItemCode with PageSize 0, so it appends a new line and
                 // sets PageSize to the new number used for the file names below.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = s1;
+                    PageSize = i1;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public partial class BanknoteForm : Zenrilin.CollectionForm
     {
+        private bool saveFailed;
         const int FieldWidthLong = 146;
         const int FieldWidthShort = 135;
         const int FieldWidthNumber = 97;
@@ -662,7 +663,7 @@ namespace Zenrilin
                 {
                     StringBuilder oStringBuilder = new StringBuilder();
                     List<string> oList = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    using (StreamWriter oStreamWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                    using (StreamWriter oStreamWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                     {
                         foreach (string item in oList)
                         {
@@ -815,6 +816,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -877,6 +879,8 @@ namespace Zenrilin
                 // to get one.
                 if (PageSize < 1)
                     SaveRecord();
+                if (PageSize < 1)
+                    return string.Empty;
 
                 // The copy is stored under Obrazky with the slot letter and the lower-cased
                 // extension of the chosen file. For example, a chosen "Scan.JPG" for slot b of
@@ -1125,7 +1129,14 @@ namespace Zenrilin
         private void butUlozitAZavrit_Click(object sender, System.EventArgs e) {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -1417,6 +1428,10 @@ namespace Zenrilin
             // calls below use them to find the source's price file and images.
             string oldKatalog = ItemCode;
             int cislokat = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -1427,6 +1442,19 @@ namespace Zenrilin
                 // assigns its new record number. The images below are renamed with that number, so
                 // this save must come first.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldKatalog;
+                    PageSize = cislokat;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
 				if (!string.IsNullOrEmpty(RecordLines[1]))
 				{

@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public class CatalogItemForm : CollectionForm
     {
+        private bool saveFailed;
         private const int WideFieldWidth = 129;
         private const int InventoryNumberWidth = 97;
         private const int CatalogNumberWidth = 97;
@@ -1546,7 +1547,7 @@ namespace Zenrilin
                     // file, then this record is appended last. After a save the edited record
                     // always ends up at the end of the file.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr", PageSize, false);
-                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (string otherLine in otherLines)
                         {
@@ -1613,6 +1614,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(ex.ToString(), String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
@@ -1652,6 +1654,10 @@ namespace Zenrilin
                 if (PageSize < 1)
                 {
                     SaveRecord();
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, String.Empty);
                 // suffix already ends in a dot ("a."), so the extension from the chosen file is
@@ -1880,7 +1886,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
@@ -2175,6 +2188,10 @@ namespace Zenrilin
             // because the price file and image copies are looked up under the old names.
             string oldItemCode = ItemCode;
             int oldItemNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 PageSize = 0;
@@ -2183,6 +2200,19 @@ namespace Zenrilin
                 // This save assigns the new PageSize, which the renamed image and price file names
                 // below depend on.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (String.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldItemNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 if (!String.IsNullOrEmpty(RecordLines[1]))
                 {
                     string extension1 = GetLastSegment(RecordLines[1], '.');

@@ -265,7 +265,7 @@ namespace Zenrilin {
     				// replaced.
     				List<string> rds = ReadRecordsExcludingNumber(AppFolder + @"\Katalogy\" + ItemCode + ".ptr", PageSize, false);
     				
-    				using (StreamWriter sw = new StreamWriter(AppFolder + @"\\Temp\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8)) {
+    				using (StreamWriter sw = new StreamWriter(AppFolder + @"\\Temp\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8)) {
     				
     					foreach (string record in rds) {
     						
@@ -423,9 +423,10 @@ namespace Zenrilin {
     			}
     		}
     		catch (Exception ex) {
+    			saveFailed = true;
     			
-    			// Any failure is only shown to the user. Lines written before it stay in the
-    			// target file.
+    			// Any failure is shown to the user and sets saveFailed. Lines written before it
+    			// stay in the target file.
     			MessageBox.Show(ex.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
     		}
     	}

@@ -8,6 +8,7 @@ namespace Zenrilin
 {
     public class CoinDetailForm : CollectionForm
     {
+        private bool saveFailed;
 
         #region Konstruktory, inicializace a správa dat
 		const int IssuerErrorOffset = 282;
@@ -640,7 +641,7 @@ namespace Zenrilin
                     // version of the record is dropped before the new one is appended.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);                   
 
-                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                    using (System.IO.StreamWriter writer = new System.IO.StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                     {
                         foreach (string otherLine in otherLines)
                         {
@@ -700,6 +701,7 @@ namespace Zenrilin
             }
             catch (System.Exception ex)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(ex.ToString(), String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -744,6 +746,7 @@ namespace Zenrilin
                 // An unsaved record is saved first so it has a number. The image file name
                 // includes that number, e.g. ABC_4a.jpg.
                 if (PageSize < 1) { SaveRecord(); }
+                if (PageSize < 1) { return string.Empty; }
                 MoveImageToFolder(filePath, AppFolder, ItemCode + "_" + PageSize + suffix + extension, fileName, String.Empty);
                 filePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize + suffix + extension;
             }
@@ -993,9 +996,16 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             // The dialog closes with OK even when SaveRecord has already closed it as cancelled
             // for a missing licence.
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -1077,6 +1087,10 @@ namespace Zenrilin
             Int32 oldNumber = PageSize;
             // If the user cancels the choice, the deleted mark is removed and the record is saved
             // again, so it stays where it was.
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // Setting the number to 0 makes SaveRecord append a new line to the target
@@ -1085,6 +1099,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (String.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 // Each existing image is moved to the name that uses the new code and number, e.g.
                 // ABC_2a.png becomes XYZ_7a.png.

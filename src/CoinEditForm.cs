@@ -15,6 +15,7 @@ namespace Zenrilin
 {
 	public class CoinEditForm : CollectionForm
 	{
+		private bool saveFailed;
 		#region Promenne a konstanty FORMU	
         private System.ComponentModel.IContainer components;
 
@@ -669,7 +670,7 @@ namespace Zenrilin
                     
                     // The new content is built in Temp and only then copied over the catalogue
                     // file. A failure while writing leaves the catalogue file as it was.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
                     try
                     {
                         foreach (string line in otherLines)
@@ -873,6 +874,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 		}
@@ -916,6 +918,7 @@ namespace Zenrilin
 				// A new record is saved first so PageSize holds the real record number before the
 				// image file name is built from it.
 				if (PageSize < 1) { SaveRecord(); }
+				if (PageSize < 1) { return string.Empty; }
 				MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName,String.Empty);
 				imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
 			}
@@ -1201,7 +1204,14 @@ namespace Zenrilin
 		{
 			butUlozit.Enabled = false;
 			butUlozitAZavrit.Enabled = false;
+			saveFailed = false;
 			SaveRecord();
+			if (saveFailed)
+			{
+				butUlozit.Enabled = true;
+				butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			
 			DialogResult = DialogResult.OK;
 			Close();
@@ -1538,6 +1548,10 @@ namespace Zenrilin
             // ulozeni a kotrola spravnosti
 			string porovnaniK = ItemCode;
 			int porovnaniP = PageSize;
+			string oldManufacturer = Manufacturer;
+			string oldSeries = Series;
+			string oldVariant = Variant2;
+			string oldSourceNotes = SourceNotes;
 			
 			if (EditItemDetails(Texts2))
 			{
@@ -1547,6 +1561,19 @@ namespace Zenrilin
 				SourceNotes = String.Empty;
 				chkSmazano.Checked = false; //oznaceni pri ukladani a smazano_zpetne(v tehle funkci) musi jit do puvodniho stavu, aby zbyly v _Smazane             
 				SaveRecord();                
+				// SaveRecord sets SourceNotes only once the new line is written. If it was not,
+				// the record is saved back in place undeleted and nothing is moved.
+				if (string.IsNullOrEmpty(SourceNotes))
+				{
+					Manufacturer = oldManufacturer;
+					Series = oldSeries;
+					Variant2 = oldVariant;
+					ItemCode = porovnaniK;
+					PageSize = porovnaniP;
+					SourceNotes = oldSourceNotes;
+					SaveRecord();
+					return;
+				}
 				
 				if (!string.IsNullOrEmpty(RecordLines[1]))
 				{

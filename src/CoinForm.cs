@@ -12,6 +12,7 @@ namespace Zenrilin
 {
     public class CoinForm : CollectionForm
     {
+        private bool saveFailed;
         private const int NominalErrorOffset = 85;
         private const int YearErrorOffset = 85;
         private const int CatalogErrorOffset = 82;
@@ -1552,9 +1553,10 @@ namespace Zenrilin
             // record 3 give Obrazky\ABC_3a with whatever extension LoadImageByExtension finds.
             // Slots 1 to 5 map to suffixes a to e.
             RecordLines[1] = LoadImageByExtension(obrazek1, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "a", false); RecordLines[2] = LoadImageByExtension(obrazek2, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "b", false); RecordLines[3] = LoadImageByExtension(obrazek3, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "c", false); RecordLines[4] = LoadImageByExtension(obrazek4, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "d", false); RecordLines[5] = LoadImageByExtension(obrazek5, AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + "e", false);
+            StreamReader reader = null;
             try
             {
-                StreamReader reader = new StreamReader(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr"); string line = ""; string[] fields = null;
+                reader = new StreamReader(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr"); string line = ""; string[] fields = null;
                 while (reader.EndOfStream == false)
                 {
                     line = reader.ReadLine();
@@ -1603,6 +1605,7 @@ namespace Zenrilin
                 reader.Close();
             }
             catch (Exception e) { MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            finally { if (reader != null) { reader.Close(); } }
         }
         private void SaveRecord()
         {
@@ -1634,7 +1637,7 @@ namespace Zenrilin
                     // this record number are written first, then the new line is appended. The
                     // rebuilt file is then copied over Katalogy and the temp file deleted. The
                     // record therefore moves to the end of the file on every save.
-                    StringBuilder lineBuilder = new StringBuilder(); List<string> keptLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false); StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8); try
+                    StringBuilder lineBuilder = new StringBuilder(); List<string> keptLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false); StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8); try
                     {
                         // Fields are positional and must match the indices LoadRecord reads: 0
                         // key, 4 number, 7 nominal, 10 to 12 material, diameter and weight, 20 to
@@ -1679,7 +1682,7 @@ namespace Zenrilin
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
             }
-            catch (Exception e) { MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch (Exception e) { saveFailed = true; MessageBox.Show(e.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
         /// <summary>
         /// Returns the path that the caller stores in RecordLines for this slot. A closed or
@@ -1703,7 +1706,7 @@ namespace Zenrilin
                 // A new record is saved first so PageSize holds a real number before the image
                 // file is named after it. The chosen file is then moved into Obrazky as
                 // ItemCode_number + suffix + extension, for example ABC_3a.jpg.
-                if (PageSize < 1) { SaveRecord(); } MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty); imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
+                if (PageSize < 1) { SaveRecord(); } if (PageSize < 1) { return string.Empty; } MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty); imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
             }
             else
             {
@@ -1802,9 +1805,8 @@ namespace Zenrilin
         }
         private void butUlozitAZavrit_Click(object sender, EventArgs e)
         {//Tlacitko_ulozit-a-zavrit
-            // The dialog result is OK even when SaveRecord reported an error, because SaveRecord
-            // only shows a message and does not signal failure.
-            butUlozit.Enabled = false; butUlozitAZavrit.Enabled = false; SaveRecord(); StoreFieldValues(); this.DialogResult = DialogResult.OK; this.Close();
+            // A failed write sets saveFailed in SaveRecord; the form then stays open.
+            butUlozit.Enabled = false; butUlozitAZavrit.Enabled = false; saveFailed = false; SaveRecord(); if (saveFailed) { butUlozit.Enabled = true; butUlozitAZavrit.Enabled = true; return; } StoreFieldValues(); this.DialogResult = DialogResult.OK; this.Close();
         }
         /// <summary>
         /// Copies the edited values into the public fields that the caller reads after the dialog
@@ -1983,11 +1985,13 @@ namespace Zenrilin
             if (UseFormattedCodes == true && CountCatalogRecords() > 49) { MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             // A move marks the current record deleted and saves it before asking for the new item.
             // If the user cancels, the flag is cleared and the record saved again, restoring it.
-            chkSmazano.Checked = true; SaveRecord(); string oldItemCode = ItemCode; int oldNumber = PageSize; if (EditItemDetails(Texts2) == true)
+            chkSmazano.Checked = true; SaveRecord(); string oldItemCode = ItemCode; int oldNumber = PageSize; string oldManufacturer = Manufacturer; string oldSeries = Series; string oldVariant = Variant2; string oldSourceNotes = SourceNotes; if (EditItemDetails(Texts2) == true)
             {
                 // The record is saved as new under the newly chosen item code. PageSize becomes
                 // its new number, which the image and price file names below depend on.
                 PageSize = 0; SourceNotes = string.Empty; chkSmazano.Checked = false; SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not, the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes)) { Manufacturer = oldManufacturer; Series = oldSeries; Variant2 = oldVariant; ItemCode = oldItemCode; PageSize = oldNumber; SourceNotes = oldSourceNotes; SaveRecord(); return; }
                 if (string.IsNullOrEmpty(RecordLines[1]) == false)
                 {
                     // Each existing image is moved to the new item's name with the same slot

@@ -17,6 +17,7 @@ namespace Zenrilin
 	/// </summary>
 	public class CollectionItemForm : CollectionForm
 	{
+		private bool saveFailed;
 		/// <summary>
 		/// These widths match the widths passed to ShowTextBoxError in ValidateRequiredFields; keep
 		/// both in step if a box is resized.
@@ -1803,7 +1804,7 @@ namespace Zenrilin
 					// appended last. An edited record therefore moves to the end of the file; its
 					// number in column 4 does not change.
 					List<string> list = this.ReadRecordsExcludingNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr", this.PageSize, false);
-					StreamWriter streamWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true, Encoding.UTF8);
+					StreamWriter streamWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false, Encoding.UTF8);
 					try
 					{
 						foreach (string current in list)
@@ -2080,6 +2081,7 @@ namespace Zenrilin
 			}
 			catch (Exception ex)
 			{
+				this.saveFailed = true;
 				MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
@@ -2145,6 +2147,10 @@ namespace Zenrilin
 							{
 								this.SaveRecord();
 							}
+							if (this.PageSize < 1)
+							{
+								return string.Empty;
+							}
 							this.MoveImageToFolder(text, this.AppFolder, string.Concat(new string[]
 							{
 								this.ItemCode,
@@ -2204,6 +2210,10 @@ namespace Zenrilin
 						if (this.PageSize < 1)
 						{
 							this.SaveRecord();
+						}
+						if (this.PageSize < 1)
+						{
+							return string.Empty;
 						}
 						this.MoveImageToFolder(text, this.AppFolder, string.Concat(new string[]
 						{
@@ -2620,7 +2630,14 @@ namespace Zenrilin
 		{
 			this.butUlozit.Enabled = false;
 			this.butUlozitAZavrit.Enabled = false;
+			this.saveFailed = false;
 			this.SaveRecord();
+			if (this.saveFailed)
+			{
+				this.butUlozit.Enabled = true;
+				this.butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			base.DialogResult = DialogResult.OK;
 			base.Close();
 		}
@@ -2906,6 +2923,10 @@ namespace Zenrilin
 				// because the old files are found by them.
 				string text = this.ItemCode;
 				int num = this.PageSize;
+				string oldManufacturer = this.Manufacturer;
+				string oldSeries = this.Series;
+				string oldVariant = this.Variant2;
+				string oldSourceNotes = this.SourceNotes;
 				if (this.EditItemDetails(this.Texts2))
 				{
 					this.PageSize = 0;
@@ -2914,6 +2935,19 @@ namespace Zenrilin
 					// This save assigns the new PageSize, which the new file names below depend
 					// on.
 					this.SaveRecord();
+					// SaveRecord sets SourceNotes only once the new line is written. If it was not,
+					// the record is saved back in place undeleted and nothing is moved.
+					if (string.IsNullOrEmpty(this.SourceNotes))
+					{
+						this.Manufacturer = oldManufacturer;
+						this.Series = oldSeries;
+						this.Variant2 = oldVariant;
+						this.ItemCode = text;
+						this.PageSize = num;
+						this.SourceNotes = oldSourceNotes;
+						this.SaveRecord();
+						return;
+					}
 					if (!string.IsNullOrEmpty(this.RecordLines[1]))
 					{
 						string text2 = this.GetLastSegment(this.RecordLines[1], '.');

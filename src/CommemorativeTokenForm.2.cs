@@ -9,6 +9,7 @@ namespace Zenrilin {
     using System.Windows.Forms;
 
     public partial class CommemorativeTokenForm : CollectionForm {
+        private bool saveFailed;
         /// <summary>
         /// These limits match the pixel widths of their text boxes (85 and 130) and are passed to
         /// ShowTextBoxError, so a resized box needs these values changed with it.
@@ -753,7 +754,7 @@ namespace Zenrilin {
                     // The last argument is passed through as the shown code gives it. Its effect
                     // is not visible here.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
                     try {
                         foreach (string otherLine in otherLines) {
                             builder.Remove(0, builder.Length);
@@ -922,6 +923,7 @@ namespace Zenrilin {
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
             } catch (Exception ex) {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -975,6 +977,9 @@ namespace Zenrilin {
                 // into the image file name.
                 if (PageSize < 1) {
                     SaveRecord();
+                }
+                if (PageSize < 1) {
+                    return string.Empty;
                 }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName, string.Empty);
                 // Example: ItemCode "XYZ", record 7, suffix "a.", extension "png" give
@@ -1089,7 +1094,13 @@ namespace Zenrilin {
         private void butUlozitAZavrit_Click(object sender, System.EventArgs e) {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed) {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -1180,12 +1191,28 @@ namespace Zenrilin {
             // because the price file and image formats are found under the old names.
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(this.Texts2)) {
                 // reset temp
                 PageSize = 0;
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes)) {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 // Each existing image is moved to the new record's name, and its slot path is
                 // updated, so later saves and opens point at the moved file.
                 if (!string.IsNullOrEmpty(RecordLines[1])) {

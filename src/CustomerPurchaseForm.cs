@@ -15,6 +15,7 @@ namespace Zenrilin
     /// </summary>
     public class CustomerPurchaseForm : CollectionForm
     {
+        private bool saveFailed;
         private const int NarrowFieldWidth1 = 124;
         private const int NarrowFieldWidth2 = 124;
         private const int NarrowFieldWidth = 124;
@@ -1754,6 +1755,7 @@ namespace Zenrilin
                     for (Int32 i = 0; i < selectedCount; i++)
                     {
                         StringBuilder lineBuilder = new StringBuilder();
+                        DataGridViewRow selectedRow = gridZakoupenePredmety.SelectedRows[i];
                         // With no purchase file the click does nothing apart from reloading the
                         // grid.
                         if (File.Exists(this.AppFolder + "\\Obchod\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr"))
@@ -1765,8 +1767,8 @@ namespace Zenrilin
                             // The file path repeats the pattern ItemCode + "_" + record number +
                             // ".ptr". It must stay the same as in LoadPurchasedItems, or removals
                             // will not find the file.
-                            List<string> lines = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", gridZakoupenePredmety.SelectedCells[4].Value.ToString(), true);
-                            StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", true, System.Text.Encoding.UTF8);
+                            List<string> lines = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", selectedRow.Cells[4].Value.ToString(), true);
+                            StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + Manufacturer + Series + Variant2 + "_" + this.PageSize + ".ptr", false, System.Text.Encoding.UTF8);
                             try
                             {
                                 string[] fields;
@@ -1777,7 +1779,7 @@ namespace Zenrilin
 
                                     // Field 8 of a purchase line must parse as an integer, or the
                                     // whole removal ends in the catch block below.
-                                    if (Convert.ToInt32(fields[8]) != Convert.ToInt32(gridZakoupenePredmety.SelectedCells[8].Value))
+                                    if (Convert.ToInt32(fields[8]) != Convert.ToInt32(selectedRow.Cells[8].Value))
                                     {
                                         lineBuilder.Remove(0, lineBuilder.Length);
                                         lineBuilder.AppendLine(line);
@@ -1806,7 +1808,7 @@ namespace Zenrilin
                                 // LoadPurchasedItems shows the same field in the count column.
                                 restoredCount = removedFields[15];
                             }
-                            UpdateStockRecord(Convert.ToInt32(gridZakoupenePredmety.SelectedCells[8].Value), gridZakoupenePredmety.SelectedCells[5].Value.ToString() + gridZakoupenePredmety.SelectedCells[6].Value.ToString() + gridZakoupenePredmety.SelectedCells[7].Value.ToString(), comboKategorie.Text, this.AppFolder, "0", restoredCount);
+                            UpdateStockRecord(Convert.ToInt32(selectedRow.Cells[8].Value), selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString(), comboKategorie.Text, this.AppFolder, "0", restoredCount);
                         }
                     }
                 }
@@ -1862,7 +1864,7 @@ namespace Zenrilin
                             {
                                 // Row layout: name; catalogue no.; count; customer number;
                                 // purchase id; four item fields. This order must match the grid
-                                // columns and the SelectedCells indexes in RemovePurchasedItem.
+                                // columns and the cell indexes in RemovePurchasedItem.
                                 rows.Add(itemFields[30] + ";" + itemFields[34] + ";" + fields[15] + ";" + CurrentItemNumber + ";" + fields[7] + ";" + itemFields[1] + ";" + itemFields[2] + ";" + itemFields[3] + ";" + itemFields[4]);
                             }
                             else
@@ -3030,7 +3032,7 @@ namespace Zenrilin
                     // All lines except this record's. This record's new line is appended last, so
                     // its position in the file moves to the end.
                     List<string> otherLines = ReadRecordsExcludingNumber(this.AppFolder + "\\Katalogy\\" + this.ItemCode + ".ptr", PageSize, false);
-                    StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
                     try
                     {
                         foreach (string otherLine in otherLines)
@@ -3107,6 +3109,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -3215,6 +3218,8 @@ namespace Zenrilin
                 // The target file name needs the record number, so a new record is saved first.
                 if (PageSize < 1)
                     SaveRecord();
+                if (PageSize < 1)
+                    return string.Empty;
                 MoveImageToFolder(selectedPath, AppFolder, this.ItemCode + "_" + this.PageSize.ToString() + suffix + extension, fileName, String.Empty);
                 selectedPath = AppFolder + "\\Obrazky\\" + this.ItemCode + "_" + this.PageSize.ToString() + suffix + extension;
             }
@@ -3462,7 +3467,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -3521,11 +3533,21 @@ namespace Zenrilin
                 return;
             }
             chkSmazano.Checked = true;
+            // chkSmazano_CheckedChanged refuses the mark while a purchased item is selected, and
+            // the customer then stays where it is.
+            if (!chkSmazano.Checked)
+            {
+                return;
+            }
             SaveRecord();
             // The old code and number are captured after the save and before EditItemDetails,
             // which may change ItemCode.
             String oldItemCode = this.ItemCode;
             Int32 oldRecordNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // PageSize 0 makes the following SaveRecord append a new record under the new
@@ -3534,6 +3556,19 @@ namespace Zenrilin
                 this.SourceNotes = String.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldRecordNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
                     String extension = GetLastSegment(this.RecordLines[1], '.');

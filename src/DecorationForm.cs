@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public class DecorationForm : CollectionForm
     {
+        private bool saveFailed;
 
 
         /// <summary>
@@ -523,7 +524,7 @@ namespace Zenrilin
                     // appended last, so an edited record moves to the end of the catalogue file.
                     List<string> lines = ReadRecordsExcludingNumber(AppFolder+"\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     //
-                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (string existingLine in lines)
                         {
@@ -707,6 +708,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -764,6 +766,10 @@ namespace Zenrilin
                 if (PageSize < 1)
                 {
                     SaveRecord();
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
                 //
                 MoveImageToFolder(result, AppFolder, ItemCode + "_" + Convert.ToString(PageSize) + suffix + extension, safeFileName, string.Empty);
@@ -897,9 +903,15 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false; 
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
-            // Set after SaveRecord so the caller sees OK even though the save reports its own
-            // errors.
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
+            // Set after SaveRecord; a failed write has returned above and keeps the form open.
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -1164,6 +1176,10 @@ namespace Zenrilin
             //
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // Number 0 makes this save append the record under the new item code with a fresh
@@ -1172,6 +1188,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

@@ -11,6 +11,7 @@ namespace Zenrilin
 {
     public class DogTagForm : CollectionForm
     {
+        private bool saveFailed;
         private const int MestoErrorOffset = 235;
         private const int LetopocetErrorOffset = 235;
         private const int EvidCisloErrorOffset = 124;
@@ -904,10 +905,10 @@ namespace Zenrilin
                     // therefore moves to the end on every save.
                     List<string> ostatniRadky = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
 
-                    // The writer appends (second argument true). If a Temp file of the same name
-                    // survived an earlier run, its lines would precede these ones. It is deleted
-                    // only after a successful copy.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    // The writer overwrites (second argument false), so a Temp file of the same
+                    // name that survived an earlier run is discarded. It is deleted only after a
+                    // successful copy.
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 
                     try
                     {
@@ -1125,6 +1126,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1259,6 +1261,10 @@ namespace Zenrilin
                 if (PageSize < 1)
                 {
                     SaveRecord();
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
 
 
@@ -1532,7 +1538,14 @@ namespace Zenrilin
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -1640,6 +1653,10 @@ namespace Zenrilin
             // old prices and images.
             string puvodniKod = ItemCode;
             int puvodniCislo = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -1649,6 +1666,19 @@ namespace Zenrilin
 
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = puvodniKod;
+                    PageSize = puvodniCislo;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 // Each image is moved to the new code and number, and the slot is updated to the
                 // new path.

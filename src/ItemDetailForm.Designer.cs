@@ -10,6 +10,7 @@ namespace Zenrilin
 {
     public class ItemDetailForm : CollectionForm
     {
+        private bool saveFailed;
         private const int StandardTextBoxWidth = 147;
         /// <summary>
         /// Required designer variable.
@@ -583,7 +584,7 @@ namespace Zenrilin
                     StringBuilder builder = new StringBuilder();
                     List<string> records = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
 
-                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (string record in records)
                         {
@@ -716,6 +717,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -838,6 +840,8 @@ namespace Zenrilin
 
                 if (PageSize < 1)
                     SaveRecord();
+                if (PageSize < 1)
+                    return string.Empty;
 
                 MoveImageToFolder(path, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName, string.Empty);
 
@@ -933,7 +937,14 @@ namespace Zenrilin
         { 
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             
             DialogResult = DialogResult.OK;
             Close();
@@ -1101,6 +1112,10 @@ namespace Zenrilin
             SaveRecord();
             string originalItemCode = ItemCode;
             int originalNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             
             if (EditItemDetails(Texts2))
             {
@@ -1110,6 +1125,19 @@ namespace Zenrilin
 
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = originalItemCode;
+                    PageSize = originalNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

@@ -19,6 +19,7 @@ namespace Zenrilin
 {
     public class ItemDetailForm2 : global::Zenrilin.CollectionForm
     {
+        private bool saveFailed;
         #region Konstanty
         private const int PlaceFieldWidth = 235;
         private const int DescriptionFieldWidth = 235;
@@ -2249,7 +2250,7 @@ namespace Zenrilin
 
                     StreamWriter writer = new StreamWriter(
                         AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
-                        true,
+                        false,
                         Encoding.UTF8
                         );
 
@@ -2516,6 +2517,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(
                     ex.ToString(),
                     string.Empty,
@@ -2681,6 +2683,10 @@ namespace Zenrilin
                 {
                     // Neexistuje ještě v databázi
                     SaveRecord();
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
 
                 // The file is moved into Obrazky as <ItemCode>_<number><suffix><ext>. The suffix
@@ -3077,12 +3083,19 @@ namespace Zenrilin
 
         private void butUlozitAZavrit_Click(object sender, EventArgs e)
         {
-            // The save buttons stay disabled while saving. They are re-enabled only if the record
-            // did not become closed or deleted.
+            // The save buttons stay disabled while saving. They are re-enabled only if the save
+            // fails and the form stays open.
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -3476,6 +3489,10 @@ namespace Zenrilin
                 ItemCode;
             int originalNumber =
                 PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -3486,6 +3503,19 @@ namespace Zenrilin
 
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = originalItemCode;
+                    PageSize = originalNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

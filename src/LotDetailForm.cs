@@ -16,6 +16,7 @@ namespace Zenrilin
     {
         private const int ShortFieldWidth = 69;
         private const int NumberFieldWidth = 97;
+        private bool saveFailed;
 
         /// <summary>
         /// Each value is the column index of a field after a record line is split on ';'. The gaps
@@ -1645,7 +1646,7 @@ namespace Zenrilin
                     // line is appended. The Temp file then replaces the catalogue, so the edited
                     // record moves to the end of the file.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8))
                     {
                         foreach (String otherLine in otherLines)
                         {
@@ -1721,6 +1722,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(ex.ToString(), String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -1771,6 +1773,10 @@ namespace Zenrilin
                 if (PageSize < 1)
                 {
                     SaveRecord();
+                }
+                if (PageSize < 1)
+                {
+                    return String.Empty;
                 }
                 // The chosen file is moved into Obrazky under ItemCode_number plus the side suffix
                 // and the lower-cased extension, e.g. record 7 front .JPG becomes ItemCode_7a.jpg.
@@ -2128,7 +2134,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         }
@@ -2180,6 +2193,10 @@ namespace Zenrilin
             // needed to find the price file and images to carry over.
             string oldItemCode = ItemCode;
             int oldItemNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2) == true)
             {
                 PageSize = 0;
@@ -2188,6 +2205,19 @@ namespace Zenrilin
                 // Number 0 and empty SourceNotes make this save append a new record. PageSize then
                 // holds the new number used to name the moved files below.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (String.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldItemNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 if (!String.IsNullOrEmpty(RecordLines[1]))
                 {
                     string extension = GetLastSegment(RecordLines[1], '.');

@@ -234,7 +234,7 @@ namespace Zenrilin {
 			StringBuilder sbToString		= new StringBuilder();
 			List<string>  tmpSeznamOblibene	= ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + catalogName + ".ptr", number, false);
 
-			using (StreamWriter soubor = new StreamWriter(AppFolder  + "\\\\Temp\\\\" + catalogName + ".ptr", true, Encoding.UTF8)) {
+			using (StreamWriter soubor = new StreamWriter(AppFolder  + "\\\\Temp\\\\" + catalogName + ".ptr", false, Encoding.UTF8)) {
 				foreach (string item in tmpSeznamOblibene) {
 					sbToString.Remove(0, sbToString.Length);
 					sbToString.AppendLine(item);
@@ -347,6 +347,9 @@ namespace Zenrilin {
 											}
 											if (sourceCategory == CoinsCategory) {
 												tmpHodnota = tmpHodnota + "MINTOPAM" + FieldSeparator2;
+											}
+											if (sourceCategory == DeletedCategory) {
+												tmpHodnota = tmpHodnota + hodnota + FieldSeparator2;
 											}
 										} else if (iHodnota == 56){
 											// The day, month and year are not zero-padded, so a

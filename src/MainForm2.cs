@@ -12,6 +12,7 @@ namespace Zenrilin
 {
     public class MainForm2 : CollectionForm
     {
+        private bool saveFailed;
         #region "konstruktor formu"
 
         private const int WideFieldWidth = 303;
@@ -1992,7 +1993,7 @@ namespace Zenrilin
                         //je treba vysledny soubor ulozit nanovo pod patricnym a stejnym indexem, na ktere vlastni format cele katalogizace druhu zavisi
                         List<string> otherLines = this.ReadRecordsExcludingNumber(this.AppFolder + "\\" + "Katalogy" + "\\" + this.ItemCode + ".ptr", this.PageSize, false);
 
-                        using (StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\" + "Temp" + "\\" + this.ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                        using (StreamWriter tempWriter = new StreamWriter(this.AppFolder + "\\" + "Temp" + "\\" + this.ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                         {
                             foreach (string otherLine in otherLines)
                             {
@@ -2184,6 +2185,7 @@ namespace Zenrilin
                 }
                 catch (Exception ex)
                 {
+                    this.saveFailed = true;
                     MessageBox.Show(ex.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
@@ -2265,6 +2267,10 @@ namespace Zenrilin
                         {
                             //realizuje se pro INSERT
                             this.SaveRecord();
+                        }
+                        if (this.PageSize < 1)
+                        {
+                            return string.Empty;
                         }
 
                         this.MoveImageToFolder(selectedPath, this.AppFolder, this.ItemCode + "_" + this.PageSize.ToString() + suffix.ToString() + extension, fileName, string.Empty);
@@ -2743,7 +2749,14 @@ namespace Zenrilin
             this.butUlozit.Enabled = false;
             this.butUlozitAZavrit.Enabled = false;
 
+            this.saveFailed = false;
             this.SaveRecord();
+            if (this.saveFailed)
+            {
+                this.butUlozit.Enabled = true;
+                this.butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -3101,6 +3114,10 @@ namespace Zenrilin
                 // The old item code and index are needed to find the price and image files to
                 // move.
                 int originalIndex = this.PageSize;
+                string oldManufacturer = this.Manufacturer;
+                string oldSeries = this.Series;
+                string oldVariant = this.Variant2;
+                string oldSourceNotes = this.SourceNotes;
 
                 if (this.EditItemDetails(this.Texts2) == true)
                 {
@@ -3111,6 +3128,19 @@ namespace Zenrilin
                     //po presunuti si opet odznackneme mazani
                     this.chkSmazano.Checked = false;
                     this.SaveRecord();
+                    // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                    // the record is saved back in place undeleted and nothing is moved.
+                    if (string.IsNullOrEmpty(this.SourceNotes))
+                    {
+                        this.Manufacturer = oldManufacturer;
+                        this.Series = oldSeries;
+                        this.Variant2 = oldVariant;
+                        this.ItemCode = originalItemCode;
+                        this.PageSize = originalIndex;
+                        this.SourceNotes = oldSourceNotes;
+                        this.SaveRecord();
+                        return;
+                    }
 
                     //a ted prilinkujeme aktualne nove JPEGy, pokud je puvodni byl nejaky
                     if (string.IsNullOrEmpty(this.RecordLines[1]) == false)

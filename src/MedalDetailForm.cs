@@ -17,6 +17,7 @@ namespace Zenrilin
     /// </summary>
     public class MedalDetailForm : CollectionForm
     {
+        private bool saveFailed;
 
         public MedalDetailForm(string dataFolder, int itemIndex, LocalizedTexts texts, string itemKey, string manufacturer, string series, string variant,
                                    System.Drawing.Color backgroundColor, System.Drawing.Color buttonColor, System.Drawing.Color textBoxColor, bool formattedCodes, bool showImages, bool exporting)
@@ -1828,7 +1829,7 @@ namespace Zenrilin
                         // updated line is added last. The record therefore moves to the end of the
                         // catalog file.
                         lines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                        using (StreamWriter outputFile = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8))
+                        using (StreamWriter outputFile = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8))
                         {
                             foreach (string line in lines)
                             {
@@ -2011,6 +2012,7 @@ namespace Zenrilin
             }
             catch (Exception er)
             {
+                saveFailed = true;
                 System.Windows.Forms.MessageBox.Show(er.ToString(), string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
 
@@ -2084,6 +2086,10 @@ namespace Zenrilin
                 if (PageSize < 1)
                 {
                     SaveRecord();
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
                 // The picked file is moved into the Obrazky folder under the record's own name.
                 // The returned path points at that copy, not at the original.
@@ -2447,7 +2453,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
            
             DialogResult = DialogResult.OK;
             Close();
@@ -2668,6 +2681,10 @@ namespace Zenrilin
             // them, and the price and image files are still named after them.
             String oldCode = ItemCode;
             int oldIndex = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -2677,6 +2694,19 @@ namespace Zenrilin
                 // This save appends under the new ItemCode, and PageSize becomes the new number
                 // used in the file names below.
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldCode;
+                    PageSize = oldIndex;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

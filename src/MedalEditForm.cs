@@ -15,6 +15,7 @@ namespace Zenrilin
         private const int TextBoxMargin = 85;
         private const int YearErrorPadding = 85;
         private const int NumberErrorPadding = 85;
+        private bool saveFailed;
 
         private IContainer components;
         private GroupBox gbZakladniInfo;
@@ -619,7 +620,7 @@ namespace Zenrilin
                     // exists.
                     List<string> lines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     string tempPath = AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr";
-                    using (StreamWriter writer = new StreamWriter(tempPath, true, Encoding.UTF8))
+                    using (StreamWriter writer = new StreamWriter(tempPath, false, Encoding.UTF8))
                     {
                         foreach (string line in lines)
                         {
@@ -661,6 +662,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -699,15 +701,19 @@ namespace Zenrilin
                 path = dialog.FileName;
                 string fileName = dialog.SafeFileName;
                 string extension = GetLastSegment(fileName, '.').ToLower();
-                picture.ImageLocation = path;
-                picture.Visible = true;
-                placeholder.Visible = false;
                 // A new record is saved first so PageSize holds a real number before the image
                 // file name is built from it.
                 if (PageSize < 1)
                 {
                     SaveItem();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
+                picture.ImageLocation = path;
+                picture.Visible = true;
+                placeholder.Visible = false;
                 MoveImageToFolder(path, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty);
                 path = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
             }
@@ -952,7 +958,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -1054,6 +1067,10 @@ namespace Zenrilin
             SaveItem();
             string oldCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // PageSize 0 makes the next SaveItem append a new record under the new code and
@@ -1063,6 +1080,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not, the
+                // record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
                 PictureBox[] pictures = Pictures();
                 PictureBox[] placeholders = Placeholders();
                 string[] letters = { "a", "b", "c", "d", "e" };

@@ -12,6 +12,7 @@ namespace Zenrilin
 {
 public partial class MedalSaleForm : CollectionForm
 	{
+        private bool saveFailed;
         #region Proměnné 
 
         //Proměnné pro změnu velikosti položek ve formuláři
@@ -215,7 +216,10 @@ public partial class MedalSaleForm : CollectionForm
                 FilterNumericTextBox(txtVyrobenoKusu);
                 // Pieces left equals pieces made minus the three sold counters. For example, 100
                 // made with 10 standard, 5 discounted and 3 wholesale leaves 82.
-                txtZbyva.Text = (Convert.ToInt32(txtVyrobenoKusu.Text) - Convert.ToInt32(txtStandardniCena.Text) - Convert.ToInt32(txtZvyhodnenaCena.Text) - Convert.ToInt32(txtVelkoObchodniCena.Text)).ToString();                
+                if (!string.IsNullOrEmpty(txtVyrobenoKusu.Text))
+                {
+                    txtZbyva.Text = (Convert.ToInt32(txtVyrobenoKusu.Text) - Convert.ToInt32(txtStandardniCena.Text) - Convert.ToInt32(txtZvyhodnenaCena.Text) - Convert.ToInt32(txtVelkoObchodniCena.Text)).ToString();                
+                }
             }
             UpdateTextBoxTooltip(txtVyrobenoKusu);
         }
@@ -560,15 +564,16 @@ public partial class MedalSaleForm : CollectionForm
                     for (int i = 0; i < pocetVybranych; i++)
                     {                        
                         StringBuilder zapis = new StringBuilder();
+                        DataGridViewRow vybranyRadek = gridSeznamZakazniku.SelectedRows[i];
                         #region Stažení jenolžky a smazání ze souboru
                         // The sale file is named from hidden grid cells 5, 6 and 7 plus "_" and
                         // cell 8. If that file does not exist, nothing is removed for the row.
-                        if (File.Exists(AppFolder + "\\Obchod\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr") == true)
+                        if (File.Exists(AppFolder + "\\Obchod\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr") == true)
                         {
-                            List<string> zaznamy = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", gridSeznamZakazniku.SelectedCells[4].Value.ToString(), true);                            
-                            // The temp file is opened for append. It is deleted after being copied
-                            // back, so the next run starts from an empty file.
-                            StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", true, Encoding.UTF8);
+                            List<string> zaznamy = ReadRecordsExcludingCategory(AppFolder + "\\Obchod\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr", vybranyRadek.Cells[4].Value.ToString(), true);
+                            // The temp file is opened for overwriting, so a file left by an
+                            // earlier failure is discarded.
+                            StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr", false, Encoding.UTF8);
                             try
                             {
                                 string[] polozky;
@@ -592,13 +597,13 @@ public partial class MedalSaleForm : CollectionForm
                                 if (zapisovac != null)
                                     ((IDisposable)zapisovac).Dispose();
                             }
-                            string docasnySoubor = AppFolder + "\\" + "Temp" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr";
+                            string docasnySoubor = AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr";
 
                             // The rewritten copy replaces the sale file, so the file is never left
                             // half-written while it is being built.
-                            CopyFile(docasnySoubor, AppFolder + "\\" + "Obchod" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            CopyFile(docasnySoubor, AppFolder + "\\" + "Obchod" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr");
 
-                            DeleteFile(AppFolder + "\\" + "Temp" + "\\" + gridSeznamZakazniku.SelectedCells[5].Value.ToString() + gridSeznamZakazniku.SelectedCells[6].Value.ToString() + gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            DeleteFile(AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr");
                         }
                         #endregion
                     }
@@ -1186,7 +1191,7 @@ public partial class MedalSaleForm : CollectionForm
                     // catalogue.
                     List<string> ostatniZaznamy = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     
-                    StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter zapisovac = new StreamWriter(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr", false, Encoding.UTF8);
 
                     try
                     {
@@ -1383,6 +1388,7 @@ public partial class MedalSaleForm : CollectionForm
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1448,6 +1454,10 @@ public partial class MedalSaleForm : CollectionForm
                 if (PageSize < 1)
                 {
                     SaveItem();
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
                 MoveImageToFolder(cesta, AppFolder, ItemCode + "_" + PageSize.ToString() + strana + koncovka, nazevSouboru, string.Empty);
                 // The stored path follows the pattern ItemCode_Number plus the side "a." or "b."
@@ -1587,7 +1597,14 @@ public partial class MedalSaleForm : CollectionForm
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             
             this.DialogResult = DialogResult.OK;
             this.Close();
@@ -1635,12 +1652,22 @@ public partial class MedalSaleForm : CollectionForm
             // The original is marked deleted and saved before the details are edited. If the edit
             // is declined, the flag is cleared and saved again below.
             chkSmazano.Checked = true;
+            // chkSmazano_CheckedChanged refuses the mark while a customer row is selected, and the
+            // item then stays where it is.
+            if (!chkSmazano.Checked)
+            {
+                return;
+            }
             SaveItem();
 
             // The old code and number are kept so the price file and the pictures can be moved to
             // the new ones.
             string puvodniKod = ItemCode;
             int puvodniCislo = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -1650,6 +1677,19 @@ public partial class MedalSaleForm : CollectionForm
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = puvodniKod;
+                    PageSize = puvodniCislo;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

@@ -21,6 +21,7 @@ namespace Zenrilin
 ///
 public class MedievalCoinForm : CollectionForm
 {
+private bool saveFailed;
 private const int IssuerLimit = 244;
 private const int CountryLimit = 244;
 private const int NominalLimit = 85;
@@ -1976,7 +1977,7 @@ if (PageSize > 0)
 //přepíšu existující záznam - ostatní záznamy zkopíruji do dočasného souboru
 StringBuilder sbVypocetRZaznamu = new StringBuilder();
 List<string> zaznamy = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-StreamWriter zapis = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+StreamWriter zapis = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 try
 {
 foreach (string zaznam in zaznamy)
@@ -2090,6 +2091,7 @@ WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() 
 }
 catch (Exception Msg)
 {
+saveFailed = true;
 MessageBox.Show(Msg.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 }
 }
@@ -2147,6 +2149,10 @@ prazdnyObrazek.Visible = false;
 if (PageSize < 1)
 {
 SaveCoin();
+}
+if (PageSize < 1)
+{
+return string.Empty;
 }
 // The target name is ItemCode_number + suffix + lower-case extension. For code ABC, coin 7 and
 // suffix "a." with a JPG file, this gives ABC_7a.jpg in Obrazky.
@@ -2546,7 +2552,14 @@ private void butUlozitAZavrit_Click(object sender, EventArgs e)
 {
 butUlozit.Enabled = false;
 butUlozitAZavrit.Enabled = false;
+saveFailed = false;
 SaveCoin();
+if (saveFailed)
+{
+butUlozit.Enabled = true;
+butUlozitAZavrit.Enabled = true;
+return;
+}
 this.DialogResult = DialogResult.OK;
 this.Close();
 }
@@ -2868,6 +2881,10 @@ SaveCoin();
 //původní kód a číslo mince
 string puvodniKod = ItemCode;
 int puvodniCislo = PageSize;
+string oldManufacturer = Manufacturer;
+string oldSeries = Series;
+string oldVariant = Variant2;
+string oldSourceNotes = SourceNotes;
 if (EditItemDetails(Texts2))
 {
 //uložím jako novou minci
@@ -2875,6 +2892,19 @@ PageSize = 0;
 SourceNotes = string.Empty;
 chkSmazano.Checked = false;
 SaveCoin();
+// SaveCoin sets SourceNotes only once the new line is written. If it was not,
+// the record is saved back in place undeleted and nothing is moved.
+if (string.IsNullOrEmpty(SourceNotes))
+{
+Manufacturer = oldManufacturer;
+Series = oldSeries;
+Variant2 = oldVariant;
+ItemCode = puvodniKod;
+PageSize = puvodniCislo;
+SourceNotes = oldSourceNotes;
+SaveCoin();
+return;
+}
 //přesun existujících obrázků
 if (!string.IsNullOrEmpty(RecordLines[1]))
 {

@@ -13,6 +13,7 @@ namespace Zenrilin
 {
 public class MineralDetailForm : CollectionForm
 {
+private bool saveFailed;
 private const int NameErrorOffset = 118;
 private const int CompositionErrorOffset = 118;
 private const int PatternErrorOffset = 118;
@@ -605,12 +606,12 @@ string todayText = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToStri
 if (PageSize > 0)
 {
 StringBuilder lineBuilder = new StringBuilder();
-// The temp file is opened for append. If a previous temp file was left behind, its lines would
-// come before these.
+// The temp file is opened for overwriting, so anything a previous save left in it is
+// discarded.
 List<string> otherRecords = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" +
 ItemCode + ".ptr", PageSize, false);
 using (StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
-true, Encoding.UTF8))
+false, Encoding.UTF8))
 {
 foreach (string otherRecord in otherRecords)
 {
@@ -772,6 +773,7 @@ WriteTextFile
 }
 catch (Exception ex)
 {
+saveFailed = true;
 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 }
 }
@@ -841,6 +843,10 @@ placeholder.Visible = false;
 if(PageSize < 1)
 {
 SaveRecord();
+}
+if(PageSize < 1)
+{
+return string.Empty;
 }
 MoveImageToFolder(fileName, AppFolder,
 ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName, string.Empty);
@@ -1240,7 +1246,14 @@ private void SaveAndClose_Click(object sender, EventArgs e)
 {
 butUlozit.Enabled = false;
 butUlozitAZavrit.Enabled = false;
+saveFailed = false;
 SaveRecord();
+if (saveFailed)
+{
+butUlozit.Enabled = true;
+butUlozitAZavrit.Enabled = true;
+return;
+}
 this.DialogResult = DialogResult.OK;
 this.Close();
 }
@@ -1552,6 +1565,10 @@ string oldItemCode = ItemCode;
 int oldNumber = PageSize;
 // When the new details are cancelled, the deleted flag is cleared and saved again, which restores
 // the original record.
+string oldManufacturer = Manufacturer;
+string oldSeries = Series;
+string oldVariant = Variant2;
+string oldSourceNotes = SourceNotes;
 if (EditItemDetails(Texts2))
 {
 PageSize = 0;
@@ -1560,6 +1577,19 @@ chkSmazano.Checked = false;
 // PageSize 0 makes SaveRecord append a new record and assign its number. The image and price file
 // names below use that new number.
 SaveRecord();
+// SaveRecord sets SourceNotes only once the new line is written. If it was not,
+// the record is saved back in place undeleted and nothing is moved.
+if (string.IsNullOrEmpty(SourceNotes))
+{
+Manufacturer = oldManufacturer;
+Series = oldSeries;
+Variant2 = oldVariant;
+ItemCode = oldItemCode;
+PageSize = oldNumber;
+SourceNotes = oldSourceNotes;
+SaveRecord();
+return;
+}
 if (!string.IsNullOrEmpty(RecordLines[1]))
 {
 string extension1 = GetLastSegment(RecordLines[1], '.');

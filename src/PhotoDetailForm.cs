@@ -13,6 +13,7 @@ namespace Zenrilin
 {
     public partial class PhotoDetailForm : CollectionForm
     {
+        private bool saveFailed;
         private const int NameErrorOffset = 231;
         private const int FieldErrorOffset = 373;
 
@@ -471,7 +472,7 @@ namespace Zenrilin
                     // All other lines of the catalogue are copied first, then this record is
                     // appended, so an edited record moves to the end of the file.
                     List<string> records = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
 
                     try
                     {
@@ -547,6 +548,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -726,6 +728,7 @@ namespace Zenrilin
                 placeholder.Visible = false;
                 // A new record is saved first so the picture name carries its record number.
                 if (PageSize < 1) { SaveRecord(); }
+                if (PageSize < 1) { return RecordLines[1]; }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty);
                 imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
             }
@@ -1003,7 +1006,14 @@ namespace Zenrilin
             // twice.
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -1088,6 +1098,10 @@ namespace Zenrilin
             // the record.
             string oldItemCode = ItemCode;
             int oldRecordNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             
             if (EditItemDetails(Texts2))
             {
@@ -1097,6 +1111,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldRecordNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 // The picture is renamed after the new record, e.g. AB1_3a.jpg moved to
                 // CD2_1a.jpg.
                 if (!string.IsNullOrEmpty(RecordLines[1]))

@@ -17,6 +17,7 @@ namespace Zenrilin {
     /// </summary>
     public class PostcardEditorForm : CollectionForm {
         private System.ComponentModel.IContainer components;
+        private bool saveFailed;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.GroupBox gbPohledniceLic;
         private System.Windows.Forms.PictureBox obrazek1Prazdny;
@@ -377,7 +378,12 @@ namespace Zenrilin {
                             }
                             // Multiline text also has its line breaks stored as EnterMarker,
                             // because a raw CRLF would split the record.
-                            txtPoznamkaDetail.Text = Convert.ToString(parts[42]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
+                            string notePath = AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr";
+                            if (IsFileMissing(notePath) == false) {
+                                txtPoznamkaDetail.Text = File.ReadAllText(notePath);
+                            } else {
+                                txtPoznamkaDetail.Text = Convert.ToString(parts[42]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
+                            }
                             txtZiskanoKde.Text = Convert.ToString(parts[46]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
                             txtZiskanoStav.Text = Convert.ToString(parts[47]).Replace(SemicolonMarker, ";");
                             txtZiskanoCena.Text = Convert.ToString(parts[48]).Replace(SemicolonMarker, ";");
@@ -497,7 +503,7 @@ namespace Zenrilin {
                     List<string> keptLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
                     // The new content is built in the Temp folder and then copied over the
                     // catalogue, so a failure while writing leaves the old catalogue in place.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
                     try {
                         // Zápis původních dat do souboru po takový řádek, který se má editovat.
                         foreach (string keptLine in keptLines) {
@@ -550,6 +556,7 @@ namespace Zenrilin {
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
             } catch (Exception e) {
+                saveFailed = true;
                 MessageBox.Show(e.ToString(), string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
@@ -571,7 +578,13 @@ namespace Zenrilin {
         private void SaveAndCloseClick(object sender, EventArgs e) {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed) {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -639,6 +652,9 @@ namespace Zenrilin {
                 // Nyní se uloží pohlednice a obrázek zároveň v tom záznamu kde se nam práve nachází kurzor
                 if (PageSize < 1) {
                     SaveRecord();
+                }
+                if (PageSize < 1) {
+                    return string.Empty;
                 }
                 MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, fileName, string.Empty);
                 imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix + extension;
@@ -1084,11 +1100,27 @@ namespace Zenrilin {
             SaveRecord();
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2) == true) { // Obnova před smazáním!
                 PageSize = 0;
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (String.IsNullOrEmpty(SourceNotes)) {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 // The image files are renamed to the new item code and number, keeping their
                 // lowercased extension.
                 if (String.IsNullOrEmpty(RecordLines[1]) == false) {

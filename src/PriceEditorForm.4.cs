@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -254,7 +255,10 @@ namespace Zenrilin
 
         private void OnSaveAndCloseClick(object sender, EventArgs e)    //dejme uloz a zavri
         {
-            SavePrices();
+            if (!SavePrices())
+            {
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -264,7 +268,7 @@ namespace Zenrilin
         /// Writes one line per form row, in control order. The order must be date, place, state,
         /// price, because the row number only moves on after the price box.
         /// </summary>
-        private void SavePrices() //metoda pro ulozeni
+        private bool SavePrices() //metoda pro ulozeni
         {
             StringBuilder content = new StringBuilder();
 
@@ -335,7 +339,7 @@ namespace Zenrilin
                 filePath = AppFolder + "\\Ceny\\" + ItemCode + "_" + PageSize.ToString() + ".ptr";
 
             // This overwrites the whole file, so rows the user cleared disappear from it.
-            WriteTextFile(filePath, content.ToString());
+            return WriteTextFile(filePath, content.ToString());
         }
 
 
@@ -470,19 +474,11 @@ namespace Zenrilin
                 try
                 {
                     txtCenaDoporucit.Text = txtCenaDoporucit.Text.Replace(".", ",").Replace(";", ",");
-                    recommendedPrice = Convert.ToDouble(txtCenaDoporucit.Text);
+                    recommendedPrice = Double.Parse(txtCenaDoporucit.Text, NumberStyles.Float);
                 }
                 catch
                 {
-                    try
-                    {
-                        txtCenaDoporucit.Text = txtCenaDoporucit.Text.Replace(",", ".");
-                        recommendedPrice = Convert.ToDouble(txtCenaDoporucit.Text);
-                    }
-                    catch
-                    {
-
-                    }
+                    recommendedPrice = Convert.ToDouble(txtCenaDoporucit.Text.Replace(",", "."));
                 }
 
                 aboveCount = 0;
@@ -522,7 +518,7 @@ namespace Zenrilin
                     {
                         // Same two-step decimal parsing as for the target price.
                         priceEntry.Price = priceEntry.Price.Replace(".", ",").Replace(";", ",");
-                        currentPrice = Convert.ToDouble(priceEntry.Price);
+                        currentPrice = Double.Parse(priceEntry.Price, NumberStyles.Float);
                     }
                     catch
                     {
@@ -533,7 +529,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-
+                            continue;
                         }
                     }
 
@@ -606,9 +602,9 @@ namespace Zenrilin
 
                 NumericRecord record =
                     new NumericRecord();
-                // This converts the target text again. If neither parsing attempt worked above,
-                // this throws and the outer catch shows the error.
-                record.DoubleValue1 = Convert.ToDouble(txtCenaDoporucit.Text);
+                // If neither parsing attempt for the target worked above, the second one threw
+                // and the outer catch showed the error.
+                record.DoubleValue1 = recommendedPrice;
                 record.DoubleValue2 = lastPrice;
                 record.DoubleValue3 = secondLastPrice;
                 record.DoubleValue4 = thirdLastPrice;

@@ -15,6 +15,7 @@ namespace Zenrilin
     /// </summary>
     public class PublicationForm : CollectionForm
     {
+        private bool saveFailed;
         // [TextBox] o dvojnásobné šířce pro Název
         const int WideFieldWidth = 307;
 
@@ -602,7 +603,7 @@ namespace Zenrilin
                     // then the edited one. The edited record therefore moves to the end of the
                     // file. Its field positions must stay in step with the indices read in
                     // LoadRecord.
-                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    StreamWriter writer = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
 
                     try
                     {
@@ -696,8 +697,7 @@ namespace Zenrilin
                     // and closed. An exception before this point leaves the catalog untouched.
                     CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
 
-                    // The temporary file is opened in append mode, so it must be removed after
-                    // each save or the next save would append to stale content.
+                    // The temporary file is removed after each save.
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 
                     // Poznámky v externím souboru
@@ -805,6 +805,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -921,6 +922,10 @@ namespace Zenrilin
                 if (PageSize < 1)
                 {
                     SaveRecord(); // nový záznam se nejprve uloží, aby měl ID
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
 
                 // Target name: code, underscore, ID, suffix "a." and the lower-case extension.
@@ -1247,7 +1252,14 @@ namespace Zenrilin
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
 
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
 
             DialogResult = DialogResult.OK;
             Close();
@@ -1362,6 +1374,10 @@ namespace Zenrilin
             // files can still be found.
             string originalCode = ItemCode;
             int originalId = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
 
             if (EditItemDetails(Texts2))
             {
@@ -1371,6 +1387,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = originalCode;
+                    PageSize = originalId;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
 
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Management;
 using System.Collections.Generic;
@@ -13,6 +14,7 @@ namespace Zenrilin
 {
 	public partial class RecipeForm : CollectionForm
 	{
+		private bool saveFailed;
 		/// <summary>
 		/// Width given to the print-type field when ResizeFields reserves its error-icon space.
 		/// </summary>
@@ -694,7 +696,7 @@ namespace Zenrilin
 					// All other lines are copied first and the edited record is added last, so
 					// after every edit that record sits at the end of the catalog.
 					IList otherRecords = ReadRecordsExcludingNumber(AppFolder+"\\Katalogy\\"+ItemCode+".ptr",PageSize,false);
-					StreamWriter writer = new StreamWriter(AppFolder+"\\\\Temp\\\\"+ItemCode+".ptr",true,System.Text.Encoding.UTF8);
+					StreamWriter writer = new StreamWriter(AppFolder+"\\\\Temp\\\\"+ItemCode+".ptr",false,System.Text.Encoding.UTF8);
 					try
 					{	// Ostatní záznamy
 						foreach(string line in otherRecords)
@@ -832,6 +834,7 @@ namespace Zenrilin
 			}
 			catch (Exception ex)
 			{
+				saveFailed = true;
 				MessageBox.Show(ex.ToString(),string.Empty,MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -889,6 +892,10 @@ namespace Zenrilin
 				{
 					// Nejdrive uloží zaznam receptu pokud recept neexistuje
 					SaveRecipe();
+				}
+				if(PageSize<1)
+				{
+					return string.Empty;
 				}
 				// The image is stored as Obrazky\<ItemCode>_<id>a.<ext> or b.<ext>. The suffix
 				// already ends with the dot.
@@ -1259,8 +1266,14 @@ namespace Zenrilin
 			// Uložit a zavřít
 			butUlozit.Enabled = false;
 			butUlozitAZavrit.Enabled = false;
-			// DialogResult is set to OK even if SaveRecipe reported an error.
+			saveFailed = false;
 			SaveRecipe();
+			if (saveFailed)
+			{
+				butUlozit.Enabled = true;
+				butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			DialogResult = DialogResult.OK;
 			this.Close();
 		}
@@ -1574,7 +1587,7 @@ namespace Zenrilin
 						if (!string.IsNullOrEmpty(number))
 						{
 							// Do textu uloží novou hodnotu
-							number = number.Replace(".", ",");
+							number = number.Replace(".", ",").Replace(",", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
 
 							numberCount = numberCount +1;
 							// An empty or zero factor is reset to 1, which also prevents division
@@ -1675,6 +1688,10 @@ namespace Zenrilin
 			// The old code and number are kept because the prices file and images are found by the
 			// old names.
 			int oldId = PageSize;
+			string oldManufacturer = Manufacturer;
+			string oldSeries = Series;
+			string oldVariant = Variant2;
+			string oldSourceNotes = SourceNotes;
 					
 			
 			if (EditItemDetails(Texts2))
@@ -1686,6 +1703,19 @@ namespace Zenrilin
 				// This save creates the new record and gives PageSize its new number, which the
 				// file names below need.
 				SaveRecipe();
+				// SaveRecipe sets SourceNotes only once the new line is written. If it was not,
+				// the record is saved back in place undeleted and nothing is moved.
+				if (string.IsNullOrEmpty(SourceNotes))
+				{
+					Manufacturer = oldManufacturer;
+					Series = oldSeries;
+					Variant2 = oldVariant;
+					ItemCode = oldItemCode;
+					PageSize = oldId;
+					SourceNotes = oldSourceNotes;
+					SaveRecipe();
+					return;
+				}
 				if(!string.IsNullOrEmpty(RecordLines[1]))
 				{
 					string extension1 = GetLastSegment(RecordLines[1],'.');

@@ -8,6 +8,7 @@ namespace Zenrilin
 {
     public partial class RecordEditForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// Writes one line per row, with tracks, performers, credits and notes in that order. Each
         /// of the five fields has ';' replaced by SemicolonMarker and is followed by
@@ -177,6 +178,10 @@ namespace Zenrilin
                 if (PageSize < 1)
                 {
                     SaveRecord();
+                }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
                 }
                 // The target name is ItemCode_PageSize plus suffix plus extension. For example,
                 // code X12 with number 7, suffix "a." and extension "jpg" gives X12_7a.jpg in the
@@ -469,7 +474,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             ClearRows();
             DialogResult = DialogResult.OK;
             Close();

@@ -16,6 +16,7 @@ namespace Zenrilin
     /// </summary>
     public class SalesBadgeForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// Horizontal offsets for the error icons of the required fields. The pairs match because
         /// each pair of boxes shares a column width.
@@ -664,20 +665,20 @@ namespace Zenrilin
                     {
                         // Načte obsah a vytvoří nový soubor prodejů, který již neobsahuje odstraněný prodej
                         var odstraneneProdeje = new StringBuilder();
+                        DataGridViewRow selectedRow = this.gridSeznamZakazniku.SelectedRows[i];
 
                         // The sales file name is built from hidden grid columns 5 to 8 (file,
                         // catalogue and chapter names plus the customer id). A row whose file is
                         // gone is skipped silently.
-                        if (System.IO.File.Exists(AppFolder + "\\Obchod\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr"))
+                        if (System.IO.File.Exists(AppFolder + "\\Obchod\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr"))
                         {
                             // Reads the sale records of the file, excluding those selected by the
                             // item Guid in column 4.
-                            var salesRecords = this.ReadRecordsExcludingCategory(this.AppFolder + "\\Obchod\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", this.gridSeznamZakazniku.SelectedCells[4].Value.ToString(), true);
+                            var salesRecords = this.ReadRecordsExcludingCategory(this.AppFolder + "\\Obchod\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr", selectedRow.Cells[4].Value.ToString(), true);
 
-                            // The writer opens the Temp file for append. The Temp copy is
-                            // therefore deleted after every use below, otherwise old lines would
-                            // be carried into the next rewrite.
-                            using (var writer = new System.IO.StreamWriter(this.AppFolder + "\\\\Temp\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr", true, Encoding.UTF8))
+                            // The writer overwrites the Temp file, so lines left by an earlier
+                            // failure are not carried into this rewrite.
+                            using (var writer = new System.IO.StreamWriter(this.AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr", false, Encoding.UTF8))
                             {
                                 string[] SrovnaniHlavicek;
 
@@ -700,13 +701,13 @@ namespace Zenrilin
                             }
 
                             // Soubor ve složce Obchod se nahradí souborem bez odebraných prodejů
-                            var tempPath = AppFolder + "\\\\Temp\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr";
+                            var tempPath = AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr";
                             // The sales file is replaced only after the complete new content
                             // exists in Temp.
-                            CopyFile(tempPath, AppFolder + "\\\\Obchod\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            CopyFile(tempPath, AppFolder + "\\\\Obchod\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr");
 
                             // Smažu dočasný soubor v adresáři Temp
-                            DeleteFile(AppFolder + "\\\\Temp\\\\" + this.gridSeznamZakazniku.SelectedCells[5].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[6].Value.ToString() + this.gridSeznamZakazniku.SelectedCells[7].Value.ToString() + "_" + Convert.ToInt32(this.gridSeznamZakazniku.SelectedCells[8].Value) + ".ptr");
+                            DeleteFile(AppFolder + "\\\\Temp\\\\" + selectedRow.Cells[5].Value.ToString() + selectedRow.Cells[6].Value.ToString() + selectedRow.Cells[7].Value.ToString() + "_" + Convert.ToInt32(selectedRow.Cells[8].Value) + ".ptr");
                         }
                     }
                 }
@@ -1233,7 +1234,7 @@ namespace Zenrilin
                                                                        + this.ItemCode + ".ptr",
                         this.PageSize, false);
                     using (var writer = new System.IO.StreamWriter(
-                        this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", true,
+                        this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", false,
                         Encoding.UTF8))
                     {
                         foreach (var seznam in otherRecords)
@@ -1299,6 +1300,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1427,6 +1429,10 @@ namespace Zenrilin
                 {
                     SaveItem();
                 }
+                if (PageSize < 1)
+                {
+                    return string.Empty;
+                }
                 // The file is copied into Obrazky as <ItemCode>_<number><suffix><ext>. The suffix
                 // "a." or "b." already carries the dot.
                 MoveImageToFolder(picturePath, this.AppFolder, this.ItemCode + "_" + PageSize.ToString() + suffix + fileExt, fullPath, string.Empty);
@@ -1491,7 +1497,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             this.SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
 
             // Musí to být až po uložení
             DialogResult = DialogResult.OK;
@@ -1827,6 +1840,12 @@ namespace Zenrilin
                 return;
             }
             chkSmazano.Checked = true;
+            // DeletedCheckedChanged refuses the mark while a sale row is selected, and the badge
+            // then stays where it is.
+            if (!chkSmazano.Checked)
+            {
+                return;
+            }
             SaveItem();
             // The old code and number are kept because EditItemDetails changes ItemCode, and the
             // files still have to be found under their old names.
@@ -1834,6 +1853,10 @@ namespace Zenrilin
             int cisloPredmetu = PageSize;
             
             //+++++++++++++ Přesun předmětu ++++++++++++++++
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(this.Texts2))
             {
                 // Zruší se vazba na původní záznam, uloží se jako nový předmět.
@@ -1843,6 +1866,19 @@ namespace Zenrilin
                 // Saved before the files are moved, so that PageSize holds the new record number
                 // used in their names.
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = cisloPredmetu;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
                 
                 // ++++++Obrazek lice
                 if (!string.IsNullOrEmpty(RecordLines[1]))

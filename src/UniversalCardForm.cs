@@ -15,6 +15,7 @@ namespace Zenrilin
     /// </summary>
     public class UniversalCardForm : CollectionForm
     {
+        private bool saveFailed;
         
       
         /// <summary>
@@ -771,9 +772,9 @@ namespace Zenrilin
                     // All lines except record PageSize are copied to Temp, the new line is added,
                     // and the file is copied back. So the record moves to the end of the file.
                     List<string> otherLines = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", PageSize, false);
-                    // The file is opened in append mode, so any content already in the temp file
-                    // stays ahead of these lines.
-                    StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, Encoding.UTF8);
+                    // The file is opened for overwriting, so any content already in the temp file
+                    // is discarded.
+                    StreamWriter tempWriter = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, Encoding.UTF8);
                     try
                     {
                         foreach (string otherLine in otherLines)
@@ -969,6 +970,7 @@ namespace Zenrilin
             }
             catch (Exception ex)
             {
+                saveFailed = true;
                 MessageBox.Show(ex.ToString(), string.Empty, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
@@ -1202,6 +1204,8 @@ namespace Zenrilin
                     // A new card is saved first, because the file name needs the record number.
                     if (PageSize < 1)
                         SaveItem();
+                    if (PageSize < 1)
+                        return string.Empty;
                     MoveImageToFolder(imagePath, AppFolder, ItemCode + "_" + PageSize.ToString() + suffix + extension, safeFileName,string.Empty);
                     imagePath = AppFolder + "\\Obrazky\\" + ItemCode + "_" + PageSize.ToString() + suffix
                         + extension;
@@ -1312,7 +1316,14 @@ namespace Zenrilin
             // write.
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveItem();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -1531,6 +1542,10 @@ namespace Zenrilin
             SaveItem();
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2) == true)
             {
                 PageSize = 0;
@@ -1539,6 +1554,19 @@ namespace Zenrilin
                 // This save appends the record under the new ItemCode and sets the new PageSize,
                 // which the file names below depend on.
                 SaveItem();
+                // SaveItem sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveItem();
+                    return;
+                }
                 ///////////////////////////////////////////
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {

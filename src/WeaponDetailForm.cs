@@ -14,6 +14,7 @@ namespace Zenrilin
     /// </summary>
     public class WeaponDetailForm : CollectionForm
     {
+        private bool saveFailed;
         /// <summary>
         /// Offsets place the error icon beside the matching required text box. The width differs
         /// between the 126 and 118 pixel boxes.
@@ -2231,11 +2232,11 @@ namespace Zenrilin
                     List<string> zaznamy =
                         ReadRecordsExcludingNumber(AppFolder
                             + @"\Katalogy\" + ItemCode + ".ptr", PageSize, false);
-                    // The writer appends, so the Temp file must not exist yet. It is deleted right
-                    // after it is copied over the catalogue.
+                    // The writer overwrites any Temp file left by an earlier save. It is deleted
+                    // right after it is copied over the catalogue.
                     System.IO.StreamWriter sw =
                         new System.IO.StreamWriter(AppFolder
-                            + @"\\Temp\\" + ItemCode + ".ptr", true,
+                            + @"\\Temp\\" + ItemCode + ".ptr", false,
                             System.Text.Encoding.UTF8);
                     try
                     {
@@ -2428,6 +2429,7 @@ namespace Zenrilin
             }
             catch (Exception error)
             {
+                saveFailed = true;
                 MessageBox.Show(error.ToString(), string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -2502,6 +2504,8 @@ namespace Zenrilin
                 // number.
                 if (PageSize < 1)
                     SaveRecord();
+                if (PageSize < 1)
+                    return string.Empty;
                 MoveImageToFolder(strObrazek, AppFolder,
                        ItemCode + "_" + PageSize.ToString()
                       + suffix + strTyp, sfilenameObrazek, string.Empty);
@@ -2818,7 +2822,14 @@ namespace Zenrilin
         {
             butUlozit.Enabled = false;
             butUlozitAZavrit.Enabled = false;
+            saveFailed = false;
             SaveRecord();
+            if (saveFailed)
+            {
+                butUlozit.Enabled = true;
+                butUlozitAZavrit.Enabled = true;
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }
@@ -3231,6 +3242,10 @@ namespace Zenrilin
             // change them, because the price file and image copy need both.
             string oldItemCode = ItemCode;
             int oldRecordNumber = PageSize;
+            string oldManufacturer = Manufacturer;
+            string oldSeries = Series;
+            string oldVariant = Variant2;
+            string oldSourceNotes = SourceNotes;
             if (EditItemDetails(Texts2))
             {
                 // Zero makes SaveRecord append a new line instead of rewriting the old one.
@@ -3239,6 +3254,19 @@ namespace Zenrilin
                 SourceNotes = string.Empty;
                 chkSmazano.Checked = false;
                 SaveRecord();
+                // SaveRecord sets SourceNotes only once the new line is written. If it was not,
+                // the record is saved back in place undeleted and nothing is moved.
+                if (string.IsNullOrEmpty(SourceNotes))
+                {
+                    Manufacturer = oldManufacturer;
+                    Series = oldSeries;
+                    Variant2 = oldVariant;
+                    ItemCode = oldItemCode;
+                    PageSize = oldRecordNumber;
+                    SourceNotes = oldSourceNotes;
+                    SaveRecord();
+                    return;
+                }
                 if (!string.IsNullOrEmpty(RecordLines[1]))
                 {
                     // The extension and file name come from the stored path. A path without a '.'

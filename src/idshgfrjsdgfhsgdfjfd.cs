@@ -16,6 +16,7 @@ namespace Zenrilin
 	public class InvestmentItemForm : CollectionForm
 	{
 		private System.ComponentModel.IContainer components;
+		private bool saveFailed;
 		
 		private GroupBox gbDetail2;
 		private PictureBox prazdnyObrazek3;
@@ -811,7 +812,7 @@ namespace Zenrilin
 					// The file is rebuilt in Temp from every other record, and then this record is
 					// appended. An edited record therefore moves to the end of the file.
 					List<string> temporaryStorageList = ReadRecordsExcludingNumber(AppFolder + "\\Katalogy\\" + ItemCode + ".ptr", this.PageSize, false);
-					StreamWriter wrMainStorage = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", true, System.Text.Encoding.UTF8);
+					StreamWriter wrMainStorage = new StreamWriter(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", false, System.Text.Encoding.UTF8);
 					try
 					{
 						foreach (string tempString in temporaryStorageList)
@@ -875,6 +876,7 @@ namespace Zenrilin
 			}
 			catch (Exception ex)
 			{
+				saveFailed = true;
 				MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -993,6 +995,10 @@ namespace Zenrilin
 				{
 					this.SaveItem();
 				}
+				if (this.PageSize < 1)
+				{
+					return string.Empty;
+				}
 				MoveImageToFolder(cestaObrazek, AppFolder, ItemCode + "_" + this.PageSize.ToString() + suffix + pouzeKoncovka, pouzeJmeno, string.Empty);
 				cestaObrazek = AppFolder + "\\Obrazky\\" + ItemCode + "_" + this.PageSize.ToString() + suffix + pouzeKoncovka;
 			}
@@ -1103,7 +1109,14 @@ namespace Zenrilin
 			// write.
 			this.butUlozit.Enabled = false;
 			this.butUlozitAZavrit.Enabled = false;
+			saveFailed = false;
 			this.SaveItem();
+			if (saveFailed)
+			{
+				this.butUlozit.Enabled = true;
+				this.butUlozitAZavrit.Enabled = true;
+				return;
+			}
 			DialogResult = DialogResult.OK;
 			Close();
 		}
@@ -1408,6 +1421,10 @@ namespace Zenrilin
 			SaveItem();
 			string puvodniKatalog = this.ItemCode;
 			int puvodniCislo = this.PageSize;
+			string puvodniSoubor = this.Manufacturer;
+			string puvodniSerie = this.Series;
+			string puvodniKapitola = this.Variant2;
+			string puvodniZapsano = SourceNotes;
 			if (EditItemDetails(Texts2))
 			{
 				// Zero makes SaveItem append the moved copy with a fresh number and a fresh
@@ -1416,6 +1433,19 @@ namespace Zenrilin
 				SourceNotes = string.Empty;
 				this.chkSmazano.Checked = false;
 				SaveItem();
+				// SaveItem sets SourceNotes only once the new line is written. If it was not, the
+				// record is saved back in place undeleted and nothing is moved.
+				if (string.IsNullOrEmpty(SourceNotes))
+				{
+					this.Manufacturer = puvodniSoubor;
+					this.Series = puvodniSerie;
+					this.Variant2 = puvodniKapitola;
+					this.ItemCode = puvodniKatalog;
+					this.PageSize = puvodniCislo;
+					SourceNotes = puvodniZapsano;
+					SaveItem();
+					return;
+				}
 				if (!string.IsNullOrEmpty(RecordLines[1]))
 				{
 					string pridatRozsireni = GetLastSegment(this.RecordLines[1], '.');

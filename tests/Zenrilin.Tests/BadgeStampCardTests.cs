@@ -108,6 +108,15 @@ namespace Zenrilin.Tests
             Assert.DoesNotContain("Sokolský slet 1932", fields);
         }
 
+        [Theory, InlineData("BadgeForm", "ODZNAK", "txtPopis"), InlineData("RecordEditForm", "HUDEBNINOSIC", "txtNazev")]
+        public void ATempFileLeftByAFailedSaveDoesNotDuplicateRecords(string form, string category, string box)
+        {
+            string folder = SaveNew(form, category, box, "Sokolský slet 1932");
+            File.Copy(Path.Combine(folder, "Katalogy", "SouborKatalogKapitola.ptr"), Path.Combine(folder, "Temp", "SouborKatalogKapitola.ptr"));
+            Click(Card(form, category, folder, 1), "butUlozitAZavrit");
+            Assert.Single(Records(folder));
+        }
+
         [Theory, MemberData(nameof(Kinds))]
         public void ACopiedCardIsSavedIntoTheChosenChapter(string form, string category, string box)
         {
@@ -156,6 +165,19 @@ namespace Zenrilin.Tests
             string[] fields = Records(folder).Single().Split(';');
             Assert.Equal(new[] { "5 Kčs", "Olympijské hry", "ČSR" }, fields.Skip(7).Take(3));
             Assert.Equal("1", fields[30]);
+        }
+
+        [Fact]
+        public void APostcardsNoteIsShownAgainAndKeptByTheNextSave()
+        {
+            string folder = SaveNew("PostcardEditorForm", "POHLEDNICE", "txtPopis", "Karlův most");
+            Form card = Card("PostcardEditorForm", "POHLEDNICE", folder, 1);
+            Find<TextBox>(card, "txtPoznamkaDetail").Text = "Koupeno v Brně";
+            Click(card, "butUlozitAZavrit");
+            card = Card("PostcardEditorForm", "POHLEDNICE", folder, 1);
+            Assert.Equal("Koupeno v Brně", Find<TextBox>(card, "txtPoznamkaDetail").Text);
+            Click(card, "butUlozitAZavrit");
+            Assert.Equal("Koupeno v Brně", File.ReadAllText(Path.Combine(folder, "Poznamky", "SouborKatalogKapitola_1.ptr")));
         }
 
         [Fact]
@@ -267,6 +289,27 @@ namespace Zenrilin.Tests
             Assert.Equal(new[] { "OBRAZEK", "Soubor", "Katalog", "Kapitola", "1" }, fields.Take(5));
             Assert.Contains("O-3", fields);
             Assert.True(File.Exists(Path.Combine(folder, "Obrazky", "SouborKatalogKapitola_1a.png")));
+        }
+
+        [Fact]
+        public void ASemicolonInASavedSourcePathStaysInItsField()
+        {
+            string folder = TestFolder.Create();
+            string picture = Path.Combine(folder, "Temp", "hrad;zima.png");
+            using (Bitmap bitmap = new Bitmap(8, 8))
+            {
+                bitmap.Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            ImageInsertDialog dialog = new ImageInsertDialog(folder, new LocalizedTexts(), "OBRAZEK", "Soubor", "Katalog", "Kapitola", Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true, false, false);
+            dialog.Show();
+            Find<CheckBox>(dialog, "chkUlozitZdroj").Checked = true;
+            Find<TextBox>(dialog, "txtEvidCislo").Text = "O-3";
+            DataObject data = new DataObject(DataFormats.FileDrop, new[] { picture });
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Panel>(dialog, "panel1"), new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+            string[] fields = Records(folder).Single().Split(';');
+            // PhotoDetailForm reads the source from field 14 and the evidence number from field 35.
+            Assert.Equal(picture, fields[14].Replace("@SEMICOLON@", ";"));
+            Assert.Equal("O-3", fields[35]);
         }
     }
 }

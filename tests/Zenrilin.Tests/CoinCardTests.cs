@@ -119,6 +119,21 @@ namespace Zenrilin.Tests
             card.Close();
         }
 
+        [Theory, InlineData("CoinForm", "MINCE", "txtNominal"), InlineData("BanknoteForm", "BANKOVKA", "txtVzor")]
+        [InlineData("CommemorativeTokenForm", "UCELOVAZNAMKA", "txtNominal"), InlineData("DecorationForm", "HODINKY", "txtPopis")]
+        public void ATempFileLeftByAFailedSaveDoesNotDuplicateRecords(string form, string category, string field)
+        {
+            string folder = TestFolder.Create();
+            CollectionForm card = Card(form, folder, category, 0);
+            Type(card, field, "10 Kč");
+            Click(card, "butUlozitAZavrit");
+            File.Copy(Path.Combine(folder, "Katalogy", "KSV.ptr"), Path.Combine(folder, "Temp", "KSV.ptr"));
+            card = Card(form, folder, category, 1);
+            Type(card, field, "20 Kč");
+            Click(card, "butUlozitAZavrit");
+            Assert.Equal("20 Kč", Lines(folder).Single().Split(';')[7]);
+        }
+
         [Theory, InlineData("TYPMINCEPAMETNIOBCHODNI"), InlineData("MEDAILEOBCHODNI")]
         public void ATradeCoinOrMedalKeepsItsOccasionInField30(string category)
         {
@@ -201,6 +216,23 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void TypingInTheValuePickerKeepsItOpenUntilAValueIsPicked()
+        {
+            string folder = TestFolder.Create();
+            CollectionForm card = Card("CoinForm", folder, "MINCE", 0);
+            Type(card, "txtNominal", "5 Kčs");
+            Click(card, "butUlozitAZavrit");
+            card = Card("CoinForm", folder, "MINCE", 0);
+            TextBox nominal = Find<TextBox>(card, "txtNominal");
+            DialogResult afterTyping = DialogResult.Abort;
+            using (WhenOpen<ItemPickerForm>(p => { ComboBox c = Find<ComboBox>(p, "comboPolozka"); c.Text = "5"; afterTyping = p.DialogResult; c.SelectedIndex = 0; }))
+                nominal.ContextMenuStrip.Items[0].PerformClick();
+            Assert.Equal(DialogResult.None, afterTyping);
+            Assert.Equal("5 Kčs", nominal.Text);
+            card.Close();
+        }
+
+        [Fact]
         public void AChapterOfCoinsSavesOneLinePerYear()
         {
             string folder = TestFolder.Create();
@@ -237,6 +269,30 @@ namespace Zenrilin.Tests
                 Click(prices, "butDoporucit");
             Assert.Equal("DOPORUČENO", advice);
             Assert.Equal("120,00", average);
+        }
+
+        [Fact]
+        public void ThePriceOverviewReadsDecimalPricesUnderADotCulture()
+        {
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+            try
+            {
+                PriceEditorForm prices = new PriceEditorForm(TestFolder.Create(), 1, 0, new LocalizedTexts(), "MINCE", "K", "S", "V", Back, Button, Box, true);
+                prices.Show();
+                Type(prices, "txtCena1", "10,5");
+                Type(prices, "txtCenaDoporucit", "12.5");
+                Find<CheckBox>(prices, "chkIgnorovatStav").Checked = true;
+                Find<CheckBox>(prices, "chkIgnorovatDatum").Checked = true;
+                string compared = null, average = null;
+                using (WhenOpen<RecommendationForm>(r => { compared = r.Controls.Find("txtPorovnavanaCena", true)[0].Text; average = r.Controls.Find("txtPrumernaCena", true)[0].Text; r.Close(); }))
+                    Click(prices, "butDoporucit");
+                Assert.Equal(new[] { "12,50", "10,50" }, new[] { compared, average });
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

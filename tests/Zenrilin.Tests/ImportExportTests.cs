@@ -155,6 +155,65 @@ namespace Zenrilin.Tests
     
 
         [Fact]
+        public void OnTheFirstRunACsvFileIsImportedIntoAnExistingChapter()
+        {
+            string folder = TestFolder.Create();
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"), "Hudba;Klasika;Desky;\r\n", Encoding.UTF8);
+            string csv = Path.Combine(folder, "Temp", "nosice.csv");
+            File.WriteAllText(csv, "Album;Interpret\r\nMá vlast;Česká filharmonie\r\n", Encoding.GetEncoding(1250));
+            ImportForm import = new ImportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true);
+            import.Show();
+            Find<RadioButton>(import, "rbCSV").Checked = true;
+            Find<TextBox>(import, "txtCesta").Text = csv;
+            List<string> messages = Answering(() => Find<Button>(import, "butImportovat").PerformClick(), open =>
+            {
+                if (open is AssignmentForm)
+                {
+                    Find<ComboBox>(open, "comboSoubor").Text = "Hudba";
+                    Find<ComboBox>(open, "comboKatalog").Text = "Klasika";
+                    Find<ComboBox>(open, "comboKapitola").Text = "Desky";
+                    Find<Button>(open, "butPriradit").PerformClick();
+                }
+                else if (open is CatalogImportForm)
+                {
+                    Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
+                    MapColumns(open, Texts.sdfguzsjdfhdgsdds, "Column1", "PerformersColumn");
+                    Find<Button>(open, "butImportovat").PerformClick();
+                }
+            });
+
+            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.StartsWith("HUDEBNINOSIC;Hudba;Klasika;Desky;1;1;0;Má vlast;", TestFolder.Lines(folder, "HudbaKlasikaDesky").Single());
+        }
+
+        [Fact]
+        public void CoinChaptersOfAnotherInstallationKeepTheirRecordsApartInOneNewChapter()
+        {
+            string folder = TestFolder.Create();
+            string source = Path.Combine(folder, "Temp", "Zdroj");
+            Directory.CreateDirectory(Path.Combine(source, "Katalogy"));
+            File.WriteAllText(Path.Combine(source, "Katalogy", "ZenrilinExport.ptr"), "MINCEKAPITOLA;Stara;Mince;CSR;1;1;1 Kčs\r\nMINCEKAPITOLA;Stara;Mince;CSSR;1;1;2 Kčs\r\n");
+            // This program folder has no universal settings yet.
+            File.WriteAllText(Path.Combine(source, "Katalogy", "ZenrilinExportUni.ptr"), "UNIVERZALNIA;Hodinky\r\n");
+            ImportForm import = new ImportForm(folder, Texts, Color.Aquamarine, Color.MediumAquamarine, Color.LightCyan, true);
+            import.Show();
+            Find<RadioButton>(import, "rbVlastniFormat").Checked = true;
+            Find<RadioButton>(import, "rbVytvoritNoveKapitoly").Checked = true;
+            Find<TextBox>(import, "txtCesta").Text = source;
+            List<string> messages = Answering(() => Find<Button>(import, "butImportovat").PerformClick(), open =>
+            {
+                Find<TextBox>(open, "txtSouborNew").Text = "Sbirka";
+                Find<TextBox>(open, "txtKatalogNew").Text = "Mince";
+                Find<TextBox>(open, "txtKapitolaNew").Text = "Republika";
+                Find<Button>(open, "butPriradit").PerformClick();
+            });
+
+            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.Equal(new[] { "MINCEKAPITOLA;Sbirka;Mince;Republika;1;1;1 Kčs;", "MINCEKAPITOLA;Sbirka;Mince;Republika;2;1;2 Kčs;" }, TestFolder.Lines(folder, "SbirkaMinceRepublika"));
+            Assert.Contains("UNIVERZALNIA;Hodinky", File.ReadAllText(Path.Combine(folder, "Nastaveni", "NastaveniUniverzalniA.ptr")));
+        }
+
+        [Fact]
         public void CoinsFromACsvFileAreImportedIntoAnExistingChapterAndOpenInTheCoinCard()
         {
             string folder = TestFolder.Create();
@@ -201,6 +260,30 @@ namespace Zenrilin.Tests
                 Assert.Equal(number == 1 ? "Kremnica" : "Praha", Find<TextBox>(card, "txtMincovna").Text);
                 card.Close();
             }
+        }
+
+        [Fact]
+        public void EachRowOfACoinListGetsItsOwnRecordNumber()
+        {
+            string folder = TestFolder.Create();
+            CatalogImportForm form = OpenImport(folder, "1 Kčs;Kremnica", "2 Kčs;Praha");
+            MapColumns(form, Texts.sdgfzrsfkhdfjkdhfsjkd, "dgfrfjhgjhdgf", ColumnMap.MintColumns);
+            Find<Button>(form, "butImportovat").PerformClick();
+
+            string[] records = TestFolder.Lines(folder, "KnihyBeletrieKlasika");
+            Assert.Equal(new[] { "1;1", "2;1" }, records.Select(record => string.Join(";", record.Split(';').Skip(4).Take(2))));
+        }
+
+        [Fact]
+        public void ATouristTagKeepsItsDescriptionApartFromTheObverseDescription()
+        {
+            string folder = TestFolder.Create();
+            CatalogImportForm form = OpenImport(folder, "Krkonoše;1990;Sněžka;Vrchol");
+            MapColumns(form, Texts.kdjsfhguiskdhfjkdhfs, "Column1", "Column2", "Column3", "Column4");
+            Find<Button>(form, "butImportovat").PerformClick();
+
+            string[] fields = TestFolder.Lines(folder, "KnihyBeletrieKlasika")[0].Split(';');
+            Assert.Equal(new[] { "Sněžka", "Vrchol" }, new[] { fields[18], fields[24] });
         }
 
         [Fact]
