@@ -73,9 +73,9 @@ namespace Zenrilin
             // index -1.
             if (UseFormattedCodes == true)
             {
-                AddContextMenu(txtPrijmeni, null, Texts2.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtJmeno, null, Texts2.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtSberatelskeCislo, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtPrijmeni, null, Texts2.NoOffer);
+                AddContextMenu(txtJmeno, null, Texts2.NoOffer);
+                AddContextMenu(txtSberatelskeCislo, null, Texts2.NoOffer);
             }
             else
             {
@@ -149,10 +149,10 @@ namespace Zenrilin
 
         private void uzivatelskerozhrani()
         {
-            lblPocet.Text = Texts2.dsfgrzfksdjfhsdjkf;
-            lblPocetDostupnych.Text = Texts2.dfguzfskdfjksdhfkjsdhf;
+            lblPocet.Text = Texts2.Quantity;
+            lblPocetDostupnych.Text = Texts2.AvailableQuantity;
             butPridat.Text = Texts2.dshgfuzfsjkdgfhsdgfsjd;
-            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+            butZavrit.Text = Texts2.Close;
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace Zenrilin
                 {
                     if (zobrazitUpozorneni == true)
                     {
-                        MessageBox.Show(Texts2.dhgfueriufskdhfsdhf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Texts2.CannotAddPieceCountMissing, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
                 }
@@ -321,15 +321,15 @@ namespace Zenrilin
                         // more, matching the singular, few and many forms.
                         if (Convert.ToInt32(txtPocetDostupnych.Text) == 1)
                         {
-                            MessageBox.Show(string.Format(Texts2.dfhfseguirfhskldfhsjkdf, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Texts2.MaxLinkedItemFormat, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else if (Convert.ToInt32(txtPocetDostupnych.Text) < 5)
                         {
-                            MessageBox.Show(string.Format(Texts2.dsfgrzfsjkdfjksdhskd, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Texts2.MaxLinkedItemsFormat, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            MessageBox.Show(string.Format(Texts2.dfhgruisdklfjsdfsdhf, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Texts2.MaxLinkedManyItemsFormat, txtPocetDostupnych.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         probehl = false;
                     }

@@ -68,8 +68,8 @@ namespace Zenrilin
             }
             else
             {
-                AddContextMenu(txtPredmet, null, Texts2.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtKatalogoveCislo, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtPredmet, null, Texts2.NoOffer);
+                AddContextMenu(txtKatalogoveCislo, null, Texts2.NoOffer);
             }
         }
 
@@ -199,11 +199,11 @@ namespace Zenrilin
 
         private void texty()
         {
-            this.lblPredmet.Text = this.Texts2.dsgfuzrfgsjkdgfhdgfssd;
-            this.lblKatalogoveCislo.Text = this.Texts2.shgdfrjsdgfhsdgfsdf;
-            this.lblPocet.Text = this.Texts2.dsfgrzfksdjfhsdjkf;
+            this.lblPredmet.Text = this.Texts2.Subject;
+            this.lblKatalogoveCislo.Text = this.Texts2.CatalogNumber;
+            this.lblPocet.Text = this.Texts2.Quantity;
             this.butPridat.Text = this.Texts2.dshgfuzfsjkdgfhsdgfsjd;
-            this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
+            this.butZavrit.Text = this.Texts2.Close;
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace Zenrilin
                 {
                     if (zobrazitHlaseni)
                     {
-                        MessageBox.Show(this.Texts2.dsfhruigskdfjhfsdjkfe, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(this.Texts2.NumberMissingOrZero, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return false;
                     }
                 }
@@ -470,7 +470,7 @@ namespace Zenrilin
                         {
                             // The number shown is the 1-based position in the sorted list, not in
                             // the catalogue file.
-                            MessageBox.Show(String.Format(this.Texts2.dfhjksdhfsdjhfkjsdhf, i + 1), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(String.Format(this.Texts2.InsufficientQuantityInRowFormat, i + 1), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                             vratHodnotu = false;
                             break;

@@ -493,15 +493,15 @@ namespace Zenrilin
             // means No.
             if (Settings.TextOption03 == DigitTwo)
             {
-                comboPrihlaska.Text = Texts2.dgfujhfkhfkefsd;
+                comboPrihlaska.Text = Texts2.Organizer;
             }
             else if (Settings.TextOption03 == DigitOne)
             {
-                comboPrihlaska.Text = Texts2.hsdfrgehksdfjkhger;
+                comboPrihlaska.Text = Texts2.LongRoute;
             }
             else if (Settings.TextOption03 == DigitZero)
             {
-                comboPrihlaska.Text = Texts2.djfhkjhfjkhgre;
+                comboPrihlaska.Text = Texts2.ShortRoute;
             }
             else
             {
@@ -513,15 +513,15 @@ namespace Zenrilin
 
             if (Settings.TextOption04 == DigitTwo)
             {
-                comboStartovne.Text = Texts2.gzrfsdjkhfhgkger;
+                comboStartovne.Text = Texts2.StandardWithoutPo;
             }
             else if (Settings.TextOption04 == DigitOne)
             {
-                comboStartovne.Text = Texts2.hfgrzfkhsskdjfh;
+                comboStartovne.Text = Texts2.Standard;
             }
             else if (Settings.TextOption04 == DigitZero)
             {
-                comboStartovne.Text = Texts2.hsdfgzrfkhfjksdfh;
+                comboStartovne.Text = Texts2.Placeholder;
             }
             else
             {
@@ -530,15 +530,15 @@ namespace Zenrilin
 
             if (Settings.TextOption05 == DigitTwo)
             {
-                comboNaSobotu.Text = Texts2.dfsdfgheruihfksdfhjsdf;
+                comboNaSobotu.Text = Texts2.Tent;
             }
             else if (Settings.TextOption05 == DigitOne)
             {
-                comboNaSobotu.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+                comboNaSobotu.Text = Texts2.Yes;
             }
             else if (Settings.TextOption05 == DigitZero)
             {
-                comboNaSobotu.Text = Texts2.dfhkrhkghsdjkfhjkd;
+                comboNaSobotu.Text = Texts2.No;
             }
             else
             {
@@ -547,15 +547,15 @@ namespace Zenrilin
 
             if (Settings.TextOption06 == DigitTwo)
             {
-                comboNaNedeli.Text = Texts2.dfsdfgheruihfksdfhjsdf;
+                comboNaNedeli.Text = Texts2.Tent;
             }
             else if (Settings.TextOption06 == DigitOne)
             {
-                comboNaNedeli.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+                comboNaNedeli.Text = Texts2.Yes;
             }
             else if (Settings.TextOption06 == DigitZero)
             {
-                comboNaNedeli.Text = Texts2.dfhkrhkghsdjkfhjkd;
+                comboNaNedeli.Text = Texts2.No;
             }
             else
             {
@@ -566,15 +566,15 @@ namespace Zenrilin
             // with whatever text it already had.
             if (Settings.TextOption02 == DigitOne)
             {
-                comboKategorie.Text = Texts2.dfjlkgjklghrtlkgjlj;
+                comboKategorie.Text = Texts2.PriceLevelWholesale;
             }
             else if (Settings.TextOption02 == DigitTwo)
             {
-                comboKategorie.Text = Texts2.jhdgdhgjkfhgre;
+                comboKategorie.Text = Texts2.PriceLevelAdvantageous;
             }
             else if (Settings.TextOption02 == DigitThree)
             {
-                comboKategorie.Text = Texts2.jhfgrghkldjgkjrg;
+                comboKategorie.Text = Texts2.PriceLevelStandard;
             }
 
             // Jestli existuje registrace
@@ -787,21 +787,21 @@ namespace Zenrilin
         {
             // Naplnění seznamů kategorií
             comboKategorie.Items.Add(" ");
-            comboKategorie.Items.Add(Texts2.dfjlkgjklghrtlkgjlj);
-            comboKategorie.Items.Add(Texts2.jhdgdhgjkfhgre);
-            comboKategorie.Items.Add(Texts2.jhfgrghkldjgkjrg);
+            comboKategorie.Items.Add(Texts2.PriceLevelWholesale);
+            comboKategorie.Items.Add(Texts2.PriceLevelAdvantageous);
+            comboKategorie.Items.Add(Texts2.PriceLevelStandard);
 
             // Naplnění seznamů přihlášek
             comboPrihlaska.Items.Add(" ");
-            comboPrihlaska.Items.Add(Texts2.djfhkjhfjkhgre);
-            comboPrihlaska.Items.Add(Texts2.hsdfrgehksdfjkhger);
-            comboPrihlaska.Items.Add(Texts2.dgfujhfkhfkefsd);
+            comboPrihlaska.Items.Add(Texts2.ShortRoute);
+            comboPrihlaska.Items.Add(Texts2.LongRoute);
+            comboPrihlaska.Items.Add(Texts2.Organizer);
 
             // Naplnění seznamů startovného
             comboStartovne.Items.Add(" ");
-            comboStartovne.Items.Add(Texts2.hsdfgzrfkhfjksdfh);
-            comboStartovne.Items.Add(Texts2.hfgrzfkhsskdjfh);
-            comboStartovne.Items.Add(Texts2.gzrfsdjkhfhgkger);
+            comboStartovne.Items.Add(Texts2.Placeholder);
+            comboStartovne.Items.Add(Texts2.Standard);
+            comboStartovne.Items.Add(Texts2.StandardWithoutPo);
 
             // Najití GroupBoxu se jménem gbZakaznik a v tomto panelu naplnění pole
             Control control = null;
@@ -831,9 +831,9 @@ namespace Zenrilin
                             // ReadSettings match these by text, not by index, so reordering them
                             // changes only what is displayed.
                             comboBox.Items.Add(" ");
-                            comboBox.Items.Add(Texts2.dhfgrhfkjdhfjkerhfkf);
-                            comboBox.Items.Add(Texts2.dfhkrhkghsdjkfhjkd);
-                            comboBox.Items.Add(Texts2.dfsdfgheruihfksdfhjsdf);
+                            comboBox.Items.Add(Texts2.Yes);
+                            comboBox.Items.Add(Texts2.No);
+                            comboBox.Items.Add(Texts2.Tent);
                         }
                     }
                 }
@@ -846,109 +846,109 @@ namespace Zenrilin
         /// </summary>
         private void ApplyTexts()
         {
-            this.Text = Texts2.sadfwetdjasgdhsagjgs;
+            this.Text = Texts2.AdvancedFilter;
 
-            gbMince.Text = Texts2.sdhtiughkjdfhjgdfhgjk;
-            gbInvesticniPredmety.Text = Texts2.djgfuzrsfjdfdhgsdfdf;
-            gbOdznaky.Text = Texts2.sdfgrzfsjdfhjskdhfsdjf;
-            gbPohlednice.Text = Texts2.sdgfuzsrfjksdfhgsdf;
-            gbPostovniZnamky.Text = Texts2.sdfgzrefksdfhsjkdf;
-            gbVyznamenani.Text = Texts2.shfgrzsjkdfsdgjsfhdfjh;
-            gbVlacky.Text = Texts2.sdgfuzrfkasdhfjhdfsd;
-            gbPohlednice.Text = Texts2.sdgfuzsrfjksdfhgsdf;
-            butFiltr.Text = Texts2.dsfguzrfskdhfjksdhfs;
-            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+            gbMince.Text = Texts2.Coins;
+            gbInvesticniPredmety.Text = Texts2.Investments;
+            gbOdznaky.Text = Texts2.Badges;
+            gbPohlednice.Text = Texts2.Postcard;
+            gbPostovniZnamky.Text = Texts2.Stamps;
+            gbVyznamenani.Text = Texts2.Decorations;
+            gbVlacky.Text = Texts2.Trains;
+            gbPohlednice.Text = Texts2.Postcard;
+            butFiltr.Text = Texts2.Filter;
+            butZavrit.Text = Texts2.Close;
 
             rbCislovanoVse.Text = rbDlouhaAdresaVse.Text = rbInvesticniPredmetVse.Text =
-            rbMinceVse.Text = Texts2.edfrehfhdjkfhsdfe;
+            rbMinceVse.Text = Texts2.All;
             rbCislovanoNe.Text = rbDlouhaAdresaNe.Text = rbInvesticniPredmetNe.Text =
-            rbMinceNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
+            rbMinceNe.Text = Texts2.No;
             rbCislovanoAno.Text = rbDlouhaAdresaAno.Text = rbInvesticniPredmetAno.Text =
-            rbMinceAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+            rbMinceAno.Text = Texts2.Yes;
 
             rbOdznakyVse.Text = rbPopsanaPohledniceVse.Text = rbProslaPohledniceVse.Text =
-            rbProslaZnamkaVse.Text = Texts2.edfrehfhdjkfhsdfe;
+            rbProslaZnamkaVse.Text = Texts2.All;
             rbOdznakyNe.Text = rbPopsanaPohledniceNe.Text = rbProslaPohledniceNe.Text =
-            rbProslaZnamkaNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
+            rbProslaZnamkaNe.Text = Texts2.No;
             rbOdznakyAno.Text = rbPopsanaPohledniceAno.Text = rbProslaPohledniceAno.Text =
-             rbProslaZnamkaAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+             rbProslaZnamkaAno.Text = Texts2.Yes;
 
             rbPuvodniEtueVse.Text = rbPuvodniStuhaVse.Text = rbRazitkoVse.Text =
-            rbStrzenaZnamkaVse.Text = Texts2.edfrehfhdjkfhsdfe;
+            rbStrzenaZnamkaVse.Text = Texts2.All;
             rbPuvodniEtueNe.Text = rbPuvodniStuhaNe.Text = rbRazitkoNe.Text =
-            rbStrzenaZnamkaNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
+            rbStrzenaZnamkaNe.Text = Texts2.No;
             rbPuvodniEtueAno.Text = rbPuvodniStuhaAno.Text = rbRazitkoAno.Text =
-            rbStrzenaZnamkaAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+            rbStrzenaZnamkaAno.Text = Texts2.Yes;
 
             rbZkamenelinyVse.Text = rbDigitalVse.Text = rbZvukVse.Text =
             rbKourovyGeneratorVse.Text = rbOsvetleniVse.Text =
-            Texts2.edfrehfhdjkfhsdfe;
+            Texts2.All;
             rbZkamenelinyAno.Text = rbDigitalAno.Text = rbZvukAno.Text = rbKourovyGeneratorAno.Text =
-             rbOsvetleniAno.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+             rbOsvetleniAno.Text = Texts2.Yes;
             rbZkamenelinyNe.Text = rbDigitalNe.Text = rbZvukNe.Text = rbKourovyGeneratorNe.Text =
-                rbOsvetleniNe.Text = Texts2.dfhkrhkghsdjkfhjkd;
+                rbOsvetleniNe.Text = Texts2.No;
 
             // The group title joins four terms with " / ", with all but the first lowercased. For
             // example: "Fossils / shells / seashells / minerals".
-            gbZkameneliny.Text = Texts2.dsgjfgfdfsdfgzejfsd + " / " +
-                Texts2.dsfhkerjhfsjkdhfjsdhjfksdh.ToLower() + " / " +
-                Texts2.dfgiruksdhfjdhsfkdf.ToLower() + " / " +
-                Texts2.jhfgrgkfsjdhfjkhdf.ToLower();
+            gbZkameneliny.Text = Texts2.Fossils + " / " +
+                Texts2.Shells.ToLower() + " / " +
+                Texts2.Scallops.ToLower() + " / " +
+                Texts2.Minerals.ToLower();
 
-            lblPametni.Text = Texts2.gfrzsjkdhfjdfskd;
-            lblCislovanoInvesticniPredmet.Text = Texts2.asdgfzfrgasjgsfdhgf;
-            lblCislovanoOdznaky.Text = Texts2.asdgfzfrgasjgsfdhgf;
-            lblDlouhaAdresa.Text = Texts2.dhfgrzfjksdhfjdsdhsd;
-            lblPopsana.Text = Texts2.asdfgerfgjsgdgdsdfsds;
-            lblProslaPostou.Text = Texts2.dhfgerfgksjdfhjskdfsd;
-            lblStrzenaZnamka.Text = Texts2.sdfgrzfsjkdhfsdjskdhfs;
-            lblRazitko.Text = Texts2.dsgfrzfsjdfghdshfsd;
-            lblProslaPostouZnamka.Text = Texts2.dhfgerfgksjdfhjskdfsd;
-            lblCislovanoVyznamenani.Text = Texts2.asdgfzfrgasjgsfdhgf;
-            lblPuvodniEtue.Text = Texts2.dgfsjdfegfsgefwesdf;
-            lblPuvodniStuha.Text = Texts2.dgfeurfsjkdgfjhrfgjhgf;
-            lblDigital.Text = Texts2.dsfgzrksdfjsdksfh;
-            lblZvuk.Text = Texts2.sdhfgzrfjkasdhfjkd;
-            lblKourovyGenerator.Text = Texts2.sdfgrzfjksdfjksdsf;
-            lblOsvetleni.Text = Texts2.dshgfrufksdhjfsdh;
-            lblVlastni.Text = Texts2.sdfgrfkhsdfhdkfhsdf;
+            lblPametni.Text = Texts2.Commemorative;
+            lblCislovanoInvesticniPredmet.Text = Texts2.Numbered;
+            lblCislovanoOdznaky.Text = Texts2.Numbered;
+            lblDlouhaAdresa.Text = Texts2.LongAddress;
+            lblPopsana.Text = Texts2.WrittenOnBack;
+            lblProslaPostou.Text = Texts2.SentByPost;
+            lblStrzenaZnamka.Text = Texts2.StampTornOff;
+            lblRazitko.Text = Texts2.Postmark;
+            lblProslaPostouZnamka.Text = Texts2.SentByPost;
+            lblCislovanoVyznamenani.Text = Texts2.Numbered;
+            lblPuvodniEtue.Text = Texts2.OriginalCase;
+            lblPuvodniStuha.Text = Texts2.OriginalRibbon;
+            lblDigital.Text = Texts2.Digital;
+            lblZvuk.Text = Texts2.Sound;
+            lblKourovyGenerator.Text = Texts2.SmokeGenerator;
+            lblOsvetleni.Text = Texts2.Lighting;
+            lblVlastni.Text = Texts2.Custom;
 
             // The customer group gets its title from the mode. Mode 1 uses Customer and every
             // other mode uses CustomerSection.
             if (PageNumber == 1)
             {
-                gbZakaznik.Text = Texts2.hfgrzfskdfsdjkfhs;
+                gbZakaznik.Text = Texts2.Participants;
             }
             else
             {
-                gbZakaznik.Text = Texts2.dsjkfhdhfjksdfhksdf;
+                gbZakaznik.Text = Texts2.Customer;
             }
 
-            lblPochod.Text = Texts2.dsfguksdfjdkfsdkfd;
-            lblRocnik.Text = Texts2.dkshfgruihskdgdhfkg;
-            lblKategorie.Text = Texts2.sdhfgrkshdfhdgjsdhsf;
-            lblStartovne.Text = Texts2.sdfgzfsjkdfdgfsdsd;
-            lblPrihlaska.Text = Texts2.sdfgrzfsdgfsdhgfsjd;
-            lblUbytovani.Text = Texts2.dsgfrzfskdjfhsdjkfh;
-            lblNaSobotu.Text = Texts2.hfgusjkdfdghsffrs;
-            lblNaNedeli.Text = Texts2.sdfguzskdfjksdhfjsd;
-            lblDatumRegistrace.Text = Texts2.sdhgfuerzfsjkdfdkfs;
-            lblZaplaceno.Text = Texts2.sdfguzfsdafhdgfsdjs;
-            lblSnidane.Text = Texts2.rfsjkdhfjdkfsdsdg;
-            lblBalicek.Text = Texts2.dghfzrfkdhfjhsd;
-            lblVecere.Text = Texts2.hfgsdhfgsdhghsd;
-            lblStarostribro.Text = Texts2.dsgfuzrsfjdfgjdg;
-            lblStarobronz.Text = Texts2.dghsfrzfgjksdshdg;
+            lblPochod.Text = Texts2.March;
+            lblRocnik.Text = Texts2.YearShort;
+            lblKategorie.Text = Texts2.Categories;
+            lblStartovne.Text = Texts2.ParticipationFee;
+            lblPrihlaska.Text = Texts2.Application;
+            lblUbytovani.Text = Texts2.Accommodation;
+            lblNaSobotu.Text = Texts2.OnSaturday;
+            lblNaNedeli.Text = Texts2.OnSunday;
+            lblDatumRegistrace.Text = Texts2.RegistrationDate;
+            lblZaplaceno.Text = Texts2.Paid;
+            lblSnidane.Text = Texts2.Breakfast;
+            lblBalicek.Text = Texts2.Package;
+            lblVecere.Text = Texts2.Dinner;
+            lblStarostribro.Text = Texts2.AntiqueSilver;
+            lblStarobronz.Text = Texts2.AntiqueBronze;
 
             rbSnidaneAno.Text = rbBalicekAno.Text = rbVecereAno.Text = rbStarostribroAno.Text =
                 rbStarobronzAno.Text = rbZaplacenoAno.Text =
-                Texts2.dhfgrhfkjdhfjkerhfkf;
+                Texts2.Yes;
             rbSnidaneNe.Text = rbBalicekNe.Text = rbVecereNe.Text = rbStarostribroNe.Text =
                 rbStarobronzNe.Text = rbZaplacenoNe.Text =
-                Texts2.dfhkrhkghsdjkfhjkd;
+                Texts2.No;
             rbSnidaneVse.Text = rbBalicekVse.Text = rbVecereVse.Text = rbStarostribroVse.Text =
                 rbStarobronzVse.Text = rbZaplacenoVse.Text =
-                Texts2.edfrehfhdjkfhsdfe;
+                Texts2.All;
         }
 
         /// <summary>
@@ -1198,19 +1198,19 @@ namespace Zenrilin
             // and any text that matches nothing is stored as an empty string.
             if (comboKategorie.Text.Replace(
                 ";",
-                SemicolonMarker) == Texts2.jhdgdhgjkfhgre)
+                SemicolonMarker) == Texts2.PriceLevelAdvantageous)
             {
                 Settings.TextOption02 = DigitTwo;
             }
             else if (comboKategorie.Text.Replace(
                 ";",
-                SemicolonMarker) == Texts2.dfjlkgjklghrtlkgjlj)
+                SemicolonMarker) == Texts2.PriceLevelWholesale)
             {
                 Settings.TextOption02 = DigitOne;
             }
             else if (comboKategorie.Text.Replace(
                 ";",
-                SemicolonMarker) == Texts2.jhfgrghkldjgkjrg)
+                SemicolonMarker) == Texts2.PriceLevelStandard)
             {
                 Settings.TextOption02 = DigitThree;
             }
@@ -1219,15 +1219,15 @@ namespace Zenrilin
                 Settings.TextOption02 = "";
             }
 
-            if (comboNaSobotu.Text == Texts2.dfsdfgheruihfksdfhjsdf)
+            if (comboNaSobotu.Text == Texts2.Tent)
             {
                 Settings.TextOption05 = DigitTwo;
             }
-            else if (comboNaSobotu.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
+            else if (comboNaSobotu.Text == Texts2.Yes)
             {
                 Settings.TextOption05 = DigitOne;
             }
-            else if (comboNaSobotu.Text == Texts2.dfhkrhkghsdjkfhjkd)
+            else if (comboNaSobotu.Text == Texts2.No)
             {
                 Settings.TextOption05 = DigitZero;
             }
@@ -1236,15 +1236,15 @@ namespace Zenrilin
                 Settings.TextOption05 = "";
             }
 
-            if (comboNaNedeli.Text == Texts2.dfsdfgheruihfksdfhjsdf)
+            if (comboNaNedeli.Text == Texts2.Tent)
             {
                 Settings.TextOption06 = DigitTwo;
             }
-            else if (comboNaNedeli.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
+            else if (comboNaNedeli.Text == Texts2.Yes)
             {
                 Settings.TextOption06 = DigitOne;
             }
-            else if (comboNaNedeli.Text == Texts2.dfhkrhkghsdjkfhjkd)
+            else if (comboNaNedeli.Text == Texts2.No)
             {
                 Settings.TextOption06 = DigitZero;
             }
@@ -1253,15 +1253,15 @@ namespace Zenrilin
                 Settings.TextOption06 = "";
             }
 
-            if (comboPrihlaska.Text == Texts2.dgfujhfkhfkefsd)
+            if (comboPrihlaska.Text == Texts2.Organizer)
             {
                 Settings.TextOption03 = DigitTwo;
             }
-            else if (comboPrihlaska.Text == Texts2.hsdfrgehksdfjkhger)
+            else if (comboPrihlaska.Text == Texts2.LongRoute)
             {
                 Settings.TextOption03 = DigitOne;
             }
-            else if (comboPrihlaska.Text == Texts2.djfhkjhfjkhgre)
+            else if (comboPrihlaska.Text == Texts2.ShortRoute)
             {
                 Settings.TextOption03 = DigitZero;
             }
@@ -1270,15 +1270,15 @@ namespace Zenrilin
                 Settings.TextOption03 = "";
             }
 
-            if (comboStartovne.Text == Texts2.gzrfsdjkhfhgkger)
+            if (comboStartovne.Text == Texts2.StandardWithoutPo)
             {
                 Settings.TextOption04 = DigitTwo;
             }
-            else if (comboStartovne.Text == Texts2.hfgrzfkhsskdjfh)
+            else if (comboStartovne.Text == Texts2.Standard)
             {
                 Settings.TextOption04 = DigitOne;
             }
-            else if (comboStartovne.Text == Texts2.hsdfgzrfkhfjksdfh)
+            else if (comboStartovne.Text == Texts2.Placeholder)
             {
                 Settings.TextOption04 = DigitZero;
             }

@@ -438,7 +438,7 @@ namespace Zenrilin
                 ApplyColorTheme();
                 SetCaptions();
 
-                HookComboAndTextContextMenus(Texts2.dgfurfsjkdgfsdhgfjsd, null);
+                HookComboAndTextContextMenus(Texts2.NoOffer, null);
 
                 if (this.UseTextInput)
                 { //Textboxy
@@ -508,15 +508,15 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = this.Texts2.dshgfuihksdjfsdkfsd;
-                lblPuvodniSoubor.Text = this.Texts2.sgdejasdfshgjfsdfggdr;
-                lblPuvodniKatalog.Text = this.Texts2.sdfguzrsifkdhfjsddsf;
-                lblPuvodniKapitola.Text = this.Texts2.fersfjdfhsdgjfgsdfs;
-                lblNovySoubor.Text = this.Texts2.sdfgrzfksdhfjksdfhsjkd;
-                lblNovyKatalog.Text = this.Texts2.sdgfzsjdgfhsdgssdfd;
-                lblNovaKapitola.Text = this.Texts2.dsfgrfsjdgfdghfdsfsd;
-                butPriradit.Text = this.Texts2.fgrusfjdfghdgjsgdfsd;
-                butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
+                this.Text = this.Texts2.CreateNewChapter;
+                lblPuvodniSoubor.Text = this.Texts2.OriginalFile;
+                lblPuvodniKatalog.Text = this.Texts2.OriginalCatalog;
+                lblPuvodniKapitola.Text = this.Texts2.OriginalChapter;
+                lblNovySoubor.Text = this.Texts2.NewFile;
+                lblNovyKatalog.Text = this.Texts2.NewCatalog;
+                lblNovaKapitola.Text = this.Texts2.NewChapter;
+                butPriradit.Text = this.Texts2.Assign;
+                butZavrit.Text = this.Texts2.Close;
             }
             catch
             {
@@ -537,7 +537,7 @@ namespace Zenrilin
                 if (string.IsNullOrEmpty(this.txtSouborNew.Text) || string.IsNullOrEmpty(this.txtKatalogNew.Text)
                     || string.IsNullOrEmpty(this.txtKapitolaNew.Text))
                 {
-                    System.Windows.Forms.MessageBox.Show(this.Texts2.sfgreuikhsfhjdkhfs, string.Empty,
+                    System.Windows.Forms.MessageBox.Show(this.Texts2.AllFieldsRequired, string.Empty,
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     return;
                 }
@@ -553,7 +553,7 @@ namespace Zenrilin
                 if (string.IsNullOrEmpty(this.comboSoubor.Text) || string.IsNullOrEmpty(this.comboKatalog.Text)
                     || string.IsNullOrEmpty(this.comboKapitola.Text))
                 {
-                    System.Windows.Forms.MessageBox.Show(this.Texts2.sfgreuikhsfhjdkhfs, string.Empty,
+                    System.Windows.Forms.MessageBox.Show(this.Texts2.AllFieldsRequired, string.Empty,
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                     return;
                 }

@@ -293,31 +293,31 @@ namespace Zenrilin
         {
             if (MaxValue > 1073741824)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
             }
             else if (MaxValue > 1048576)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
             }
             else if (MaxValue > 1024)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
             }
             else if (MaxValue > 0)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 
                 if (showAvailable)
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
             }
             else
             {
@@ -337,31 +337,31 @@ namespace Zenrilin
         {
             if (TotalValue > 1073741824)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
             }
             else if (TotalValue > 1048576)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
             }
             else if (TotalValue > 1024)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
             }
             else if (TotalValue > 0)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 
                 if (showRequired)
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
             }
             else
             {
@@ -382,7 +382,7 @@ namespace Zenrilin
         {
             if (string.IsNullOrEmpty(txtCesta.Text))
             {
-                MessageBox.Show(Texts2.jhsdfdghfgsdfrzfjdsdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.BackupPathNotSpecified, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
@@ -396,7 +396,7 @@ namespace Zenrilin
                 // a removed USB disk.
                 if (GetFreeSpace(pole[0].ToUpper() + "\\") == -1)
                 {
-                    MessageBox.Show(Texts2.dsghfrzfksdhfjsdkf + " " + txtCesta.Text + " " + Texts2.aslkjdhfgshdjkfhsdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.SelectedSpace + " " + txtCesta.Text + " " + Texts2.NotAvailable, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
             }
@@ -405,7 +405,7 @@ namespace Zenrilin
             // again before this check.
             if (MaxValue > TotalValue)
             {
-                MessageBox.Show(Texts2.jkdfhssdgshfsdffjsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.InsufficientSpace, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
 
@@ -526,7 +526,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     // The copy runs on the UI thread, so the label only repaints if it is
                     // refreshed explicitly.
                     lblProbihaZaloha.Refresh();
@@ -538,7 +538,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di2.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Poznamky\\" + soubor.Name, cestaPomocna + "\\Poznamky\\" + soubor.Name);
@@ -548,7 +548,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di3.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Interpreti\\" + soubor.Name, cestaPomocna + "\\Interpreti\\" + soubor.Name);
@@ -558,7 +558,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di4.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Skladby\\" + soubor.Name, cestaPomocna + "\\Skladby\\" + soubor.Name);
@@ -568,7 +568,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di5.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Pouziti\\" + soubor.Name, cestaPomocna + "\\Pouziti\\" + soubor.Name);
@@ -578,7 +578,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di6.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Ingredience\\" + soubor.Name, cestaPomocna + "\\Ingredience\\" + soubor.Name);
@@ -588,7 +588,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di7.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Postupy\\" + soubor.Name, cestaPomocna + "\\Postupy\\" + soubor.Name);
@@ -598,7 +598,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di8.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Obchod\\" + soubor.Name, cestaPomocna + "\\Obchod\\" + soubor.Name);
@@ -608,7 +608,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di9.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\PopisyAversu\\" + soubor.Name, cestaPomocna + "\\PopisyAversu\\" + soubor.Name);
@@ -618,7 +618,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di10.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\PopisyReversu\\" + soubor.Name, cestaPomocna + "\\PopisyReversu\\" + soubor.Name);
@@ -628,7 +628,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di11.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\PoznamkyDetailu\\" + soubor.Name, cestaPomocna + "\\PoznamkyDetailu\\" + soubor.Name);
@@ -638,7 +638,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di12.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Popisy\\" + soubor.Name, cestaPomocna + "\\Popisy\\" + soubor.Name);
@@ -648,7 +648,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di13.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Historie\\" + soubor.Name, cestaPomocna + "\\Historie\\" + soubor.Name);
@@ -658,7 +658,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di14.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Ceny\\" + soubor.Name, cestaPomocna + "\\Ceny\\" + soubor.Name);
@@ -681,7 +681,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Obrazky\\" + soubor.Name, cestaPomocna + "\\Obrazky\\" + soubor.Name);
@@ -700,7 +700,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di2.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\ObrazkyKN\\" + soubor.Name, cestaPomocna + "\\ObrazkyKN\\" + soubor.Name);
@@ -719,7 +719,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di3.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\ObrazkyOR\\" + soubor.Name, cestaPomocna + "\\ObrazkyOR\\" + soubor.Name);
@@ -738,7 +738,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di4.GetFiles())
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\ObrazkySV\\" + soubor.Name, cestaPomocna + "\\ObrazkySV\\" + soubor.Name);
@@ -762,7 +762,7 @@ namespace Zenrilin
 
                 foreach (System.IO.FileInfo soubor in di.GetFiles("*.ptr"))
                 {
-                    lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs + " " + soubor.Name;
+                    lblProbihaZaloha.Text = Texts2.RunBackup + " " + soubor.Name;
                     lblProbihaZaloha.Refresh();
 
                     CopyFile(AppFolder + "\\Nastaveni\\" + soubor.Name, cestaPomocna + "\\Nastaveni\\" + soubor.Name);
@@ -784,13 +784,13 @@ namespace Zenrilin
             {
                 if (VerifyBackup())
                 {
-                    MessageBox.Show(Texts2.dhgfuzsjdgfsdfhsdfsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(Texts2.BackupSucceeded, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                     DialogResult = DialogResult.OK;
                     Close();
                 }
                 else
-                    MessageBox.Show(Texts2.dsfgerzfsjkdfjdfd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(Texts2.BackupFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -813,7 +813,7 @@ namespace Zenrilin
 
                 ApplyTexts();
 
-                AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtCesta, null, Texts2.NoOffer);
 
                 // LoadSettings never touches the data checkbox, so it keeps its designer default
                 // (unchecked) until the next line.
@@ -846,20 +846,20 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.dfgrskdjfjhdkfsdf;
-                lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
-                butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
-                chkZalohovatProgramoveSoubory.Text = Texts2.dsfgkjsdfhsjdfhsjkd;
-                chkZalohovatDatoveSoubory.Text = Texts2.gfzskdjfhdfksjdfsdf;
-                chkZalohovatObrazky.Text = Texts2.sgfrzfksdfhdfhsdds;
-                chkPrepisovatZalohu.Text = Texts2.sdhgfrzskdfhsdjkf;
-                lblProbihaZaloha.Text = Texts2.sdagfrfuksjdhfshdkfs;
+                this.Text = Texts2.DataBackup;
+                lblCesta.Text = Texts2.Path;
+                butVybratCestu.Text = Texts2.Select;
+                chkZalohovatProgramoveSoubory.Text = Texts2.BackupProgramFiles;
+                chkZalohovatDatoveSoubory.Text = Texts2.BackupDataFiles;
+                chkZalohovatObrazky.Text = Texts2.BackupImages;
+                chkPrepisovatZalohu.Text = Texts2.OverwriteBackup;
+                lblProbihaZaloha.Text = Texts2.RunBackup;
 
 
-                butObnovit.Text = Texts2.sdgfrjgsfhdgsdfdsd;
-                butZalohovat.Text = Texts2.dgferzgfjksdhjfkhsfjk;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butObnovit.Text = Texts2.Recovery;
+                butZalohovat.Text = Texts2.Backup;
+                butUlozit.Text = Texts2.Save;
+                butZavrit.Text = Texts2.Close;
             }
             catch
             {
@@ -1032,7 +1032,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1042,7 +1042,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1052,7 +1052,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1062,7 +1062,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1072,7 +1072,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1082,7 +1082,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1092,7 +1092,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1102,7 +1102,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1112,7 +1112,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1122,7 +1122,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1132,7 +1132,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1142,7 +1142,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1152,7 +1152,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1162,7 +1162,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
                 }
@@ -1175,7 +1175,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1185,7 +1185,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1195,7 +1195,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
 
@@ -1205,7 +1205,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
                 }
@@ -1218,7 +1218,7 @@ namespace Zenrilin
                     {
                         velikostPomocna += soubor.Length;
                         pocetPomocna++;
-                        lblProbihaZaloha.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + soubor.Name;
+                        lblProbihaZaloha.Text = Texts2.RunCheck + " " + soubor.Name;
                         lblProbihaZaloha.Refresh();
                     }
                 }
@@ -1252,7 +1252,7 @@ namespace Zenrilin
                 if (VerifyBackup())
                     Close();
                 else
-                    MessageBox.Show(Texts2.dsfgerzfsjkdfjdfd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    MessageBox.Show(Texts2.BackupFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 

@@ -425,17 +425,17 @@ namespace Zenrilin
             // The price boxes show a labelled tooltip instead of a plain tooltip of their text.
             this.txtZiskanoCena.TextChanged += new EventHandler((s, ev) =>
             {
-                this.SetLabeledTooltip(this.txtZiskanoCena, this.Texts2.djfhgerufksdhfjde);
+                this.SetLabeledTooltip(this.txtZiskanoCena, this.Texts2.PurchasePrice);
             });
 
             this.txtAktualniCena.TextChanged += new EventHandler((s, ev) =>
             {
-                this.SetLabeledTooltip(this.txtAktualniCena, this.Texts2.eghfuzgsddfgje);
+                this.SetLabeledTooltip(this.txtAktualniCena, this.Texts2.CurrentPrice);
             });
 
             this.txtProdejniCena.TextChanged += new EventHandler((s, ev) =>
             {
-                this.SetLabeledTooltip(this.txtProdejniCena, this.Texts2.hgjrzhfgtergjsdfjhf);
+                this.SetLabeledTooltip(this.txtProdejniCena, this.Texts2.SellingPrice);
             });
         }
 
@@ -463,7 +463,7 @@ namespace Zenrilin
         private void SetupContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(this.Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(this.Texts2.RefreshItems);
             // Icon indexes refer to positions in smallImageList, so reordering that list changes
             // the menu icons.
             unlockItem.Image = this.smallImageList.Images[34];
@@ -472,9 +472,9 @@ namespace Zenrilin
             this.gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip menu1 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(this.Texts2.OpenImage);
             selectItem1.Image = this.smallImageList.Images[53];
             clearItem1.Image = this.smallImageList.Images[19];
             openItem1.Image = this.smallImageList.Images[54];
@@ -494,9 +494,9 @@ namespace Zenrilin
             this.obrazekPrazdny1.ContextMenuStrip = menu1;
 
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(this.Texts2.OpenImage);
             selectItem2.Image = this.smallImageList.Images[53];
             clearItem2.Image = this.smallImageList.Images[19];
             openItem2.Image = this.smallImageList.Images[54];
@@ -516,9 +516,9 @@ namespace Zenrilin
             this.obrazekPrazdny2.ContextMenuStrip = menu2;
 
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(this.Texts2.OpenImage);
             selectItem3.Image = this.smallImageList.Images[53];
             clearItem3.Image = this.smallImageList.Images[19];
             openItem3.Image = this.smallImageList.Images[54];
@@ -538,9 +538,9 @@ namespace Zenrilin
             this.obrazekPrazdny3.ContextMenuStrip = menu3;
 
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(this.Texts2.OpenImage);
             selectItem4.Image = this.smallImageList.Images[53];
             clearItem4.Image = this.smallImageList.Images[19];
             openItem4.Image = this.smallImageList.Images[54];
@@ -587,7 +587,7 @@ namespace Zenrilin
             this.AddFullContextMenu(this.txtProdejniCena, 40, this.Texts2, this.UseFormattedCodes);
 
             // The note box gets only copy and paste, with no field-indexed menu.
-            this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.dgfjksdhjkfhdjkf, this.Texts2.dghfzrfgkjdhsfjkerw);
+            this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.CopyText, this.Texts2.PasteText);
 
             this.AddFullContextMenu(this.txtZiskanoKde, 46, this.Texts2, this.UseFormattedCodes);
             this.AddFullContextMenu(this.txtZiskanoCena, 48, this.Texts2, this.UseFormattedCodes);
@@ -656,11 +656,11 @@ namespace Zenrilin
             // All five checks use the same 154-character limit, while the text boxes themselves
             // allow at most 50 or 30 characters. Each field reports through its own error
             // provider, so the messages do not overwrite each other.
-            this.ShowTextBoxError(this.txtPopis, this.Texts2.dsfguierhfkjsdjk, this.TextErrorProvider, DescriptionMaxLength, null);
-            this.ShowTextBoxError(this.txtTypRozliseni, this.Texts2.dsfguierhfkjsdjk, this.RequiredErrorProvider, DistinctionTypeMaxLength, null);
-            this.ShowTextBoxError(this.txtTypProTisk, this.Texts2.dsfguierhfkjsdjk, this.DateErrorProvider, PrintTypeMaxLength, null);
-            this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.dsfguierhfkjsdjk, this.ComboErrorProvider, RecordNumberMaxLength, null);
-            this.ShowTextBoxError(this.txtKatalogCislo, this.Texts2.dsfguierhfkjsdjk, this.GeneralErrorProvider, CatalogNumberMaxLength, null);
+            this.ShowTextBoxError(this.txtPopis, this.Texts2.RecommendedItem, this.TextErrorProvider, DescriptionMaxLength, null);
+            this.ShowTextBoxError(this.txtTypRozliseni, this.Texts2.RecommendedItem, this.RequiredErrorProvider, DistinctionTypeMaxLength, null);
+            this.ShowTextBoxError(this.txtTypProTisk, this.Texts2.RecommendedItem, this.DateErrorProvider, PrintTypeMaxLength, null);
+            this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.RecommendedItem, this.ComboErrorProvider, RecordNumberMaxLength, null);
+            this.ShowTextBoxError(this.txtKatalogCislo, this.Texts2.RecommendedItem, this.GeneralErrorProvider, CatalogNumberMaxLength, null);
         }
 
         /// <summary>
@@ -812,18 +812,18 @@ namespace Zenrilin
 
                             if (!string.IsNullOrEmpty(this.txtTypProTisk.Text))
                             {
-                                this.Text = this.Texts2.dsfgrfkhasdfjdsf + " " + this.txtTypProTisk.Text + " " + this.BaseCatalogNumber;
+                                this.Text = this.Texts2.Card + " " + this.txtTypProTisk.Text + " " + this.BaseCatalogNumber;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 this.SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + this.Texts2.dhferuihkdhjksdhfk + this.SourceNotes;
+                                this.Text = this.Text + this.Texts2.EntryInsertedSuffix + this.SourceNotes;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + this.Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + this.Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
 
                             // Field 57 is missing in shorter lines, so an index error is swallowed
@@ -1069,7 +1069,7 @@ namespace Zenrilin
 
             OpenFileDialog dialog = new OpenFileDialog();
             // The "{0}" placeholder repeats the localized label in front of each extension filter.
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
 
@@ -1442,76 +1442,76 @@ namespace Zenrilin
             try
             {
                 // titulek okna
-                this.Text = this.Texts2.sdhfgiufskdhfhsjdkh;
+                this.Text = this.Texts2.InsigniaItem;
 
-                this.gbLic.Text = this.Texts2.dgfzerfsdjhfjksdf;
-                this.gbRub.Text = this.Texts2.djfherukfhsdhfsd;
+                this.gbLic.Text = this.Texts2.Obverse;
+                this.gbRub.Text = this.Texts2.Reverse;
 
-                this.gbDetail1.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
-                this.gbDetail2.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
+                this.gbDetail1.Text = this.Texts2.Detail;
+                this.gbDetail2.Text = this.Texts2.Detail;
 
-                this.gbZakladniInfo.Text = this.Texts2.hfgeiruhkdfjkdhfs;
+                this.gbZakladniInfo.Text = this.Texts2.BasicInformation;
 
-                this.lblPopis.Text = this.Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                this.lblTypRozliseni.Text = this.Texts2.hsdgfrufksdhfjhsdjfk;
-                this.lblTypProTisk.Text = this.Texts2.dshfguzrfksdhssfd;
-                this.lblUtvar.Text = this.Texts2.dshfgiusdhkfjsfhsd;
-                this.lblStat.Text = this.Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                this.lblDruhZbrane.Text = this.Texts2.dsfguirkhfsdfjsdf;
-                this.lblVyska.Text = this.Texts2.dfguzrfsjkdfhjksdhfsjkd;
-                this.lblMilimetru1.Text = this.Texts2.dhfjskdhfjkdfjkdhfj;
-                this.lblSirka.Text = this.Texts2.sdfgrjkfhsdfjhdkfjhsd;
-                this.lblMilimetru2.Text = this.Texts2.dhfjskdhfjkdfjkdhfj;
-                this.lblHmotnost.Text = this.Texts2.dghfrifukhsdfhsdkjfhs;
-                this.lblGramu.Text = this.Texts2.refjksdfhjkghfkhfjk;
-                this.lblTvar.Text = this.Texts2.hfkrjsfhdhfgsdjkfhdjfs;
-                this.lblTyp.Text = this.Texts2.asdfguzfshkdfjsd;
-                this.lblMaterial.Text = this.Texts2.dshgffhksdfjkdsfkd;
-                this.lblBarva.Text = this.Texts2.dsgfuzsjdfgdhfgsjd;
-                this.lblHodnostniRozliseni.Text = this.Texts2.dsghfrfushkdkfjskdf;
-                this.lblVyrobce.Text = this.Texts2.fhkjgfsjgfjhdgfjew;
-                this.lblPouzivane.Text = this.Texts2.dfguzrfskjdfjkdfsdf;
-                this.lblObdobi.Text = this.Texts2.dsgfzersfjkdshgfdghfsd;
-                this.lblVzacnost.Text = this.Texts2.dsfhguikdhjkdfhgd;
-                this.lblLiteratura.Text = this.Texts2.fdhgfhdskfrgkhsdfd;
-                this.lblPouzivane.Text = this.Texts2.dfguzrfskjdfjkdfsdf;
-                this.lblObdobi.Text = this.Texts2.dsgfzersfjkdshgfdghfsd;
-                this.lblVzacnost.Text = this.Texts2.dsfhguikdhjkdfhgd;
-                this.lblCena.Text = this.Texts2.dsfhjhfwhdjkfhsdj;
-                this.lblUlozeni.Text = this.Texts2.dsfgruiskdjfhjdfsdzd;
+                this.lblPopis.Text = this.Texts2.Description;
+                this.lblTypRozliseni.Text = this.Texts2.InsigniaType;
+                this.lblTypProTisk.Text = this.Texts2.ForPrint;
+                this.lblUtvar.Text = this.Texts2.Unit;
+                this.lblStat.Text = this.Texts2.State;
+                this.lblDruhZbrane.Text = this.Texts2.WeaponType;
+                this.lblVyska.Text = this.Texts2.Height;
+                this.lblMilimetru1.Text = this.Texts2.Millimeters;
+                this.lblSirka.Text = this.Texts2.Width;
+                this.lblMilimetru2.Text = this.Texts2.Millimeters;
+                this.lblHmotnost.Text = this.Texts2.Weight;
+                this.lblGramu.Text = this.Texts2.Grams;
+                this.lblTvar.Text = this.Texts2.Shape;
+                this.lblTyp.Text = this.Texts2.Type;
+                this.lblMaterial.Text = this.Texts2.Material;
+                this.lblBarva.Text = this.Texts2.Color;
+                this.lblHodnostniRozliseni.Text = this.Texts2.RankDistinction;
+                this.lblVyrobce.Text = this.Texts2.Manufacturer;
+                this.lblPouzivane.Text = this.Texts2.Used;
+                this.lblObdobi.Text = this.Texts2.Season;
+                this.lblVzacnost.Text = this.Texts2.Rarity;
+                this.lblLiteratura.Text = this.Texts2.Literature;
+                this.lblPouzivane.Text = this.Texts2.Used;
+                this.lblObdobi.Text = this.Texts2.Season;
+                this.lblVzacnost.Text = this.Texts2.Rarity;
+                this.lblCena.Text = this.Texts2.Price;
+                this.lblUlozeni.Text = this.Texts2.Saving;
 
                 if (this.ShowImages)
                 {
-                    this.lblEvidCislo.Text = this.Texts2.sdgfuzsjdfjhsdfjksd;
+                    this.lblEvidCislo.Text = this.Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    this.lblEvidCislo.Text = this.Texts2.dgfuzrfskjdhfjdkd;
+                    this.lblEvidCislo.Text = this.Texts2.RecordNumberShort;
                 }
 
-                this.lblKatalogCislo.Text = this.Texts2.dsgfuzrsfkdfjshdkj;
+                this.lblKatalogCislo.Text = this.Texts2.CatalogNumberShort;
 
-                this.lblPoznamkaDetail.Text = this.Texts2.sdfgrzfskdhfjdhdf;
+                this.lblPoznamkaDetail.Text = this.Texts2.Note;
 
-                this.gbZiskano.Text = this.Texts2.djfguzrfskdfshdjfs;
-                this.lblDatumZiskani.Text = this.Texts2.fjdghfhgkdshfhgd;
-                this.lblKdeZiskano.Text = this.Texts2.dgfrifskdfjhsdkfjd;
-                this.lblStavZiskano.Text = this.Texts2.dshgrusdklfjklsdjfs;
-                this.lblCenaZiskano.Text = this.Texts2.fdhdjkhkjdfgrkje;
+                this.gbZiskano.Text = this.Texts2.Acquired;
+                this.lblDatumZiskani.Text = this.Texts2.Date;
+                this.lblKdeZiskano.Text = this.Texts2.Where;
+                this.lblStavZiskano.Text = this.Texts2.Quality;
+                this.lblCenaZiskano.Text = this.Texts2.Prices;
 
-                this.chkMimoSbirku.Text = this.Texts2.defgzsdfjkhfkjefh;
-                this.chkNetisknout.Text = this.Texts2.dsgfuzfuikshdkjfsd;
-                this.chkUzavreno.Text = this.Texts2.dgfuzskdjhfsjkdhfs;
-                this.chkSmazano.Text = this.Texts2.dsfgezfskjdfjkdfdsf;
+                this.chkMimoSbirku.Text = this.Texts2.NotInCollection;
+                this.chkNetisknout.Text = this.Texts2.DoNotPrint;
+                this.chkUzavreno.Text = this.Texts2.Closed;
+                this.chkSmazano.Text = this.Texts2.Deleted;
 
-                this.butCeny.Text = this.Texts2.fdhdjkhkjdfgrkje;
-                this.butKopirovat.Text = this.Texts2.sdfguzefjkasfhsdgfh;
-                this.butUlozit.Text = this.Texts2.sdhgfuzerfskdhfjsdhf;
-                this.butUlozitAZavrit.Text = this.Texts2.sdgfuzrfksdfjsdfhsd;
-                this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
-                this.butPresunout.Text = this.Texts2.dshfgerzfjksdfhjsdkf;
-                this.butFotografie.Text = this.Texts2.dsgfurfksdfjksdhdf;
-                this.butDokumenty.Text = this.Texts2.djshgukshdjfhddsfdhg;
+                this.butCeny.Text = this.Texts2.Prices;
+                this.butKopirovat.Text = this.Texts2.Copy;
+                this.butUlozit.Text = this.Texts2.Save;
+                this.butUlozitAZavrit.Text = this.Texts2.SaveAndClose;
+                this.butZavrit.Text = this.Texts2.Close;
+                this.butPresunout.Text = this.Texts2.Move;
+                this.butFotografie.Text = this.Texts2.Photos;
+                this.butDokumenty.Text = this.Texts2.Documents;
             }
             catch
             {
@@ -1862,7 +1862,7 @@ namespace Zenrilin
             // Prices and photos are keyed by the record number, so they need a saved record first.
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1879,7 +1879,7 @@ namespace Zenrilin
             // Fotografie
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -2123,7 +2123,7 @@ namespace Zenrilin
                 // Replacing an existing image needs confirmation, and Cancel leaves it untouched.
                 if (!string.IsNullOrEmpty(this.RecordLines[index]))
                 {
-                    if (MessageBox.Show(this.Texts2.dsfhruieshdfhsdsdjkf, this.Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(this.Texts2.ConfirmChangeImage, this.Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -2180,7 +2180,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this.Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

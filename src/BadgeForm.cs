@@ -219,17 +219,17 @@ namespace Zenrilin
 			// caption rather than just repeating the text.
 			txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+				SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
 			};
 
 			txtAktualniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+				SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
 			};
 
 			txtProdejniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+				SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
 			};
         }
 
@@ -257,16 +257,16 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip lokalni_menu_1 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_1 = new ToolStripMenuItem(this.Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem vsechny_menu_1 = new ToolStripMenuItem(this.Texts2.RefreshItems);
             vsechny_menu_1.Image = smallImageList.Images[34];
             vsechny_menu_1.Click += new System.EventHandler(this.UnlockRecordMenu_Click);
             lokalni_menu_1.Items.Add(vsechny_menu_1);
             gbButtny.ContextMenuStrip = lokalni_menu_1;
 
             ContextMenuStrip lokalni_menu_2 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_2_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem vsechny_menu_2_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem vsechny_menu_2_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem vsechny_menu_2_1 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem vsechny_menu_2_2 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem vsechny_menu_2_3 = new ToolStripMenuItem(this.Texts2.OpenImage);
             vsechny_menu_2_1.Image = smallImageList.Images[53];
             vsechny_menu_2_2.Image = smallImageList.Images[19];
             vsechny_menu_2_3.Image = smallImageList.Images[54];
@@ -290,9 +290,9 @@ namespace Zenrilin
             emptyPicture1.ContextMenuStrip = lokalni_menu_2;
 
             ContextMenuStrip lokalni_menu_3 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_3_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem vsechny_menu_3_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem vsechny_menu_3_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem vsechny_menu_3_1 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem vsechny_menu_3_2 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem vsechny_menu_3_3 = new ToolStripMenuItem(this.Texts2.OpenImage);
             vsechny_menu_3_1.Image = smallImageList.Images[53];
             vsechny_menu_3_2.Image = smallImageList.Images[19];
             vsechny_menu_3_3.Image = smallImageList.Images[54];
@@ -314,9 +314,9 @@ namespace Zenrilin
             emptyPicture2.ContextMenuStrip = lokalni_menu_3;
 
             ContextMenuStrip lokalni_menu_4 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_4_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem vsechny_menu_4_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem vsechny_menu_4_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem vsechny_menu_4_1 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem vsechny_menu_4_2 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem vsechny_menu_4_3 = new ToolStripMenuItem(this.Texts2.OpenImage);
             vsechny_menu_4_1.Image = smallImageList.Images[53];
             vsechny_menu_4_2.Image = smallImageList.Images[19];
             vsechny_menu_4_3.Image = smallImageList.Images[54];
@@ -338,9 +338,9 @@ namespace Zenrilin
             emptyPicture3.ContextMenuStrip = lokalni_menu_4;
 
             ContextMenuStrip lokalni_menu_5 = new ContextMenuStrip();
-            ToolStripMenuItem vsechny_menu_5_1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem vsechny_menu_5_2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem vsechny_menu_5_3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem vsechny_menu_5_1 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem vsechny_menu_5_2 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem vsechny_menu_5_3 = new ToolStripMenuItem(this.Texts2.OpenImage);
             vsechny_menu_5_1.Image = smallImageList.Images[53];
             vsechny_menu_5_2.Image = smallImageList.Images[19];
             vsechny_menu_5_3.Image = smallImageList.Images[54];
@@ -390,7 +390,7 @@ namespace Zenrilin
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note is not a catalogue field, since it lives in its own file, so it gets only
             // copy and paste.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -452,11 +452,11 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, TextBoxWidth, null);
-            ShowTextBoxError(txtLetopocet, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, TextBoxWidth, null);
+            ShowTextBoxError(txtPopis, Texts2.RecommendedItem, TextErrorProvider, TextBoxWidth, null);
+            ShowTextBoxError(txtLetopocet, Texts2.RecommendedItem, RequiredErrorProvider, TextBoxWidth, null);
 
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, ShortTextBoxWidth, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, ShortTextBoxWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, ShortTextBoxWidth, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, ShortTextBoxWidth, null);
         }
 
         private void RequiredField_TextChanged(object sender, System.EventArgs e)
@@ -585,12 +585,12 @@ namespace Zenrilin
                                     // on every later save of this record.
                                     SourceNotes = System.Convert.ToString(pole[55]);
 
-                                    this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                    this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                                 }
 
                                 if (!(string.IsNullOrEmpty(System.Convert.ToString(pole[56]))))
                                 {
-                                    this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + System.Convert.ToString(pole[56]);
+                                    this.Text = this.Text + Texts2.EntryLastEditedSuffix + System.Convert.ToString(pole[56]);
                                 }
 
                                 // Field 57 is the only index read under its own guard. A shorter
@@ -1154,71 +1154,71 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.sadfgurzsfjdfgsdhgs;
+                this.Text = Texts2.Badge;
 
-                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRub.Text = Texts2.djfherukfhsdhfsd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                gbLic.Text = Texts2.Obverse;
+                gbRub.Text = Texts2.Reverse;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
 
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblTyp.Text = Texts2.asdfguzfshkdfjsd;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                lblPopis.Text = Texts2.Description;
+                lblTyp.Text = Texts2.Type;
+                lblStat.Text = Texts2.State;
 
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblVyska.Text = Texts2.dfguzrfsjkdfhjksdhfsjkd;
-                lblMilimetruVyska.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblSirka.Text = Texts2.sdfgrjkfhsdfjhdkfjhsd;
-                lblMilimetruSirka.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblTvar.Text = Texts2.hfkrjsfhdhfgsdjkfhdjfs;
-                lblBarva.Text = Texts2.dsgfuzsjdfgdhfgsjd;
-                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                lblRub.Text = Texts2.djfherukfhsdhfsd;
+                lblMaterial.Text = Texts2.Material;
+                lblVyska.Text = Texts2.Height;
+                lblMilimetruVyska.Text = Texts2.Millimeters;
+                lblSirka.Text = Texts2.Width;
+                lblMilimetruSirka.Text = Texts2.Millimeters;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblTvar.Text = Texts2.Shape;
+                lblBarva.Text = Texts2.Color;
+                lblLic.Text = Texts2.Obverse;
+                lblRub.Text = Texts2.Reverse;
 
-                chkCislovano.Text = Texts2.asdgfzfrgasjgsfdhgf;
+                chkCislovano.Text = Texts2.Numbered;
 
-                lblLetopocet.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                lblLetopocet.Text = Texts2.YearNumber;
 
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblVyrobenoKusu.Text = Texts2.dsfgrzfjksdfjhdfksdsf;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblAutor.Text = Texts2.Author;
+                lblLiteratura.Text = Texts2.Literature;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblVyrobenoKusu.Text = Texts2.ProducedPieces;
+                lblCena.Text = Texts2.Price;
 
                 // ShowImages switches between two captions for the inventory-number label.
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblUlozeni.Text = Texts2.Saving;
+                lblPoznamkaDetail.Text = Texts2.Note;
 
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
 
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
             }
             catch
             {
@@ -1271,7 +1271,7 @@ namespace Zenrilin
 
             OpenFileDialog dialog = new OpenFileDialog();
 
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
 
@@ -1725,7 +1725,7 @@ namespace Zenrilin
             // be saved first.
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1924,7 +1924,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1959,7 +1959,7 @@ namespace Zenrilin
                 // it was.
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (System.Windows.Forms.MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (System.Windows.Forms.MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -2010,7 +2010,7 @@ namespace Zenrilin
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(Texts2.ImageProcessingError, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
 

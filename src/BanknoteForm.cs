@@ -186,15 +186,15 @@ namespace Zenrilin
             // The three price fields get a tooltip with a caption prefix instead of the plain text
             // tooltip used by the other fields.
             txtZiskanoCena.TextChanged += (object s, EventArgs ev) => {
-                SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+                SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
             };
 
             txtAktualniCena.TextChanged += (object s, EventArgs ev) => {
-                SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+                SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
             };
 
             txtProdejniCena.TextChanged += (object s, EventArgs ev) => {
-                SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+                SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
             };
 
         }
@@ -219,16 +219,16 @@ namespace Zenrilin
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
             // This context menu is attached to the button box. It is the only way shown to undo a
             // closed or deleted lock.
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(this.Unlock_Click);
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip menu1 = new ContextMenuStrip();
-            ToolStripMenuItem changeItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem changeItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
 
             changeItem1.Image = smallImageList.Images[53];
             clearItem1.Image = smallImageList.Images[19];
@@ -251,9 +251,9 @@ namespace Zenrilin
             placeholder1.ContextMenuStrip = menu1;
 
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem changeItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem changeItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
 
             changeItem2.Image = smallImageList.Images[53];
             clearItem2.Image = smallImageList.Images[19];
@@ -275,9 +275,9 @@ namespace Zenrilin
             placeholder2.ContextMenuStrip = menu2;
 
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem changeItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem changeItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
 
             changeItem3.Image = smallImageList.Images[53];
             clearItem3.Image = smallImageList.Images[19];
@@ -299,9 +299,9 @@ namespace Zenrilin
             placeholder3.ContextMenuStrip = menu3;
 
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem changeItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem changeItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
 
             changeItem4.Image = smallImageList.Images[53];
             clearItem4.Image = smallImageList.Images[19];
@@ -323,9 +323,9 @@ namespace Zenrilin
             placeholder4.ContextMenuStrip = menu4;
 
             ContextMenuStrip menu5 = new ContextMenuStrip();
-            ToolStripMenuItem changeItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem changeItem5 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
 
             changeItem5.Image = smallImageList.Images[53];
             clearItem5.Image = smallImageList.Images[19];
@@ -371,7 +371,7 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtALic, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRRub, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtObeh, 45, Texts2, UseFormattedCodes);
@@ -423,10 +423,10 @@ namespace Zenrilin
         private void ValidateRequiredFields() {
             // Each required field has its own error provider, so all four warnings can show at
             // once.
-            ShowTextBoxError(txtVzor, Texts2.dsfguierhfkjsdjk, TextErrorProvider, FieldWidthLong, null);
-            ShowTextBoxError(txtSerie, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, FieldWidthShort, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, FieldWidthNumber, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, FieldWidthCatalog, null);
+            ShowTextBoxError(txtVzor, Texts2.RecommendedItem, TextErrorProvider, FieldWidthLong, null);
+            ShowTextBoxError(txtSerie, Texts2.RecommendedItem, RequiredErrorProvider, FieldWidthShort, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, FieldWidthNumber, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, FieldWidthCatalog, null);
         }
 
         private void RequiredField_TextChanged(Object sender, System.EventArgs e) {
@@ -583,12 +583,12 @@ namespace Zenrilin
                             if (!string.IsNullOrEmpty(Convert.ToString(arrText[55])))
                             {
                                 SourceNotes = Convert.ToString(arrText[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
 
                             // Field 56 holds the date of the most recent save.
                             if (!string.IsNullOrEmpty(Convert.ToString(arrText[56])))
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(arrText[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(arrText[56]);
 
                             // Lines written before field 57 existed have fewer fields, so indexing
                             // 57 can throw. The empty catch treats such lines as "print allowed".
@@ -861,7 +861,7 @@ namespace Zenrilin
             }
 
             OpenFileDialog fileDialog = new OpenFileDialog();
-            fileDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            fileDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             fileDialog.FilterIndex = 1;
             fileDialog.Multiselect = false;
             
@@ -1044,62 +1044,62 @@ namespace Zenrilin
         private void ApplyTexts() {
             try
             {
-                this.Text = Texts2.hfgerufkhsdhjkdhf;
-                gbBankovkaLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbBankovkaRub.Text = Texts2.djfherukfhsdhfsd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail3.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblVzor.Text = Texts2.hfkhjksdhfjdfewe;
-                lblPodpisy.Text = Texts2.fshgrzfsjkdjksdhf;
-                lblCislovani.Text = Texts2.dshfgrzfhksdsdjkf;
-                lblVodoznak.Text = Texts2.gfefjkdhfjkhskfgd;
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblPretisk.Text = Texts2.sdjhfkjhrjkhlksjfk;
-                lblKolek.Text = Texts2.dshfriuhksdhfjksdhf;
-                lblDatum.Text = Texts2.fjdghfhgkdshfhgd;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblSerie.Text = Texts2.hfegirukhsdjkhdfew;
-                lblKusu.Text = Texts2.sdfgrgjsdhgfhsghd;
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblTiskarna.Text = Texts2.hdsfgrghkdhjdhfr;
-                lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                lblCena2.Text = Texts2.dsgfuzfsdshghfs;
-                lblCena1.Text = Texts2.dhfgrziksdhfjhf;
-                lblCenaN.Text = Texts2.dsgfrzjfksdjkfhsdjf;
-                lblPerforovana.Text = Texts2.dsfghfrfkdjhfjkdf;
+                this.Text = Texts2.Banknote;
+                gbBankovkaLic.Text = Texts2.Obverse;
+                gbBankovkaRub.Text = Texts2.Reverse;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbDetail3.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblVzor.Text = Texts2.Specimen;
+                lblPodpisy.Text = Texts2.Signatures;
+                lblCislovani.Text = Texts2.Numbering;
+                lblVodoznak.Text = Texts2.Watermark;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblPretisk.Text = Texts2.Overprint;
+                lblKolek.Text = Texts2.StampMark;
+                lblDatum.Text = Texts2.Date;
+                lblAutor.Text = Texts2.Author;
+                lblLiteratura.Text = Texts2.Literature;
+                lblSerie.Text = Texts2.Series;
+                lblKusu.Text = Texts2.Pieces;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblTiskarna.Text = Texts2.PrintingHouse;
+                lblCeny.Text = Texts2.Prices;
+                lblCena2.Text = Texts2.GradeTwoTwo;
+                lblCena1.Text = Texts2.GradeOneOne;
+                lblCenaN.Text = Texts2.GradeN;
+                lblPerforovana.Text = Texts2.PerforatedShort;
                 // The label of the registration-number field depends on ShowImages; the field it
                 // labels and its stored index stay the same.
                 if (ShowImages)
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 else
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                lblALic.Text = Texts2.dkjsfhkdjfhjksdhfjksd;
-                lblBRub.Text = Texts2.dsgfuzrfkjsdfkjhdfd;
-                lblObeh.Text = Texts2.hfgrzjksadfksdfhd;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblUlozeni.Text = Texts2.Saving;
+                lblALic.Text = Texts2.ObverseLabel;
+                lblBRub.Text = Texts2.ReverseLabel;
+                lblObeh.Text = Texts2.Circulation;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butCeny.Text = Texts2.Prices;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
             }
             catch { }
         }
@@ -1385,7 +1385,7 @@ namespace Zenrilin
             // been saved.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1396,7 +1396,7 @@ namespace Zenrilin
         private void butFotografie_Click(object sender, System.EventArgs e) {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1613,7 +1613,7 @@ namespace Zenrilin
 
                 // Replacing an existing image needs confirmation. Cancel leaves the slot
                 // unchanged.
-                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     return;
 
 				if (files != null)
@@ -1651,7 +1651,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-				MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -84,7 +84,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is day-month-year without zero padding, so the fifth
                             // of March gives "5-3-" followed by the year.
@@ -92,7 +92,7 @@ namespace Zenrilin
                             string str9 = string.Empty;
                             // kind is compared with a Messages string, so it must match that
                             // resource text exactly. Any other value selects LeatherCategory.
-                            if (kind == Texts2.sdhfgerzkshdjdfshdf)
+                            if (kind == Texts2.Shell)
                             {
                                 str9 = MusclesCategory;
                             }
@@ -205,7 +205,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is day-month-year without zero padding, for example
                             // "5-3-" followed by the year.

@@ -65,7 +65,7 @@ namespace Zenrilin {
                                     day = date2.Day.ToString();
                                 }
                             } catch {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                             // Today's date is built as day-month-year without zero padding, so
                             // single-digit days and months take one character.
@@ -74,7 +74,7 @@ namespace Zenrilin {
                             // Only the civilian models type takes repair and reminder from their
                             // own columns. Every other type leaves repair empty and reads the
                             // reminder from the alternate column.
-                            if (categoryType == Texts2.gfrjfskdjhfhfjksew) {
+                            if (categoryType == Texts2.CivilModel) {
                                 oprava = components[columns.RepairColumn].Replace(";", SemicolonMarker);
                                 upomenka = components[columns.ReminderColumn].Replace(";", SemicolonMarker);
                                 nazevKategorie = CivilianModelsCategory;
@@ -224,7 +224,7 @@ namespace Zenrilin {
                                     day = date2.Day.ToString();
                                 }
                             } catch {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                             // Today's date is built as unpadded day-month-year.
                             string registrationDate = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();

@@ -71,7 +71,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.InvalidDateFormat, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
 
                         // The import date is built as day-month-year without zero padding. For
@@ -215,7 +215,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.InvalidDateFormat, "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
 
                         string importDate = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();

@@ -82,7 +82,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							// The import date is written as day-month-year without padding, for
 							// example 5-3-2024.
@@ -179,21 +179,21 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string text9 = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
 							string text10 = string.Empty;
 							// Any mode that matches neither the statue nor the cup mode is
 							// imported as figurines, with the figurine dimension and material
 							// columns.
-							if (mode == Texts2.sdkjdfhdfhkjsdhfsjd)
+							if (mode == Texts2.Statue)
 							{
 								text6 = array[columns.Dimensions].Replace(";", SemicolonMarker);
 								text7 = array[columns.Material].Replace(";", SemicolonMarker);
 								text5 = array[columns.StatueType].Replace(";", SemicolonMarker);
 								text10 = StatueCategory;
 							}
-							else if (mode == Texts2.dfhgeruifhksdhfjsdh)
+							else if (mode == Texts2.Statuette)
 							{
 								text6 = array[columns.Dimensions].Replace(";", SemicolonMarker);
 								text7 = array[columns.Material].Replace(";", SemicolonMarker);

@@ -84,7 +84,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         // The day and month are not zero-padded. For example, the fifth of March
                         // is written as 5-3- followed by the year.
@@ -94,7 +94,7 @@ namespace Zenrilin
                         // The kind chooses which source columns fill s1 to s5 and which category
                         // opens the record. Any kind other than this one is treated as the second
                         // category.
-                        if (kind == Texts2.dsfgrfkhsdfhjkdfhsdf)
+                        if (kind == Texts2.Mineral)
                         {
                             s1 = row[columns.ghrferfkhjkfhjkf].Replace(";", SemicolonMarker);
                             s2 = row[columns.fgerfkhfjkwhfj].Replace(";", SemicolonMarker);
@@ -271,20 +271,20 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         string importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
                         string category = string.Empty;
 
                         // The kind picks the category and the columns for s1 and s2. Every
                         // unmatched kind falls through to the last branch.
-                        if (kind == Texts2.sdfgrzfsdjkfhsdjsd)
+                        if (kind == Texts2.EmergencyMoneyCompany)
                         {
                             s1 = row[columns.sdhfgrzfkdhfjksdhfjkd].Replace(";", SemicolonMarker);
                             s2 = row[columns.dhferuksdfhsdjfd].Replace(";", SemicolonMarker);
                             category = UtilityStampCategory;
                         }
-                        else if (kind == Texts2.dshfgrzfksjdfjdfshd)
+                        else if (kind == Texts2.EmergencyMoneyCity)
                         {
                             s1 = row[columns.djkhsfjhfjkhsfew].Replace(";", SemicolonMarker);
                             s2 = row[columns.dhferuksdfhsdjfd].Replace(";", SemicolonMarker);

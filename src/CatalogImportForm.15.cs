@@ -81,7 +81,7 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    System.Windows.Forms.MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                                    System.Windows.Forms.MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                                 }
                                 try
                                 {
@@ -95,7 +95,7 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    System.Windows.Forms.MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                                    System.Windows.Forms.MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                                 }
                                 // The import date is written as day-month-year without leading
                                 // zeros, so the first day of the third month gives "1-3-" followed
@@ -203,17 +203,17 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    System.Windows.Forms.MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                                    System.Windows.Forms.MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                                 }
                                 string today = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
                                 string categoryCode = string.Empty;
                                 // Only the two exact message texts select medals or tokens. Any
                                 // other name, including an empty one, is filed under plaques.
-                                if (categoryName == Texts2.sdhgfuzrfsjkdghsdgfs)
+                                if (categoryName == Texts2.Medal)
                                 {
                                     categoryCode = MedalsCategory;
                                 }
-                                else if (categoryName == Texts2.dshgferzfksdhfjfsdfsdj)
+                                else if (categoryName == Texts2.Token)
                                 {
                                     categoryCode = TokensCategory;
                                 }

@@ -69,7 +69,7 @@ namespace Zenrilin
                                 }
                                 catch
                                 {
-                                    MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                                 // Today's date as day-month-year without leading zeros, e.g.
                                 // 5-3-2024.
@@ -171,7 +171,7 @@ namespace Zenrilin
                                     day = parsedDate.Day.ToString();
 
                                     // In this mode a row with a parsed date gets the marker set.
-                                    if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd)
+                                    if (mode == Texts2.CoinLists)
                                     {
                                         marker = DigitOne;
                                     }
@@ -179,7 +179,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
 
                             string datum = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
@@ -189,21 +189,21 @@ namespace Zenrilin
                             // The mode decides the category and which columns supply the three
                             // detail values; a mode matching none leaves category and details
                             // empty.
-                            if (mode == Texts2.sadgfrfasjgfsdgfsdh)
+                            if (mode == Texts2.CommemorativeCoin)
                             {
                                 detail1 = fields[columns.dhsjkfhjkhsdjkghdfgd].Replace(";", SemicolonMarker);
                                 detail2 = "";
                                 detail3 = "";
                                 kategorie = CoinsMemoryType;
                             }
-                            else if (mode == Texts2.sdfrgezufskdhfjhdsfj)
+                            else if (mode == Texts2.Coin)
                             {
                                 detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
                                 detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
                                 detail3 = fields[columns.dgfgfjhdgfsdfewe].Replace(";", SemicolonMarker);
                                 kategorie = CoinsCategory;
                             }
-                            else if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd)
+                            else if (mode == Texts2.CoinLists)
                             {
                                 detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
                                 detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
@@ -256,13 +256,13 @@ namespace Zenrilin
                                     // In these two modes each written record takes its own number,
                                     // so a row with three matching combo columns consumes three
                                     // numbers and writes the same note three times.
-                                    if (mode == Texts2.sdfrgezufskdhfjhdsfj || mode == Texts2.sadgfrfasjgfsdgfsdh)
+                                    if (mode == Texts2.Coin || mode == Texts2.CommemorativeCoin)
                                     {
                                         WriteTextFile(
                                             AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
                                         noteIndex++;
                                     }
-                                    if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd)
+                                    if (mode == Texts2.CoinLists)
                                     {
                                         // In this mode all records of one row share noteIndex and
                                         // are told apart by idxPrgDs, so each gets its own note
@@ -277,7 +277,7 @@ namespace Zenrilin
                                     #endregion
                                 }
                             }
-                            if (mode == Texts2.sdgfzrsfkhdfjkdhfsjkd && idxPrgDs > 1)
+                            if (mode == Texts2.CoinLists && idxPrgDs > 1)
                                 noteIndex++;
                         }
                     }

@@ -86,14 +86,14 @@ namespace Zenrilin
                      {
                         // An unparsable date only shows a warning. The row is still imported with
                         // empty year, month and day.
-                        MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf,string.Empty,
+                        MessageBox.Show(Texts2.InvalidDateFormat,string.Empty,
                             MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                      }
                      // The import date is written as day-month-year without zero padding, for
                      // example 5-3-2024.
                      string importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
                      string category = string.Empty;
-                     if (importType == Texts2.dhsgfdgfdhfsdgjsg)
+                     if (importType == Texts2.MedievalCoin)
                      {
                         // Semicolons inside field values are replaced with the marker so they
                         // cannot be read back as field separators.
@@ -106,7 +106,7 @@ namespace Zenrilin
                         value6 = fields[columns.Value6Column].Replace(";", SemicolonMarker);
                         category = CoinsMediumCategory;
                      }
-                     else if (importType == Texts2.jhfghdgfhrgzfjdgfghd)
+                     else if (importType == Texts2.ChurchCoin)
                      {
                         // Circulation coins leave value1 to value6 empty. Their descriptions go to
                         // the obverse, reverse and detail files below.
@@ -179,7 +179,7 @@ namespace Zenrilin
                      WriteTextFile(AppFolder + @"\Poznamky\"
                         + ItemCode + "_" + noteIndex.ToString() + ".ptr",
                         fields[columns.NoteColumn]);
-                     if (importType == Texts2.jhfghdgfhrgzfjdgfghd)
+                     if (importType == Texts2.ChurchCoin)
                      {
                         WriteTextFile(AppFolder + @"\PopisyAversu\" + ItemCode + "_" + noteIndex.ToString() + ".ptr",
                             fields[columns.ObverseColumn]);

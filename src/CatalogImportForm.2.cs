@@ -53,18 +53,18 @@ namespace Zenrilin
         {
             // Typy v pořadí, v jakém je rozlišuje OnOkClick (ColumnMap.TypeFields).
             string[] types = {
-                Texts2.sdfrgezufskdhfjhdsfj, Texts2.sadgfrfasjgfsdgfsdh, Texts2.sdgfzrsfkhdfjkdhfsjkd, Texts2.dhsgfdgfdhfsdgjsg,
-                Texts2.jhfghdgfhrgzfjdgfghd, Texts2.sdfgrzfsdjkfhsdjsd, Texts2.dshfgrzfksjdfjdfshd, Texts2.jhfgrufskhfjgrfgrg,
-                Texts2.sdhgfuzrfsjkdghsdgfs, Texts2.dshgferzfksdhfjfsdfsdj, Texts2.sdhgferjfksfhsdjkssdsdf, Texts2.hfgerufkhsdhjkdhf,
-                Texts2.dhsgfuzrfjsdgfhgdsfj, Texts2.dsfgrfkhsdfhjkdfhsdf, Texts2.dsghfuzrskdfjhdkfdfs, Texts2.sdkjdfhdfhkjsdhfsjd,
-                Texts2.dfhgeruifhksdhfjsdh, Texts2.fghdjkfghdhfksdfhsdh, Texts2.fdhgfhdskfrgkhsdfd, Texts2.sdfgruifhksdhfjksd,
-                Texts2.sdfgirufhksdhfjhdfjk, Texts2.sdhfgiufskdhfhsjdkh, Texts2.gfrjfskdjhfhfjksew, Texts2.dsfgeruifshdkfjkfher,
-                Texts2.dsgfzurfksdhfjhdfjks, Texts2.sdhfgerzkshdjdfshdf, Texts2.sdfgzrfskdjjdhfjksd, Texts2.dshfgursfjkdgfdhfs,
-                Texts2.asfguzrfksjdhfjdfks, Texts2.kdjsfhguiskdhfjkdhfs, Texts2.dsgfuzfkjdfhdjkfds, Texts2.sdfgrzfsjkdfsjkdfdf,
-                Texts2.jkfgkdjhghgkjsdhg, Texts2.dsfguzjksdfjkhfksd, Texts2.sdfgrzsjkddfhksdf, Texts2.sdfgzskjdhfjkdhshds,
-                Texts2.sadfgurzsfjdfgsdhgs, Texts2.dfjkhgerhfkhfjw, Texts2.sdghfsdkjfhsdjkfhksdjhf, Texts2.dshfgrzfsjkdfjsfks,
-                Texts2.sdfguzfsjkdhsdfskd, Texts2.hgsdfzjsdgfhsdgfjsgd, Texts2.dsgfuzfsjkdfjsdkfsd, Texts2.dsghfzrufkhsdjhfd,
-                Texts2.jdfguzkshadfhjdgfsdgfhsg, Texts2.dshfgrusfhkdhjkfsd, Texts2.sdfguzsjdfhdgsdds };
+                Texts2.Coin, Texts2.CommemorativeCoin, Texts2.CoinLists, Texts2.MedievalCoin,
+                Texts2.ChurchCoin, Texts2.EmergencyMoneyCompany, Texts2.EmergencyMoneyCity, Texts2.PrisonCampCurrency,
+                Texts2.Medal, Texts2.Token, Texts2.Plaque, Texts2.Banknote,
+                Texts2.Stamp, Texts2.Mineral, Texts2.Meteorite, Texts2.Statue,
+                Texts2.Statuette, Texts2.Figure, Texts2.Literature, Texts2.MechanicalAlarmClock,
+                Texts2.Firearm, Texts2.InsigniaItem, Texts2.CivilModel, Texts2.MilitaryModel,
+                Texts2.Fossil, Texts2.Shell, Texts2.Scallop, Texts2.DogTag,
+                Texts2.SacramentTheme, Texts2.TouristTag, Texts2.BeerCuriosity, Texts2.PostcardTypeA,
+                Texts2.PostcardTypeB, Texts2.PhotoTypeA, Texts2.PhotoTypeB, Texts2.Train,
+                Texts2.Badge, Texts2.LotteryTicket, Texts2.Investment, Texts2.DecorationsTypeA,
+                Texts2.DecorationsTypeB, Texts2.BusinessBadge, Texts2.BusinessDecorations, Texts2.BusinessCommemorativeCoin,
+                Texts2.BusinessMedal, Texts2.Recipe, Texts2.MusicMedium };
             comboBox.Items.Clear();
             comboBox.Items.Add("");
             // Položka ukazuje popisek pole z karty záznamu (Value), Assign dostane jméno pole (Key).
@@ -127,191 +127,191 @@ namespace Zenrilin
             // The dispatch compares the displayed text with the localized type names, so the combo
             // items must match the `Messages` strings exactly. If the text matches none of them,
             // nothing is imported.
-            if (comboTyp.Text == Texts2.sdfrgezufskdhfjhdsfj)
+            if (comboTyp.Text == Texts2.Coin)
             {
-                ExportByMode(Texts2.sdfrgezufskdhfjhdsfj);
+                ExportByMode(Texts2.Coin);
             }
-            else if (comboTyp.Text == Texts2.sadgfrfasjgfsdgfsdh)
+            else if (comboTyp.Text == Texts2.CommemorativeCoin)
             {
-                ExportByMode(Texts2.sadgfrfasjgfsdgfsdh);
+                ExportByMode(Texts2.CommemorativeCoin);
             }
-            else if (comboTyp.Text == Texts2.sdgfzrsfkhdfjkdhfsjkd)
+            else if (comboTyp.Text == Texts2.CoinLists)
             {
-                ExportByMode(Texts2.sdgfzrsfkhdfjkdhfsjkd);
+                ExportByMode(Texts2.CoinLists);
             }
-            else if (comboTyp.Text == Texts2.dhsgfdgfdhfsdgjsg)
+            else if (comboTyp.Text == Texts2.MedievalCoin)
             {
-                ImportLines(Texts2.dhsgfdgfdhfsdgjsg);
+                ImportLines(Texts2.MedievalCoin);
             }  
-            else if (comboTyp.Text == Texts2.jhfghdgfhrgzfjdgfghd)
+            else if (comboTyp.Text == Texts2.ChurchCoin)
             {
-                ImportLines(Texts2.jhfghdgfhrgzfjdgfghd);
+                ImportLines(Texts2.ChurchCoin);
             }
-            else if (comboTyp.Text == Texts2.sdfgrzfsdjkfhsdjsd)
+            else if (comboTyp.Text == Texts2.EmergencyMoneyCompany)
             {
-                ExportCatalogByKind(Texts2.sdfgrzfsdjkfhsdjsd);
+                ExportCatalogByKind(Texts2.EmergencyMoneyCompany);
             }
-            else if (comboTyp.Text == Texts2.dshfgrzfksjdfjdfshd)
+            else if (comboTyp.Text == Texts2.EmergencyMoneyCity)
             {
-                ExportCatalogByKind(Texts2.dshfgrzfksjdfjdfshd);
+                ExportCatalogByKind(Texts2.EmergencyMoneyCity);
             }
-            else if (comboTyp.Text == Texts2.jhfgrufskhfjgrfgrg)
+            else if (comboTyp.Text == Texts2.PrisonCampCurrency)
             {
-                ExportCatalogByKind(Texts2.jhfgrufskhfjgrfgrg);
+                ExportCatalogByKind(Texts2.PrisonCampCurrency);
             }
-            else if (comboTyp.Text == Texts2.sdhgfuzrfsjkdghsdgfs)
+            else if (comboTyp.Text == Texts2.Medal)
             {
-                ExportRecordsByCategory(Texts2.sdhgfuzrfsjkdghsdgfs);
+                ExportRecordsByCategory(Texts2.Medal);
             }
-            else if (comboTyp.Text == Texts2.dshgferzfksdhfjfsdfsdj)
+            else if (comboTyp.Text == Texts2.Token)
             {
-                ExportRecordsByCategory(Texts2.dshgferzfksdhfjfsdfsdj);
+                ExportRecordsByCategory(Texts2.Token);
             }
-            else if (comboTyp.Text == Texts2.sdhgferjfksfhsdjkssdsdf)
+            else if (comboTyp.Text == Texts2.Plaque)
             {
-                ExportRecordsByCategory(Texts2.sdhgferjfksfhsdjkssdsdf);
+                ExportRecordsByCategory(Texts2.Plaque);
             }
-            else if (comboTyp.Text == Texts2.hfgerufkhsdhjkdhf)
+            else if (comboTyp.Text == Texts2.Banknote)
             {
                 ExportCatalog3();
             }
-            else if (comboTyp.Text == Texts2.dhsgfuzrfjsdgfhgdsfj)
+            else if (comboTyp.Text == Texts2.Stamp)
             {
                 ExportRecords2();
             }
-            else if (comboTyp.Text == Texts2.dsfgrfkhsdfhjkdfhsdf)
+            else if (comboTyp.Text == Texts2.Mineral)
             {
-                ExportCatalog2(Texts2.dsfgrfkhsdfhjkdfhsdf);
+                ExportCatalog2(Texts2.Mineral);
             }
-            else if (comboTyp.Text == Texts2.dsghfuzrskdfjhdkfdfs)
+            else if (comboTyp.Text == Texts2.Meteorite)
             {
-                ExportCatalog2(Texts2.dsghfuzrskdfjhdkfdfs);
+                ExportCatalog2(Texts2.Meteorite);
             }
-            else if (comboTyp.Text == Texts2.sdkjdfhdfhkjsdhfsjd)
+            else if (comboTyp.Text == Texts2.Statue)
             {
-                ExportCatalogByMode(Texts2.sdkjdfhdfhkjsdhfsjd);
+                ExportCatalogByMode(Texts2.Statue);
             }
-            else if (comboTyp.Text == Texts2.dfhgeruifhksdhfjsdh)
+            else if (comboTyp.Text == Texts2.Statuette)
             {
-                ExportCatalogByMode(Texts2.dfhgeruifhksdhfjsdh);
+                ExportCatalogByMode(Texts2.Statuette);
             }
-            else if (comboTyp.Text == Texts2.fghdjkfghdhfksdfhsdh)
+            else if (comboTyp.Text == Texts2.Figure)
             {
-                ExportCatalogByMode(Texts2.fghdjkfghdhfksdfhsdh);
+                ExportCatalogByMode(Texts2.Figure);
             }
-            else if (comboTyp.Text == Texts2.fdhgfhdskfrgkhsdfd)
+            else if (comboTyp.Text == Texts2.Literature)
             {
                 ExportCatalog();
             }
-            else if (comboTyp.Text == Texts2.sdfgruifhksdhfjksd)
+            else if (comboTyp.Text == Texts2.MechanicalAlarmClock)
             {
                 ExportHistoryRecords();
             }
-            else if (comboTyp.Text == Texts2.sdfgirufhksdhfjhdfjk)
+            else if (comboTyp.Text == Texts2.Firearm)
             {
                 ExportUsageRecords();
             }
-            else if (comboTyp.Text == Texts2.sdhfgiufskdhfhsjdkh)
+            else if (comboTyp.Text == Texts2.InsigniaItem)
             {
                 ExportCatalogBasic();
             }
-            else if (comboTyp.Text == Texts2.gfrjfskdjhfhfjksew)
+            else if (comboTyp.Text == Texts2.CivilModel)
             {
-                ExportCatalog3(Texts2.gfrjfskdjhfhfjksew);
+                ExportCatalog3(Texts2.CivilModel);
             }
-            else if (comboTyp.Text == Texts2.dsfgeruifshdkfjkfher)
+            else if (comboTyp.Text == Texts2.MilitaryModel)
             {
-                ExportCatalog3(Texts2.dsfgeruifshdkfjkfher);
+                ExportCatalog3(Texts2.MilitaryModel);
             }
-            else if (comboTyp.Text == Texts2.dsgfzurfksdhfjhdfjks)
+            else if (comboTyp.Text == Texts2.Fossil)
             {
                 WriteEntries();
             }
-            else if (comboTyp.Text == Texts2.sdhfgerzkshdjdfshdf)
+            else if (comboTyp.Text == Texts2.Shell)
             {
-                WriteEntriesByKind(Texts2.sdhfgerzkshdjdfshdf);
+                WriteEntriesByKind(Texts2.Shell);
             }
-            else if (comboTyp.Text == Texts2.sdfgzrfskdjjdhfjksd)
+            else if (comboTyp.Text == Texts2.Scallop)
             {
-                WriteEntriesByKind(Texts2.sdfgzrfskdjjdhfjksd);
+                WriteEntriesByKind(Texts2.Scallop);
             }
-            else if (comboTyp.Text == Texts2.dshfgursfjkdgfdhfs)
+            else if (comboTyp.Text == Texts2.DogTag)
             {
                 ExportSimpleRecords();
             }
-            else if (comboTyp.Text == Texts2.asfguzrfksjdhfjdfks)
+            else if (comboTyp.Text == Texts2.SacramentTheme)
             {
-                ExportRecords(Texts2.asfguzrfksjdhfjdfks);
+                ExportRecords(Texts2.SacramentTheme);
             }
-            else if (comboTyp.Text == Texts2.kdjsfhguiskdhfjkdhfs)
+            else if (comboTyp.Text == Texts2.TouristTag)
             {
-                ExportRecords(Texts2.kdjsfhguiskdhfjkdhfs);
+                ExportRecords(Texts2.TouristTag);
             }
-            else if (comboTyp.Text == Texts2.dsgfuzfkjdfhdjkfds)
+            else if (comboTyp.Text == Texts2.BeerCuriosity)
             {
                 ExportCatalogWithDescriptions();
             }
-           else if (comboTyp.Text == Texts2.sdfgrzfsjkdfsjkdfdf)
+           else if (comboTyp.Text == Texts2.PostcardTypeA)
            {
-               ExportCatalog(Texts2.sdfgrzfsjkdfsjkdfdf);
+               ExportCatalog(Texts2.PostcardTypeA);
            }
-           else if (comboTyp.Text == Texts2.jkfgkdjhghgkjsdhg)
+           else if (comboTyp.Text == Texts2.PostcardTypeB)
            {
-               ExportCatalog(Texts2.jkfgkdjhghgkjsdhg);
+               ExportCatalog(Texts2.PostcardTypeB);
            }
-           else if (comboTyp.Text == Texts2.dsfguzjksdfjkhfksd)
+           else if (comboTyp.Text == Texts2.PhotoTypeA)
            {
-               ExportCatalogForKind(Texts2.dsfguzjksdfjkhfksd);
+               ExportCatalogForKind(Texts2.PhotoTypeA);
            }
-           else if (comboTyp.Text == Texts2.sdfgrzsjkddfhksdf)
+           else if (comboTyp.Text == Texts2.PhotoTypeB)
            {
-               ExportCatalogForKind(Texts2.sdfgrzsjkddfhksdf);
+               ExportCatalogForKind(Texts2.PhotoTypeB);
            }
-           else if (comboTyp.Text == Texts2.sdfgzskjdhfjkdhshds)
+           else if (comboTyp.Text == Texts2.Train)
            {
                ExportCatalog2();
            }
-           else if (comboTyp.Text == Texts2.sadfgurzsfjdfgsdhgs)
+           else if (comboTyp.Text == Texts2.Badge)
            {
                SaveImportWithDateKey();
            }
-           else if (comboTyp.Text == Texts2.dfjkhgerhfkhfjw)
+           else if (comboTyp.Text == Texts2.LotteryTicket)
            {
                SaveImportWithGuidKey();
            }
-           else if (comboTyp.Text == Texts2.sdghfsdkjfhsdjkfhksdjhf)
+           else if (comboTyp.Text == Texts2.Investment)
            {
                SaveRecordsBasic();
            }
-           else if (comboTyp.Text == Texts2.dshfgrzfsjkdfjsfks)
+           else if (comboTyp.Text == Texts2.DecorationsTypeA)
            {
-               SaveRecords(Texts2.dshfgrzfsjkdfjsfks);
+               SaveRecords(Texts2.DecorationsTypeA);
            }
-           else if (comboTyp.Text == Texts2.sdfguzfsjkdhsdfskd)
+           else if (comboTyp.Text == Texts2.DecorationsTypeB)
            {
-               SaveRecords(Texts2.sdfguzfsjkdhsdfskd);
+               SaveRecords(Texts2.DecorationsTypeB);
            }
-           else if (comboTyp.Text == Texts2.hgsdfzjsdgfhsdgfjsgd)
+           else if (comboTyp.Text == Texts2.BusinessBadge)
            {
                ExportCatalogVariant();
            }
-           else if (comboTyp.Text == Texts2.dsgfuzfsjkdfjsdkfsd)
+           else if (comboTyp.Text == Texts2.BusinessDecorations)
            {
                ExportCatalog4();
            }
-           else if (comboTyp.Text == Texts2.dsghfzrufkhsdjhfd)
+           else if (comboTyp.Text == Texts2.BusinessCommemorativeCoin)
            {
-               WriteGuidCatalog(Texts2.dsghfzrufkhsdjhfd);
+               WriteGuidCatalog(Texts2.BusinessCommemorativeCoin);
            }
-           else if (comboTyp.Text == Texts2.jdfguzkshadfhjdgfsdgfhsg)
+           else if (comboTyp.Text == Texts2.BusinessMedal)
            {
-               WriteGuidCatalog(Texts2.jdfguzkshadfhjdgfsdgfhsg);
+               WriteGuidCatalog(Texts2.BusinessMedal);
            }
-           else if (comboTyp.Text == Texts2.dshfgrusfhkdhjkfsd)
+           else if (comboTyp.Text == Texts2.Recipe)
            {
                WriteCatalog();
            }
-           else if (comboTyp.Text == Texts2.sdfguzsjdfhdgsdds)
+           else if (comboTyp.Text == Texts2.MusicMedium)
            {
                ExportRecords();
            }
@@ -395,7 +395,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
 
                         // The import date has no zero padding and is in day-month-year order. For

@@ -75,7 +75,7 @@ namespace Zenrilin
 						}
 						catch
 						{
-							MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+							MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
 
                         // Day and month are written without leading zeros, for example 5-3-
@@ -323,7 +323,7 @@ namespace Zenrilin
                         }
                         catch
                         {
-                            MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
 
                         string today = (DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString());
@@ -336,7 +336,7 @@ namespace Zenrilin
                         string category = string.Empty;
 
                         // Any catalogType other than this message value is treated as medals.
-                        if (catalogType == Texts2.dsghfzrufkhsdjhfd)
+                        if (catalogType == Texts2.BusinessCommemorativeCoin)
                         {
                             mainText = polia[columns.dgfrfjhgjhdgf].Replace(";", SemicolonMarker);
                             secondText = polia[columns.dhfgefjsdfshdgfd].Replace(";", SemicolonMarker);

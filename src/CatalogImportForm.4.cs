@@ -78,7 +78,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // Day-month-year without zero padding. For example, day 5 of month 3
                             // gives "5-3-" followed by the year.
@@ -189,7 +189,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             var importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
                             CurrentItemNumber = Guid.NewGuid().ToString();

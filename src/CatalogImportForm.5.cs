@@ -75,7 +75,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
 
                             string flagA = DigitZero;
@@ -97,7 +97,7 @@ namespace Zenrilin
                             string recordCategory = string.Empty;
                             // Only the commemoratives category reads the third marker. Any other
                             // category keeps flagC at DigitZero.
-                            if (category == Texts2.dshfgrzfsjkdfjsfks)
+                            if (category == Texts2.DecorationsTypeA)
                             {
                                 if (!string.IsNullOrEmpty(fields[columns.MarkerC]))
                                     flagC = DigitOne;
@@ -244,7 +244,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
 
                             // This variant keeps only the Marked flag. Its record layout has empty

@@ -82,7 +82,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is day-month-year with no leading zeros, so the
                             // fifth of March starts with "5-3-".
@@ -196,7 +196,7 @@ namespace Zenrilin
                             catch
                             {
                                 // The row is still written, with year, month and day left blank.
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The flag is DigitOne when FlagColumn has any text and DigitZero when
                             // it is empty. The raw FlagColumn text is written right after it.

@@ -77,7 +77,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string arg = DigitZero;
 							string arg2 = DigitZero;
@@ -314,7 +314,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							try
 							{
@@ -330,7 +330,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string arg = DigitZero;
 							string arg2 = DigitZero;
@@ -358,7 +358,7 @@ namespace Zenrilin
 							// Only an exact match with PostcardsKind gives PostcardsCategory.
 							// Every other kind string, including an empty one, falls through to
 							// PostcardsBCategory.
-							if (kind == Texts2.dsfguzjksdfjkhfksd)
+							if (kind == Texts2.PhotoTypeA)
 							{
 								text8 = PostcardsCategory;
 							}

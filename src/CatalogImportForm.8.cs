@@ -90,7 +90,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							try
 							{
@@ -105,7 +105,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string text8 = DigitZero;
 							string text9 = DigitZero;
@@ -137,7 +137,7 @@ namespace Zenrilin
 							// example 5-3-2024.
 							string text12 = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
 							string text13 = string.Empty;
-							bool flag10 = catalogType == Texts2.sdfgrzfsjkdfsjkdfdf;
+							bool flag10 = catalogType == Texts2.PostcardTypeA;
 							if (flag10)
 							{
 								text13 = PostcardsCategory;
@@ -247,7 +247,7 @@ namespace Zenrilin
 							}
 							catch
 							{
-								MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+								MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 							}
 							string text5 = DateTime.Now.Day.ToString() + "-" + DateTime.Now.Month.ToString() + "-" + DateTime.Now.Year.ToString();
 							string text6 = string.Empty;

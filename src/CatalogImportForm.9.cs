@@ -86,7 +86,7 @@ namespace Zenrilin
                             }
                             catch
                             { 
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); 
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); 
                             }
                             // The import date is written as day-month-year without padding, for
                             // example "7-4-2015".
@@ -98,7 +98,7 @@ namespace Zenrilin
                             // The type chooses which source columns fill the variable slots and
                             // which category heads the record. Slots that a type does not use are
                             // written as empty strings so the layout keeps its positions.
-                            if (type == Texts2.kdjsfhguiskdhfjkdhfs)
+                            if (type == Texts2.TouristTag)
                             {
                                 text4 = array[(int)columns.Column1].Replace(";", this.SemicolonMarker);
                                 text6 = array[(int)columns.Column2].Replace(";", this.SemicolonMarker);
@@ -288,7 +288,7 @@ namespace Zenrilin
                             }
                             catch
                             {
-                                MessageBox.Show(Texts2.jdsgferifhksdfhkdfdsf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(Texts2.InvalidDateFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
                             // The import date is unpadded day-month-year, for example "7-4-2015".
                             string importDate = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;

@@ -183,11 +183,11 @@ namespace Zenrilin
             // is discarded.
             try
             {
-                lblTyp.Text = Texts2.asdfguzfshkdfjsd;
+                lblTyp.Text = Texts2.Type;
 
-                butImportovat.Text = Texts2.dsfguzefdksdhsdgfjs;
-                chkImportovatPrvniRadek.Text = Texts2.sdghfuzrfsjkdfghdgfs;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butImportovat.Text = Texts2.ImportTitle;
+                chkImportovatPrvniRadek.Text = Texts2.ImportFirstLine;
+                butZavrit.Text = Texts2.Close;
             }
             catch { }
         }
@@ -196,55 +196,55 @@ namespace Zenrilin
             // The blank first entry stays at the top after sorting, because an empty string sorts
             // before any non-empty caption.
             comboTyp.Items.Add("");
-            comboTyp.Items.Add(Texts2.sdfrgezufskdhfjhdsfj);
-            comboTyp.Items.Add(Texts2.sadgfrfasjgfsdgfsdh);
-            comboTyp.Items.Add(Texts2.dhsgfdgfdhfsdgjsg);
-            comboTyp.Items.Add(Texts2.jhfghdgfhrgzfjdgfghd);
-            comboTyp.Items.Add(Texts2.sdgfzrsfkhdfjkdhfsjkd);
-            comboTyp.Items.Add(Texts2.sdfgrzfsdjkfhsdjsd);
-            comboTyp.Items.Add(Texts2.dshfgrzfksjdfjdfshd);
-            comboTyp.Items.Add(Texts2.jhfgrufskhfjgrfgrg);
-            comboTyp.Items.Add(Texts2.sdhgfuzrfsjkdghsdgfs);
-            comboTyp.Items.Add(Texts2.hfgerufkhsdhjkdhf);
-            comboTyp.Items.Add(Texts2.dhsgfuzrfjsdgfhgdsfj);
-            comboTyp.Items.Add(Texts2.dsfgrfkhsdfhjkdfhsdf);
-            comboTyp.Items.Add(Texts2.dsghfuzrskdfjhdkfdfs);
-            comboTyp.Items.Add(Texts2.sdkjdfhdfhkjsdhfsjd);
-            comboTyp.Items.Add(Texts2.dfhgeruifhksdhfjsdh);
-            comboTyp.Items.Add(Texts2.fghdjkfghdhfksdfhsdh);
-            comboTyp.Items.Add(Texts2.fdhgfhdskfrgkhsdfd);
-            comboTyp.Items.Add(Texts2.sdfguzsjdfhdgsdds);
-            comboTyp.Items.Add(Texts2.sdfgruifhksdhfjksd);
-            comboTyp.Items.Add(Texts2.sdfgirufhksdhfjhdfjk);
-            comboTyp.Items.Add(Texts2.sdhfgiufskdhfhsjdkh);
-            comboTyp.Items.Add(Texts2.dsgfuzfkjdfhdjkfds);
-            comboTyp.Items.Add(Texts2.dsgfzurfksdhfjhdfjks);
-            comboTyp.Items.Add(Texts2.gfrjfskdjhfhfjksew);
-            comboTyp.Items.Add(Texts2.dsfgeruifshdkfjkfher);
-            comboTyp.Items.Add(Texts2.sdfgzskjdhfjkdhshds);
-            comboTyp.Items.Add(Texts2.dsjkfdfjksdhffs);
-            comboTyp.Items.Add(Texts2.sdhfgerzkshdjdfshdf);
-            comboTyp.Items.Add(Texts2.sdfgzrfskdjjdhfjksd);
-            comboTyp.Items.Add(Texts2.dfjkhgerhfkhfjw);
-            comboTyp.Items.Add(Texts2.dshfgrusfhkdhjkfsd);
-            comboTyp.Items.Add(Texts2.dsjkfhdhfjksdfhksdf);
-            comboTyp.Items.Add(Texts2.dsghfzrufkhsdjhfd);
-            comboTyp.Items.Add(Texts2.jdfguzkshadfhjdgfsdgfhsg);
-            comboTyp.Items.Add(Texts2.dshgferzfksdhfjfsdfsdj);
-            comboTyp.Items.Add(Texts2.sdhgferjfksfhsdjkssdsdf);
-            comboTyp.Items.Add(Texts2.sdfgrzfsjkdfsjkdfdf);
-            comboTyp.Items.Add(Texts2.jkfgkdjhghgkjsdhg);
-            comboTyp.Items.Add(Texts2.dsfguzjksdfjkhfksd);
-            comboTyp.Items.Add(Texts2.sdfgrzsjkddfhksdf);
-            comboTyp.Items.Add(Texts2.dshfgursfjkdgfdhfs);
-            comboTyp.Items.Add(Texts2.dshfgrzfsjkdfjsfks);
-            comboTyp.Items.Add(Texts2.sdfguzfsjkdhsdfskd);
-            comboTyp.Items.Add(Texts2.dsgfuzfsjkdfjsdkfsd);
-            comboTyp.Items.Add(Texts2.asfguzrfksjdhfjdfks);
-            comboTyp.Items.Add(Texts2.kdjsfhguiskdhfjkdhfs);
-            comboTyp.Items.Add(Texts2.sadfgurzsfjdfgsdhgs);
-            comboTyp.Items.Add(Texts2.hgsdfzjsdgfhsdgfjsgd);
-            comboTyp.Items.Add(Texts2.sdghfsdkjfhsdjkfhksdjhf);
+            comboTyp.Items.Add(Texts2.Coin);
+            comboTyp.Items.Add(Texts2.CommemorativeCoin);
+            comboTyp.Items.Add(Texts2.MedievalCoin);
+            comboTyp.Items.Add(Texts2.ChurchCoin);
+            comboTyp.Items.Add(Texts2.CoinLists);
+            comboTyp.Items.Add(Texts2.EmergencyMoneyCompany);
+            comboTyp.Items.Add(Texts2.EmergencyMoneyCity);
+            comboTyp.Items.Add(Texts2.PrisonCampCurrency);
+            comboTyp.Items.Add(Texts2.Medal);
+            comboTyp.Items.Add(Texts2.Banknote);
+            comboTyp.Items.Add(Texts2.Stamp);
+            comboTyp.Items.Add(Texts2.Mineral);
+            comboTyp.Items.Add(Texts2.Meteorite);
+            comboTyp.Items.Add(Texts2.Statue);
+            comboTyp.Items.Add(Texts2.Statuette);
+            comboTyp.Items.Add(Texts2.Figure);
+            comboTyp.Items.Add(Texts2.Literature);
+            comboTyp.Items.Add(Texts2.MusicMedium);
+            comboTyp.Items.Add(Texts2.MechanicalAlarmClock);
+            comboTyp.Items.Add(Texts2.Firearm);
+            comboTyp.Items.Add(Texts2.InsigniaItem);
+            comboTyp.Items.Add(Texts2.BeerCuriosity);
+            comboTyp.Items.Add(Texts2.Fossil);
+            comboTyp.Items.Add(Texts2.CivilModel);
+            comboTyp.Items.Add(Texts2.MilitaryModel);
+            comboTyp.Items.Add(Texts2.Train);
+            comboTyp.Items.Add(Texts2.Image);
+            comboTyp.Items.Add(Texts2.Shell);
+            comboTyp.Items.Add(Texts2.Scallop);
+            comboTyp.Items.Add(Texts2.LotteryTicket);
+            comboTyp.Items.Add(Texts2.Recipe);
+            comboTyp.Items.Add(Texts2.Customer);
+            comboTyp.Items.Add(Texts2.BusinessCommemorativeCoin);
+            comboTyp.Items.Add(Texts2.BusinessMedal);
+            comboTyp.Items.Add(Texts2.Token);
+            comboTyp.Items.Add(Texts2.Plaque);
+            comboTyp.Items.Add(Texts2.PostcardTypeA);
+            comboTyp.Items.Add(Texts2.PostcardTypeB);
+            comboTyp.Items.Add(Texts2.PhotoTypeA);
+            comboTyp.Items.Add(Texts2.PhotoTypeB);
+            comboTyp.Items.Add(Texts2.DogTag);
+            comboTyp.Items.Add(Texts2.DecorationsTypeA);
+            comboTyp.Items.Add(Texts2.DecorationsTypeB);
+            comboTyp.Items.Add(Texts2.BusinessDecorations);
+            comboTyp.Items.Add(Texts2.SacramentTheme);
+            comboTyp.Items.Add(Texts2.TouristTag);
+            comboTyp.Items.Add(Texts2.Badge);
+            comboTyp.Items.Add(Texts2.BusinessBadge);
+            comboTyp.Items.Add(Texts2.Investment);
 
             // Sorting by caption means an item's index depends on the active language, so code
             // reading comboTyp.SelectedIndex must not assume the insertion order above.

@@ -1148,9 +1148,9 @@ namespace Zenrilin
             txtZiskanoKde.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoKde); };
             txtZiskanoStav.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoStav); };
             // The three price boxes get a labelled tooltip instead of one showing the plain text.
-            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };
-            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };
-            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };
+            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); };
+            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); };
+            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); };
         }
 
         /// <summary>
@@ -1174,16 +1174,16 @@ namespace Zenrilin
         private void SetupContextMenus()
         {
             System.Windows.Forms.ContextMenuStrip buttonsMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
 
             System.Windows.Forms.ContextMenuStrip image1Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem remove1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem open1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem select1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem remove1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem open1Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             select1Item.Image = smallImageList.Images[53];
             remove1Item.Image = smallImageList.Images[19];
             open1Item.Image = smallImageList.Images[54];
@@ -1197,9 +1197,9 @@ namespace Zenrilin
             emptyImage1.ContextMenuStrip = image1Menu;
 
             System.Windows.Forms.ContextMenuStrip image2Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem remove2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem open2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem select2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem remove2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem open2Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             select2Item.Image = smallImageList.Images[53];
             remove2Item.Image = smallImageList.Images[19];
             open2Item.Image = smallImageList.Images[54];
@@ -1213,9 +1213,9 @@ namespace Zenrilin
             emptyImage2.ContextMenuStrip = image2Menu;
 
             System.Windows.Forms.ContextMenuStrip image3Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem remove3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem open3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem select3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem remove3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem open3Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             select3Item.Image = smallImageList.Images[53];
             remove3Item.Image = smallImageList.Images[19];
             open3Item.Image = smallImageList.Images[54];
@@ -1229,9 +1229,9 @@ namespace Zenrilin
             emptyImage3.ContextMenuStrip = image3Menu;
 
             System.Windows.Forms.ContextMenuStrip image4Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem remove4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem open4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem select4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem remove4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem open4Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             select4Item.Image = smallImageList.Images[53];
             remove4Item.Image = smallImageList.Images[19];
             open4Item.Image = smallImageList.Images[54];
@@ -1245,9 +1245,9 @@ namespace Zenrilin
             emptyImage4.ContextMenuStrip = image4Menu;
 
             System.Windows.Forms.ContextMenuStrip image5Menu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem select5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem remove5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem open5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem select5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem remove5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem open5Item = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             select5Item.Image = smallImageList.Images[53];
             remove5Item.Image = smallImageList.Images[19];
             open5Item.Image = smallImageList.Images[54];
@@ -1283,7 +1283,7 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZeleznicniSprava, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
@@ -1334,10 +1334,10 @@ namespace Zenrilin
         private void ValidateRequiredFields()
         {
             int descriptionWidth = this.gbZakladniInfo.Size.Width - 75;
-            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, descriptionWidth, null);
-            ShowTextBoxError(txtOznaceni, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, WideFieldWidth, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, InventoryNumberWidth, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, CatalogNumberWidth, null);
+            ShowTextBoxError(txtPopis, Texts2.RecommendedItem, TextErrorProvider, descriptionWidth, null);
+            ShowTextBoxError(txtOznaceni, Texts2.RecommendedItem, RequiredErrorProvider, WideFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, InventoryNumberWidth, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, CatalogNumberWidth, null);
         }
 
         private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -1461,11 +1461,11 @@ namespace Zenrilin
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
                             // A line with fewer than 58 columns throws here. The exception is
                             // swallowed, so do-not-print stays unchecked while the rest of the
@@ -1637,7 +1637,7 @@ namespace Zenrilin
                 if (picture.Name == "obrazek5" && !string.IsNullOrEmpty(RecordLines[5])) { Process.Start(RecordLines[5]); return RecordLines[5]; }
             }
             OpenFileDialog openDialog = new OpenFileDialog();
-            openDialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            openDialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             openDialog.FilterIndex = 1;
             openDialog.Multiselect = false;
             if (openDialog.ShowDialog() == DialogResult.OK)
@@ -1804,64 +1804,64 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.sdfgzskjdhfjkdhshds;
-                gbObrazek1.Text = Texts2.dsjkfdfjksdhffs;
-                gbObrazek2.Text = Texts2.dsjkfdfjksdhffs;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail3.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblPoskozeni.Text = Texts2.dsfhsdfjfhsdjhfsdfdfe;
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblDelkaPresNarazniky.Text = Texts2.dgfzursfkdjfhjfsds;
-                lblMilimetru2.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblOznaceni.Text = Texts2.fguzrfksjdhfjksdhfs;
-                lblDruh.Text = Texts2.sdghfzrfksdjfsdkfsd;
-                lblVyrobceModelu.Text = Texts2.sahgffkasjhjkhdasda;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblEpocha.Text = Texts2.sdhgfzrfksdfjsdkfhsd;
-                lblBarva.Text = Texts2.dsgfuzsjdfgdhfgsjd;
-                lblRokVyroby.Text = Texts2.dsfhkjsdfhsjdhfjksd;
-                lblMeritko.Text = Texts2.sdgfuirfkshdfhdjk;
-                lblDruhDekoderu.Text = Texts2.dghfdjkshfjksdkfsdh;
-                lblUchyceniSprahadel.Text = Texts2.sdghfuzrfksjdhfjsd;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                chkDigital.Text = Texts2.dsfgzrksdfjsdksfh;
-                chkZvuk.Text = Texts2.sdhfgzrfjkasdhfjkd;
-                chkKourovyGenerator.Text = Texts2.sdfgrzfjksdfjksdsf;
-                chkOsvetleni.Text = Texts2.dshgfrufksdhjfsdh;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                this.Text = Texts2.Train;
+                gbObrazek1.Text = Texts2.Image;
+                gbObrazek2.Text = Texts2.Image;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbDetail3.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblPopis.Text = Texts2.Description;
+                lblPoskozeni.Text = Texts2.Damages;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblDelkaPresNarazniky.Text = Texts2.LengthOverBuffers;
+                lblMilimetru2.Text = Texts2.Millimeters;
+                lblOznaceni.Text = Texts2.Designation;
+                lblDruh.Text = Texts2.Species;
+                lblVyrobceModelu.Text = Texts2.ModelManufacturer;
+                lblLiteratura.Text = Texts2.Literature;
+                lblEpocha.Text = Texts2.Epoch;
+                lblBarva.Text = Texts2.Color;
+                lblRokVyroby.Text = Texts2.Vintage;
+                lblMeritko.Text = Texts2.Gauge;
+                lblDruhDekoderu.Text = Texts2.DecoderType;
+                lblUchyceniSprahadel.Text = Texts2.CouplingMount;
+                lblCena.Text = Texts2.Price;
+                lblMaterial.Text = Texts2.Material;
+                chkDigital.Text = Texts2.Digital;
+                chkZvuk.Text = Texts2.Sound;
+                chkKourovyGenerator.Text = Texts2.SmokeGenerator;
+                chkOsvetleni.Text = Texts2.Lighting;
+                lblUlozeni.Text = Texts2.Saving;
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblZeleznicniSprava.Text = Texts2.sdkfhsdjfhjksdhfjs;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblZeleznicniSprava.Text = Texts2.RailwayAdministration;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butCeny.Text = Texts2.Prices;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
             }
             catch
             {
@@ -2149,7 +2149,7 @@ namespace Zenrilin
             // open them.
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm priceForm = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -2159,7 +2159,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -2367,7 +2367,7 @@ namespace Zenrilin
                 // slot as it is.
                 if (!String.IsNullOrEmpty(RecordLines[slot]))
                 {
-                    if (System.Windows.Forms.MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel)
+                    if (System.Windows.Forms.MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel)
                     {
                         return;
                     }
@@ -2411,7 +2411,7 @@ namespace Zenrilin
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                System.Windows.Forms.MessageBox.Show(Texts2.ImageProcessingError, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
         private void panel1_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)

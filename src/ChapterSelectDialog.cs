@@ -51,7 +51,7 @@ namespace Zenrilin
             this.butOK.BackColor = this.BackgroundColor;
             this.butStorno.BackColor = this.BackgroundColor;
             this.ApplyTexts();
-            this.HookComboAndTextContextMenus(this.Texts2.dgfurfsjkdgfsdhgfjsd, null);
+            this.HookComboAndTextContextMenus(this.Texts2.NoOffer, null);
             this.entries = this.LoadEntries();
             this.FillCombo(this.comboSoubor);
             // Setting Text fires comboSoubor_TextChanged, which refills comboKatalog and clears
@@ -68,12 +68,12 @@ namespace Zenrilin
         {
             try
             {
-                base.Text = this.Texts2.dfgrzfkhsdfhjksf;
-                this.lblSoubor.Text = this.Texts2.dghfrfgkjdfkdkdf;
-                this.lblKatalog.Text = this.Texts2.djkfhrkhfgkjsdhfjksh;
-                this.lblKapitola.Text = this.Texts2.dfgrzfkhsdfhjksf;
-                this.butOK.Text = this.Texts2.dgferikhsfdfhjkdfhs;
-                this.butStorno.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
+                base.Text = this.Texts2.Chapter;
+                this.lblSoubor.Text = this.Texts2.File;
+                this.lblKatalog.Text = this.Texts2.Catalog;
+                this.lblKapitola.Text = this.Texts2.Chapter;
+                this.butOK.Text = this.Texts2.Ok;
+                this.butStorno.Text = this.Texts2.Close;
             }
             catch (Exception exception)
             {
@@ -87,7 +87,7 @@ namespace Zenrilin
             // passes; only empty text is rejected.
             if ((string.IsNullOrEmpty(this.comboSoubor.Text) || string.IsNullOrEmpty(this.comboKatalog.Text)) || string.IsNullOrEmpty(this.comboKapitola.Text))
             {
-                MessageBox.Show(this.Texts2.sfgreuikhsfhjdkhfs, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this.Texts2.AllFieldsRequired, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {

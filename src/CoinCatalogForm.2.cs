@@ -368,9 +368,9 @@ namespace Zenrilin
 			txtUlozeni.TextChanged += (s, ev) => UpdateTextBoxTooltip(txtUlozeni);
 			txtZiskanoKde.TextChanged += (s, ev) => UpdateTextBoxTooltip(txtZiskanoKde);
 			txtZiskanoStav.TextChanged += (s, ev) => UpdateTextBoxTooltip(txtZiskanoStav);
-			txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
-			txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
-			txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+			txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
+			txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
+			txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
 		}
 	}
 }

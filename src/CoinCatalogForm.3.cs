@@ -19,9 +19,9 @@ namespace Zenrilin
         private void InitializeContextMenus()
         {
             System.Windows.Forms.ContextMenuStrip contextMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem smazatFotografii = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem vybratFotografii = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem zvetsitFotografii = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem smazatFotografii = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem vybratFotografii = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem zvetsitFotografii = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             smazatFotografii.Image = smallImageList.Images[53];
             vybratFotografii.Image = smallImageList.Images[19];
             zvetsitFotografii.Image = smallImageList.Images[54];
@@ -47,9 +47,9 @@ namespace Zenrilin
             obrazek1.ContextMenuStrip = contextMenu;
             PlaceholderPicture1.ContextMenuStrip = contextMenu;
             System.Windows.Forms.ContextMenuStrip contextMenu2 = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem smazatFotografii2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem vybratFotografii2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem zvetsitFotografii2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem smazatFotografii2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem vybratFotografii2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem zvetsitFotografii2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             smazatFotografii2.Image = smallImageList.Images[53];
             vybratFotografii2.Image = smallImageList.Images[19];
             zvetsitFotografii2.Image = smallImageList.Images[54];
@@ -68,9 +68,9 @@ namespace Zenrilin
             obrazek2.ContextMenuStrip = contextMenu2;
             PlaceholderPicture2.ContextMenuStrip = contextMenu2;
             System.Windows.Forms.ContextMenuStrip contextMenu3 = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem smazatFotografii3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem vybratFotografii3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem zvetsitFotografii3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem smazatFotografii3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem vybratFotografii3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem zvetsitFotografii3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             smazatFotografii3.Image = smallImageList.Images[53];
             vybratFotografii3.Image = smallImageList.Images[19];
             zvetsitFotografii3.Image = smallImageList.Images[54];
@@ -267,7 +267,7 @@ namespace Zenrilin
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // This note box gets only copy and paste, with explicit texts and no number.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -280,10 +280,10 @@ namespace Zenrilin
         private void AddLabelContextMenu(System.Windows.Forms.Label label)
         {
             System.Windows.Forms.ContextMenuStrip contextMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem boldItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhsgfrzfiskdhfdjsfdf);
-            System.Windows.Forms.ToolStripMenuItem addCoinItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dgfuzsjkdhfsdjkfhsjdkfh);
-            System.Windows.Forms.ToolStripMenuItem renameItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.sdhfgsjkdfjkdhfjksdhfsd);
-            System.Windows.Forms.ToolStripMenuItem resetItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.hjfgrzgjsdfsdhgsjfsdhf);
+            System.Windows.Forms.ToolStripMenuItem boldItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.ChangeHighlight);
+            System.Windows.Forms.ToolStripMenuItem addCoinItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.GenerateCardsInCollection);
+            System.Windows.Forms.ToolStripMenuItem renameItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.GenerateCardsInChapter);
+            System.Windows.Forms.ToolStripMenuItem resetItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveItem);
             boldItem.Image = smallImageList.Images[54];
             addCoinItem.Image = smallImageList.Images[23];
             renameItem.Image = smallImageList.Images[23];
@@ -361,10 +361,10 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtNominal, Texts2.dsfguierhfkjsdjk, TextErrorProvider, DefaultCodeBase, ((int?)(null)));
-            ShowTextBoxError(txtRocnik, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, 106, ((int?)(null)));
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, 106, ((int?)(null)));
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, 106, ((int?)(null)));
+            ShowTextBoxError(txtNominal, Texts2.RecommendedItem, TextErrorProvider, DefaultCodeBase, ((int?)(null)));
+            ShowTextBoxError(txtRocnik, Texts2.RecommendedItem, RequiredErrorProvider, 106, ((int?)(null)));
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, 106, ((int?)(null)));
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, 106, ((int?)(null)));
         }
         
         /// <summary>

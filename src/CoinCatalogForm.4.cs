@@ -132,11 +132,11 @@ namespace Zenrilin {
     									if (!string.IsNullOrEmpty(Convert.ToString(co[55]))) {	
     										SourceNotes = Convert.ToString(co[55]);
     										
-    										Text += Texts2.dhferuihkdhjksdhfk + SourceNotes;
+    										Text += Texts2.EntryInsertedSuffix + SourceNotes;
     									}
     									
     									if (!string.IsNullOrEmpty(Convert.ToString(co[56]))) {	
-    										Text += Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(co[56]);
+    										Text += Texts2.EntryLastEditedSuffix + Convert.ToString(co[56]);
     									}
     								}
     							}

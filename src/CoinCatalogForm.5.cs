@@ -339,7 +339,7 @@ namespace Zenrilin
 		/// </summary>
 		private void ResetLabel(Label label)
 		{
-			label.Text = Texts2.dsfgezfskjdfjkdfdsf;
+			label.Text = Texts2.Deleted;
 			foreach (CoinRecord coin in this.Coins) {
 				if (label.Name == coin.LabelText) {
 					label.Font = new Font(label.Font, FontStyle.Regular);
@@ -357,7 +357,7 @@ namespace Zenrilin
 			this.butUlozitAZavrit.Enabled = false;
 			// While the add button shows this text, an entry is still pending. It is added first
 			// so that SaveItem includes it.
-			if (this.butAdd.Text == Texts2.sdfgrzfksjdhfjsfksdhfdf)
+			if (this.butAdd.Text == Texts2.Edit)
 				AddEntry(new object(), new EventArgs());
 			SaveItem();
 			LoadItem(false);
@@ -372,7 +372,7 @@ namespace Zenrilin
 			this.butUlozitAZavrit.Enabled = false;
 			// This follows the same order as the plain save. The item is not reloaded because the
 			// form closes straight after.
-			if (this.butAdd.Text == Texts2.sdfgrzfksjdhfjsfksdhfdf)
+			if (this.butAdd.Text == Texts2.Edit)
 				AddEntry(new object(), new EventArgs());
 			this.saveFailed = false;
 			SaveItem();
@@ -434,7 +434,7 @@ namespace Zenrilin
 			}
 
 			OpenFileDialog dialog = new OpenFileDialog();
-			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
 			dialog.FilterIndex = 1;
 			dialog.Multiselect = false;
 

@@ -12,27 +12,27 @@ namespace Zenrilin
 			//naplni texty pro aktualni jazyk
 			try
 			{
-				this.Text = Texts2.dsfgrzfjksdhsfjdsdfg;
-				gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
-				gbRub.Text = Texts2.djfherukfhsdhfsd;
-				gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
-				gbRocniky.Text = Texts2.sdfrgzsfkjdhjfsdkfdf;
-				gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-				lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-				lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-				lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
-				lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-				lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-				lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-				lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-				lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-				lblPoznamka.Text = Texts2.sdfgrzfskdhfjdhdf;
-				gbDetail.Text = Texts2.dsgfirufsdfhkdjhfksd;
-				lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
-				lblMincovna.Text = Texts2.sdhfgzsjdgfsdgjfsjdhfshd;
-				lblRazenoKusu.Text = Texts2.dsghfrzfsjkdhfjksdhfjksd;
-				lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-				lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+				this.Text = Texts2.CoinChapter;
+				gbLic.Text = Texts2.Obverse;
+				gbRub.Text = Texts2.Reverse;
+				gbHrana.Text = Texts2.Edge;
+				gbRocniky.Text = Texts2.Years;
+				gbZakladniInfo.Text = Texts2.BasicInformation;
+				lblNominal.Text = Texts2.Denomination;
+				lblMaterial.Text = Texts2.Material;
+				lblPrumer.Text = Texts2.DiameterShort;
+				lblMilimetru.Text = Texts2.Millimeters;
+				lblHmotnost.Text = Texts2.Weight;
+				lblGramu.Text = Texts2.Grams;
+				lblAutor.Text = Texts2.Author;
+				lblLiteratura.Text = Texts2.Literature;
+				lblPoznamka.Text = Texts2.Note;
+				gbDetail.Text = Texts2.Detail;
+				lblRocnik.Text = Texts2.Year;
+				lblMincovna.Text = Texts2.Mint;
+				lblRazenoKusu.Text = Texts2.Mintage;
+				lblVzacnost.Text = Texts2.Rarity;
+				lblCeny.Text = Texts2.Prices;
 				if (ShowPrices)
 				{
 					lblCena5.Text = "G";
@@ -44,39 +44,39 @@ namespace Zenrilin
 				}
 				else
 				{
-					lblCena5.Text = Texts2.dsgfuzfjksdfhdhf;
-					lblCena4.Text = Texts2.dgfruzgsdgfjhfger;
-					lblCena3.Text = Texts2.dghfuzfsjkdhjksdhf;
-					lblCena2.Text = Texts2.hsdfgrksdhjkdfds;
-					lblCena1.Text = Texts2.dsghfrzkdhskjdhfs;
-					lblCena0.Text = Texts2.sdfhgrzfksdhkjsdhf;
+					lblCena5.Text = Texts2.GradeGE;
+					lblCena4.Text = Texts2.GradeSGE;
+					lblCena3.Text = Texts2.GradeS;
+					lblCena2.Text = Texts2.GradeSS;
+					lblCena1.Text = Texts2.GradeVZGL;
+					lblCena0.Text = Texts2.GradeSTGL;
 				}
-				lblCenaPP.Text = Texts2.dfgrzfsjkdfdfjksdfhsdj;
-				lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+				lblCenaPP.Text = Texts2.QualityPP;
+				lblKatalogCislo.Text = Texts2.CatalogNumberShort;
 				if (ShowImages)
 				{
-					lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+					lblEvidCislo.Text = Texts2.IncrementNumberShort;
 				}
 				else
 				{
-					lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+					lblEvidCislo.Text = Texts2.RecordNumberShort;
 				}
-				lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-				lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-				chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-				chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
+				lblUlozeni.Text = Texts2.Saving;
+				lblPoznamkaDetail.Text = Texts2.Note;
+				chkMimoSbirku.Text = Texts2.NotInCollection;
+				chkNetisknout.Text = Texts2.DoNotPrint;
 				butAdd.Text = Texts2.dshgfuzfsjkdgfhsdgfsjd;
-				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-				butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-				butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-				butFotografie.Text = Texts2.gfuzrfksdfjkhdkjfhsdj;
+				butUlozit.Text = Texts2.Save;
+				butUlozitAZavrit.Text = Texts2.SaveAndClose;
+				butZavrit.Text = Texts2.Close;
+				butCeny.Text = Texts2.Prices;
+				butFotografie.Text = Texts2.PhotoLabel;
 
-				gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-				lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-				lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-				lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-				lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+				gbZiskano.Text = Texts2.Acquired;
+				lblDatumZiskani.Text = Texts2.Date;
+				lblKdeZiskano.Text = Texts2.Where;
+				lblStavZiskano.Text = Texts2.Quality;
+				lblCenaZiskano.Text = Texts2.Prices;
 			}
 			catch
 			{
@@ -91,7 +91,7 @@ namespace Zenrilin
 			// Re-entry guard: while a record is loaded the add button shows the edit caption, so
 			// the pending edits are stored first by running AddEntry, which writes the form back
 			// into the previously selected record before the new one is loaded.
-			if (butAdd.Text == Texts2.sdfgrzfksjdhfjsfksdhfdf)
+			if (butAdd.Text == Texts2.Edit)
 			{
 				AddEntry(new System.Object(), new System.EventArgs());
 			}
@@ -103,7 +103,7 @@ namespace Zenrilin
 				if (record.LabelText == itemLabel.Name)
 				{
 					//nacte detailniho info do prislusneho itemku
-					butAdd.Text = Texts2.sdfgrzfksjdhfjsfksdhfdf;
+					butAdd.Text = Texts2.Edit;
 					selectedKey = itemLabel.Name;
 					txtRocnik.Text = record.Year;
 					txtRazeno.Text = record.Minted;
@@ -544,7 +544,7 @@ namespace Zenrilin
 		{
 			if (string.IsNullOrEmpty(selectedKey))
 			{
-				System.Windows.Forms.MessageBox.Show(Texts2.sadgfrfsjdgfhsdgdfdsff, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				System.Windows.Forms.MessageBox.Show(Texts2.NoEntrySelected, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 
@@ -552,7 +552,7 @@ namespace Zenrilin
 			// an id cannot open them.
 			if (PageSize == 0 || currentRecordId == 0)
 			{
-				System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 
@@ -565,13 +565,13 @@ namespace Zenrilin
 		{
 			if (string.IsNullOrEmpty(selectedKey))
 			{
-				System.Windows.Forms.MessageBox.Show(Texts2.sadgfrfsjdgfhsdgdfdsff, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				System.Windows.Forms.MessageBox.Show(Texts2.NoEntrySelected, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 
 			if (PageSize == 0 || currentRecordId == 0)
 			{
-				System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 
@@ -600,7 +600,7 @@ namespace Zenrilin
 				// replaced.
 				if (!string.IsNullOrEmpty(RecordLines[index]))
 				{
-					if (System.Windows.Forms.MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+					if (System.Windows.Forms.MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 					{
 						return;
 					}
@@ -655,7 +655,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-				System.Windows.Forms.MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				System.Windows.Forms.MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			}
 		}
 

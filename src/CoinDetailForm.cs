@@ -169,9 +169,9 @@ namespace Zenrilin
 			txtZiskanoZachovalost.TextChanged += (s, ev) => UpdateTextBoxTooltip(txtZiskanoZachovalost);
 			// The three price boxes get a tooltip with a caption in front, so the user can tell
 			// which price is which.
-			txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
-			txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
-			txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+			txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
+			txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
+			txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
 		}
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Zenrilin
         private void SetupContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockMenuItem_Click);
             buttonsMenu.Items.Add(unlockItem);
@@ -206,9 +206,9 @@ namespace Zenrilin
             // Every slot menu is attached to both the filled and the empty PictureBox of that
             // slot, so it works whichever of the two is visible.
             ContextMenuStrip pictureMenu1 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem1.Image = smallImageList.Images[53];
             clearItem1.Image = smallImageList.Images[19];
             openItem1.Image = smallImageList.Images[54];
@@ -224,9 +224,9 @@ namespace Zenrilin
             prazdnyObrazek1.ContextMenuStrip = pictureMenu1;
 
             ContextMenuStrip pictureMenu2 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem2.Image = smallImageList.Images[53];
             clearItem2.Image = smallImageList.Images[19];
             openItem2.Image = smallImageList.Images[54];
@@ -240,9 +240,9 @@ namespace Zenrilin
             prazdnyObrazek2.ContextMenuStrip = pictureMenu2;
 
             ContextMenuStrip pictureMenu3 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem3.Image = smallImageList.Images[53];
             clearItem3.Image = smallImageList.Images[19];
             openItem3.Image = smallImageList.Images[54];
@@ -256,9 +256,9 @@ namespace Zenrilin
             prazdnyObrazek3.ContextMenuStrip = pictureMenu3;
 
             ContextMenuStrip pictureMenu4 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem4.Image = smallImageList.Images[53];
             clearItem4.Image = smallImageList.Images[19];
             openItem4.Image = smallImageList.Images[54];
@@ -272,9 +272,9 @@ namespace Zenrilin
             prazdnyObrazek4.ContextMenuStrip = pictureMenu4;
 
             ContextMenuStrip pictureMenu5 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem5.Image = smallImageList.Images[53];
             clearItem5.Image = smallImageList.Images[19];
             openItem5.Image = smallImageList.Images[54];
@@ -309,13 +309,13 @@ namespace Zenrilin
 
             // The multi-line note and description boxes get only copy and paste menus. They have
             // no field index because their text is kept in separate files.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoZachovalost, 47, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPopisAvers, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-            AddCopyPasteContextMenu(txtPopisRevers, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-            AddCopyPasteContextMenu(txtPoznamkaHranaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPopisAvers, Texts2.CopyText, Texts2.PasteText);
+            AddCopyPasteContextMenu(txtPopisRevers, Texts2.CopyText, Texts2.PasteText);
+            AddCopyPasteContextMenu(txtPoznamkaHranaDetail, Texts2.CopyText, Texts2.PasteText);
         }
 
         /// <summary>
@@ -472,11 +472,11 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(stTxtVydavatel, Texts2.dsfguierhfkjsdjk, TextErrorProvider, IssuerErrorOffset, null);
-			ShowTextBoxError(stTxtNominal, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, NominalErrorOffset, null);
-            ShowTextBoxError(stTxtRokRazby, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, MintYearErrorOffset, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, RecordNumberErrorOffset, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, CatalogNumberErrorOffset, null);
+            ShowTextBoxError(stTxtVydavatel, Texts2.RecommendedItem, TextErrorProvider, IssuerErrorOffset, null);
+			ShowTextBoxError(stTxtNominal, Texts2.RecommendedItem, RequiredErrorProvider, NominalErrorOffset, null);
+            ShowTextBoxError(stTxtRokRazby, Texts2.RecommendedItem, NumberErrorProvider, MintYearErrorOffset, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, RecordNumberErrorOffset, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, CatalogNumberErrorOffset, null);
         }
 
 		/// <summary>
@@ -569,8 +569,8 @@ namespace Zenrilin
                             // Field 55 is the creation date. It is kept in SourceNotes so later
                             // saves write it back unchanged, and it is shown in the title. Field
                             // 56 is the date of the last save.
-                            if (!String.IsNullOrEmpty(Convert.ToString(fields[55]))) { SourceNotes = Convert.ToString(fields[55]); this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes; }
-                            if (!String.IsNullOrEmpty(Convert.ToString(fields[56]))) { this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]); }
+                            if (!String.IsNullOrEmpty(Convert.ToString(fields[55]))) { SourceNotes = Convert.ToString(fields[55]); this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes; }
+                            if (!String.IsNullOrEmpty(Convert.ToString(fields[56]))) { this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]); }
                             // Lines with fewer than 58 fields throw on index 57. The empty catch
                             // leaves "do not print" unchecked for those lines.
                             try { if (Convert.ToString(fields[57]) == DigitOne) { chkNetisknout.Checked = true; } }
@@ -728,7 +728,7 @@ namespace Zenrilin
                 if (picture.Name == "obrazek5" && !String.IsNullOrEmpty(RecordLines[5])) { System.Diagnostics.Process.Start(RecordLines[5]); return RecordLines[5]; } 
             }
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -923,50 +923,50 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.jhfghdgfhrgzfjdgfghd;
-                gbAvers.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRevers.Text = Texts2.djfherukfhsdhfsd;
-                gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                lblDobaVlady.Text = Texts2.grfjdgfsdhgfshdg;
-                lblProvenience.Text = Texts2.rfhksdfhdfjksddgdg;
-                lblKov.Text = Texts2.dhsgsfuzrfsjkdhfjkdh;
-                lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblVydavatel.Text = Texts2.sdgfuzfjsdfhdgfds;
-                lblKatalogCislo.Text = Texts2.dshgfuzfjsdgfdsh;
-                lblCitace2.Text = Texts2.dsgfzurfsdjkfjkd;
-                lblCitace3.Text = Texts2.fgsjgdfgdfsdhgsdhg;
-                lblRokRazby.Text = Texts2.ksdhfkdhfksdhfkjsdhf;
-                lblMincovna.Text = Texts2.sdhfgzsjdgfsdgjfsjdhfshd;
-                lblMincmistr.Text = Texts2.dsgfrtgfsjdgfsdjdghds;
+                this.Text = Texts2.ChurchCoin;
+                gbAvers.Text = Texts2.Obverse;
+                gbRevers.Text = Texts2.Reverse;
+                gbHrana.Text = Texts2.Edge;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblNominal.Text = Texts2.Denomination;
+                lblDobaVlady.Text = Texts2.Reign;
+                lblProvenience.Text = Texts2.Provenance;
+                lblKov.Text = Texts2.Metal;
+                lblPrumer.Text = Texts2.DiameterShort;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblVydavatel.Text = Texts2.Monarch;
+                lblKatalogCislo.Text = Texts2.Citation1;
+                lblCitace2.Text = Texts2.Citation2;
+                lblCitace3.Text = Texts2.Citation3;
+                lblRokRazby.Text = Texts2.YearOfIssue;
+                lblMincovna.Text = Texts2.Mint;
+                lblMincmistr.Text = Texts2.Mintmaster;
                 // The caption of the record-number label depends on ShowImages.
-                if (ShowImages) { lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd; }
-                else { lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd; }
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                lblDatumPorizeni.Text = Texts2.fjdghfhgkdshfhgd;
-                lblZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblZachovalost.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                gbPopisAvers.Text = Texts2.rfgzgsdhsgfhsgdhsfd;
-                gbPopisRevers.Text = Texts2.dgfzurfsdjkfshkfjshdg;
-                gbPoznamkaHranaDetail.Text = Texts2.fgzfsjdfsjkhfjksdgd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                if (ShowImages) { lblEvidCislo.Text = Texts2.IncrementNumberShort; }
+                else { lblEvidCislo.Text = Texts2.RecordNumberShort; }
+                lblPoznamkaDetail.Text = Texts2.Note;
+                lblDatumPorizeni.Text = Texts2.Date;
+                lblZiskano.Text = Texts2.Where;
+                lblZachovalost.Text = Texts2.Quality;
+                lblCeny.Text = Texts2.Prices;
+                gbPopisAvers.Text = Texts2.ObverseDescription;
+                gbPopisRevers.Text = Texts2.ReverseDescription;
+                gbPoznamkaHranaDetail.Text = Texts2.NoteEdgeDetail;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
             }
             catch
             {
@@ -1068,7 +1068,7 @@ namespace Zenrilin
         /// </summary>
         private void butCeny_Click(object sender, EventArgs e)
         {
-            if (PageSize == 0) { MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return; }
+            if (PageSize == 0) { MessageBox.Show(Texts2.RecordNotSaved, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return; }
             PriceEditorForm priceForm = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
             priceForm.ShowDialog();
         }
@@ -1249,7 +1249,7 @@ namespace Zenrilin
         private void butFotografie_Click(object sender, EventArgs e)
         {
             // Photos are stored per record number, so an unsaved record is refused.
-            if (PageSize == 0) { MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return; }
+            if (PageSize == 0) { MessageBox.Show(Texts2.RecordNotSaved, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return; }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
             photoForm.ShowDialog();
         }
@@ -1446,7 +1446,7 @@ namespace Zenrilin
                 // text path below is used.
                 if (droppedFiles == null && !IsExporting) { return; }
                 if (!String.IsNullOrEmpty(RecordLines[index]))
-                { if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) { return; } }
+                { if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) { return; } }
                 if (droppedFiles != null)
                 {
                     if (droppedFiles.Length > 0)
@@ -1472,7 +1472,7 @@ namespace Zenrilin
                     { RecordLines[index] = AppFolder + "\\" + folder + "\\" + ItemCode + "_" + PageSize + suffix + "." + extension; }
                 }
             }
-            catch { MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            catch { MessageBox.Show(Texts2.ImageProcessingError, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 
         /// <summary>

@@ -43,15 +43,15 @@ namespace Zenrilin
         private void CoinDetailForm2_Load(object sender, EventArgs e)
         {
             bool coin = ItemKey == CoinsMemoryTradeType;
-            string title = coin ? Texts2.dsghfzrufkhsdjhfd : Texts2.jdfguzkshadfhjdgfsdgfhsg;
+            string title = coin ? Texts2.BusinessCommemorativeCoin : Texts2.BusinessMedal;
             Text = title + Text.Substring(BaseTitle.Length);
             BaseTitle = title;
-            Controls.Find("lblPopis", true)[0].Text = coin ? Texts2.hfgrzsjdgfhdgfsdsdf : Texts2.asdfguzfshkdfjsd;
-            Controls.Find("lblTypVyznamenani", true)[0].Text = Texts2.dasfgerfikshdfjksdf;
-            Controls.Find("lblLetopocet", true)[0].Text = coin ? Texts2.sdhgfrzfsjkdgfhsdghf : Texts2.dsjfgkshdfksdjfhsdjkfd;
-            Controls.Find("lblVyrobce", true)[0].Text = coin ? Texts2.sdhfgzsjdgfsdgjfsjdhfshd : Texts2.hjcfgerzfgsjdfhsdgfhsd;
-            Controls.Find("lblVyrobenoKusu", true)[0].Text = Texts2.dsghfrzfsjkdhfjksdhfjksd;
-            Controls.Find("lblRozmery", true)[0].Text = Texts2.sdhfgsufksdhfsdjshkfds;
+            Controls.Find("lblPopis", true)[0].Text = coin ? Texts2.Denomination : Texts2.Type;
+            Controls.Find("lblTypVyznamenani", true)[0].Text = Texts2.Occasion;
+            Controls.Find("lblLetopocet", true)[0].Text = coin ? Texts2.Year : Texts2.YearNumber;
+            Controls.Find("lblVyrobce", true)[0].Text = coin ? Texts2.Mint : Texts2.Minted;
+            Controls.Find("lblVyrobenoKusu", true)[0].Text = Texts2.Mintage;
+            Controls.Find("lblRozmery", true)[0].Text = Texts2.DiameterShort;
         }
     }
 }

@@ -197,9 +197,9 @@ namespace Zenrilin
 
 			// The three acquisition price boxes use fixed tooltip texts rather than their own
 			// content.
-			txtZiskanoCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };//cena
-			txtAktualniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };//cena
-			txtProdejniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };//cena
+			txtZiskanoCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); };//cena
+			txtAktualniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); };//cena
+			txtProdejniCena.TextChanged +=(s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); };//cena
 		}
 		#endregion
 
@@ -222,7 +222,7 @@ namespace Zenrilin
 		private void SetupContextMenus()
 		{
 			ContextMenuStrip nastaveniMenu = new ContextMenuStrip();
-			ToolStripMenuItem odemknouceny = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+			ToolStripMenuItem odemknouceny = new ToolStripMenuItem(Texts2.RefreshItems);
 			odemknouceny.Image = smallImageList.Images[34];
 			odemknouceny.Click += new System.EventHandler(this.UnlockRecord_Click);
 			nastaveniMenu.Items.Add(odemknouceny);
@@ -230,9 +230,9 @@ namespace Zenrilin
 
 			////////////// menu pro obrazek1
 			ContextMenuStrip obrazek1Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem fotoobrazek2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem fotoobrazek3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem fotoobrazek1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem fotoobrazek2 = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem fotoobrazek3 = new ToolStripMenuItem(Texts2.OpenImage);
 			fotoobrazek1.Image = smallImageList.Images[53];
 			fotoobrazek2.Image = smallImageList.Images[19];
 			fotoobrazek3.Image = smallImageList.Images[54];
@@ -246,9 +246,9 @@ namespace Zenrilin
             placeholder1.ContextMenuStrip = obrazek1Menu;
 
 			ContextMenuStrip obrazek2Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek21 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem fotoobrazek22 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem fotoobrazek23 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem fotoobrazek21 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem fotoobrazek22 = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem fotoobrazek23 = new ToolStripMenuItem(Texts2.OpenImage);
 			fotoobrazek21.Image = smallImageList.Images[53];
 			fotoobrazek22.Image = smallImageList.Images[19];
 			fotoobrazek23.Image = smallImageList.Images[54];
@@ -262,9 +262,9 @@ namespace Zenrilin
             placeholder2.ContextMenuStrip = obrazek2Menu;
 
 			ContextMenuStrip obrazek3Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek31 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem fotoobrazek32 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem fotoobrazek33 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem fotoobrazek31 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem fotoobrazek32 = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem fotoobrazek33 = new ToolStripMenuItem(Texts2.OpenImage);
 			fotoobrazek31.Image = smallImageList.Images[53];
 			fotoobrazek32.Image = smallImageList.Images[19];
 			fotoobrazek33.Image = smallImageList.Images[54];
@@ -278,9 +278,9 @@ namespace Zenrilin
             placeholder3.ContextMenuStrip = obrazek3Menu;
 
 			ContextMenuStrip obrazek4Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek41 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem fotoobrazek42 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem fotoobrazek43 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem fotoobrazek41 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem fotoobrazek42 = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem fotoobrazek43 = new ToolStripMenuItem(Texts2.OpenImage);
 			fotoobrazek41.Image = smallImageList.Images[53];
 			fotoobrazek42.Image = smallImageList.Images[19];
 			fotoobrazek43.Image = smallImageList.Images[54];
@@ -294,9 +294,9 @@ namespace Zenrilin
             placeholder4.ContextMenuStrip = obrazek4Menu;
 
 			ContextMenuStrip obrazek5Menu = new ContextMenuStrip();
-			ToolStripMenuItem fotoobrazek51 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem fotoobrazek52 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem fotoobrazek53 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem fotoobrazek51 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem fotoobrazek52 = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem fotoobrazek53 = new ToolStripMenuItem(Texts2.OpenImage);
 			fotoobrazek51.Image = smallImageList.Images[53];
 			fotoobrazek52.Image = smallImageList.Images[19];
 			fotoobrazek53.Image = smallImageList.Images[54];
@@ -338,7 +338,7 @@ namespace Zenrilin
 			AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
 
-			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
 
 			AddFullContextMenu(txtOpisLic, 43, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtOpisRub, 44, Texts2, UseFormattedCodes);
@@ -410,11 +410,11 @@ namespace Zenrilin
 		{
 			int occasionOffset = this.gbZakladniInfo.Size.Width - FieldOffset;
 
-			ShowTextBoxError(txtPrilezitost, Texts2.dsfguierhfkjsdjk, TextErrorProvider, occasionOffset, null);
-			ShowTextBoxError(txtNominal, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, FieldOffset, null);
-			ShowTextBoxError(txtRocnik, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, FieldOffset, null);
-			ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, FieldOffset, null);
-			ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, NarrowFieldOffset, null);
+			ShowTextBoxError(txtPrilezitost, Texts2.RecommendedItem, TextErrorProvider, occasionOffset, null);
+			ShowTextBoxError(txtNominal, Texts2.RecommendedItem, RequiredErrorProvider, FieldOffset, null);
+			ShowTextBoxError(txtRocnik, Texts2.RecommendedItem, NumberErrorProvider, FieldOffset, null);
+			ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, FieldOffset, null);
+			ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, NarrowFieldOffset, null);
 		}
 
 		private void ValidatedField_TextChanged(object sender, System.EventArgs e)
@@ -561,12 +561,12 @@ namespace Zenrilin
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
 
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
 
                             // Lines written before field 57 existed have fewer fields, so the
@@ -901,7 +901,7 @@ namespace Zenrilin
 			
 			OpenFileDialog dialog = new OpenFileDialog();
 
-			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
 			dialog.FilterIndex = 1;
 			dialog.Multiselect = false;
 			
@@ -1086,27 +1086,27 @@ namespace Zenrilin
 		{
 			try
 			{
-				this.Text = Texts2.sadgfrfasjgfsdgfsdh;
-				gbMinceLic.Text = Texts2.dgfzerfsdjhfjksdf;
-				gbMinceRub.Text = Texts2.djfherukfhsdhfsd;
-				gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
-				gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-				gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-				gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-				lblPrilezitost.Text = Texts2.dasfgerfikshdfjksdf;
-				lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-				lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-				lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
-				lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-				lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-				lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-				lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-				lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-				lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
-				lblRazenoKusu.Text = Texts2.dsghfrzfsjkdhfjksdhfjksd;
-				lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-				lblMincovna.Text = Texts2.sdhfgzsjdgfsdgjfsjdhfshd;
-				lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+				this.Text = Texts2.CommemorativeCoin;
+				gbMinceLic.Text = Texts2.Obverse;
+				gbMinceRub.Text = Texts2.Reverse;
+				gbHrana.Text = Texts2.Edge;
+				gbDetail1.Text = Texts2.Detail;
+				gbDetail2.Text = Texts2.Detail;
+				gbZakladniInfo.Text = Texts2.BasicInformation;
+				lblPrilezitost.Text = Texts2.Occasion;
+				lblNominal.Text = Texts2.Denomination;
+				lblMaterial.Text = Texts2.Material;
+				lblPrumer.Text = Texts2.DiameterShort;
+				lblMilimetru.Text = Texts2.Millimeters;
+				lblHmotnost.Text = Texts2.Weight;
+				lblGramu.Text = Texts2.Grams;
+				lblAutor.Text = Texts2.Author;
+				lblLiteratura.Text = Texts2.Literature;
+				lblRocnik.Text = Texts2.Year;
+				lblRazenoKusu.Text = Texts2.Mintage;
+				lblVzacnost.Text = Texts2.Rarity;
+				lblMincovna.Text = Texts2.Mint;
+				lblCeny.Text = Texts2.Prices;
 				
 				// With ShowPrices the three grade labels are fixed grading abbreviations.
 				// Otherwise localized names are used.
@@ -1119,44 +1119,44 @@ namespace Zenrilin
 				}
 				else
 				{
-					lblCena2.Text = Texts2.hsdfgrksdhjkdfds;
-					lblCena1.Text = Texts2.dsghfrzkdhskjdhfs;
-					lblCena0.Text = Texts2.sdfhgrzfksdhkjsdhf;
+					lblCena2.Text = Texts2.GradeSS;
+					lblCena1.Text = Texts2.GradeVZGL;
+					lblCena0.Text = Texts2.GradeSTGL;
 				}
 				
-				lblCenaPP.Text = Texts2.dfgrzfsjkdfdfjksdfhsdj;
-				lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+				lblCenaPP.Text = Texts2.QualityPP;
+				lblUlozeni.Text = Texts2.Saving;
 				if (ShowImages)
 				{
-					lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+					lblEvidCislo.Text = Texts2.IncrementNumberShort;
 				}
 				else
 				{
-					lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+					lblEvidCislo.Text = Texts2.RecordNumberShort;
 				}
 				
-				lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-				lblOpisLic.Text = Texts2.dgfzerfsdjhfjksdf;
-				lblOpisRub.Text = Texts2.djfherukfhsdhfsd;
-				lblNapisHrana.Text = Texts2.dshgfrzsjdfgjhdgfsdsdf;
-				lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-				gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-				lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-				lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-				lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs; ;
-				lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-				chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-				chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-				chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-				chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-				butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-				butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-				butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-				butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-				butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
-				butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+				lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+				lblOpisLic.Text = Texts2.Obverse;
+				lblOpisRub.Text = Texts2.Reverse;
+				lblNapisHrana.Text = Texts2.EdgeDescription;
+				lblPoznamkaDetail.Text = Texts2.Note;
+				gbZiskano.Text = Texts2.Acquired;
+				lblDatumZiskani.Text = Texts2.Date;
+				lblKdeZiskano.Text = Texts2.Where;
+				lblStavZiskano.Text = Texts2.Quality; ;
+				lblCenaZiskano.Text = Texts2.Prices;
+				chkMimoSbirku.Text = Texts2.NotInCollection;
+				chkNetisknout.Text = Texts2.DoNotPrint;
+				chkUzavreno.Text = Texts2.Closed;
+				chkSmazano.Text = Texts2.Deleted;
+				butKopirovat.Text = Texts2.Copy;
+				butUlozit.Text = Texts2.Save;
+				butUlozitAZavrit.Text = Texts2.SaveAndClose;
+				butZavrit.Text = Texts2.Close;
+				butPresunout.Text = Texts2.Move;
+				butFotografie.Text = Texts2.Photos;
+				butDokumenty.Text = Texts2.Documents;
+				butCeny.Text = Texts2.Prices;
 			} // try
 			catch (Exception ex)
 			{
@@ -1516,7 +1516,7 @@ namespace Zenrilin
 		{
 			if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			
@@ -1757,7 +1757,7 @@ namespace Zenrilin
 		{
 			if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			
@@ -1794,7 +1794,7 @@ namespace Zenrilin
 				// it is.
 				if (!String.IsNullOrEmpty(RecordLines[index]))
 				{
-                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) { return; }
+                    if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) { return; }
 				}
 
 				if (files != null)
@@ -1830,7 +1830,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.ImageProcessingError, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -971,7 +971,7 @@ namespace Zenrilin
                         }
                         else
                         {
-                            MessageBox.Show(texts.dgfefgksdgfjgjfgfgew, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(texts.FileNotSupportedImage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         reader.Close();
                     }
@@ -984,7 +984,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(texts.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(texts.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             return loaded;
         }
@@ -1011,7 +1011,7 @@ namespace Zenrilin
                     // refused before any download.
                     if (extension == "html" || extension == "htm" || lastPart.IndexOf(":") > -1)
                     {
-                        MessageBox.Show(texts.dgfjksdfshsdgfhre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(texts.DownloadWholeWebsite, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else
                     {
@@ -1027,18 +1027,18 @@ namespace Zenrilin
                             Image image = Image.FromFile(tempFile);
                             if (image.Width == 0)
                             {
-                                MessageBox.Show(texts.dsfgrzjhfsdhgfhsdff, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(texts.DownloadedFileNotImage, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 try
                                 {
                                     image.Dispose();
                                     if (!DeleteFile(tempFile))
                                     {
-                                        MessageBox.Show(texts.dgfuzgsajkdfjhdgfe, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                        MessageBox.Show(texts.FileDeletionError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                     }
                                 }
                                 catch
                                 {
-                                    MessageBox.Show(texts.dgfuzgsajkdfjhdgfe, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                    MessageBox.Show(texts.FileDeletionError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 }
                                 return false;
                             }
@@ -1046,7 +1046,7 @@ namespace Zenrilin
                         }
                         else
                         {
-                            MessageBox.Show(texts.dhgfurfskdfhghdfgd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            MessageBox.Show(texts.NoDataToSave, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return false;
                         }
                         string lowerUrl = url.ToLower();
@@ -1120,11 +1120,11 @@ namespace Zenrilin
                                 }
                                 else if (header.IndexOf("HTML") > -1)
                                 {
-                                    MessageBox.Show(texts.dgfjksdfshsdgfhre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                    MessageBox.Show(texts.DownloadWholeWebsite, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 }
                                 else if (header.IndexOf("") > -1)
                                 {
-                                    MessageBox.Show(texts.dhgfurfskdfhghdfgd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    MessageBox.Show(texts.NoDataToSave, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 }
                                 reader.Close();
                             }
@@ -1138,12 +1138,12 @@ namespace Zenrilin
                 }
                 else
                 {
-                    MessageBox.Show(texts.dfguzsdkfhsdjkfhsdkf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(texts.OnlyOneImageDownload, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch
             {
-                MessageBox.Show(texts.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(texts.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             return loaded;
         }
@@ -1455,11 +1455,11 @@ namespace Zenrilin
                         stockC = item[48];
                         // The movement type chooses the counter: the first text goes to field 40,
                         // the second to field 39, and anything else to field 48.
-                        if (movementType == Texts2.dfjlkgjklghrtlkgjlj)
+                        if (movementType == Texts2.PriceLevelWholesale)
                         {
                             stockA = (Convert.ToInt32(stockA) + Convert.ToInt32(addedCount) - Convert.ToInt32(removedCount)).ToString();
                         }
-                        else if (movementType == Texts2.jhdgdhgjkfhgre)
+                        else if (movementType == Texts2.PriceLevelAdvantageous)
                         {
                             stockB = (Convert.ToInt32(stockB) + Convert.ToInt32(addedCount) - Convert.ToInt32(removedCount)).ToString();
                         }
@@ -1703,15 +1703,15 @@ namespace Zenrilin
         internal void AddFullContextMenu(TextBox textBox, int noteIndex, LocalizedTexts texts, bool hideKeyboard)
         {
             ContextMenuStrip menu = new ContextMenuStrip();
-            ToolStripMenuItem pickItem = new ToolStripMenuItem(texts.fgerjfgdjkfhdfe);
-            ToolStripMenuItem keyboardItem = new ToolStripMenuItem(texts.dsgjfuzefjksdfsgfsdgh);
-            ToolStripMenuItem copyItem = new ToolStripMenuItem(texts.sdfguzefjkasfhsdgfh);
-            ToolStripMenuItem pasteItem = new ToolStripMenuItem(texts.sdgferzfjksdhfjhsdkf);
+            ToolStripMenuItem pickItem = new ToolStripMenuItem(texts.SelectItemFromList);
+            ToolStripMenuItem keyboardItem = new ToolStripMenuItem(texts.ShowKeyboard);
+            ToolStripMenuItem copyItem = new ToolStripMenuItem(texts.Copy);
+            ToolStripMenuItem pasteItem = new ToolStripMenuItem(texts.Insert);
             pickItem.Image = smallImageList.Images[53];
             keyboardItem.Image = smallImageList.Images[38];
             copyItem.Image = smallImageList.Images[16];
             pasteItem.Image = smallImageList.Images[9];
-            pickItem.Click += (sender, args) => EditNoteInDialog(textBox, noteIndex, texts.dfguzfskdjhfjsdfdsf);
+            pickItem.Click += (sender, args) => EditNoteInDialog(textBox, noteIndex, texts.Close);
             keyboardItem.Click += (sender, args) => EditTextInDialog(textBox, texts);
             copyItem.Click += (sender, args) => Clipboard.SetText(textBox.Text);
             pasteItem.Click += (sender, args) => textBox.Text += Clipboard.GetText();

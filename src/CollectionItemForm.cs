@@ -1305,15 +1305,15 @@ namespace Zenrilin
 			// for the other boxes.
 			this.txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				this.SetLabeledTooltip(this.txtZiskanoCena, this.Texts2.djfhgerufksdhfjde);
+				this.SetLabeledTooltip(this.txtZiskanoCena, this.Texts2.PurchasePrice);
 			};
 			this.txtAktualniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				this.SetLabeledTooltip(this.txtAktualniCena, this.Texts2.eghfuzgsddfgje);
+				this.SetLabeledTooltip(this.txtAktualniCena, this.Texts2.CurrentPrice);
 			};
 			this.txtProdejniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				this.SetLabeledTooltip(this.txtProdejniCena, this.Texts2.hgjrzhfgtergjsdfjhf);
+				this.SetLabeledTooltip(this.txtProdejniCena, this.Texts2.SellingPrice);
 			};
 		}
 
@@ -1341,15 +1341,15 @@ namespace Zenrilin
 		private void CreateContextMenus()
 		{
 			ContextMenuStrip contextMenuStrip = new ContextMenuStrip();
-			ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem(this.Texts2.dsfhjdfhjksdhfjksdhfjk);
+			ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem(this.Texts2.RefreshItems);
 			toolStripMenuItem.Image = this.smallImageList.Images[34];
 			toolStripMenuItem.Click += new EventHandler(this.UnlockRecord_Click);
 			contextMenuStrip.Items.Add(toolStripMenuItem);
 			this.gbButtny.ContextMenuStrip = contextMenuStrip;
 			ContextMenuStrip contextMenuStrip2 = new ContextMenuStrip();
-			ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem toolStripMenuItem3 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem toolStripMenuItem4 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem toolStripMenuItem2 = new ToolStripMenuItem(this.Texts2.InsertImage);
+			ToolStripMenuItem toolStripMenuItem3 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+			ToolStripMenuItem toolStripMenuItem4 = new ToolStripMenuItem(this.Texts2.OpenImage);
 			toolStripMenuItem2.Image = this.smallImageList.Images[53];
 			toolStripMenuItem3.Image = this.smallImageList.Images[19];
 			toolStripMenuItem4.Image = this.smallImageList.Images[54];
@@ -1368,9 +1368,9 @@ namespace Zenrilin
 			this.obrazek1.ContextMenuStrip = contextMenuStrip2;
 			this.obrazekPrazdny1.ContextMenuStrip = contextMenuStrip2;
 			ContextMenuStrip contextMenuStrip3 = new ContextMenuStrip();
-			ToolStripMenuItem toolStripMenuItem5 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem toolStripMenuItem6 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem toolStripMenuItem7 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem toolStripMenuItem5 = new ToolStripMenuItem(this.Texts2.InsertImage);
+			ToolStripMenuItem toolStripMenuItem6 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+			ToolStripMenuItem toolStripMenuItem7 = new ToolStripMenuItem(this.Texts2.OpenImage);
 			toolStripMenuItem5.Image = this.smallImageList.Images[53];
 			toolStripMenuItem6.Image = this.smallImageList.Images[19];
 			toolStripMenuItem7.Image = this.smallImageList.Images[54];
@@ -1389,9 +1389,9 @@ namespace Zenrilin
 			this.obrazek2.ContextMenuStrip = contextMenuStrip3;
 			this.obrazekPrazdny2.ContextMenuStrip = contextMenuStrip3;
 			ContextMenuStrip contextMenuStrip4 = new ContextMenuStrip();
-			ToolStripMenuItem toolStripMenuItem8 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem toolStripMenuItem9 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem toolStripMenuItem10 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem toolStripMenuItem8 = new ToolStripMenuItem(this.Texts2.InsertImage);
+			ToolStripMenuItem toolStripMenuItem9 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+			ToolStripMenuItem toolStripMenuItem10 = new ToolStripMenuItem(this.Texts2.OpenImage);
 			toolStripMenuItem8.Image = this.smallImageList.Images[53];
 			toolStripMenuItem9.Image = this.smallImageList.Images[19];
 			toolStripMenuItem10.Image = this.smallImageList.Images[54];
@@ -1410,9 +1410,9 @@ namespace Zenrilin
 			this.obrazek3.ContextMenuStrip = contextMenuStrip4;
 			this.obrazekPrazdny3.ContextMenuStrip = contextMenuStrip4;
 			ContextMenuStrip contextMenuStrip5 = new ContextMenuStrip();
-			ToolStripMenuItem toolStripMenuItem11 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem toolStripMenuItem12 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem toolStripMenuItem13 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem toolStripMenuItem11 = new ToolStripMenuItem(this.Texts2.InsertImage);
+			ToolStripMenuItem toolStripMenuItem12 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+			ToolStripMenuItem toolStripMenuItem13 = new ToolStripMenuItem(this.Texts2.OpenImage);
 			toolStripMenuItem11.Image = this.smallImageList.Images[53];
 			toolStripMenuItem12.Image = this.smallImageList.Images[19];
 			toolStripMenuItem13.Image = this.smallImageList.Images[54];
@@ -1454,12 +1454,12 @@ namespace Zenrilin
 			this.AddFullContextMenu(this.txtProdejniCena, 40, this.Texts2, this.UseFormattedCodes);
 			// The two long note boxes get only copy and paste menus. Their text is stored in
 			// separate files, not in a record column.
-			this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.dgfjksdhjkfhdjkf, this.Texts2.dghfzrfgkjdhsfjkerw);
+			this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.CopyText, this.Texts2.PasteText);
 			this.AddFullContextMenu(this.txtPopis, 43, this.Texts2, this.UseFormattedCodes);
 			this.AddFullContextMenu(this.txtZiskanoKde, 46, this.Texts2, this.UseFormattedCodes);
 			this.AddFullContextMenu(this.txtZiskanoCena, 48, this.Texts2, this.UseFormattedCodes);
 			this.AddFullContextMenu(this.txtZiskanoStav, 47, this.Texts2, this.UseFormattedCodes);
-			this.AddCopyPasteContextMenu(this.txtPopis2, this.Texts2.dgfjksdhjkfhdjkf, this.Texts2.dghfzrfgkjdhsfjkerw);
+			this.AddCopyPasteContextMenu(this.txtPopis2, this.Texts2.CopyText, this.Texts2.PasteText);
 		}
 
 		/// <summary>
@@ -1509,11 +1509,11 @@ namespace Zenrilin
 		{
 			// Each required box has its own error provider, so the error icons can show side by
 			// side.
-			this.ShowTextBoxError(this.txtPredmet, this.Texts2.dsfguierhfkjsdjk, TextErrorProvider, 386, null);
-			this.ShowTextBoxError(this.txtNazev, this.Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, 386, null);
-			this.ShowTextBoxError(this.txtTypProTisk, this.Texts2.dsfguierhfkjsdjk, DateErrorProvider, 151, null);
-			this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.dsfguierhfkjsdjk, ComboErrorProvider, 160, null);
-			this.ShowTextBoxError(this.txtKatalogCislo, this.Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, 148, null);
+			this.ShowTextBoxError(this.txtPredmet, this.Texts2.RecommendedItem, TextErrorProvider, 386, null);
+			this.ShowTextBoxError(this.txtNazev, this.Texts2.RecommendedItem, RequiredErrorProvider, 386, null);
+			this.ShowTextBoxError(this.txtTypProTisk, this.Texts2.RecommendedItem, DateErrorProvider, 151, null);
+			this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.RecommendedItem, ComboErrorProvider, 160, null);
+			this.ShowTextBoxError(this.txtKatalogCislo, this.Texts2.RecommendedItem, GeneralErrorProvider, 148, null);
 		}
 
 		private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -1704,14 +1704,14 @@ namespace Zenrilin
 							{
 								// A non-empty print type replaces the title prefix. The catalogue
 								// suffix is kept after it.
-								this.Text = this.Texts2.dsfgrfkhasdfjdsf + " " + this.txtTypProTisk.Text + " " + this.BaseCatalogNumber;
+								this.Text = this.Texts2.Card + " " + this.txtTypProTisk.Text + " " + this.BaseCatalogNumber;
 							}
 							// Column 55 is kept in SourceNotes so an edit writes it back
 							// unchanged. SaveRecord puts the creation date there for new records.
 							if (!string.IsNullOrEmpty(Convert.ToString(array[55])))
 							{
 								this.SourceNotes = Convert.ToString(array[55]);
-								base.Text = base.Text + this.Texts2.dhferuihkdhjksdhfk + this.SourceNotes;
+								base.Text = base.Text + this.Texts2.EntryInsertedSuffix + this.SourceNotes;
 							}
 							// Column 56 is rewritten with today's date on every save of an
 							// existing record; it is only shown in the title.
@@ -1720,7 +1720,7 @@ namespace Zenrilin
 								base.Text = string.Concat(new string[]
 								{
 									base.Text,
-									this.Texts2.dhferfgkhdjhfjksdfs,
+									this.Texts2.EntryLastEditedSuffix,
 									Convert.ToString(array[56])
 								});
 							}
@@ -2127,7 +2127,7 @@ namespace Zenrilin
 					else
 					{
 						OpenFileDialog openFileDialog = new OpenFileDialog();
-						openFileDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.sdfjksfhdsjkfhjkd);
+						openFileDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.Images);
 						openFileDialog.FilterIndex = 1;
 						openFileDialog.Multiselect = false;
 						if (openFileDialog.ShowDialog() == DialogResult.OK)
@@ -2195,7 +2195,7 @@ namespace Zenrilin
 				else
 				{
 					OpenFileDialog openFileDialog2 = new OpenFileDialog();
-					openFileDialog2.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.sdfjksfhdsjkfhjkd);
+					openFileDialog2.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.Images);
 					openFileDialog2.FilterIndex = 1;
 					openFileDialog2.Multiselect = false;
 					if (openFileDialog2.ShowDialog() == DialogResult.OK)
@@ -2543,62 +2543,62 @@ namespace Zenrilin
 		{
 			try
 			{
-				base.Text = this.Texts2.dsgfuzfkjdfhdjkfds;
-				this.gbFotografie1.Text = this.Texts2.dsjkfdfjksdhffs;
-				this.gbFotografie2.Text = this.Texts2.dsjkfdfjksdhffs;
-				this.gbDetail1.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
-				this.gbDetail2.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
-				this.gbZakladniInfo.Text = this.Texts2.hfgeiruhkdfjkdhfs;
-				this.lblPredmet.Text = this.Texts2.dsgfuzrfgsjkdgfhdgfssd;
-				this.lblNazev.Text = this.Texts2.dfgusjdfhjksdhfjksd;
-				this.lblStat.Text = this.Texts2.dhsfguzrfkjfhdgfsdhdsd;
-				this.lblMaterial.Text = this.Texts2.dshgffhksdfjkdsfkd;
-				this.lblRozmery.Text = this.Texts2.dhfgerifhsdfjkdhfw;
-				this.lblBarva.Text = this.Texts2.dsgfuzsjdfgdhfgsjd;
-				this.lblMilimetru.Text = this.Texts2.dhfjskdhfjkdfjkdhfj;
-				this.lblHmotnost.Text = this.Texts2.dghfrifukhsdfhsdkjfhs;
-				this.lblGramu.Text = this.Texts2.refjksdfhjkghfkhfjk;
-				this.lblTvar.Text = this.Texts2.hfkrjsfhdhfgsdjkfhdjfs;
-				this.lblZarizeni.Text = this.Texts2.dsgfuzfsdjkfgdhfgsd;
-				this.lblLiteratura.Text = this.Texts2.fdhgfhdskfrgkhsdfd;
-				this.lblTypPiva.Text = this.Texts2.fgzurskdhfjkhdfksd;
-				this.lblAkce.Text = this.Texts2.hasdgfzfgjksdjkdfdfs;
-				this.lblTypProTisk.Text = this.Texts2.dshfguzrfksdhssfd;
-				this.lblDatum.Text = this.Texts2.fjdghfhgkdshfhgd;
-				this.lblPivovar.Text = this.Texts2.sdgfruiufkhsdfhsjf;
-				this.lblCena.Text = this.Texts2.dsfhjhfwhdjkfhsdj;
-				this.lblKatalog.Text = this.Texts2.djkfhrkhfgkjsdhfjksh;
-				this.lblPopis.Text = this.Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-				this.lblPopis2.Text = this.Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+				base.Text = this.Texts2.BeerCuriosity;
+				this.gbFotografie1.Text = this.Texts2.Image;
+				this.gbFotografie2.Text = this.Texts2.Image;
+				this.gbDetail1.Text = this.Texts2.Detail;
+				this.gbDetail2.Text = this.Texts2.Detail;
+				this.gbZakladniInfo.Text = this.Texts2.BasicInformation;
+				this.lblPredmet.Text = this.Texts2.Subject;
+				this.lblNazev.Text = this.Texts2.Name;
+				this.lblStat.Text = this.Texts2.State;
+				this.lblMaterial.Text = this.Texts2.Material;
+				this.lblRozmery.Text = this.Texts2.Size;
+				this.lblBarva.Text = this.Texts2.Color;
+				this.lblMilimetru.Text = this.Texts2.Millimeters;
+				this.lblHmotnost.Text = this.Texts2.Weight;
+				this.lblGramu.Text = this.Texts2.Grams;
+				this.lblTvar.Text = this.Texts2.Shape;
+				this.lblZarizeni.Text = this.Texts2.Equipment;
+				this.lblLiteratura.Text = this.Texts2.Literature;
+				this.lblTypPiva.Text = this.Texts2.BeerType;
+				this.lblAkce.Text = this.Texts2.Campaign;
+				this.lblTypProTisk.Text = this.Texts2.ForPrint;
+				this.lblDatum.Text = this.Texts2.Date;
+				this.lblPivovar.Text = this.Texts2.Brewery;
+				this.lblCena.Text = this.Texts2.Price;
+				this.lblKatalog.Text = this.Texts2.Catalog;
+				this.lblPopis.Text = this.Texts2.Description;
+				this.lblPopis2.Text = this.Texts2.Description;
 				// The evidence-number label has two wordings depending on ShowImages.
 				if (this.ShowImages)
 				{
-					this.lblEvidCislo.Text = this.Texts2.sdgfuzsjdfjhsdfjksd;
+					this.lblEvidCislo.Text = this.Texts2.IncrementNumberShort;
 				}
 				else
 				{
-					this.lblEvidCislo.Text = this.Texts2.dgfuzrfskjdhfjdkd;
+					this.lblEvidCislo.Text = this.Texts2.RecordNumberShort;
 				}
-				this.lblKatalogCislo.Text = this.Texts2.dsgfuzrsfkdfjshdkj;
-				this.lblUlozeni.Text = this.Texts2.dsfgruiskdjfhjdfsdzd;
-				this.lblPoznamkaDetail.Text = this.Texts2.sdfgrzfskdhfjdhdf;
-				this.gbZiskano.Text = this.Texts2.djfguzrfskdfshdjfs;
-				this.lblDatumZiskani.Text = this.Texts2.fjdghfhgkdshfhgd;
-				this.lblKdeZiskano.Text = this.Texts2.dgfrifskdfjhsdkfjd;
-				this.lblStavZiskano.Text = this.Texts2.dshgrusdklfjklsdjfs;
-				this.lblCenaZiskano.Text = this.Texts2.fdhdjkhkjdfgrkje;
-				this.chkMimoSbirku.Text = this.Texts2.defgzsdfjkhfkjefh;
-				this.chkNetisknout.Text = this.Texts2.dsgfuzfuikshdkjfsd;
-				this.chkUzavreno.Text = this.Texts2.dgfuzskdjhfsjkdhfs;
-				this.chkSmazano.Text = this.Texts2.dsfgezfskjdfjkdfdsf;
-				this.butCeny.Text = this.Texts2.fdhdjkhkjdfgrkje;
-				this.butKopirovat.Text = this.Texts2.sdfguzefjkasfhsdgfh;
-				this.butUlozit.Text = this.Texts2.sdhgfuzerfskdhfjsdhf;
-				this.butUlozitAZavrit.Text = this.Texts2.sdgfuzrfksdfjsdfhsd;
-				this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
-				this.butPresunout.Text = this.Texts2.dshfgerzfjksdfhjsdkf;
-				this.butFotografie.Text = this.Texts2.dsgfurfksdfjksdhdf;
-				this.butDokumenty.Text = this.Texts2.djshgukshdjfhddsfdhg;
+				this.lblKatalogCislo.Text = this.Texts2.CatalogNumberShort;
+				this.lblUlozeni.Text = this.Texts2.Saving;
+				this.lblPoznamkaDetail.Text = this.Texts2.Note;
+				this.gbZiskano.Text = this.Texts2.Acquired;
+				this.lblDatumZiskani.Text = this.Texts2.Date;
+				this.lblKdeZiskano.Text = this.Texts2.Where;
+				this.lblStavZiskano.Text = this.Texts2.Quality;
+				this.lblCenaZiskano.Text = this.Texts2.Prices;
+				this.chkMimoSbirku.Text = this.Texts2.NotInCollection;
+				this.chkNetisknout.Text = this.Texts2.DoNotPrint;
+				this.chkUzavreno.Text = this.Texts2.Closed;
+				this.chkSmazano.Text = this.Texts2.Deleted;
+				this.butCeny.Text = this.Texts2.Prices;
+				this.butKopirovat.Text = this.Texts2.Copy;
+				this.butUlozit.Text = this.Texts2.Save;
+				this.butUlozitAZavrit.Text = this.Texts2.SaveAndClose;
+				this.butZavrit.Text = this.Texts2.Close;
+				this.butPresunout.Text = this.Texts2.Move;
+				this.butFotografie.Text = this.Texts2.Photos;
+				this.butDokumenty.Text = this.Texts2.Documents;
 			}
 			catch
 			{
@@ -2894,7 +2894,7 @@ namespace Zenrilin
 			// Prices and photos are stored per record number, so they need a saved record.
 			if (this.PageSize == 0)
 			{
-				MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			else
 			{
@@ -3213,7 +3213,7 @@ namespace Zenrilin
 		{
 			if (this.PageSize == 0)
 			{
-				MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 			else
 			{
@@ -3242,7 +3242,7 @@ namespace Zenrilin
 				{
 					return;
 				}
-				if (!string.IsNullOrEmpty(this.RecordLines[index]) && MessageBox.Show(this.Texts2.dsfhruieshdfhsdsdjkf, this.Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+				if (!string.IsNullOrEmpty(this.RecordLines[index]) && MessageBox.Show(this.Texts2.ConfirmChangeImage, this.Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 				{
 					return;
 				}
@@ -3329,7 +3329,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-				MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(this.Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 

@@ -57,7 +57,7 @@
              // checkboxes are set, so those steps see the final control setup.
              ApplyColorTheme(); 
              ApplyTexts(); 
-             HookComboAndTextContextMenus(Texts2.dgfurfsjkdgfsdhgfjsd, null); 
+             HookComboAndTextContextMenus(Texts2.NoOffer, null); 
              activeCheck.Checked = true; 
              chkUzavrene.Checked = true; 
              allRadio.Checked = true; 
@@ -81,81 +81,81 @@
              // ------------------------------------------------------------------------------ 
              try 
              { 
-                 this.Text = Texts2.dghfuerfksdfjhfjg; 
-                 gbPocetPolozekVeSbirce.Text = Texts2.gferfkasjfhjkfhew; 
-                 allRadio.Text = Texts2.sdfhgrsfjdfgdhgfsd; 
-                 rbVybranySeznam.Text = Texts2.gfuzrskfdjfshdkjfsd; 
-                 butMince.Text = Texts2.sdhtiughkjdfhjgdfhgjk; 
-                 lblPohlednice.Text = Texts2.sdgfuzsrfjksdfhgsdf; 
-                 lblMedaile.Text = Texts2.sdhgfuzrfsjkdghsdgfs; 
-                 lblZetony.Text = Texts2.sdfguzrfjsgdhdhfsdf; 
-                 lblUceloveZnamky.Text = Texts2.etsfdghfsdhgfsdhf; 
-                 lblNouzoveMince.Text = Texts2.hdsfjgfsdgjhfgsdf; 
-                 dogTagsLabel.Text = Texts2.dsfgurzfjsdgfhsdgf; 
-                 lblPlakety.Text = Texts2.dfgurzfsjkdgfhsdgsj; 
-                 butModely.Text = Texts2.sdhfdfsfgsdgfsdghf; 
-                 lblVlacky.Text = Texts2.sdgfuzrfkasdhfjhdfsd; 
-                 butFotografie.Text = Texts2.dsgfurfksdfjksdhdf; 
-                 lblHodinky.Text = Texts2.sdjfhgrfksjdhfjsd; 
-                 lblHudebniNosice.Text = Texts2.dgfsdjkhjskdhfkshd; 
-                 lblMineraly.Text = Texts2.jhfgrgkfsjdhfjkhdf; 
-                 lblObrazy.Text = Texts2.sdfgrksdhfjhdfssdf; 
-                 lblPivniKuriozity.Text = Texts2.dsfhgsfkdhjkfhsdf; 
-                 headwearLabel.Text = Texts2.dsfgjfsjkhdjkfhsd; 
-                 lblRozlisovaciZnaky.Text = Texts2.sfgurzfskdfjhdfsd; 
-                 lblSecneZbrane.Text = Texts2.fguzerfkjsdhjfhsdf; 
-                 lblBankovky.Text = Texts2.sdghfzfjkasfksdf; 
-                 lblZnamkyTaboru.Text = Texts2.dsfguzrfksafhsdgh; 
-                 lblSvatostky.Text = Texts2.sdfgrzfskdfhksdjsh; 
-                 lblTuristickeStitky.Text = Texts2.sdghfrfzksdjfjhsdfjh; 
-                 lblPostovniZnamky.Text = Texts2.sdfgzrefksdfhsjkdf; 
-                 badgesLabel.Text = Texts2.sdfgrzfsjdfhjskdhfsdjf; 
-                 lblInvesticniPredmety.Text = Texts2.djgfuzrsfjdfdhgsdfdf; 
-                 lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd; 
-                 butSochyASosky.Text = Texts2.dsfjgrhkfsdhfjdhd; 
-                 lblStrelneZbrane.Text = Texts2.sdhgfuzrfkjsdhgjhdfksf; 
-                 lblTechnika.Text = Texts2.dsfgrzfksjdfjsdhfsdf; 
-                 lblUniformy.Text = Texts2.dsjfkhdfhjkdhfsjkd; 
-                 butZkameneliny.Text = Texts2.dsgjfgfdfsdfgzejfsd; 
-                 butMusle.Text = Texts2.dsfhkerjhfsjkdhfjsdhjfksdh; 
+                 this.Text = Texts2.Statistics; 
+                 gbPocetPolozekVeSbirce.Text = Texts2.ItemsInCollection; 
+                 allRadio.Text = Texts2.Everything; 
+                 rbVybranySeznam.Text = Texts2.SelectedList; 
+                 butMince.Text = Texts2.Coins; 
+                 lblPohlednice.Text = Texts2.Postcard; 
+                 lblMedaile.Text = Texts2.Medal; 
+                 lblZetony.Text = Texts2.Tokens; 
+                 lblUceloveZnamky.Text = Texts2.EmergencyMoneyCompanies; 
+                 lblNouzoveMince.Text = Texts2.EmergencyMoneyCities; 
+                 dogTagsLabel.Text = Texts2.DogTags; 
+                 lblPlakety.Text = Texts2.Plaques; 
+                 butModely.Text = Texts2.Models; 
+                 lblVlacky.Text = Texts2.Trains; 
+                 butFotografie.Text = Texts2.Photos; 
+                 lblHodinky.Text = Texts2.Wristwatch; 
+                 lblHudebniNosice.Text = Texts2.MusicMedia; 
+                 lblMineraly.Text = Texts2.Minerals; 
+                 lblObrazy.Text = Texts2.Paintings; 
+                 lblPivniKuriozity.Text = Texts2.BeerCuriosities; 
+                 headwearLabel.Text = Texts2.Headgear; 
+                 lblRozlisovaciZnaky.Text = Texts2.Insignia; 
+                 lblSecneZbrane.Text = Texts2.BladedWeapons; 
+                 lblBankovky.Text = Texts2.Banknotes; 
+                 lblZnamkyTaboru.Text = Texts2.CampMoney; 
+                 lblSvatostky.Text = Texts2.SacramentThemes; 
+                 lblTuristickeStitky.Text = Texts2.TouristTags; 
+                 lblPostovniZnamky.Text = Texts2.Stamps; 
+                 badgesLabel.Text = Texts2.Badges; 
+                 lblInvesticniPredmety.Text = Texts2.Investments; 
+                 lblLiteratura.Text = Texts2.Literature; 
+                 butSochyASosky.Text = Texts2.StatuesAndMore; 
+                 lblStrelneZbrane.Text = Texts2.Firearms; 
+                 lblTechnika.Text = Texts2.Technology; 
+                 lblUniformy.Text = Texts2.Uniforms; 
+                 butZkameneliny.Text = Texts2.Fossils; 
+                 butMusle.Text = Texts2.Shells; 
                  // Only mode 1 uses the first customer caption; any other value uses the second.
                  if (PageNumber == 1) 
                  { 
-                     customersLabel.Text = Texts2.sdgfuzfsadghdgfjdgfdf; 
+                     customersLabel.Text = Texts2.Participant; 
                  } 
                  else 
                  { 
-                     customersLabel.Text = Texts2.dfhjksdhfkdhfjksdhfg; 
+                     customersLabel.Text = Texts2.Customers; 
                  } 
-                 lblMeteority.Text = Texts2.sdfgezjgsdfhsgdjfs; 
-                 lblSportovniKarticky.Text = Texts2.dsghferfgksjdhfjkdf; 
-                 lblLosy.Text = Texts2.hsdgfrzfksjdhfjdfhsd; 
-                 chkSmazane.Text = Texts2.dgfrfgksdfjksdfhs; 
-                 chkUzavrene.Text = Texts2.ghfrtfgkhfjkdhfsdf; 
-                 activeCheck.Text = Texts2.dsgfuzrfksjdfkdhfdfg; 
-                 chkListyVse.Text = Texts2.dgfrufksdjhdfke; 
-                 butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf; 
+                 lblMeteority.Text = Texts2.Meteorites; 
+                 lblSportovniKarticky.Text = Texts2.SportsCards; 
+                 lblLosy.Text = Texts2.Tickets; 
+                 chkSmazane.Text = Texts2.DeletedLower; 
+                 chkUzavrene.Text = Texts2.ClosedLower; 
+                 activeCheck.Text = Texts2.Active; 
+                 chkListyVse.Text = Texts2.MissingCoinsAll; 
+                 butZavrit.Text = Texts2.Close; 
                  // The three column-header groups reuse one translated text each for the first,
                  // second and total columns.
-                 lblPocetKusu1.Text = Texts2.dsgfuzejsdgfgsefge; 
-                 lblPocetKusu2.Text = Texts2.dsgfuzejsdgfgsefge; 
-                 lblPocetKusuCelkem.Text = Texts2.dsgfuzejsdgfgsefge; 
-                 lblPorizovaciCena1.Text = Texts2.djfhgerufksdhfjde; 
-                 lblPorizovaciCena2.Text = Texts2.djfhgerufksdhfjde; 
-                 lblPorizovaciCenaCelkem.Text = Texts2.djfhgerufksdhfjde; 
-                 lblAktualniCena1.Text = Texts2.eghfuzgsddfgje; 
-                 lblAktualniCena2.Text = Texts2.eghfuzgsddfgje; 
-                 lblAktualniCenaCelkem.Text = Texts2.eghfuzgsddfgje; 
-                 lblProdejniCena1.Text = Texts2.hgjrzhfgtergjsdfjhf; 
-                 lblProdejniCena2.Text = Texts2.hgjrzhfgtergjsdfjhf; 
-                 lblProdejniCenaCelkem.Text = Texts2.hgjrzhfgtergjsdfjhf; 
-                 chkMimoSbirku.Text = Texts2.sdgfrfjksgfhgfjw; 
-                 lblProdejniMinusPorizovaci.Text = Texts2.dsfgsfhdkjfhkhfsdgds; 
-                 lblVyznamenani.Text = Texts2.fgsdfgasfsddgfjsdghf; 
-                 lblMechanickeBudiky.Text = Texts2.dshfgrzfksdhfjdsssdfdf; 
-                 universalButton.Text = Texts2.dshfgeuksjdhfksdfhs; 
-                 tradeButton.Text = Texts2.dfgrzfsjkdfjhdgfsdgjfs; 
-                 lblRecepty.Text = Texts2.jksdfdhfkjsdjfkdhjfru; 
+                 lblPocetKusu1.Text = Texts2.PieceCount; 
+                 lblPocetKusu2.Text = Texts2.PieceCount; 
+                 lblPocetKusuCelkem.Text = Texts2.PieceCount; 
+                 lblPorizovaciCena1.Text = Texts2.PurchasePrice; 
+                 lblPorizovaciCena2.Text = Texts2.PurchasePrice; 
+                 lblPorizovaciCenaCelkem.Text = Texts2.PurchasePrice; 
+                 lblAktualniCena1.Text = Texts2.CurrentPrice; 
+                 lblAktualniCena2.Text = Texts2.CurrentPrice; 
+                 lblAktualniCenaCelkem.Text = Texts2.CurrentPrice; 
+                 lblProdejniCena1.Text = Texts2.SellingPrice; 
+                 lblProdejniCena2.Text = Texts2.SellingPrice; 
+                 lblProdejniCenaCelkem.Text = Texts2.SellingPrice; 
+                 chkMimoSbirku.Text = Texts2.NotInCollectionLower; 
+                 lblProdejniMinusPorizovaci.Text = Texts2.SalesCosts; 
+                 lblVyznamenani.Text = Texts2.Decoration; 
+                 lblMechanickeBudiky.Text = Texts2.MechanicalAlarmClocks; 
+                 universalButton.Text = Texts2.Universal; 
+                 tradeButton.Text = Texts2.Shop; 
+                 lblRecepty.Text = Texts2.Recipes; 
              } 
              catch { } 
          } 

@@ -84,9 +84,9 @@ namespace Zenrilin {
             txtZiskanoStav.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoStav); };
             // The three price boxes share one label, so each gets its own caption in the tooltip
             // to tell them apart.
-            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };
-            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };
-            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };
+            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); };
+            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); };
+            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); };
         }
         /// <summary>
         /// Builds a key from the hardware id one character at a time, using a substitution table,
@@ -259,7 +259,7 @@ namespace Zenrilin {
         /// </summary>
         private void CreateContextMenus() {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
@@ -267,9 +267,9 @@ namespace Zenrilin {
             // Each slot gets its own menu, shared by its two picture boxes, so the menu works
             // whether or not an image is shown.
             ContextMenuStrip imageMenu1 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem1.Image = smallImageList.Images[53];
             clearItem1.Image = smallImageList.Images[19];
             openItem1.Image = smallImageList.Images[54];
@@ -284,9 +284,9 @@ namespace Zenrilin {
             obrazek1.ContextMenuStrip = imageMenu1;
             emptyImage1.ContextMenuStrip = imageMenu1;
             ContextMenuStrip imageMenu2 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem2.Image = smallImageList.Images[53];
             clearItem2.Image = smallImageList.Images[19];
             openItem2.Image = smallImageList.Images[54];
@@ -299,9 +299,9 @@ namespace Zenrilin {
             obrazek2.ContextMenuStrip = imageMenu2;
             emptyImage2.ContextMenuStrip = imageMenu2;
             ContextMenuStrip imageMenu3 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem3.Image = smallImageList.Images[53];
             clearItem3.Image = smallImageList.Images[19];
             openItem3.Image = smallImageList.Images[54];
@@ -314,9 +314,9 @@ namespace Zenrilin {
             obrazek3.ContextMenuStrip = imageMenu3;
             emptyImage3.ContextMenuStrip = imageMenu3;
             ContextMenuStrip imageMenu4 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem4.Image = smallImageList.Images[53];
             clearItem4.Image = smallImageList.Images[19];
             openItem4.Image = smallImageList.Images[54];
@@ -329,9 +329,9 @@ namespace Zenrilin {
             obrazek4.ContextMenuStrip = imageMenu4;
             emptyImage4.ContextMenuStrip = imageMenu4;
             ContextMenuStrip imageMenu5 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem5.Image = smallImageList.Images[53];
             clearItem5.Image = smallImageList.Images[19];
             openItem5.Image = smallImageList.Images[54];
@@ -368,7 +368,7 @@ namespace Zenrilin {
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note is stored outside the catalogue line, so it gets only copy and paste, with
             // no field index.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtLicZnamky, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRubZnamky, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
@@ -388,19 +388,19 @@ namespace Zenrilin {
             // The three categories change the window caption and the type label. Only the stamp
             // album changes the company label.
             if (ItemKey == UtilityStampCategory) {
-                this.Text = Texts2.sdfgrzfsdjkfhsdjsd;
-                lblTypZnamky.Text = Texts2.ghfuzrfskdgfgrjhfg;
+                this.Text = Texts2.EmergencyMoneyCompany;
+                lblTypZnamky.Text = Texts2.EmergencyMoneyType;
             } else if (ItemKey == EmergencyCoinsCategory) {
-                this.Text = Texts2.dshfgrzfksjdfjdfshd;
-                lblTypZnamky.Text = Texts2.dgfrufgsdfdghfjhfge;
+                this.Text = Texts2.EmergencyMoneyCity;
+                lblTypZnamky.Text = Texts2.CoinType;
             } else if (ItemKey == StampAlbumCategory) {
-                this.Text = Texts2.jhfgrufskhfjgrfgrg;
-                lblTypZnamky.Text = Texts2.ghfuzrfskdgfgrjhfg;
+                this.Text = Texts2.PrisonCampCurrency;
+                lblTypZnamky.Text = Texts2.EmergencyMoneyType;
             }
             if (ItemKey == StampAlbumCategory) {
-                lblSpolecnost.Text = Texts2.dsgjfuzrfdghfjrgf;
+                lblSpolecnost.Text = Texts2.Camp;
             } else {
-                lblSpolecnost.Text = Texts2.fguzrfhksdgfrgfgser;
+                lblSpolecnost.Text = Texts2.Company;
             }
             BuildReportFooter();
             ApplyTexts();
@@ -431,13 +431,13 @@ namespace Zenrilin {
         /// the user types. The type field is required only for the utility stamp category.
         /// </summary>
         private void ValidateRequiredFields() {
-            ShowTextBoxError(txtNominal, Texts2.dsfguierhfkjsdjk, TextErrorProvider, NominalMaxLength, null);
-            ShowTextBoxError(txtRocnik, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, YearMaxLength, null);
+            ShowTextBoxError(txtNominal, Texts2.RecommendedItem, TextErrorProvider, NominalMaxLength, null);
+            ShowTextBoxError(txtRocnik, Texts2.RecommendedItem, RequiredErrorProvider, YearMaxLength, null);
             if (ItemKey == UtilityStampCategory) {
-                ShowTextBoxError(txtTypZnamky, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, TypeMaxLength, null);
+                ShowTextBoxError(txtTypZnamky, Texts2.RecommendedItem, NumberErrorProvider, TypeMaxLength, null);
             }
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, RecordNumberMaxLength, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, CatalogNumberMaxLength, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, RecordNumberMaxLength, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, CatalogNumberMaxLength, null);
         }
         private void RequiredField_TextChanged(object sender, System.EventArgs e) { 
             ValidateRequiredFields();
@@ -527,10 +527,10 @@ namespace Zenrilin {
                             // SourceNotes keeps field 55 so that an edit rewrites it unchanged.
                             if (!string.IsNullOrEmpty(System.Convert.ToString(fields[55]))) {
                                 SourceNotes = System.Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(System.Convert.ToString(fields[56]))) {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + System.Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + System.Convert.ToString(fields[56]);
                             }
                             // Field 57 was added later, so shorter lines must not fail the whole
                             // load.
@@ -960,7 +960,7 @@ namespace Zenrilin {
             }
             // najit a ulozit
             OpenFileDialog fileDialog = new OpenFileDialog();
-            fileDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            fileDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             fileDialog.FilterIndex = 1;
             fileDialog.Multiselect = false;
             if (fileDialog.ShowDialog() == DialogResult.OK) {
@@ -1019,55 +1019,55 @@ namespace Zenrilin {
         /// </summary>
         private void ApplyTexts() {
             try {
-                this.gbZnamkaLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                this.gbZnamkaRub.Text = Texts2.djfherukfhsdhfsd;
-                this.gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
-                this.gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                this.gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                this.gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                this.lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                this.lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                this.lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
-                this.lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                this.lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                this.lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                this.lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                this.lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                this.lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
-                this.lblRazeno.Text = Texts2.dsghfrzfsjkdhfjksdhfjksd;
-                this.lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                this.lblVyrazil.Text = Texts2.hjcfgerzfgsjdfhsdgfhsd;
-                this.lblMesto.Text = Texts2.hdfgsdfgshdgfjhsdgf;
-                this.lblRegion.Text = Texts2.dfewrfjsdgfhdgfdghf;
-                this.lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                this.gbZnamkaLic.Text = Texts2.Obverse;
+                this.gbZnamkaRub.Text = Texts2.Reverse;
+                this.gbHrana.Text = Texts2.Edge;
+                this.gbDetail1.Text = Texts2.Detail;
+                this.gbDetail2.Text = Texts2.Detail;
+                this.gbZakladniInfo.Text = Texts2.BasicInformation;
+                this.lblNominal.Text = Texts2.Denomination;
+                this.lblMaterial.Text = Texts2.Material;
+                this.lblPrumer.Text = Texts2.DiameterShort;
+                this.lblMilimetru.Text = Texts2.Millimeters;
+                this.lblHmotnost.Text = Texts2.Weight;
+                this.lblGramu.Text = Texts2.Grams;
+                this.lblAutor.Text = Texts2.Author;
+                this.lblLiteratura.Text = Texts2.Literature;
+                this.lblRocnik.Text = Texts2.Year;
+                this.lblRazeno.Text = Texts2.Mintage;
+                this.lblVzacnost.Text = Texts2.Rarity;
+                this.lblVyrazil.Text = Texts2.Minted;
+                this.lblMesto.Text = Texts2.City;
+                this.lblRegion.Text = Texts2.Region;
+                this.lblStat.Text = Texts2.State;
                 // ShowImages selects which of two captions the record-number label gets.
                 if (ShowImages) {
-                    this.lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    this.lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 } else {
-                    this.lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    this.lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
-                this.lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                this.lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                this.lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                this.lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                this.lblRub.Text = Texts2.djfherukfhsdhfsd;
-                this.lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                this.gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                this.lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                this.lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                this.lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                this.lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                this.chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                this.chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                this.chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                this.chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                this.butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                this.butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                this.butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                this.butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                this.butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                this.butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                this.butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                this.lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                this.lblUlozeni.Text = Texts2.Saving;
+                this.lblCena.Text = Texts2.Price;
+                this.lblLic.Text = Texts2.Obverse;
+                this.lblRub.Text = Texts2.Reverse;
+                this.lblPoznamkaDetail.Text = Texts2.Note;
+                this.gbZiskano.Text = Texts2.Acquired;
+                this.lblDatumZiskani.Text = Texts2.Date;
+                this.lblKdeZiskano.Text = Texts2.Where;
+                this.lblStavZiskano.Text = Texts2.Quality;
+                this.lblCenaZiskano.Text = Texts2.Prices;
+                this.chkMimoSbirku.Text = Texts2.NotInCollection;
+                this.chkNetisknout.Text = Texts2.DoNotPrint;
+                this.chkUzavreno.Text = Texts2.Closed;
+                this.chkSmazano.Text = Texts2.Deleted;
+                this.butKopirovat.Text = Texts2.Copy;
+                this.butUlozit.Text = Texts2.Save;
+                this.butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                this.butZavrit.Text = Texts2.Close;
+                this.butPresunout.Text = Texts2.Move;
+                this.butCeny.Text = Texts2.Prices;
+                this.butFotografie.Text = Texts2.Photos;
             } catch {
 
             }
@@ -1166,7 +1166,7 @@ namespace Zenrilin {
         /// </summary>
         private void butCeny_Click(object sender, System.EventArgs e) {
             if (PageSize == 0) {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             // vytvořit cenový katalog
@@ -1343,7 +1343,7 @@ namespace Zenrilin {
         /// </summary>
         private void butFotografie_Click(object sender, System.EventArgs e) {
             if (PageSize == 0) {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, this.ItemKey, this.Manufacturer, this.Series,
@@ -1373,7 +1373,7 @@ namespace Zenrilin {
                 if (files == null && !IsExporting) { return; }
                 // Replacing an occupied slot needs confirmation. Cancel leaves everything
                 // unchanged.
-                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) {
+                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) {
                     return;
                 }                
                 if (files != null) {
@@ -1401,7 +1401,7 @@ namespace Zenrilin {
                     }                                  
                 }
             } catch {
-                MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this.Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }           
         }
         /// <summary>

@@ -1666,15 +1666,15 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
             ContextMenuStrip pictureMenu = new ContextMenuStrip();
-            ToolStripMenuItem chooseItem = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem chooseItem = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.OpenImage);
             chooseItem.Image = smallImageList.Images[53];
             removeItem.Image = smallImageList.Images[19];
             openItem.Image = smallImageList.Images[54];
@@ -1695,8 +1695,8 @@ namespace Zenrilin
             obrazek1.ContextMenuStrip = pictureMenu;
             picPlaceholder.ContextMenuStrip = pictureMenu;
             ContextMenuStrip itemsMenu = new ContextMenuStrip();
-            ToolStripMenuItem addItem = new ToolStripMenuItem(Texts2.hdfgrzfhksdfjdhfjk);
-            ToolStripMenuItem deleteItem = new ToolStripMenuItem(Texts2.dhferfhksdhjksdhfef);
+            ToolStripMenuItem addItem = new ToolStripMenuItem(Texts2.AddArticle);
+            ToolStripMenuItem deleteItem = new ToolStripMenuItem(Texts2.RemoveArticle);
             addItem.Image = smallImageList.Images[61];
             deleteItem.Image = smallImageList.Images[63];
             addItem.Click += new System.EventHandler((object s, EventArgs ev) =>
@@ -1736,7 +1736,7 @@ namespace Zenrilin
             AddFullContextMenu(txtSberatelskeCislo, 35, Texts2, UseFormattedCodes);
             // The note box gets only copy and paste. Its text is kept in a separate file under
             // Poznamky, not in the record line.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
         }
         /// <summary>
         /// Removes the selected purchase from this customer's file under Obchod. It rebuilds the
@@ -1952,10 +1952,10 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtJmeno, Texts2.dsfguierhfkjsdjk, TextErrorProvider, NarrowFieldWidth, null);
-            ShowTextBoxError(txtPrijmeni, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, NarrowFieldWidth, null);
-            ShowTextBoxError(txtJmenoNa, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, NarrowFieldWidth, null);
-            ShowTextBoxError(txtSberatelskeCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, WideFieldWidth, null);
+            ShowTextBoxError(txtJmeno, Texts2.RecommendedItem, TextErrorProvider, NarrowFieldWidth, null);
+            ShowTextBoxError(txtPrijmeni, Texts2.RecommendedItem, RequiredErrorProvider, NarrowFieldWidth, null);
+            ShowTextBoxError(txtJmenoNa, Texts2.RecommendedItem, NumberErrorProvider, NarrowFieldWidth, null);
+            ShowTextBoxError(txtSberatelskeCislo, Texts2.RecommendedItem, ComboErrorProvider, WideFieldWidth, null);
         }
         private void txtJmenoNa_TextChanged(Object sender, EventArgs e)
         {
@@ -2227,17 +2227,17 @@ namespace Zenrilin
         private void FillComboBoxes()
         {
             comboKategorie.Items.Add(" ");
-            comboKategorie.Items.Add(Texts2.dfjlkgjklghrtlkgjlj);
-            comboKategorie.Items.Add(Texts2.jhdgdhgjkfhgre);
-            comboKategorie.Items.Add(Texts2.jhfgrghkldjgkjrg);
+            comboKategorie.Items.Add(Texts2.PriceLevelWholesale);
+            comboKategorie.Items.Add(Texts2.PriceLevelAdvantageous);
+            comboKategorie.Items.Add(Texts2.PriceLevelStandard);
             comboPrihlaska.Items.Add(" ");
-            comboPrihlaska.Items.Add(Texts2.djfhkjhfjkhgre);
-            comboPrihlaska.Items.Add(Texts2.hsdfrgehksdfjkhger);
-            comboPrihlaska.Items.Add(Texts2.dgfujhfkhfkefsd);
+            comboPrihlaska.Items.Add(Texts2.ShortRoute);
+            comboPrihlaska.Items.Add(Texts2.LongRoute);
+            comboPrihlaska.Items.Add(Texts2.Organizer);
             comboStartovne.Items.Add(" ");
-            comboStartovne.Items.Add(Texts2.hsdfgzrfkhfjksdfh);
-            comboStartovne.Items.Add(Texts2.hfgrzfkhsskdjfh);
-            comboStartovne.Items.Add(Texts2.gzrfsdjkhfhgkger);
+            comboStartovne.Items.Add(Texts2.Placeholder);
+            comboStartovne.Items.Add(Texts2.Standard);
+            comboStartovne.Items.Add(Texts2.StandardWithoutPo);
             Control control = null;
             while ((control = this.GetNextControl(control, true)) != null)
             {
@@ -2259,9 +2259,9 @@ namespace Zenrilin
                                     // The items are added in the order 1, 0, 2. StoreCurrentYear
                                     // and ShowYear match by text, not by position, so the order
                                     // only affects the display.
-                                    combo.Items.Add(Texts2.dhfgrhfkjdhfjkerhfkf);
-                                    combo.Items.Add(Texts2.dfhkrhkghsdjkfhjkd);
-                                    combo.Items.Add(Texts2.dfsdfgheruihfksdfhjsdf);
+                                    combo.Items.Add(Texts2.Yes);
+                                    combo.Items.Add(Texts2.No);
+                                    combo.Items.Add(Texts2.Tent);
                                 }
                             }
                         }
@@ -2311,15 +2311,15 @@ namespace Zenrilin
                             // leaves the combo empty.
                             if (Convert.ToString(fields[14]).Replace(SemicolonMarker, ";") == DigitOne)
                             {
-                                comboKategorie.Text = Texts2.dfjlkgjklghrtlkgjlj;
+                                comboKategorie.Text = Texts2.PriceLevelWholesale;
                             }
                             else if (Convert.ToString(fields[14]).Replace(SemicolonMarker, ";") == DigitTwo)
                             {
-                                comboKategorie.Text = Texts2.jhdgdhgjkfhgre;
+                                comboKategorie.Text = Texts2.PriceLevelAdvantageous;
                             }
                             else if (Convert.ToString(fields[14]).Replace(SemicolonMarker, ";") == DigitThree)
                             {
-                                comboKategorie.Text = Texts2.jhfgrghkldjgkjrg;
+                                comboKategorie.Text = Texts2.PriceLevelStandard;
                             }
                             txtClenKVV.Text = Convert.ToString(fields[15]).Replace(SemicolonMarker, ";");
                             txtEmail1.Text = Convert.ToString(fields[16]).Replace(SemicolonMarker, ";");
@@ -2374,11 +2374,11 @@ namespace Zenrilin
                             if (String.IsNullOrEmpty(Convert.ToString(fields[55])) == false)
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (String.IsNullOrEmpty(Convert.ToString(fields[56])) == false)
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
                                                         
                             // Field 57 may be absent in older lines. The empty catch lets such
@@ -2544,15 +2544,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].Title = "0";
             }
-            if (comboNaSobotu.Text == Texts2.dfsdfgheruihfksdfhjsdf)
+            if (comboNaSobotu.Text == Texts2.Tent)
             {
                 yearRecords[currentYearIndex].FirstName = "2";
             }
-            else if (comboNaSobotu.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
+            else if (comboNaSobotu.Text == Texts2.Yes)
             {
                 yearRecords[currentYearIndex].FirstName = "1";
             }
-            else if (comboNaSobotu.Text == Texts2.dfhkrhkghsdjkfhjkd)
+            else if (comboNaSobotu.Text == Texts2.No)
             {
                 yearRecords[currentYearIndex].FirstName = "0";
             }
@@ -2560,15 +2560,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].FirstName = "";
             }
-            if (comboNaNedeli.Text == Texts2.dfsdfgheruihfksdfhjsdf)
+            if (comboNaNedeli.Text == Texts2.Tent)
             {
                 yearRecords[currentYearIndex].LastName = "2";
             }
-            else if (comboNaNedeli.Text == Texts2.dhfgrhfkjdhfjkerhfkf)
+            else if (comboNaNedeli.Text == Texts2.Yes)
             {
                 yearRecords[currentYearIndex].LastName = "1";
             }
-            else if (comboNaNedeli.Text == Texts2.dfhkrhkghsdjkfhjkd)
+            else if (comboNaNedeli.Text == Texts2.No)
             {
                 yearRecords[currentYearIndex].LastName = "0";
             }
@@ -2576,15 +2576,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].LastName = "";
             }
-            if (comboPrihlaska.Text == Texts2.dgfujhfkhfkefsd)
+            if (comboPrihlaska.Text == Texts2.Organizer)
             {
                 yearRecords[currentYearIndex].Street = "2";
             }
-            else if (comboPrihlaska.Text == Texts2.hsdfrgehksdfjkhger)
+            else if (comboPrihlaska.Text == Texts2.LongRoute)
             {
                 yearRecords[currentYearIndex].Street = "1";
             }
-            else if (comboPrihlaska.Text == Texts2.djfhkjhfjkhgre)
+            else if (comboPrihlaska.Text == Texts2.ShortRoute)
             {
                 yearRecords[currentYearIndex].Street = "0";
             }
@@ -2592,15 +2592,15 @@ namespace Zenrilin
             {
                 yearRecords[currentYearIndex].Street = "";
             }
-            if (comboStartovne.Text == Texts2.gzrfsdjkhfhgkger)
+            if (comboStartovne.Text == Texts2.StandardWithoutPo)
             {
                 yearRecords[currentYearIndex].City = "2";
             }
-            else if (comboStartovne.Text == Texts2.hfgrzfkhsskdjfh)
+            else if (comboStartovne.Text == Texts2.Standard)
             {
                 yearRecords[currentYearIndex].City = "1";
             }
-            else if (comboStartovne.Text == Texts2.hsdfgzrfkhfjksdfh)
+            else if (comboStartovne.Text == Texts2.Placeholder)
             {
                 yearRecords[currentYearIndex].City = "0";
             }
@@ -2688,15 +2688,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].FirstName == "2")
             {
-                comboNaSobotu.Text = Texts2.dfsdfgheruihfksdfhjsdf;
+                comboNaSobotu.Text = Texts2.Tent;
             }
             else if (yearRecords[yearIndex].FirstName == "1")
             {
-                comboNaSobotu.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+                comboNaSobotu.Text = Texts2.Yes;
             }
             else if (yearRecords[yearIndex].FirstName == "0")
             {
-                comboNaSobotu.Text = Texts2.dfhkrhkghsdjkfhjkd;
+                comboNaSobotu.Text = Texts2.No;
             }
             else
             {
@@ -2704,15 +2704,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].LastName == "2")
             {
-                comboNaNedeli.Text = Texts2.dfsdfgheruihfksdfhjsdf;
+                comboNaNedeli.Text = Texts2.Tent;
             }
             else if (yearRecords[yearIndex].LastName == "1")
             {
-                comboNaNedeli.Text = Texts2.dhfgrhfkjdhfjkerhfkf;
+                comboNaNedeli.Text = Texts2.Yes;
             }
             else if (yearRecords[yearIndex].LastName == "0")
             {
-                comboNaNedeli.Text = Texts2.dfhkrhkghsdjkfhjkd;
+                comboNaNedeli.Text = Texts2.No;
             }
             else
             {
@@ -2720,15 +2720,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].Street == "2")
             {
-                comboPrihlaska.Text = Texts2.dgfujhfkhfkefsd;
+                comboPrihlaska.Text = Texts2.Organizer;
             }
             else if (yearRecords[yearIndex].Street == "1")
             {
-                comboPrihlaska.Text = Texts2.hsdfrgehksdfjkhger;
+                comboPrihlaska.Text = Texts2.LongRoute;
             }
             else if (yearRecords[yearIndex].Street == "0")
             {
-                comboPrihlaska.Text = Texts2.djfhkjhfjkhgre;
+                comboPrihlaska.Text = Texts2.ShortRoute;
             }
             else
             {
@@ -2736,15 +2736,15 @@ namespace Zenrilin
             }
             if (yearRecords[yearIndex].City == "2")
             {
-                comboStartovne.Text = Texts2.gzrfsdjkhfhgkger;
+                comboStartovne.Text = Texts2.StandardWithoutPo;
             }
             else if (yearRecords[yearIndex].City == "1")
             {
-                comboStartovne.Text = Texts2.hfgrzfkhsskdjfh;
+                comboStartovne.Text = Texts2.Standard;
             }
             else if (yearRecords[yearIndex].City == "0")
             {
-                comboStartovne.Text = Texts2.hsdfgzrfkhfjksdfh;
+                comboStartovne.Text = Texts2.Placeholder;
             }
             else
             {
@@ -3007,11 +3007,11 @@ namespace Zenrilin
                 // Any category that is not One or Two, including the blank item, is saved as
                 // Three.
                 string categoryCode = DigitZero;
-                if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.jhdgdhgjkfhgre)
+                if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.PriceLevelAdvantageous)
                 {
                     categoryCode = DigitTwo;
                 }
-                else if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.dfjlkgjklghrtlkgjlj)
+                else if (comboKategorie.Text.Replace(";", SemicolonMarker) == Texts2.PriceLevelWholesale)
                 {
                     categoryCode = DigitOne;
                 }
@@ -3121,66 +3121,66 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.dsjkfhdhfjksdfhksdf;
-                gbFoto.Text = Texts2.dfgsfdjkfhsjkdfd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                gbZakoupenePolozky.Text = Texts2.sdgfuzksdhfsdhfhsdf;
-                gbPoStopach.Text = Texts2.gfsuzfkdhfsdhfsghd;
-                lblHodnost.Text = Texts2.dgjfuzriskdhfdkjfhs;
-                lblTitulPred.Text = Texts2.dfsgrufksdgsdhfsed;
-                lblJmeno.Text = Texts2.dgfuzfskdfgjsdgjkfsgdfh;
-                lblPrijmeni.Text = Texts2.dfjgzrfskdhfdfjksdf;
-                lblTitulZa.Text = Texts2.dsfguzskdfdgjfjsgdf;
-                lblDatumNarozeni.Text = Texts2.fgrskdhfhsdfgsdgfjs;
-                lblJmenoNa.Text = Texts2.sdfguskdfgjdgfsdh;
-                lblClenKVV.Text = Texts2.dfgfishkdfsdgfjsdgfs;
-                lblKategorie.Text = Texts2.sdhfgrkshdfhdgjsdhsf;
-                lblMobilniTelefon.Text = Texts2.dsfhgrzskdhfdjfhjksd;
-                lblEmail1.Text = Texts2.dsfguzrfkhsdfhgsdhg + " " + DigitOne;
-                lblEmail2.Text = Texts2.dsfguzrfkhsdfhgsdhg + " " + DigitTwo;
-                lblWWW.Text = Texts2.sdfgskdhfhjkdhfsdf;
-                lblFacebook.Text = Texts2.fhdgirugskldgjhfhkj;
-                lblSkype.Text = Texts2.dsfhgerzfshdfjdhfkjs;
-                lblViber.Text = Texts2.fgrsfkjdfsdjhfksdh;
-                lblWhatsApp.Text = Texts2.sfguzskdfsdkfhsddsgh;
-                lblUlice.Text = Texts2.sadgfksdfhdjsdsdfgrg;
-                lblMesto.Text = Texts2.hdfgsdfgshdgfjhsdgf;
-                lblPSC.Text = Texts2.jsefgurzksdhfsjkdhfkhs;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblPrislusnikACR.Text = Texts2.dsfgzskdfhjkdfsdfdsf;
-                lblPrislusnikOSSR.Text = Texts2.dghfzrufiskdfjkdhkfsd;
-                lblSberatelskeCislo.Text = Texts2.dhfgerzfksdhjfhjfk;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                lblPochod.Text = Texts2.dsfguksdfjdkfsdkfd;
-                lblRocnik.Text = Texts2.dkshfgruihskdgdhfkg;
-                chkRocnik.Text = Texts2.shfdrifhksdfshdfksdsf;
-                lblPrihlaska.Text = Texts2.sdfgrzfsdgfsdhgfsjd;
-                lblStartovne.Text = Texts2.sdfgzfsjkdfdgfsdsd;
-                lblUbytovani.Text = Texts2.dsgfrzfskdjfhsdjkfh;
-                lblNaSobotu.Text = Texts2.hfgusjkdfdghsffrs;
-                lblNaNedeli.Text = Texts2.sdfguzskdfjksdhfjsd;
-                lblDatumPlatby.Text = Texts2.sdfgzfsjdfsjdfsdsd;
-                lblDatumRegistrace.Text = Texts2.sdhgfuerzfsjkdfdkfs;
-                chkSnidane.Text = Texts2.rfsjkdhfjdkfsdsdg;
-                chkBalicek.Text = Texts2.dghfzrfkdhfjhsd;
-                chkVecere.Text = Texts2.hfgsdhfgsdhghsd;
-                chkStaroStribro.Text = Texts2.dsgfuzrsfjdfgjdg;
-                chkStaroBronz.Text = Texts2.dghsfrzfgjksdshdg;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd ;
-                chkMimoSbirku.Text = Texts2.dsfgerzfskdfhjdgf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                Predmet.HeaderText = Texts2.dsgfuzrfgsjkdgfhdgfssd;
-                KatalogCislo.HeaderText = Texts2.dsgfuzrsfkdfjshdkj;
-                Pocet.HeaderText = Texts2.dsfguzfsjdfdjgfsjd; 
+                this.Text = Texts2.Customer;
+                gbFoto.Text = Texts2.PhotoCaption;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                gbZakoupenePolozky.Text = Texts2.PurchasedItems;
+                gbPoStopach.Text = Texts2.AirborneBrigadeTrail;
+                lblHodnost.Text = Texts2.Rank;
+                lblTitulPred.Text = Texts2.TitleBefore;
+                lblJmeno.Text = Texts2.FirstName;
+                lblPrijmeni.Text = Texts2.LastName;
+                lblTitulZa.Text = Texts2.TitleAfter;
+                lblDatumNarozeni.Text = Texts2.BirthDate;
+                lblJmenoNa.Text = Texts2.NameAt;
+                lblClenKVV.Text = Texts2.MemberKvv;
+                lblKategorie.Text = Texts2.Categories;
+                lblMobilniTelefon.Text = Texts2.MobilePhone;
+                lblEmail1.Text = Texts2.EmailAddress + " " + DigitOne;
+                lblEmail2.Text = Texts2.EmailAddress + " " + DigitTwo;
+                lblWWW.Text = Texts2.Website;
+                lblFacebook.Text = Texts2.Facebook;
+                lblSkype.Text = Texts2.Skype;
+                lblViber.Text = Texts2.Viber;
+                lblWhatsApp.Text = Texts2.WhatsApp;
+                lblUlice.Text = Texts2.Street;
+                lblMesto.Text = Texts2.City;
+                lblPSC.Text = Texts2.PostalCode;
+                lblStat.Text = Texts2.State;
+                lblPrislusnikACR.Text = Texts2.MemberAcr;
+                lblPrislusnikOSSR.Text = Texts2.MemberOsSr;
+                lblSberatelskeCislo.Text = Texts2.CollectorNumber;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                lblPochod.Text = Texts2.March;
+                lblRocnik.Text = Texts2.YearShort;
+                chkRocnik.Text = Texts2.EventYear;
+                lblPrihlaska.Text = Texts2.Application;
+                lblStartovne.Text = Texts2.ParticipationFee;
+                lblUbytovani.Text = Texts2.Accommodation;
+                lblNaSobotu.Text = Texts2.OnSaturday;
+                lblNaNedeli.Text = Texts2.OnSunday;
+                lblDatumPlatby.Text = Texts2.PaymentDueDate;
+                lblDatumRegistrace.Text = Texts2.RegistrationDate;
+                chkSnidane.Text = Texts2.Breakfast;
+                chkBalicek.Text = Texts2.Package;
+                chkVecere.Text = Texts2.Dinner;
+                chkStaroStribro.Text = Texts2.AntiqueSilver;
+                chkStaroBronz.Text = Texts2.AntiqueBronze;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                chkNetisknout.Text = Texts2.DoNotPrint ;
+                chkMimoSbirku.Text = Texts2.OutsideRecords;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
+                Predmet.HeaderText = Texts2.Subject;
+                KatalogCislo.HeaderText = Texts2.CatalogNumberShort;
+                Pocet.HeaderText = Texts2.AShort; 
             }
             catch
             { }
@@ -3203,7 +3203,7 @@ namespace Zenrilin
                 return this.RecordLines[1];
             }
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -3669,7 +3669,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -3718,7 +3718,7 @@ namespace Zenrilin
                 // Asks before replacing an existing picture. Cancel leaves everything as it was.
                 if (!String.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -3761,7 +3761,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.ImageProcessingError, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void panel1_DragEnter(Object sender, DragEventArgs e)
@@ -3780,7 +3780,7 @@ namespace Zenrilin
                 if (selectedCount > 0)
                 {
                     chkSmazano.Checked = false;
-                    MessageBox.Show(Texts2.dfgurfsjkdfjdhfgsjdfh, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.CannotDeleteWithAttachments, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 }
             }

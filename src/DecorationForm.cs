@@ -76,9 +76,9 @@ namespace Zenrilin
             txtZiskanoKde.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoKde); });
             txtZiskanoStav.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoStav); });
 
-            txtZiskanoCena.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); });
-            txtAktualniCena.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); });
-            txtProdejniCena.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); });
+            txtZiskanoCena.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); });
+            txtAktualniCena.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); });
+            txtProdejniCena.TextChanged += new System.EventHandler(delegate (object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); });
         }
         //-------------------------------------------------------------------------------------------------------------
         private System.ComponentModel.IContainer components;
@@ -99,16 +99,16 @@ namespace Zenrilin
         private void SetupContextMenus()
         {
             System.Windows.Forms.ContextMenuStrip cms = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem hledat = new System.Windows.Forms.ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            System.Windows.Forms.ToolStripMenuItem hledat = new System.Windows.Forms.ToolStripMenuItem(Texts2.RefreshItems);
             hledat.Image = smallImageList.Images[34];
             hledat.Click += new System.EventHandler(this.UnlockMenuItem_Click);
             cms.Items.Add(hledat);
             gbButtny.ContextMenuStrip = cms;
             //---
             System.Windows.Forms.ContextMenuStrip menu1 = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem zobrazit1 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem vlozit1 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem smazat1 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem zobrazit1 = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem vlozit1 = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem smazat1 = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             zobrazit1.Image = smallImageList.Images[53];
             vlozit1.Image = smallImageList.Images[19];
             smazat1.Image = smallImageList.Images[54];
@@ -124,9 +124,9 @@ namespace Zenrilin
             this.placeholderImage1.ContextMenuStrip = menu1;
             //---
             System.Windows.Forms.ContextMenuStrip menu2 = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem zobrazit2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem vlozit2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem smazat2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem zobrazit2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem vlozit2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem smazat2 = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             zobrazit2.Image = smallImageList.Images[53];
             vlozit2.Image = smallImageList.Images[19];
             smazat2.Image = smallImageList.Images[54];
@@ -140,9 +140,9 @@ namespace Zenrilin
             this.placeholderImage2.ContextMenuStrip = menu2;
             //--
             System.Windows.Forms.ContextMenuStrip menu3 = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem zobrazit3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem vlozit3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem smazat3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem zobrazit3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem vlozit3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem smazat3 = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             zobrazit3.Image = smallImageList.Images[53];
             vlozit3.Image = smallImageList.Images[19];
             smazat3.Image = smallImageList.Images[54];
@@ -156,9 +156,9 @@ namespace Zenrilin
             this.placeholderImage3.ContextMenuStrip = menu3;
             //--
             System.Windows.Forms.ContextMenuStrip menu4 = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem zobrazit4 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem vlozit4 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem smazat4 = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem zobrazit4 = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem vlozit4 = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem smazat4 = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             zobrazit4.Image = smallImageList.Images[53];
             vlozit4.Image = smallImageList.Images[19];
             smazat4.Image = smallImageList.Images[54];
@@ -193,7 +193,7 @@ namespace Zenrilin
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
 
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw); 
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText); 
 
             AddFullContextMenu(txtLicVyznamenani, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRubVyznamenani, 44, Texts2, UseFormattedCodes);
@@ -246,13 +246,13 @@ namespace Zenrilin
         private void ValidateRequiredFields()
         {
             // Each required field uses its own error provider so all four marks can show at once.
-            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, WideTextBoxWidth);
+            ShowTextBoxError(txtPopis, Texts2.RecommendedItem, TextErrorProvider, WideTextBoxWidth);
 
-            ShowTextBoxError(txtTypVyznamenani, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, TypeErrorOffset);
+            ShowTextBoxError(txtTypVyznamenani, Texts2.RecommendedItem, RequiredErrorProvider, TypeErrorOffset);
 
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, EvidErrorOffset);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, EvidErrorOffset);
 
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, CatalogErrorOffset);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, CatalogErrorOffset);
         }
         //-------------------------------------------------------------------------------------------------------------
         private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -458,11 +458,11 @@ namespace Zenrilin
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
                             //
                             try { if (Convert.ToString(fields[57]) == DigitOne) chkNetisknout.Checked = true; } catch { }
@@ -748,7 +748,7 @@ namespace Zenrilin
             }
             //
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             //
@@ -814,63 +814,63 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.fgsdfgasfsddgfjsdghf;  
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblTypVyznamenani.Text = Texts2.asdfguzfshkdfjsd;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
+                this.Text = Texts2.Decoration;  
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblPopis.Text = Texts2.Description;
+                lblTypVyznamenani.Text = Texts2.Type;
+                lblStat.Text = Texts2.State;
+                lblMaterial.Text = Texts2.Material;
 
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
 
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                chkCislovano.Text = Texts2.asdgfzfrgasjgsfdhgf;
-                lblPocet.Text = Texts2.dsgfuzejsdgfgsefge;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                if (ShowImages) { lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd; } else { lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd; }
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblDatovano.Text = Texts2.sgdfrzfjsdfsdhgfsd;
-                chkPuvodniEtue.Text = Texts2.dgfsjdfegfsgefwesdf;
-                chkPuvodniStuha.Text = Texts2.dgfeurfsjkdgfjhrfgjhgf;
+                lblAutor.Text = Texts2.Author;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblLiteratura.Text = Texts2.Literature;
+                chkCislovano.Text = Texts2.Numbered;
+                lblPocet.Text = Texts2.PieceCount;
+                lblUlozeni.Text = Texts2.Saving;
+                if (ShowImages) { lblEvidCislo.Text = Texts2.IncrementNumberShort; } else { lblEvidCislo.Text = Texts2.RecordNumberShort; }
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblCena.Text = Texts2.Price;
+                lblDatovano.Text = Texts2.Dated;
+                chkPuvodniEtue.Text = Texts2.OriginalCase;
+                chkPuvodniStuha.Text = Texts2.OriginalRibbon;
 
-                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                lblRub.Text = Texts2.djfherukfhsdhfsd;
+                lblLic.Text = Texts2.Obverse;
+                lblRub.Text = Texts2.Reverse;
 
-                lblPoznamka.Text = Texts2.sdfgrzfskdhfjdhdf;
+                lblPoznamka.Text = Texts2.Note;
 
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
                 //
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
                 //
                 // Detail
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
                 //
                 // Líc Rub
-                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRub.Text = Texts2.djfherukfhsdhfsd;
+                gbLic.Text = Texts2.Obverse;
+                gbRub.Text = Texts2.Reverse;
                 //
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
             }
             catch
             {
@@ -1159,7 +1159,7 @@ namespace Zenrilin
             // Prices and photos are keyed by record number, so an unsaved record cannot have them.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             //
@@ -1347,7 +1347,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1370,7 +1370,7 @@ namespace Zenrilin
                 //
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question)==DialogResult.Cancel) return;
+                    if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question)==DialogResult.Cancel) return;
                 }
                 //
                 if (files!=null)
@@ -1408,7 +1408,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

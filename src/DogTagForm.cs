@@ -193,9 +193,9 @@ namespace Zenrilin
             txtKatalogCislo.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtKatalogCislo); };
             txtZiskanoKde.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoKde); };
             txtZiskanoStav.TextChanged += delegate(object s, EventArgs ev) { UpdateTextBoxTooltip(txtZiskanoStav); };
-            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };
-            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };
-            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };
+            txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); };
+            txtAktualniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); };
+            txtProdejniCena.TextChanged += delegate(object s, EventArgs ev) { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); };
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip editMenu = new ContextMenuStrip();
-            ToolStripMenuItem itemSetValueToEditable = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem itemSetValueToEditable = new ToolStripMenuItem(Texts2.RefreshItems);
             itemSetValueToEditable.Image = smallImageList.Images[34];
             itemSetValueToEditable.Click += new EventHandler(UnlockEditing_Click);
 
@@ -225,9 +225,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip zmenitObrazek1MenuPlocha = new ContextMenuStrip();
-            ToolStripMenuItem itemObrokOdFirmy1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem itemUpravitObrok1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem itemDelObrok1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem itemObrokOdFirmy1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem itemUpravitObrok1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem itemDelObrok1 = new ToolStripMenuItem(Texts2.OpenImage);
 
             itemObrokOdFirmy1.Image = smallImageList.Images[53];
             itemUpravitObrok1.Image = smallImageList.Images[19];
@@ -255,9 +255,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip zmenitObrazek2MenuPlocha = new ContextMenuStrip();
-            ToolStripMenuItem itemObrokOdFirmy2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem itemUpravitObrok2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem itemDelObrok2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem itemObrokOdFirmy2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem itemUpravitObrok2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem itemDelObrok2 = new ToolStripMenuItem(Texts2.OpenImage);
 
             itemObrokOdFirmy2.Image = smallImageList.Images[53];
             itemUpravitObrok2.Image = smallImageList.Images[19];
@@ -284,9 +284,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip zmenitObrazek3MenuPlocha = new ContextMenuStrip();
-            ToolStripMenuItem itemObrokOdFirmy3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem itemUpravitObrok3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem itemDelObrok3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem itemObrokOdFirmy3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem itemUpravitObrok3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem itemDelObrok3 = new ToolStripMenuItem(Texts2.OpenImage);
 
             itemObrokOdFirmy3.Image = smallImageList.Images[53];
             itemUpravitObrok3.Image = smallImageList.Images[19];
@@ -313,9 +313,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip zmenitObrazek4MenuPlocha = new ContextMenuStrip();
-            ToolStripMenuItem itemObrokOdFirmy4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem itemUpravitObrok4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem itemDelObrok4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem itemObrokOdFirmy4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem itemUpravitObrok4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem itemDelObrok4 = new ToolStripMenuItem(Texts2.OpenImage);
 
             itemObrokOdFirmy4.Image = smallImageList.Images[53];
             itemUpravitObrok4.Image = smallImageList.Images[19];
@@ -366,7 +366,7 @@ namespace Zenrilin
             AddFullContextMenu(txtKatalogCislo, 34, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -428,10 +428,10 @@ namespace Zenrilin
         /// </summary>
         private void ShowRequiredFieldErrors()
         {
-            ShowTextBoxError(txtMesto, Texts2.dsfguierhfkjsdjk, TextErrorProvider, MestoErrorOffset, default(int?));
-            ShowTextBoxError(txtLetopocet, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, LetopocetErrorOffset, default(int?));
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, EvidCisloErrorOffset, default(int?));
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, KatalogCisloErrorOffset, default(int?));
+            ShowTextBoxError(txtMesto, Texts2.RecommendedItem, TextErrorProvider, MestoErrorOffset, default(int?));
+            ShowTextBoxError(txtLetopocet, Texts2.RecommendedItem, RequiredErrorProvider, LetopocetErrorOffset, default(int?));
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, EvidCisloErrorOffset, default(int?));
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, KatalogCisloErrorOffset, default(int?));
         }
 
 
@@ -800,12 +800,12 @@ namespace Zenrilin
                             if (!string.IsNullOrEmpty(Convert.ToString(pole[55])))
                             {
                                 SourceNotes = Convert.ToString(pole[55]);
-                                Text += Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                Text += Texts2.EntryInsertedSuffix + SourceNotes;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(pole[56])))
                             {
-                                Text += Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(pole[56]);
+                                Text += Texts2.EntryLastEditedSuffix + Convert.ToString(pole[56]);
                             }
 
                             // Field 57 is missing on lines with fewer fields, and the exception
@@ -1140,60 +1140,60 @@ namespace Zenrilin
         {
             try
             {
-                Text = Texts2.dshfgursfjkdgfdhfs;
-                gbPsiZnamkaLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbPsiZnamkaRub.Text = Texts2.djfherukfhsdhfsd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblMesto.Text = Texts2.hdfgsdfgshdgfjhsdgf;
-                lblRegion.Text = Texts2.dfewrfjsdgfhdgfdghf;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblVyska.Text = Texts2.dfguzrfsjkdfhjksdhfsjkd;
-                lblMilimetruVyska.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblSirka.Text = Texts2.sdfgrjkfhsdfjhdkfjhsd;
-                lblMilimetruSirka.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblTvar.Text = Texts2.hfkrjsfhdhfgsdjkfhdjfs;
-                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                lblRub.Text = Texts2.djfherukfhsdhfsd;
-                lblCislo.Text = Texts2.dshfgersdghsdhf;
-                lblLetopocet.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblVyrobenoKusu.Text = Texts2.dsfgrzfjksdfjhdfksdsf;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                Text = Texts2.DogTag;
+                gbPsiZnamkaLic.Text = Texts2.Obverse;
+                gbPsiZnamkaRub.Text = Texts2.Reverse;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblMesto.Text = Texts2.City;
+                lblRegion.Text = Texts2.Region;
+                lblStat.Text = Texts2.State;
+                lblMaterial.Text = Texts2.Material;
+                lblVyska.Text = Texts2.Height;
+                lblMilimetruVyska.Text = Texts2.Millimeters;
+                lblSirka.Text = Texts2.Width;
+                lblMilimetruSirka.Text = Texts2.Millimeters;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblTvar.Text = Texts2.Shape;
+                lblLic.Text = Texts2.Obverse;
+                lblRub.Text = Texts2.Reverse;
+                lblCislo.Text = Texts2.Number;
+                lblLetopocet.Text = Texts2.YearNumber;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblAutor.Text = Texts2.Author;
+                lblLiteratura.Text = Texts2.Literature;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblVyrobenoKusu.Text = Texts2.ProducedPieces;
+                lblCena.Text = Texts2.Price;
+                lblUlozeni.Text = Texts2.Saving;
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
             }
             catch { }
         }
@@ -1242,7 +1242,7 @@ namespace Zenrilin
 
 
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -1621,7 +1621,7 @@ namespace Zenrilin
             // Prices and photos are keyed by record number, so they need a saved record first.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1826,7 +1826,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1864,7 +1864,7 @@ namespace Zenrilin
                 // A filled slot asks for confirmation before it is replaced. Cancel leaves both
                 // the file and the path unchanged.
                 if (!string.IsNullOrEmpty(RecordLines[index]))
-                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -1916,7 +1916,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.ImageProcessingError, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -51,7 +51,7 @@ namespace Zenrilin {
 				IsModified = false;
 				ApplyColorTheme();
 				ApplyTexts();
-				AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+				AddContextMenu(txtCesta, null, Texts2.NoOffer);
 				BuildCatalogExport();
 				LoadSettings();
 				IsModified = true;
@@ -367,20 +367,20 @@ namespace Zenrilin {
 
 		private void ApplyTexts() {
 			try {
-				this.Text = Texts2.dsfgishkdfsdjfhksdhf;
-				lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
-				butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds;
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd;
-				lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf;
-				chkExportovatVybranySeznam.Text = Texts2.dfgrzfksdfjshdfsdfsd;
-				chkExportovatDlouheTexty.Text = Texts2.sdgfugsdjfgesjdgfdhsd;
-				chkExportovatSledovaneCeny.Text = Texts2.djfgeuikhsdfhjsdhfjkshdfsd;
-				chkExportovatObrazky.Text = Texts2.sdjkfhefgsdggdfgfsdgfez;
-				chkPrepisovatExport.Text = Texts2.dgffjsgdfdjfgdhfsdgfh;
-				butExportovat.Text = Texts2.dhfgrzsfdjkfsdhfsjkd;
-				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+				this.Text = Texts2.DataExport;
+				lblCesta.Text = Texts2.Path;
+				butVybratCestu.Text = Texts2.Select;
+				lblDostupneMisto.Text = Texts2.FreeSpace;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace;
+				lblProbihaExport.Text = Texts2.RunExport;
+				chkExportovatVybranySeznam.Text = Texts2.ExportSelectedList;
+				chkExportovatDlouheTexty.Text = Texts2.ExportLongTexts;
+				chkExportovatSledovaneCeny.Text = Texts2.ExportTrackedPrices;
+				chkExportovatObrazky.Text = Texts2.ExportImages;
+				chkPrepisovatExport.Text = Texts2.OverwriteExport;
+				butExportovat.Text = Texts2.ExportTitle;
+				butUlozit.Text = Texts2.Save;
+				butZavrit.Text = Texts2.Close;
 			}
 			catch {
 			}
@@ -405,30 +405,30 @@ namespace Zenrilin {
 
 		private void ShowRequiredSpace(bool showAvailable) {
 			if (MaxValue > 1073741824) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 				}
 
 			}
 			else if (MaxValue > 1048576) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
 				}
 
 			}
 			else if (MaxValue > 1024) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
 				}
 
 			}
 			else if (MaxValue > 0) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 				if (showAvailable) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 				}
 
 			}
@@ -444,30 +444,30 @@ namespace Zenrilin {
 
 		private void ShowAvailableSpace(bool showRequired) {
 			if (TotalValue > 1073741824) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 				}
 
 			}
 			else if (TotalValue > 1048576) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
 				}
 
 			}
 			else if (TotalValue > 1024) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
 				}
 
 			}
 			else if (TotalValue > 0) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 				if (showRequired) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 				}
 
 			}
@@ -613,7 +613,7 @@ namespace Zenrilin {
 			foreach (System.IO.FileInfo foFileFslExport in filesFslExport) {
 				lEx = lEx + foFileFslExport.Length;
 				lastFolderFileCount++;
-				lblProbihaExport.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + foFileFslExport.Name;
+				lblProbihaExport.Text = Texts2.RunCheck + " " + foFileFslExport.Name;
 				lblProbihaExport.Refresh();
 			}
 
@@ -631,7 +631,7 @@ namespace Zenrilin {
 					foreach (System.IO.FileInfo foFileFldExport in filesFldExport) {
 						lKat = foFileFldExport.Length;
 						lExPocet++;
-						lblProbihaExport.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + foFileFldExport.Name;
+						lblProbihaExport.Text = Texts2.RunCheck + " " + foFileFldExport.Name;
 						lblProbihaExport.Refresh();
 					}
 
@@ -705,7 +705,7 @@ namespace Zenrilin {
 						if (name.IndexOf(prefix + "_") > -1 || name.IndexOf((prefix + letter1 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter2 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter3 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter4 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter5 + ".").ToUpper()) > -1) {
 
 							// kopiruj odpovidajici soubory
-							lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileObrazky.Name;
+							lblProbihaExport.Text = Texts2.RunExport + " " + foFileObrazky.Name;
 							lblProbihaExport.Refresh();
 							string CestaDoFile = AppFolder + "\\" + folder + "\\" + foFileObrazky.Name;
 							CopyFile(CestaDoFile, targetPath + "\\" + folder + "\\" + foFileObrazky.Name);
@@ -717,7 +717,7 @@ namespace Zenrilin {
 						if (name.IndexOf((prefix + letter1 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter2 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter3 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter4 + ".").ToUpper()) > -1 || name.IndexOf((prefix + letter5 + ".").ToUpper()) > -1) {
 
 							// kopiruj odpovidajici soubory
-							lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileObrazky.Name;
+							lblProbihaExport.Text = Texts2.RunExport + " " + foFileObrazky.Name;
 							lblProbihaExport.Refresh();
 							string CestaDoFile = AppFolder + "\\" + folder + "\\" + foFileObrazky.Name;
 							CopyFile(CestaDoFile, targetPath + "\\" + folder + "\\" + foFileObrazky.Name);
@@ -735,7 +735,7 @@ namespace Zenrilin {
 		private bool ExportData() {
 			// validace
 			if (string.IsNullOrEmpty(txtCesta.Text)) {
-				System.Windows.Forms.MessageBox.Show(Texts2.jhsdfdghfgsdfrzfjdsdf, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+				System.Windows.Forms.MessageBox.Show(Texts2.BackupPathNotSpecified, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -743,7 +743,7 @@ namespace Zenrilin {
 				string[] a = null;
 				a = txtCesta.Text.Split(new char[] { '\\' });
 				if (GetFreeSpace(a[0].ToUpper() + "\\") == -1) {
-					System.Windows.Forms.MessageBox.Show(Texts2.dfhrgfshkdjhfjkdhf + " " + txtCesta.Text + " " + Texts2.aslkjdhfgshdjkfhsdf, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+					System.Windows.Forms.MessageBox.Show(Texts2.Path + " " + txtCesta.Text + " " + Texts2.NotAvailable, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 					return false;
 				}
 
@@ -751,7 +751,7 @@ namespace Zenrilin {
 
 			// pokud je misto na disku k dispozici
 			if (MaxValue > TotalValue) {
-				System.Windows.Forms.MessageBox.Show(Texts2.jkdfhssdgshfsdffjsd, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+				System.Windows.Forms.MessageBox.Show(Texts2.InsufficientSpace, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -902,7 +902,7 @@ namespace Zenrilin {
 			}
 			// Exportovat vybraný seznam
 			if (chkExportovatVybranySeznam.Checked) {
-				lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " ZenrilinExport.ptr";
+				lblProbihaExport.Text = Texts2.RunExport + " ZenrilinExport.ptr";
 				lblProbihaExport.Refresh();
 				WriteTextFile(Cesta + "\\Katalogy\\ZenrilinExport.ptr", catalogRows.ToString());
 				WriteTextFile(Cesta + "\\Katalogy\\ZenrilinExportUni.ptr", universalRows.ToString());
@@ -923,7 +923,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileIntDir.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileIntDir.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFileIntDir.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Interpreti\\" + foFileIntDir.Name, Cesta + "\\Interpreti\\" + foFileIntDir.Name);
 
@@ -939,7 +939,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileSkl.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileSkl.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFileSkl.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Skladby\\" + foFileSkl.Name, Cesta + "\\Skladby\\" + foFileSkl.Name);
 
@@ -955,7 +955,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePou.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePou.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFilePou.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Pouziti\\" + foFilePou.Name, Cesta + "\\Pouziti\\" + foFilePou.Name);
 
@@ -971,7 +971,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileIng.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileIng.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFileIng.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Ingredience\\" + foFileIng.Name, Cesta + "\\Ingredience\\" + foFileIng.Name);
 
@@ -987,7 +987,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileDir.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileDir.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFileDir.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Postupy\\" + foFileDir.Name, Cesta + "\\Postupy\\" + foFileDir.Name);
 
@@ -1003,7 +1003,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileObc.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileObc.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFileObc.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Obchod\\" + foFileObc.Name, Cesta + "\\Obchod\\" + foFileObc.Name);
 
@@ -1019,7 +1019,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopAve.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePopAve.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFilePopAve.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\PopisyAversu\\" + foFilePopAve.Name, Cesta + "\\PopisyAversu\\" + foFilePopAve.Name);
 
@@ -1035,7 +1035,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopRev.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePopRev.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFilePopRev.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\PopisyReversu\\" + foFilePopRev.Name, Cesta + "\\PopisyReversu\\" + foFilePopRev.Name);
 
@@ -1051,7 +1051,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePozDet.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePozDet.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFilePozDet.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\PoznamkyDetailu\\" + foFilePozDet.Name, Cesta + "\\PoznamkyDetailu\\" + foFilePozDet.Name);
 
@@ -1067,7 +1067,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePopisy.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePopisy.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFilePopisy.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Popisy\\" + foFilePopisy.Name, Cesta + "\\Popisy\\" + foFilePopisy.Name);
 
@@ -1083,7 +1083,7 @@ namespace Zenrilin {
 				foreach (Zenrilin.CatalogItem oobVy in selectedItems) {
 					if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileHist.Name.ToUpper()) {
 						// pokud je nazev souboru shodne s tim se seznamu
-						lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileHist.Name;
+						lblProbihaExport.Text = Texts2.RunExport + " " + foFileHist.Name;
 						lblProbihaExport.Refresh();
 						CopyFile(AppFolder + "\\Historie\\" + foFileHist.Name, Cesta + "\\Historie\\" + foFileHist.Name);
 
@@ -1101,7 +1101,7 @@ namespace Zenrilin {
 						if (oobVy.Category == CoinsChapterCategory) {
 							if (foFilePozn.Name.ToUpper().IndexOf(System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), "_").ToUpper()) > -1) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePozn.Name;
+								lblProbihaExport.Text = Texts2.RunExport + " " + foFilePozn.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Poznamky\\" + foFilePozn.Name, Cesta + "\\Poznamky\\" + foFilePozn.Name);
 
@@ -1111,7 +1111,7 @@ namespace Zenrilin {
 						else {
 							if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFilePozn.Name.ToUpper()) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFilePozn.Name;
+								lblProbihaExport.Text = Texts2.RunExport + " " + foFilePozn.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Poznamky\\" + foFilePozn.Name, Cesta + "\\Poznamky\\" + foFilePozn.Name);
 
@@ -1133,7 +1133,7 @@ namespace Zenrilin {
 						if (oobVy.Category == CoinsChapterCategory) {
 							if (foFileCeny.Name.ToUpper().IndexOf(System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), "_").ToUpper()) > -1) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileCeny.Name;
+								lblProbihaExport.Text = Texts2.RunExport + " " + foFileCeny.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Ceny\\" + foFileCeny.Name, Cesta + "\\Ceny\\" + foFileCeny.Name);
 
@@ -1143,7 +1143,7 @@ namespace Zenrilin {
 						else {
 							if (System.String.Concat(oobVy.FileName, oobVy.CatalogName, oobVy.ChapterName, "_", oobVy.ItemNumber.ToString(), ".ptr").ToUpper() == foFileCeny.Name.ToUpper()) {
 								// pokud je nazev souboru shodne s tim se seznamu
-								lblProbihaExport.Text = Texts2.djfgruifgskdjfsdgfsdhf + " " + foFileCeny.Name;
+								lblProbihaExport.Text = Texts2.RunExport + " " + foFileCeny.Name;
 								lblProbihaExport.Refresh();
 								CopyFile(AppFolder + "\\Ceny\\" + foFileCeny.Name, Cesta + "\\Ceny\\" + foFileCeny.Name);
 
@@ -1163,11 +1163,11 @@ namespace Zenrilin {
 		private void butExportovat_Click(object sender, System.EventArgs e) {
 			if (ExportData()) {
 				if (!VerifyExport()) {
-					System.Windows.Forms.MessageBox.Show(Texts2.dsjkfdhkfhsdkjfhskdjf, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+					System.Windows.Forms.MessageBox.Show(Texts2.ExportFailed, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
 					return;
 				}
 
-				System.Windows.Forms.MessageBox.Show(Texts2.dsfsdfgjhgfwjegfsdfge, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+				System.Windows.Forms.MessageBox.Show(Texts2.ExportSucceeded, System.String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 				this.DialogResult = System.Windows.Forms.DialogResult.OK;
 				this.Close();
 			}

@@ -101,24 +101,24 @@ namespace Zenrilin
                                 // every other category.
                                 if (fields[0] == StatueCategory)
                                 {
-                                    sizeUnit = " " + Texts2.uizrtkgkhjkghfkghe;
-                                    weightUnit = " " + Texts2.dshfgjhdfjhdgfhgfew;
+                                    sizeUnit = " " + Texts2.Meters;
+                                    weightUnit = " " + Texts2.Kilograms;
                                 }
                                 else
                                 {
-                                    sizeUnit = " " + Texts2.dhfjskdhfjkdfjkdhfj;
-                                    weightUnit = " " + Texts2.refjksdfhjkghfkhfjk;
+                                    sizeUnit = " " + Texts2.Millimeters;
+                                    weightUnit = " " + Texts2.Grams;
                                 }
                             }
                             // The price is shown as ", label: value". When prices are shown but
                             // the chosen price is empty, the label still appears with nothing
                             // after it. When prices are hidden the text is cleared, even though it
                             // was already used by the filter above.
-                            if (chkZobrazitCeny.Checked) { priceText = ", " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + priceText + ""; } //ceny vloz pokud je zaskrknuto zobrazit ceny
+                            if (chkZobrazitCeny.Checked) { priceText = ", " + Texts2.Price.ToLower() + ": " + priceText + ""; } //ceny vloz pokud je zaskrknuto zobrazit ceny
                             else { priceText = string.Empty; } //pokud neni, necha ceny prazdne
                             // The condition always comes from field 47, whatever price column was
                             // chosen.
-                            if (chkZobrazitStavy.Checked) { conditionText = ", " + Texts2.dshgrusdklfjklsdjfs.ToLower() + ": " + Convert.ToString(fields[47]) + ""; }
+                            if (chkZobrazitStavy.Checked) { conditionText = ", " + Texts2.Quality.ToLower() + ": " + Convert.ToString(fields[47]) + ""; }
                             else { conditionText = string.Empty; }
                             // Example of the row counters: rows one to four leave rowPairCount at
                             // 0, 1, 1 and 2. The counter goes up on every second row.
@@ -207,17 +207,17 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 if (fields[0] == CoinsMemoryType)
                                 {
-                                    yearText = ", " + Texts2.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[30]);
+                                    yearText = ", " + Texts2.Occasion.ToLower() + ": " + Convert.ToString(fields[30]);
                                 }
                                 // These three placeholders receive the same fixed message texts in
                                 // every category branch.
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 // Backslashes become forward slashes so the paths work as URLs in
                                 // the HTML picture source.
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
@@ -247,11 +247,11 @@ namespace Zenrilin
                                 }
                                 // The type label is added only when the type box is checked. It is
                                 // empty otherwise because typeLabel starts as "" for every line.
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfrgezufskdhfjhdsfj + @": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Coin + @": "; }
                                 // The description is joined from labelled fields. Optional parts
                                 // such as diameter, weight, year, price and condition carry their
                                 // own leading ", ", so a hidden part leaves no separator behind.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + yearText + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Denomination.ToLower() + ": " + Convert.ToString(fields[7]) + yearText + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.Year.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 // The @CelyRadek placeholder gets the whole record joined back by
                                 // JoinCatalogFields, separate from the selected fields shown in
                                 // the description.
@@ -288,44 +288,44 @@ namespace Zenrilin
                                     // Coins and medals show a diameter mark. Badges and
                                     // commemoratives show a size label instead.
                                     if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory) { sizePrefix = "ø "; }
-                                    else { sizePrefix = Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": "; }
+                                    else { sizePrefix = Texts2.Size.ToLower() + ": "; }
                                     // Badges show two dimensions, fields 11 and 13, joined by "x".
                                     // Example: "30" and "20" give "30x20" followed by the unit.
                                     // The other trade categories show only field 11.
                                     if (fields[0] == CoinsMemoryTradeType || fields[0] == MedalsTradeCategory || fields[0] == CommemorativesTradeType) { sizeText = ", " + sizePrefix + Convert.ToString(fields[11]) + sizeUnit; }
                                     else { sizeText = ", " + sizePrefix + Convert.ToString(fields[11]) + "x" + Convert.ToString(fields[13]) + sizeUnit; }
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 // The labels differ per trade category even where the same field
                                 // is printed. For example field 20 is labelled through
                                 // materialLabel, whose message depends on the category.
                                 if (fields[0] == CoinsMemoryTradeType)
                                 {
-                                    yearLabel = Texts2.dasfgerfikshdfjksdf.ToLower() + ": ";
-                                    materialLabel = Texts2.sdhgfrzfsjkdgfhsdghf.ToLower() + ": ";
-                                    nameLabel = Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": ";
-                                    issuerLabel = Texts2.sdhfgzsjdgfsdgjfsjdhfshd.ToLower() + ": ";
-                                    mintLabel = Texts2.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
+                                    yearLabel = Texts2.Occasion.ToLower() + ": ";
+                                    materialLabel = Texts2.Year.ToLower() + ": ";
+                                    nameLabel = Texts2.Denomination.ToLower() + ": ";
+                                    issuerLabel = Texts2.Mint.ToLower() + ": ";
+                                    mintLabel = Texts2.Mintage.ToLower() + ": ";
                                 }
                                 else if (fields[0] == MedalsTradeCategory)
                                 {
-                                    yearLabel = Texts2.dasfgerfikshdfjksdf.ToLower() + ": ";
-                                    materialLabel = Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
-                                    nameLabel = Texts2.asdfguzfshkdfjsd.ToLower() + ": ";
-                                    issuerLabel = Texts2.hjcfgerzfgsjdfhsdgfhsd.ToLower() + ": ";
-                                    mintLabel = Texts2.dsghfrzfsjkdhfjksdhfjksd.ToLower() + ": ";
+                                    yearLabel = Texts2.Occasion.ToLower() + ": ";
+                                    materialLabel = Texts2.YearNumber.ToLower() + ": ";
+                                    nameLabel = Texts2.Type.ToLower() + ": ";
+                                    issuerLabel = Texts2.Minted.ToLower() + ": ";
+                                    mintLabel = Texts2.Mintage.ToLower() + ": ";
                                 }
                                 else if (fields[0] == BadgesTradeCategory || fields[0] == CommemorativesTradeType)
                                 {
-                                    yearLabel = Texts2.asdfguzfshkdfjsd.ToLower() + ": ";
-                                    materialLabel = Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": ";
-                                    nameLabel = Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": ";
-                                    issuerLabel = Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": ";
-                                    mintLabel = Texts2.dsfgrzfjksdfjhdfksdsf.ToLower() + ": ";
+                                    yearLabel = Texts2.Type.ToLower() + ": ";
+                                    materialLabel = Texts2.YearNumber.ToLower() + ": ";
+                                    nameLabel = Texts2.Description.ToLower() + ": ";
+                                    issuerLabel = Texts2.Manufacturer.ToLower() + ": ";
+                                    mintLabel = Texts2.ProducedPieces.ToLower() + ": ";
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -346,10 +346,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (fields[0] == CoinsMemoryTradeType) { typeLabel = Texts2.dsghfzrufkhsdjhfd + ": "; }
-                                    else if (fields[0] == MedalsTradeCategory) { typeLabel = Texts2.jdfguzkshadfhjdgfsdgfhsg + ": "; }
-                                    else if (fields[0] == BadgesTradeCategory) { typeLabel = Texts2.hgsdfzjsdgfhsdgfjsgd + ": "; }
-                                    else if (fields[0] == CommemorativesTradeType) { typeLabel = Texts2.dsgfuzfsjkdfjsdkfsd + ": "; }
+                                    if (fields[0] == CoinsMemoryTradeType) { typeLabel = Texts2.BusinessCommemorativeCoin + ": "; }
+                                    else if (fields[0] == MedalsTradeCategory) { typeLabel = Texts2.BusinessMedal + ": "; }
+                                    else if (fields[0] == BadgesTradeCategory) { typeLabel = Texts2.BusinessBadge + ": "; }
+                                    else if (fields[0] == CommemorativesTradeType) { typeLabel = Texts2.BusinessDecorations + ": "; }
                                 }
                                 // The year comes from field 30 for coin and medal trades and from
                                 // field 8 for badge and commemorative trades. The prefix ", " is
@@ -359,7 +359,7 @@ namespace Zenrilin
                                 // Trade entries print fields 26, 27 and 28 as three labelled
                                 // prices plus field 47, and they never append the priceText or
                                 // conditionText chosen above.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + nameLabel + Convert.ToString(fields[7]) + yearLabel + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + materialLabel + Convert.ToString(fields[20]) + ", " + issuerLabel + Convert.ToString(fields[23]) + ", " + mintLabel + Convert.ToString(fields[21]) + ", " + Texts2.dsfguziskdhfdfkshd.ToLower() + ": " + Convert.ToString(fields[47]) + ", " + Texts2.jkdsfhgerzfsdkhfdgfs.ToLower() + " " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Texts2.cvsdzsgjkgcfuzsgsdfe.ToLower() + " " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[27]) + ", " + Texts2.fgurzfskdgfdjfsdg.Replace(" ", "").ToLower() + " " + Texts2.dsfhjhfwhdjkfhsdj.ToLower() + ": " + Convert.ToString(fields[28]), 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + nameLabel + Convert.ToString(fields[7]) + yearLabel + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + materialLabel + Convert.ToString(fields[20]) + ", " + issuerLabel + Convert.ToString(fields[23]) + ", " + mintLabel + Convert.ToString(fields[21]) + ", " + Texts2.Remaining.ToLower() + ": " + Convert.ToString(fields[47]) + ", " + Texts2.StandardPriceLevel.ToLower() + " " + Texts2.Price.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Texts2.AdvantageousPriceLevel.ToLower() + " " + Texts2.Price.ToLower() + ": " + Convert.ToString(fields[27]) + ", " + Texts2.WholesalePriceLevel.Replace(" ", "").ToLower() + " " + Texts2.Price.ToLower() + ": " + Convert.ToString(fields[28]), 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -380,16 +380,16 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 // Any other line in this branch belongs to the circulation
                                 // category, so the second label serves it.
-                                if (fields[0] == CoinsMediumCategory) { valueLabel = Texts2.hgffkdjsdhfsjdh.ToLower(); }
+                                if (fields[0] == CoinsMediumCategory) { valueLabel = Texts2.Country.ToLower(); }
                                 //jinak je to CoinsCirculationCategory
-                                else { valueLabel = Texts2.rfhksdfhdfjksddgdg.ToLower(); }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                else { valueLabel = Texts2.Provenance.ToLower(); }
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -408,11 +408,11 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfrgezufskdhfjhdsfj + @": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Coin + @": "; }
                                 // Here fields 9, 14, 8, 7 and 10 come in that order. This differs
                                 // from the coin branch, so a field index cannot be copied between
                                 // branches.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + valueLabel + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdgfuzfjsdfhdgfds.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.grfjdgfsdhgfshdg.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.ksdhfkdhfksdhfkjsdhf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + valueLabel + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Monarch.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Reign.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Denomination.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.YearOfIssue.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -430,9 +430,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -524,11 +524,11 @@ namespace Zenrilin
                                 {
                                     // Postcards show a single size value, field 11, with no
                                     // weight.
-                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.Size.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -547,15 +547,15 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdgfuzsrfjksdfhgsdf + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Postcard + ": "; }
                                 string backText = string.Empty;
                                 string frontText = string.Empty;
                                 // Each flag text is set only when its field equals DigitOne. When
                                 // a flag is off, the text is empty and leaves ", , " in the
                                 // description, which the comma cleanup at the end collapses.
-                                if (Convert.ToString(fields[31]) == DigitOne) { frontText = Texts2.dhfgerfgksjdfhjskdfsd.ToLower(); }
-                                if (Convert.ToString(fields[32]) == DigitOne) { backText = Texts2.asdfgerfgjsgdgdsdfsds.ToLower(); }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.sdfjrgjsgdfhsgdfdds.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + frontText + ", " + backText + priceText + conditionText, 0, false));
+                                if (Convert.ToString(fields[31]) == DigitOne) { frontText = Texts2.SentByPost.ToLower(); }
+                                if (Convert.ToString(fields[32]) == DigitOne) { backText = Texts2.WrittenOnBack.ToLower(); }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Theme.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + ", " + Texts2.Format.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.Dating.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + frontText + ", " + backText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -575,11 +575,11 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -602,11 +602,11 @@ namespace Zenrilin
                                 {
                                     // The three checks are independent ifs. Only one can match,
                                     // because field 0 holds a single category.
-                                    if (fields[0] == MedalsCategory) { typeLabel = Texts2.sdhgfuzrfsjkdghsdgfs + ": "; }
-                                    if (fields[0] == TokensCategory) { typeLabel = Texts2.dshgferzfksdhfjfsdfsdj + ": "; }
-                                    if (fields[0] == PlaquesCategory) { typeLabel = Texts2.sdhgferjfksfhsdjkssdsdf + ": "; }
+                                    if (fields[0] == MedalsCategory) { typeLabel = Texts2.Medal + ": "; }
+                                    if (fields[0] == TokensCategory) { typeLabel = Texts2.Token + ": "; }
+                                    if (fields[0] == PlaquesCategory) { typeLabel = Texts2.Plaque + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdfgreufikshdjsdkfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Occasion.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.MintingType.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.YearNumber.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -623,9 +623,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -650,7 +650,7 @@ namespace Zenrilin
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
                                     diameterText = ", ø " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 string secondLabel = string.Empty;
                                 string thirdLabel = string.Empty;
@@ -661,24 +661,24 @@ namespace Zenrilin
                                 {
                                     if (fields[0] == UtilityStampCategory)
                                     {
-                                        typeLabel = Texts2.sdfgrzfsdjkfhsdjsd + ": ";
-                                        secondLabel = Texts2.ghfuzrfskdgfgrjhfg;
-                                        thirdLabel = Texts2.fguzrfhksdgfrgfgser;
+                                        typeLabel = Texts2.EmergencyMoneyCompany + ": ";
+                                        secondLabel = Texts2.EmergencyMoneyType;
+                                        thirdLabel = Texts2.Company;
                                     }
                                     if (fields[0] == EmergencyCoinsCategory)
                                     {
-                                        typeLabel = Texts2.dshfgrzfksjdfjdfshd + ": ";
-                                        secondLabel = Texts2.dgfrufgsdfdghfjhfge;
-                                        thirdLabel = Texts2.fguzrfhksdgfrgfgser;
+                                        typeLabel = Texts2.EmergencyMoneyCity + ": ";
+                                        secondLabel = Texts2.CoinType;
+                                        thirdLabel = Texts2.Company;
                                     }
                                     if (fields[0] == StampAlbumCategory)
                                     {
-                                        typeLabel = Texts2.jhfgrufskhfjgrfgrg + ": ";
-                                        secondLabel = Texts2.ghfuzrfskdgfgrjhfg;
-                                        thirdLabel = Texts2.dsgjfuzrfdghfjrgf;
+                                        typeLabel = Texts2.PrisonCampCurrency + ": ";
+                                        secondLabel = Texts2.EmergencyMoneyType;
+                                        thirdLabel = Texts2.Camp;
                                     }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hfgrzsjdgfhdgfsdsdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + secondLabel.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + thirdLabel.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.sdhgfrzfsjkdgfhsdghf.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Denomination.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + secondLabel.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + thirdLabel.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.City.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + diameterText + weightText + ", " + Texts2.Year.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -696,9 +696,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -721,12 +721,12 @@ namespace Zenrilin
                                 {
                                     // Width uses field 11, height field 13 and weight field 12.
                                     // Width and height share the size unit.
-                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.Height.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.Width.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dshfgursfjkdgfdhfs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.DogTag + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.City.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.Shape.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Number.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.YearNumber.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -743,9 +743,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -766,18 +766,18 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    sizeText = ", " + Texts2.Size.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.shfgrzsjkdfsdgjsfhdfjh + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Decorations + ": "; }
                                 string firstFlagText = string.Empty;
                                 string secondFlagText = string.Empty;
                                 // The first flag reads field 13 for both categories. The second
                                 // flag reads field 14 and applies only to CommemorativesCategory.
                                 // Both texts are lowercased when joined.
-                                if (Convert.ToString(fields[13]) == DigitOne) { firstFlagText = ", " + Texts2.dgfsjdfegfsgefwesdf; }
-                                if (fields[0] == CommemorativesCategory && Convert.ToString(fields[14]) == DigitOne) { secondFlagText = ", " + Texts2.dgfeurfsjkdgfjhrfgjhgf; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + firstFlagText.ToLower() + secondFlagText.ToLower() + ", " + Texts2.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Texts2.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (Convert.ToString(fields[13]) == DigitOne) { firstFlagText = ", " + Texts2.OriginalCase; }
+                                if (fields[0] == CommemorativesCategory && Convert.ToString(fields[14]) == DigitOne) { secondFlagText = ", " + Texts2.OriginalRibbon; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + firstFlagText.ToLower() + secondFlagText.ToLower() + ", " + Texts2.Numbered.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Texts2.Dated.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -793,9 +793,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -816,12 +816,12 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.Size.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
                                 // Banknotes print field 20 before field 19. This order differs
                                 // from the commemoratives branch.
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.hfgerufkhsdhjkdhf + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfhksdsdjkf.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Texts2.sdjhfkjhrjkhlksjfk.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.dshfriuhksdhfjksdhf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.fjdghfhgkdshfhgd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Banknote + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Specimen.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Numbering.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Texts2.Overprint.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.StampMark.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.Series.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.Date.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -836,9 +836,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -857,8 +857,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfgzskjdhfjkdhshds + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.fguzrfksjdhfjksdhfs.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdghfzrfksdjfsdkfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.sdhgfzrfksdfjsdkfhsd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.sahgffkasjhjkhdasda.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Train + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Designation.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.Scale.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Species.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Epoch.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.ModelManufacturer.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Vintage.ToLower() + ": " + Convert.ToString(fields[19]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -876,9 +876,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -899,12 +899,12 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.Height.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.Width.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.asfguzrfksjdhfjdfks + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.sgdfrzfjsdfsdhgfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.SacramentTheme + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Place.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.Shape.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Dated.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -922,9 +922,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -945,12 +945,12 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.Height.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.Width.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.kdjsfhguiskdhfjkdhfs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsgfjrfksdhfsdjkf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[17]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.TouristTag + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Place.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Area.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[17]) + widthText + heightText + weightText + ", " + Texts2.Shape.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -966,9 +966,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -989,7 +989,7 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.Size.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
                                 // The issue date is written only when day, month and year are all
                                 // present, in the order year, month, day joined by "-", with no
@@ -1006,8 +1006,8 @@ namespace Zenrilin
                                 {
                                     issueDate = issueYear + "-" + issueMonth + "-" + issueDay;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dhsgfuzrfjsdgfhgdsfj + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.fgzrfsjkdhhsdkjsfdd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dasfgerfikshdfjksdf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.fgerzfjksdhfjksdfhsdf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dcfgrzskjdhfjdhfsjf.ToLower() + ": " + issueDate + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Stamp + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Value.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Occasion.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + sizeText + ", " + Texts2.Format.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.Color.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.PrintingTechnique.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.PublicationDate.ToLower() + ": " + issueDate + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1025,9 +1025,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1048,12 +1048,12 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    widthText = ", " + Texts2.Height.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.Width.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sadfgurzsfjdfgsdhgs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dsjfgkshdfksdjfhsdjkfd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Badge + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + widthText + heightText + weightText + ", " + Texts2.Shape.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.YearNumber.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1070,9 +1070,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1093,11 +1093,11 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    weightText = ", " + Texts2.dghfrifukhsdfhsdkjfhs.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    sizeText = ", " + Texts2.Size.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    weightText = ", " + Texts2.Weight.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdghfsdkjfhsdjkfhksdjhf + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + Texts2.asdgfzfrgasjgsfdhgf.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Texts2.jhfgrzfgkhfjkdhfjksdfh.ToLower() + ": " + Convert.ToString(fields[21]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Investment + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Subject.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + sizeText + weightText + ", " + Texts2.Numbered.ToLower() + ": " + Convert.ToString(fields[19]) + ", " + Texts2.OwnedPieces.ToLower() + ": " + Convert.ToString(fields[21]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1112,9 +1112,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1133,8 +1133,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.fdhgfhdskfrgkhsdfd + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.dshfgrhksdfjkhdjf.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Literature + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Author.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Format.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.PublicationLanguage.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.IssueYear.ToLower() + ": " + Convert.ToString(fields[20]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1149,9 +1149,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1176,13 +1176,13 @@ namespace Zenrilin
                                     // when field 19 is not empty, with stored semicolons restored.
                                     // Example: base "T" and field 19 "X" give "T X: ". An empty
                                     // field 19 gives "T: ".
-                                    typeLabel = Texts2.sgfkahsjdadkasdgs;
+                                    typeLabel = Texts2.Model;
                                     if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
                                     else { typeLabel = typeLabel + ": "; }
                                 }
                                 // Models print field 43 last. This index is past the common range
                                 // of fields 7 to 28, so model lines need at least 44 fields.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.gfuzrfsjkdgsfsdser.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.sgfkahsjdadkasdgs.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.fguzefjksdgfhsdgjfsgd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.wefgzujgasdgfdgfjsgd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsfhkjsdfhsjdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Scale.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.Model.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.ModelType.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.ModelSeries.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Manufacturer.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Vintage.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1198,9 +1198,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1221,17 +1221,17 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    sizeText = ", " + Texts2.dhfgerifhsdfjkdhfw.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    sizeText = ", " + Texts2.Size.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.hdgferzfkajsdhdfjf + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Photo + ": "; }
                                 string secondFlagText = string.Empty;
                                 string firstFlagText = string.Empty;
                                 // The first flag reads field 31 and the second field 30, and they
                                 // are printed in that order. An unset flag leaves an empty item
                                 // that the comma cleanup collapses.
-                                if (Convert.ToString(fields[31]) == DigitOne) { firstFlagText = Texts2.dsfguzrfsdfhgdjs.ToLower(); }
-                                if (Convert.ToString(fields[30]) == DigitOne) { secondFlagText = Texts2.dhsgfuzksdhfjkdfksd.ToLower(); }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdfhgukdfhgjdfghdkjfhg.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + sizeText + ", " + Texts2.dhsgfuzerfjskdgfhdsf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Texts2.dsfguirkfsdhfbjdfhsdjkf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + firstFlagText + ", " + secondFlagText + priceText + conditionText, 0, false));
+                                if (Convert.ToString(fields[31]) == DigitOne) { firstFlagText = Texts2.Photocopy.ToLower(); }
+                                if (Convert.ToString(fields[30]) == DigitOne) { secondFlagText = Texts2.BlackAndWhite.ToLower(); }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Theme.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Photographer.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.PhotoYear.ToLower() + ": " + Convert.ToString(fields[20]) + sizeText + ", " + Texts2.Format.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Texts2.PhotoPaper.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + firstFlagText + ", " + secondFlagText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1246,9 +1246,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1267,8 +1267,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dsjkfdfjksdhffs + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.Image + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Author.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1286,9 +1286,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1311,10 +1311,10 @@ namespace Zenrilin
                                 {
                                     // When field 19 is empty a fixed message stands alone.
                                     // Otherwise a different message is followed by field 19.
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Texts2.sdfguzsjdfhdgsdds + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.Card + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.MusicMedium + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsghfuzrsfkjdfhd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dsfguzfsjdgfghdf.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.dshgfufkjsdhfhdfjs.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdhfguerfjksdfhjgfs.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.sdfguzrsjkdhfgsdg.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Texts2.dksjfhdkfhsdjksfkdfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.sdhgfrzsdghfdghfs.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Performer.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Genre.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.Publishers.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Publishing.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.CreationTime.ToLower() + ": " + Convert.ToString(fields[21]) + ", " + Texts2.IssueYear.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.TotalTime.ToLower() + ": " + Convert.ToString(fields[14]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1329,9 +1329,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1352,8 +1352,8 @@ namespace Zenrilin
                                 }
                                 // Minerals always get their type label, whether or not the type
                                 // box is checked.
-                                typeLabel = Texts2.dsfgrfkhsdfhjkdfhsdf + ": ";
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dsgfweuifhksdfjhfsjkd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                typeLabel = Texts2.Mineral + ": ";
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.MineralComposition.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.ChemicalFormula.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Shape.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Color.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.Locality.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1368,9 +1368,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1391,8 +1391,8 @@ namespace Zenrilin
                                 }
                                 // Meteorites always get their type label, whether or not the type
                                 // box is checked.
-                                typeLabel = Texts2.dsghfuzrskdfjhdkfdfs + ": ";
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdhgfzfskjdhfkjdsfd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dgfrfsjdfsdsghfsfdgsd.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.asdfguzfshkdfjsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.sdgfuzrfsjkdfhdjsfhsdg.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                typeLabel = Texts2.Meteorite + ": ";
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.MineralComposition.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.ChemicalGroup.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.Type.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Shape.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Color.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.Fall.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1413,9 +1413,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1436,10 +1436,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Texts2.dsgfuzfkjdfhdjkfds + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.Card + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.BeerCuriosity + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.fgzurskdhfjkhdfksd.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.sdgfruiufkhsdfhsjf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dsgfuzfsdjkfgdhfgsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.hasdgfzfgjksdjkdfdfs.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.hfkrjsfhdhfgsdjkfhdjfs.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Subject.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.BeerType.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.Brewery.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.Equipment.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Campaign.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.Shape.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1459,9 +1459,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1482,15 +1482,15 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
-                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
+                                    widthText = ", " + Texts2.Height.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    heightText = ", " + Texts2.Width.ToLower() + ": " + Convert.ToString(fields[13]) + sizeUnit;
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Texts2.sdhfgiufskdhfhsjdkh + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.Card + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.InsigniaItem + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.hsdgfrufksdhfjhsdjfk.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dsfguirkhfsdfjsdf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dsghfrfushkdkfjskdf.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dshfgiusdhkfjsfhsd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dfguzrfskjdfjkdfsdf.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[14]) + widthText + heightText + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.InsigniaType.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.WeaponType.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.RankDistinction.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.Unit.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Used.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.Color.ToLower() + ": " + Convert.ToString(fields[14]) + widthText + heightText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1512,9 +1512,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1535,24 +1535,24 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitVelicinyVSeznamech.Checked)
                                 {
-                                    widthText = ", " + Texts2.dfguzrfsjkdfhjksdhfsjkd.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
+                                    widthText = ", " + Texts2.Height.ToLower() + ": " + Convert.ToString(fields[11]) + sizeUnit;
                                     // This pair uses fields 11 and 12 with the size unit and the
                                     // weight unit respectively, so it follows the units chosen for
                                     // the line at the top of the loop.
-                                    heightText = ", " + Texts2.sdfgrjkfhsdfjhdkfjhsd.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
+                                    heightText = ", " + Texts2.Width.ToLower() + ": " + Convert.ToString(fields[12]) + weightUnit;
                                 }
                                 // Statues and cups label fields 14 and 15 with one pair of
                                 // messages. Figurines use another pair for the same fields.
-                                if (fields[0] == StatueCategory || fields[0] == CupCategory) { firstSizeText = ", " + Texts2.dshferkhfsdfjksdf.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]); }
-                                else { firstSizeText = ", " + Texts2.gsfuzsdfjkdfjsdhfsdj.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Texts2.sdhgfruzfksdfhsdjdsf.ToLower() + ": " + Convert.ToString(fields[15]); }
+                                if (fields[0] == StatueCategory || fields[0] == CupCategory) { firstSizeText = ", " + Texts2.ArtStyle.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Texts2.Author.ToLower() + ": " + Convert.ToString(fields[15]); }
+                                else { firstSizeText = ", " + Texts2.Character.ToLower() + ": " + Convert.ToString(fields[14]); secondSizeText = ", " + Texts2.Story.ToLower() + ": " + Convert.ToString(fields[15]); }
 
                                 // The type label is set here whether or not the type box is
                                 // checked.
-                                if (fields[0] == StatueCategory) { typeLabel = Texts2.sdkjdfhdfhkjsdhfsjd + ": "; }
-                                else if (fields[0] == CupCategory) { typeLabel = Texts2.dfhgeruifhksdhfjsdh + ": "; }
-                                else if (fields[0] == FigurineCategory) { typeLabel = Texts2.fghdjkfghdhfksdfhsdh + ": "; }
+                                if (fields[0] == StatueCategory) { typeLabel = Texts2.Statue + ": "; }
+                                else if (fields[0] == CupCategory) { typeLabel = Texts2.Statuette + ": "; }
+                                else if (fields[0] == FigurineCategory) { typeLabel = Texts2.Figure + ": "; }
 
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dshfgrzfsjkdjksdhfjks.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + firstSizeText + secondSizeText + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + widthText + heightText + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Theme.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + firstSizeText + secondSizeText + ", " + Texts2.Manufacturer.ToLower() + ": " + Convert.ToString(fields[23]) + widthText + heightText + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1567,9 +1567,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1590,10 +1590,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.dsfgrfkhasdfjdsf + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
-                                    else { typeLabel = Texts2.sdfgirufhksdhfjhdfjk + ": "; }
+                                    if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = Texts2.Card + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
+                                    else { typeLabel = Texts2.Firearm + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.hfkhjksdhfjdfewe.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sfguzrdskhfjsdfhdj.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dsjfgzurfksdhfjhsdjkf.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.sdhgfuzrfksdfhjksd.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.dsgfruikhdhfkjsdfh.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.sdhgfurifgkshdjfhjds.ToLower() + ": " + Convert.ToString(fields[28]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Specimen.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Caliber.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.WeaponSystem.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Feed.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Manufacturer.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.Season.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.Produced.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.SerialNumberFirearm.ToLower() + ": " + Convert.ToString(fields[28]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1608,9 +1608,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1629,8 +1629,8 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.sdfgruifhksdhfjksd + ": "; }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dsgfuzrfgsjkdgfhdgfssd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.sahdgfrzufskdjfhd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dsgffjksddjfjdsdgh.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dsghfzruifkshdjhfsdj.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.sdkjfhgerfskhdfjd.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.fhkjgfsjgfjhdgfjew.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dgfrfiuksdfjdfkshd.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.MechanicalAlarmClock + ": "; }
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Subject.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Case.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.SurfaceFinish.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Dials.ToLower() + ": " + Convert.ToString(fields[44]) + ", " + Texts2.Color.ToLower() + ": " + Convert.ToString(fields[22]) + ", " + Texts2.MovementDesignation.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.Manufacturer.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.ProductionNumber.ToLower() + ": " + Convert.ToString(fields[18]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1651,9 +1651,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1674,11 +1674,11 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    typeLabel = Texts2.dsgfzurfksdhfjhdfjks;
+                                    typeLabel = Texts2.Fossil;
                                     if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
                                     else { typeLabel = typeLabel + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dsgfzersfjkdshgfdghfsd.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.dhgfrsjkdfhsdjhfjksd.ToLower() + ": " + Convert.ToString(fields[28]) + ", " + Texts2.dshgffhksdfjkdsfkd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Genus.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.FossilSpecies.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.Subspecies.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.Locality.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Season.ToLower() + ": " + Convert.ToString(fields[14]) + ", " + Texts2.Formation.ToLower() + ": " + Convert.ToString(fields[28]) + ", " + Texts2.Material.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1693,9 +1693,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1716,10 +1716,10 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (fields[0] == MusclesCategory) { typeLabel = Texts2.sdhfgerzkshdjdfshdf + ": "; }
-                                    else if (fields[0] == LeatherCategory) { typeLabel = Texts2.sdfgzrfskdjjdhfjksd + ": "; }
+                                    if (fields[0] == MusclesCategory) { typeLabel = Texts2.Shell + ": "; }
+                                    else if (fields[0] == LeatherCategory) { typeLabel = Texts2.Scallop + ": "; }
                                 }
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.jhsdgfuzskdjfhsdkjhf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.hfgzersfkdhfjkfshd.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.dhfgriksdhfjksdsf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.dsfgrzskdjfdfhddfds.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.dshfguzrfsjdfjhdfsjk.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dsgfuzsjdfgdhfgsjd.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.sdgfuzrfsjkdgfsdhgfsdhf.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Genus.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.FossilSpecies.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.Subspecies.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.Locality.ToLower() + ": " + Convert.ToString(fields[17]) + ", " + Texts2.Place.ToLower() + ": " + Convert.ToString(fields[18]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Color.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.Description.ToLower() + ": " + Convert.ToString(fields[43]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1734,9 +1734,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1757,14 +1757,14 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    typeLabel = Texts2.dshfgrusfhkdhjkfsd;
+                                    typeLabel = Texts2.Recipe;
                                     if (Convert.ToString(fields[19]).Replace(SemicolonMarker, ";").Length > 0) { typeLabel = typeLabel + " " + Convert.ToString(fields[19]).Replace(SemicolonMarker, ";") + ": "; }
                                     else { typeLabel = typeLabel + ": "; }
                                 }
                                 // Recipes print fields 23 and 24 between fixed messages, and they
                                 // append neither price nor condition. This matches their exemption
                                 // from the price filter.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dfgusjdfhjksdhfjksd.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsgfuzfkjsdhfjksdfdj.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.hsdgfuzsfjkdfhjksdh.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.sdgfuzrfksdjhfjksd.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.sdfhgrzfskdhfjkdhfs.ToLower() + ": " + Convert.ToString(fields[23]) + " " + Texts2.dsgfzuerfksjdsfhdjf + " " + Convert.ToString(fields[24]) + " " + Texts2.fgreuzfjsdfgdhsded + ", " + Texts2.dsjfhgrkshsdjkfhs.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.fdhgfhdskfrgkhsdfd.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.sdhfguzrfsjkdfdk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Name.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.ServingCount.ToLower() + ": " + Convert.ToString(fields[13]) + ", " + Texts2.Calorie.ToLower() + ": " + Convert.ToString(fields[11]) + ", " + Texts2.Joule.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.PreparationTime.ToLower() + ": " + Convert.ToString(fields[23]) + " " + Texts2.Hours + " " + Convert.ToString(fields[24]) + " " + Texts2.MinutesShort + ", " + Texts2.Author.ToLower() + ": " + Convert.ToString(fields[15]) + ", " + Texts2.Literature.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.RecordNumber.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1779,9 +1779,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1802,8 +1802,8 @@ namespace Zenrilin
                                 }
                                 if (chkZobrazitTyp.Checked)
                                 {
-                                    if (fields[0] == Subscriber2Category) { typeLabel = Texts2.dsjkfhdhfjksdfhksdf + ": "; }
-                                    else if (fields[0] == SubscriberCategory) { typeLabel = Texts2.hfgrzfskdfsdjkfhs + ": "; }
+                                    if (fields[0] == Subscriber2Category) { typeLabel = Texts2.Customer + ": "; }
+                                    else if (fields[0] == SubscriberCategory) { typeLabel = Texts2.Participants + ": "; }
                                 }
                                 string publisherText = string.Empty;
                                 string volumeText = string.Empty;
@@ -1814,17 +1814,17 @@ namespace Zenrilin
                                 // before the title and volume.
                                 if (fields[0] == Subscriber2Category)
                                 {
-                                    titleText = Texts2.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
+                                    titleText = Texts2.TitleBefore.ToLower() + ": " + Convert.ToString(fields[11]);
                                 }
                                 else if (fields[0] == SubscriberCategory)
                                 {
-                                    publisherText = Texts2.dgjfuzriskdhfdkjfhs.ToLower() + ": " + Convert.ToString(fields[10]);
-                                    titleText = ", " + Texts2.dfsgrufksdgsdhfsed.ToLower() + ": " + Convert.ToString(fields[11]);
-                                    volumeText = ", " + Texts2.sdfguskdfgjdgfsdh.ToLower() + ": " + Convert.ToString(fields[13]);
+                                    publisherText = Texts2.Rank.ToLower() + ": " + Convert.ToString(fields[10]);
+                                    titleText = ", " + Texts2.TitleBefore.ToLower() + ": " + Convert.ToString(fields[11]);
+                                    volumeText = ", " + Texts2.NameAt.ToLower() + ": " + Convert.ToString(fields[13]);
                                 }
                                 // Subscriber entries, like recipes, append neither price nor
                                 // condition.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + publisherText + titleText + ", " + Texts2.dgfuzfskdfgjsdgjkfsgdfh.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.dfjgzrfskdhfdfjksdf.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dsfguzskdfdgjfjsgdf.ToLower() + ": " + Convert.ToString(fields[12]) + volumeText + ", " + Texts2.sdhgfuzfsjkdhsdkf.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.dsfguzrfkhsdfhgsdhg.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Texts2.sadgfksdfhdjsdsdfgrg.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.hdfgsdfgshdgfjhsdgf.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.jsefgurzksdhfsjkdhfkhs.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.dhfgerzfksdhjfhjfk.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + publisherText + titleText + ", " + Texts2.FirstName.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.LastName.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.TitleAfter.ToLower() + ": " + Convert.ToString(fields[12]) + volumeText + ", " + Texts2.Phone.ToLower() + ": " + Convert.ToString(fields[23]) + ", " + Texts2.EmailAddress.ToLower() + ": " + Convert.ToString(fields[16]) + ", " + Texts2.Street.ToLower() + ": " + Convert.ToString(fields[24]) + ", " + Texts2.City.ToLower() + ": " + Convert.ToString(fields[25]) + ", " + Texts2.PostalCode.ToLower() + ": " + Convert.ToString(fields[26]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.CollectorNumber.ToLower() + ": " + Convert.ToString(fields[35]), 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1842,9 +1842,9 @@ namespace Zenrilin
                                 {
                                     page = renderer.BuildItemCells(embedFilterCheck.Checked);
                                 }
-                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.hgfeurfgwjegfwegjwf);
-                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.sdfgirfhksdhfjksdf);
-                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.dsghfuzfsjkdfdhjksd);
+                                page = page.Replace("@dheruifksdhfdjkfhdgfgfzejks", Texts2.AllFilledFieldsMustMatch);
+                                page = page.Replace("@jkfsheruifksdhfsdfjkshdfhks", Texts2.Search);
+                                page = page.Replace("@dsgfuikashfgdfkjhsdgfgzzejsf", Texts2.SearchRequiresJavascript);
                                 page = page.Replace("@dsgfruifsddhfjsdkfgsdfsdd", RecordLines[1].Replace("\\", "/"));
                                 page = page.Replace("@gdsfuzrdksjdhfsdgsfjgfdsd", RecordLines[2].Replace("\\", "/"));
                                 if (IsImageSuitable(RecordLines[1]) == true)
@@ -1863,10 +1863,10 @@ namespace Zenrilin
                                 {
                                     page = page.Replace("@kjsdfhgrksfhdfdjkfhsgdfd", "WIDTH").Replace("@fshdgfszdjkfhjksdfhsdfjkdksd", maxWidth);
                                 }
-                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.dfjkhgerhfkhfjw + ": "; }
+                                if (chkZobrazitTyp.Checked) { typeLabel = Texts2.LotteryTicket + ": "; }
                                 // Lottery entries print field 20 under the same label used for
                                 // photos, followed by field 9 and field 15.
-                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.dhkfgtuirhwkferjge.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.dfgrzfkfjkerhf.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.hfegirukhsdjkhdfew.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.dshfgersdghsdhf.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.dsfgrfksdhfjsdhsfkfsd.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.dhsfguzrfkjfhdgfsdhdsd.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.shdfjkdhfjsdfsdfurdf.ToLower() + ": " + Convert.ToString(fields[15]) + priceText + conditionText, 0, false));
+                                page = page.Replace("@dshkfgskdhfsdhfjksdgfsdgd", FormatExportText(typeLabel + Texts2.Sequence.ToLower() + ": " + Convert.ToString(fields[7]) + ", " + Texts2.Lottery.ToLower() + ": " + Convert.ToString(fields[8]) + ", " + Texts2.Series.ToLower() + ": " + Convert.ToString(fields[10]) + ", " + Texts2.Number.ToLower() + ": " + Convert.ToString(fields[12]) + ", " + Texts2.PhotoYear.ToLower() + ": " + Convert.ToString(fields[20]) + ", " + Texts2.State.ToLower() + ": " + Convert.ToString(fields[9]) + ", " + Texts2.Marked.ToLower() + ": " + Convert.ToString(fields[15]) + priceText + conditionText, 0, false));
                                 page = page.Replace("@CelyRadek", FormatExportText(JoinCatalogFields(fields), 0, false));
                                 htmlBuilder.AppendLine(page);
                             }
@@ -1882,8 +1882,8 @@ namespace Zenrilin
             htmlBuilder.AppendLine(renderer.BuildSearchScript(embedFilterCheck.Checked));
             // These placeholders are replaced across the whole builder, so they may stand in any
             // entry or template part, not only in the script.
-            htmlBuilder = htmlBuilder.Replace("@Hledani", Texts2.sdgfuzsjkdjfdkfdsfgd);
-            htmlBuilder = htmlBuilder.Replace("@VamiPozadovanaPolozka", Texts2.dfgfhkdfsdjkfhsdjkfh);
+            htmlBuilder = htmlBuilder.Replace("@Hledani", Texts2.SearchAction);
+            htmlBuilder = htmlBuilder.Replace("@VamiPozadovanaPolozka", Texts2.SearchNoResults);
             // The passes run from the longest run of spaces to the shortest and cover the whole
             // page, including the script. Example: six spaces become two after the first pass and
             // one after the last. A run longer than the passes can shrink keeps more than one

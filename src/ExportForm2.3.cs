@@ -15,33 +15,33 @@ namespace Zenrilin
 		{
 			try
 			{
-				this.Text = Texts2.dgfuzrfksdhfjdhfsdf;
-				lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
-				butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
-				lblVlastniAdresar.Text = Texts2.dgjferzfgjkwefjkwe;
-				lblVlastniNazev.Text = Texts2.fggejdgfhjgwkefe;
-				chkVytvoritHtmlText.Text = Texts2.dhsgfuerufkhsdfjsdkfhs;
-				embedImagesCheck.Text = Texts2.djsfhgruifskldhfsd;
-				embedFilterCheck.Text = Texts2.dshfgrfshdfjdfhskjdf;
-				chkPrepisovatHtml.Text = Texts2.sdfguzukhsdhfsdjkhfd;
-				chkZobrazitTyp.Text = Texts2.sdhfguekjsdhfjkdfsd;
-				chkListyVse.Text = Texts2.dgfrufksdjhdfke;
-				chkZobrazitCeny.Text = Texts2.sagdfuzerfjksadgsdhgf;
-				chkZobrazitVelicinyVSeznamech.Text = Texts2.dsfguzrfkshdfhsdjkf;
-				chkZobrazitMerneJednotky.Text = Texts2.sdgfrzkjsdfhjksdfs;
-				chkZobrazitStavy.Text = Texts2.dsfgurzfkshdfjdkf;
-				rbPorizovaciCena.Text = Texts2.djfhgerufksdhfjde;
-				rbAktualniCena.Text = Texts2.eghfuzgsddfgje;
-				rbProdejniCena.Text = Texts2.hgjrzhfgtergjsdfjhf;
-				allRadio.Text = Texts2.sdfhgrsfjdfgdhgfsd;
-				rbJenSCenou.Text = Texts2.gfuzrfksdhfsdjk;
-				rbJenBezCeny.Text = Texts2.dsgfuzuksdfjdkfhsd;
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd;
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds;
-				lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs;
-				butGenerovatHtml.Text = Texts2.dfguzerfkjsgdhfgsdfs;
-				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+				this.Text = Texts2.SelectHtml;
+				lblCesta.Text = Texts2.Path;
+				butVybratCestu.Text = Texts2.Select;
+				lblVlastniAdresar.Text = Texts2.CustomDirectory;
+				lblVlastniNazev.Text = Texts2.CustomName;
+				chkVytvoritHtmlText.Text = Texts2.GeneratingHtmlText;
+				embedImagesCheck.Text = Texts2.AddImagesToHtml;
+				embedFilterCheck.Text = Texts2.IncludeFilterInHtml;
+				chkPrepisovatHtml.Text = Texts2.OverwriteHtml;
+				chkZobrazitTyp.Text = Texts2.ShowType;
+				chkListyVse.Text = Texts2.MissingCoinsAll;
+				chkZobrazitCeny.Text = Texts2.ShowPrices;
+				chkZobrazitVelicinyVSeznamech.Text = Texts2.ShowListQuantity;
+				chkZobrazitMerneJednotky.Text = Texts2.ShowUnits;
+				chkZobrazitStavy.Text = Texts2.ShowQuality;
+				rbPorizovaciCena.Text = Texts2.PurchasePrice;
+				rbAktualniCena.Text = Texts2.CurrentPrice;
+				rbProdejniCena.Text = Texts2.SellingPrice;
+				allRadio.Text = Texts2.Everything;
+				rbJenSCenou.Text = Texts2.OnlyWithPrice;
+				rbJenBezCeny.Text = Texts2.OnlyWithoutPrices;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace;
+				lblDostupneMisto.Text = Texts2.FreeSpace;
+				lblProbihaGenerovaniHtml.Text = Texts2.CreatingHtmlImage;
+				butGenerovatHtml.Text = Texts2.GenerateHtml;
+				butUlozit.Text = Texts2.Save;
+				butZavrit.Text = Texts2.Close;
 			}
 			catch {}
 		}
@@ -76,31 +76,31 @@ namespace Zenrilin
 		{
 			if (MaxValue > 1073741824)
 			{
-				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+				this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+					this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 			}
 			else if (MaxValue > 1048576)
 			{
-				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+				this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+					this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
 			}
 			else if (MaxValue > 1024)
 			{
-				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+				this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+					this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
 			}
 			else if (MaxValue > 0)
 			{
-				this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+				this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 
 				if (pokracovat)
-					this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+					this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 			}
 			else
 			{
@@ -119,31 +119,31 @@ namespace Zenrilin
 		{
 			if (TotalValue > 1073741824)
 			{
-				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+				this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+					this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 			}
 			else if (TotalValue > 1048576)
 			{
-				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+				this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+					this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
 			}
 			else if (TotalValue > 1024)
 			{
-				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+				this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+					this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
 			}
 			else if (TotalValue > 0)
 			{
-				this.lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+				this.lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 
 				if (pokracovat)
-					this.lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+					this.lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 			}
 			else
 			{
@@ -455,11 +455,11 @@ namespace Zenrilin
 			{
 				if (!VerifyGeneratedFiles())
 				{
-					MessageBox.Show(Texts2.sdfguzrefkhsdfsdjkfs, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(Texts2.HtmlGenerationFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 				else
 				{
-					MessageBox.Show(Texts2.sgfuzrfkashjfksdfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+					MessageBox.Show(Texts2.HtmlGenerationSucceeded, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					// The dialog closes with OK only after verification succeeds. On failure it
 					// stays open.
 					this.DialogResult = DialogResult.OK;
@@ -483,7 +483,7 @@ namespace Zenrilin
 				expectedCount++;
 				// The label is refreshed for each file so progress shows while the UI thread is
 				// busy.
-				this.lblProbihaGenerovaniHtml.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + files.Name;
+				this.lblProbihaGenerovaniHtml.Text = Texts2.RunCheck + " " + files.Name;
 				this.lblProbihaGenerovaniHtml.Refresh();
 			}
 
@@ -508,7 +508,7 @@ namespace Zenrilin
 					{
 						velikostJednohoObrazku = files.Length;
 						pocetKopirovanychSouboru++;
-						this.lblProbihaGenerovaniHtml.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + files.Name;
+						this.lblProbihaGenerovaniHtml.Text = Texts2.RunCheck + " " + files.Name;
 						this.lblProbihaGenerovaniHtml.Refresh();
 					}
 				}
@@ -555,7 +555,7 @@ namespace Zenrilin
 						// Both sides are upper-cased, so the match ignores case.
 						if (files.Name.ToUpper().IndexOf((exportovanaPolozka.FileName + exportovanaPolozka.CatalogName + exportovanaPolozka.ChapterName + "_" + exportovanaPolozka.ItemNumber.ToString() + "_").ToUpper()) > -1)
 						{
-							this.lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs + " " + files.Name;
+							this.lblProbihaGenerovaniHtml.Text = Texts2.CreatingHtmlImage + " " + files.Name;
 							this.lblProbihaGenerovaniHtml.Refresh();
 							CopyFile(AppFolder + "\\" + adresar + "\\" + files.Name, vytvorit + "\\" + adresar + "\\" + files.Name);
 						}
@@ -568,7 +568,7 @@ namespace Zenrilin
 						// name.
 						if ((files.Name.ToUpper().IndexOf((exportovanaPolozka.FileName + exportovanaPolozka.CatalogName + exportovanaPolozka.ChapterName + "_" + exportovanaPolozka.ItemNumber.ToString() + filtr + ".").ToUpper()) > -1) || (files.Name.ToUpper().IndexOf((exportovanaPolozka.FileName + exportovanaPolozka.CatalogName + exportovanaPolozka.ChapterName + "_" + exportovanaPolozka.ItemNumber.ToString() + filtr2 + ".").ToUpper()) > -1))
 						{
-							this.lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs + " " + files.Name;
+							this.lblProbihaGenerovaniHtml.Text = Texts2.CreatingHtmlImage + " " + files.Name;
 							this.lblProbihaGenerovaniHtml.Refresh();
 							CopyFile(AppFolder + "\\" + adresar + "\\" + files.Name, vytvorit + "\\" + adresar + "\\" + files.Name);
 						}
@@ -582,7 +582,7 @@ namespace Zenrilin
 		{
 			if (string.IsNullOrEmpty(this.txtCesta.Text))
 			{
-				MessageBox.Show(Texts2.sghfuzgaskghsdfsjde, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.HtmlPathNotSpecified, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -595,7 +595,7 @@ namespace Zenrilin
 
 				if (GetFreeSpace(pole[0].ToUpper() + "\\") == -1)
 				{
-					MessageBox.Show(Texts2.dsghfrzfksdhfjsdkf + " " + txtCesta.Text + " " + Texts2.aslkjdhfgshdjkfhsdf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					MessageBox.Show(Texts2.SelectedSpace + " " + txtCesta.Text + " " + Texts2.NotAvailable, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return false;
 				}
 			}
@@ -604,7 +604,7 @@ namespace Zenrilin
 			// shown in the labels.
 			if (MaxValue > TotalValue)
 			{
-				MessageBox.Show(Texts2.jkdfhssdgshfsdffjsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.InsufficientSpace, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return false;
 			}
 
@@ -710,7 +710,7 @@ namespace Zenrilin
 
 			if (this.chkVytvoritHtmlText.Checked)
 			{
-				this.lblProbihaGenerovaniHtml.Text = Texts2.sdgfuzrfsjkdgfhdgfs + " ZenrilinExport.ptr";
+				this.lblProbihaGenerovaniHtml.Text = Texts2.CreatingHtmlImage + " ZenrilinExport.ptr";
 				this.lblProbihaGenerovaniHtml.Refresh();
 				BuildCatalogHtml(false);
 

@@ -79,7 +79,7 @@ namespace Zenrilin
                 PadRecordLines();
                 ApplyLocalizedTexts();
 
-                AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtCesta, null, Texts2.NoOffer);
 
                 BuildCatalogHtml(true);
                 LoadSettings();

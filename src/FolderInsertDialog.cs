@@ -136,14 +136,14 @@ namespace Zenrilin
         internal override void ApplyTexts()
         {
             base.ApplyTexts();
-            this.Text = this.Texts2.dsgfzurfksdhfjhdfjks;
-            Controls.Find("lblRad", true)[0].Text = this.Texts2.dsgfzersfjkdshgfdghfsd;
-            Controls.Find("lblCeled", true)[0].Text = this.Texts2.sdfjghiusdhkfjdhdjkf;
-            Controls.Find("lblBarva", true)[0].Text = this.Texts2.dshgffhksdfjkdsfkd;
-            this.lblSouvrstvi.Text = this.Texts2.dhgfrsjkdfhsdjhfjksd;
-            this.lblUrcil.Text = this.Texts2.dsgfruifkhsdjfshkdj;
-            this.lblEvidoval.Text = this.Texts2.dsgfukshdjfsdhfsjd;
-            this.lblTypProTisk.Text = this.Texts2.dshfguzrfksdhssfd;
+            this.Text = this.Texts2.Fossil;
+            Controls.Find("lblRad", true)[0].Text = this.Texts2.Season;
+            Controls.Find("lblCeled", true)[0].Text = this.Texts2.Layer;
+            Controls.Find("lblBarva", true)[0].Text = this.Texts2.Material;
+            this.lblSouvrstvi.Text = this.Texts2.Formation;
+            this.lblUrcil.Text = this.Texts2.Named;
+            this.lblEvidoval.Text = this.Texts2.Submitted;
+            this.lblTypProTisk.Text = this.Texts2.ForPrint;
         }
     }
 }

@@ -101,30 +101,30 @@ namespace Zenrilin
          {
             try
             {
-               this.Text = this.Texts2.dsjkfdfjksdhffs;
-               this.gbZakladniInfo.Text = this.Texts2.hfgeiruhkdfjkdhfs;
-               this.chkUlozitZdroj.Text = this.Texts2.gfuzsjfkdfhdgsjgfsdgd;
-               this.chkDoNazvu.Text = this.Texts2.dsfhgfsdhkfsdjkfsdf;
-               this.chkDefaultniNazev.Text = this.Texts2.dsfgrzfsdkhfjdhfsdf;
-               this.chkVlastniNazev.Text = this.Texts2.fggejdgfhjgwkefe;
-               this.lblSufix.Text = this.Texts2.dsfheruifshdkfksdfsdjf;
+               this.Text = this.Texts2.Image;
+               this.gbZakladniInfo.Text = this.Texts2.BasicInformation;
+               this.chkUlozitZdroj.Text = this.Texts2.SaveSource;
+               this.chkDoNazvu.Text = this.Texts2.NameAfterOriginalImage;
+               this.chkDefaultniNazev.Text = this.Texts2.DefaultName;
+               this.chkVlastniNazev.Text = this.Texts2.CustomName;
+               this.lblSufix.Text = this.Texts2.Index;
                if (this.ShowImages == true)
                {
-                  this.lblEvidCislo.Text = this.Texts2.dfsguzrfksdfhdjksfhd;
+                  this.lblEvidCislo.Text = this.Texts2.IncrementNumber;
                }
                else
                {
-                  this.lblEvidCislo.Text = this.Texts2.sdhfguzrfsjkdfdk;
+                  this.lblEvidCislo.Text = this.Texts2.RecordNumber;
                }
-               this.chkMimoSbirku.Text = this.Texts2.defgzsdfjkhfkjefh;
-               this.chkDatumStazeni.Text = this.Texts2.sdfghrtesdkhfdfjksdf;
-               this.lblPoznamka.Text = this.Texts2.sdfgrzfskdhfjdhdf;
-               this.gbObrazek.Text = this.Texts2.dsjkfdfjksdhffs;
-               this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
+               this.chkMimoSbirku.Text = this.Texts2.NotInCollection;
+               this.chkDatumStazeni.Text = this.Texts2.DownloadDate;
+               this.lblPoznamka.Text = this.Texts2.Note;
+               this.gbObrazek.Text = this.Texts2.Image;
+               this.butZavrit.Text = this.Texts2.Close;
             }
             catch
             {
-               MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show(this.Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
          }
 
@@ -232,7 +232,7 @@ namespace Zenrilin
                {
                   return;
                }
-               this.lblProbihaStahovani.Text = this.Texts2.dsfhgrsdhkfdjfksdf;
+               this.lblProbihaStahovani.Text = this.Texts2.CopyingImageInProgress;
                string imageName = string.Empty;
                string source = string.Empty;
                // With no catalogue file, numbering starts at 1. Otherwise it continues from the
@@ -321,7 +321,7 @@ namespace Zenrilin
             }
             catch
             {
-               MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show(this.Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -395,7 +395,7 @@ namespace Zenrilin
                 //Pocatecni fce
                 ApplyColorTheme();
                 ApplyTexts();
-                AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtCesta, null, Texts2.NoOffer);
                 // Settings are loaded before the catalogue list and after texts, and setting the
                 // path here triggers the space calculation.
                 LoadSettings();
@@ -424,19 +424,19 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.sdfguzrksdfhjsdhfjksd;
-                lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
-                butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
-                chkRestartovatProgramZenrilinLight.Text = Texts2.dfgfksadfjkfhjkshdfge;
-                rbZachovatPuvodniKapitoly.Text = Texts2.saghdafsghdsadhgas;
-                rbVytvoritNoveKapitoly.Text = Texts2.dshgfuihksdjfsdkfsd;
-                rbPouzitExistujiciKapitoly.Text = Texts2.hjfguzfksdshfjsdrsd;
-                rbVlastniFormat.Text = Texts2.dsgfuzrksjdhfjfhkjsdhf;
-                rbCSV.Text = Texts2.dsfgerzfksdfdhkfshd;
-                butImportovat.Text = Texts2.dsfguzefdksdhsdgfjs;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd;
+                this.Text = Texts2.DataImport;
+                lblCesta.Text = Texts2.Path;
+                butVybratCestu.Text = Texts2.Select;
+                chkRestartovatProgramZenrilinLight.Text = Texts2.RestartProgram;
+                rbZachovatPuvodniKapitoly.Text = Texts2.KeepOriginalChapter;
+                rbVytvoritNoveKapitoly.Text = Texts2.CreateNewChapter;
+                rbPouzitExistujiciKapitoly.Text = Texts2.UseExistingChapter;
+                rbVlastniFormat.Text = Texts2.CustomFormat;
+                rbCSV.Text = Texts2.Csv;
+                butImportovat.Text = Texts2.ImportTitle;
+                butZavrit.Text = Texts2.Close;
+                butUlozit.Text = Texts2.Save;
+                lblProbihaImport.Text = Texts2.RunImport;
             }
             catch
             {
@@ -719,11 +719,11 @@ namespace Zenrilin
                 }
 
                 // Only the result of the last block decides whether the success message is shown.
-                if (result) { MessageBox.Show(Texts2.sagdfuzedgjashdgas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); }
+                if (result) { MessageBox.Show(Texts2.ImportCompleted, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); }
             }
             catch
             {
-                MessageBox.Show(Texts2.dghfuzsdgshdgshds, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.ImportFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 result = false;
             }
 
@@ -1029,7 +1029,7 @@ namespace Zenrilin
                                 }
                                 else
                                 {
-                                    MessageBox.Show(Texts2.sdhfguzrfkjasdhfsdjkfg, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    MessageBox.Show(Texts2.UseOriginalChapterForRecord, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     targetManufacturer = sourceManufacturer;
                                     targetSeries = sourceSeries;
                                     targetVariant = sourceVariant;
@@ -1086,7 +1086,7 @@ namespace Zenrilin
                                 }
                                 else
                                 {
-                                    MessageBox.Show(Texts2.sdhfguzrfkjasdhfsdjkfg, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    MessageBox.Show(Texts2.UseOriginalChapterForRecord, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     targetManufacturer = sourceManufacturer;
                                     targetSeries = sourceSeries;
                                     targetVariant = sourceVariant;
@@ -1572,11 +1572,11 @@ namespace Zenrilin
                 // The success message is shown whenever the loop ends without an exception, even
                 // if some attached files could not be moved, because those errors are swallowed
                 // per file.
-                MessageBox.Show(Texts2.sagdfuzedgjashdgas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Texts2.ImportCompleted, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch
             {
-                MessageBox.Show(Texts2.dghfuzsdgshdgshds, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.ImportFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 result = false;
             }
 
@@ -1608,7 +1608,7 @@ namespace Zenrilin
                 {
                     // The status label is refreshed explicitly because the import runs on the UI
                     // thread and the form would not repaint on its own until it finishes.
-                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".jpg";
+                    lblProbihaImport.Text = Texts2.RunImport + " " + newName + letter + ".jpg";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".jpg",
                                            targetFolder,
@@ -1625,7 +1625,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".bmp") == false)
                 {
-                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".bmp";
+                    lblProbihaImport.Text = Texts2.RunImport + " " + newName + letter + ".bmp";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".bmp",
                                            targetFolder,
@@ -1642,7 +1642,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".gif") == false)
                 {
-                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".gif";
+                    lblProbihaImport.Text = Texts2.RunImport + " " + newName + letter + ".gif";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".gif",
                                            targetFolder,
@@ -1659,7 +1659,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".png") == false)
                 {
-                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".png";
+                    lblProbihaImport.Text = Texts2.RunImport + " " + newName + letter + ".png";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".png",
                                            targetFolder,
@@ -1676,7 +1676,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + letter + ".tif") == false)
                 {
-                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + letter + ".tif";
+                    lblProbihaImport.Text = Texts2.RunImport + " " + newName + letter + ".tif";
                     lblProbihaImport.Refresh();
                     MoveImageToFolder(sourceFolder + "\\" + oldName + letter + ".tif",
                                            targetFolder,
@@ -1700,7 +1700,7 @@ namespace Zenrilin
             {
                 if (IsFileMissing(sourceFolder + "\\" + oldName + ".ptr") == false)
                 {
-                    lblProbihaImport.Text = Texts2.sdgfuzrfskdhfjkdhfskd + " " + newName + ".ptr";
+                    lblProbihaImport.Text = Texts2.RunImport + " " + newName + ".ptr";
                     lblProbihaImport.Refresh();
                     MoveImageSafely(sourceFolder + "\\" + oldName + ".ptr",
                                         targetFolder,
@@ -1725,7 +1725,7 @@ namespace Zenrilin
             //Test mista
             if (MaxValue == 0)
             {
-                MessageBox.Show(Texts2.sdhgfuzrsjkdhfghsdgf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.ImportDataSelection, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -1737,7 +1737,7 @@ namespace Zenrilin
                 // treated as a CSV file, any other as a data folder.
                 if (txtCesta.Text.ToLower().IndexOf(".csv") > -1)
                 {
-                    MessageBox.Show(Texts2.dgsferzfksdgfhsdgjsgd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.ImportBadFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 else
@@ -1749,7 +1749,7 @@ namespace Zenrilin
             {
                 if (txtCesta.Text.ToLower().IndexOf(".csv") == -1)
                 {
-                    MessageBox.Show(Texts2.dgsferzfksdgfhsdgjsgd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.ImportBadFormat, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 else
@@ -1812,7 +1812,7 @@ namespace Zenrilin
             else
             {
                 OpenFileDialog dialog = new OpenFileDialog();
-                dialog.Filter = string.Format("{0} (.csv)|*.csv", Texts2.dsfgerzfksdfdhkfshd);
+                dialog.Filter = string.Format("{0} (.csv)|*.csv", Texts2.Csv);
                 dialog.FilterIndex = 1;
                 dialog.Multiselect = false;
                 
@@ -1833,38 +1833,38 @@ namespace Zenrilin
             //Pozadovane misto
             if (MaxValue > 1073741824)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
                 }
             }
             else if (MaxValue > 1048576)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
                 }
             }
             else if (MaxValue > 1024)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
                 }
             }
             else if (MaxValue > 0)
             {
-                lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 
                 if (showAvailable)
                 {
-                    lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                    lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
                 }
             }
             else
@@ -1889,38 +1889,38 @@ namespace Zenrilin
             //Dostupne misto
             if (TotalValue > 1073741824)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824).ToString() + " " + Texts2.Gigabytes;
                 }
             }
             else if (TotalValue > 1048576)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576).ToString() + " " + Texts2.Megabytes;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576).ToString() + " " + Texts2.Megabytes;
                 }
             }
             else if (TotalValue > 1024)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024).ToString() + " " + Texts2.Kilobytes;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024).ToString() + " " + Texts2.Kilobytes;
                 }
             }
             else if (TotalValue > 0)
             {
-                lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 
                 if (showRequired)
                 {
-                    lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+                    lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
                 }
             }
             else

@@ -73,9 +73,9 @@ namespace Zenrilin
 			txtZiskanoKde.TextChanged += (s, ev) => { UpdateTextBoxTooltip(txtZiskanoKde); };
 			txtZiskanoStav.TextChanged += (s, ev) => { UpdateTextBoxTooltip(txtZiskanoStav); };
 
-			txtZiskanoCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };
-			txtAktualniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };
-			txtProdejniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };
+			txtZiskanoCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); };
+			txtAktualniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); };
+			txtProdejniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); };
 		}
 
         private void ReopenMenuItem_Click(object sender, EventArgs e)
@@ -92,7 +92,7 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip tabulkaPrazdnaPopis = new ContextMenuStrip();
-            ToolStripMenuItem tabulkaPrazdnaPopisZnovuOtevrit = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem tabulkaPrazdnaPopisZnovuOtevrit = new ToolStripMenuItem(Texts2.RefreshItems);
             tabulkaPrazdnaPopisZnovuOtevrit.Image = smallImageList.Images[34];
             tabulkaPrazdnaPopisZnovuOtevrit.Click += new EventHandler(ReopenMenuItem_Click);
             tabulkaPrazdnaPopis.Items.Add(tabulkaPrazdnaPopisZnovuOtevrit);
@@ -100,9 +100,9 @@ namespace Zenrilin
 
 
 			ContextMenuStrip menuObrazek1 = new ContextMenuStrip();
-			ToolStripMenuItem menuObrazek1Otevrit = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem menuObrazek1Smazat = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem menuObrazek1Kopirovat = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem menuObrazek1Otevrit = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem menuObrazek1Smazat = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem menuObrazek1Kopirovat = new ToolStripMenuItem(Texts2.OpenImage);
 
             menuObrazek1Otevrit.Image = smallImageList.Images[53];
             menuObrazek1Smazat.Image = smallImageList.Images[19];
@@ -118,9 +118,9 @@ namespace Zenrilin
 			obrazekPrazdny1.ContextMenuStrip = menuObrazek1;
 
 			ContextMenuStrip menuObrazek2 = new ContextMenuStrip();
-			ToolStripMenuItem menuObrazek2Otevrit = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem menuObrazek2Smazat = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem menuObrazek2Kopirovat = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem menuObrazek2Otevrit = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem menuObrazek2Smazat = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem menuObrazek2Kopirovat = new ToolStripMenuItem(Texts2.OpenImage);
 
             menuObrazek2Otevrit.Image = smallImageList.Images[53];
             menuObrazek2Smazat.Image = smallImageList.Images[19];
@@ -136,9 +136,9 @@ namespace Zenrilin
 			obrazekPrazdny2.ContextMenuStrip = menuObrazek2;
 
 			ContextMenuStrip menuObrazek3 = new ContextMenuStrip();
-			ToolStripMenuItem menuObrazek3Otevrit = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem menuObrazek3Smazat = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem menuObrazek3Kopirovat = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem menuObrazek3Otevrit = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem menuObrazek3Smazat = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem menuObrazek3Kopirovat = new ToolStripMenuItem(Texts2.OpenImage);
 
             menuObrazek3Otevrit.Image = smallImageList.Images[53];
             menuObrazek3Smazat.Image = smallImageList.Images[19];
@@ -154,9 +154,9 @@ namespace Zenrilin
 			obrazekPrazdny3.ContextMenuStrip = menuObrazek3;
 
 			ContextMenuStrip menuObrazek4 = new ContextMenuStrip();
-			ToolStripMenuItem menuObrazek4Otevrit = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem menuObrazek4Smazat = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem menuObrazek4Kopirovat = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem menuObrazek4Otevrit = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem menuObrazek4Smazat = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem menuObrazek4Kopirovat = new ToolStripMenuItem(Texts2.OpenImage);
 
             menuObrazek4Otevrit.Image = smallImageList.Images[53];
             menuObrazek4Smazat.Image = smallImageList.Images[19];
@@ -195,8 +195,8 @@ namespace Zenrilin
 			AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtCiselnik, 44, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtRozsahOprav, 45, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-			AddCopyPasteContextMenu(txtHistorie, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtHistorie, Texts2.CopyText, Texts2.PasteText);
 			AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -240,10 +240,10 @@ namespace Zenrilin
             popisWidth = gbZakladniInfo.Size.Width - 82;
             evidCisloWidth = gbZakladniInfo.Size.Width - 502;
 
-			ShowTextBoxError(txtPredmet, Texts2.dsfguierhfkjsdjk, TextErrorProvider, predmetWidth, null);
-			ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, popisWidth, null);
-			ShowTextBoxError(txtVyrobce, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, StandardTextBoxWidth, null);
-			ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, evidCisloWidth, null);
+			ShowTextBoxError(txtPredmet, Texts2.RecommendedItem, TextErrorProvider, predmetWidth, null);
+			ShowTextBoxError(txtPopis, Texts2.RecommendedItem, RequiredErrorProvider, popisWidth, null);
+			ShowTextBoxError(txtVyrobce, Texts2.RecommendedItem, NumberErrorProvider, StandardTextBoxWidth, null);
+			ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, evidCisloWidth, null);
 		}
 
         private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -337,11 +337,11 @@ namespace Zenrilin
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                Text += Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                Text += Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                Text += Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                Text += Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
                             try
                             {
@@ -726,62 +726,62 @@ namespace Zenrilin
         {
             try
             {
-                Text = Texts2.sdfgruifhksdhfjksd;
-                gbFotografie1.Text = Texts2.hdgferzfkajsdhdfjf;
-                gbFotografie2.Text = Texts2.hdgferzfkajsdhdfjf;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblPredmet.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblPouzdro.Text = Texts2.sahdgfrzufskdjfhd;
-                lblPovrchovaUprava.Text = Texts2.dsgffjksddjfjdsdgh;
-                lblCiselnik.Text = Texts2.dsghfzruifkshdjhfsdj;
-                lblSklo.Text = Texts2.hfgerhkfsdhdjfdfs;
-                lblZadniStena.Text = Texts2.fjgedghufhksdhdfjg;
-                lblRucky.Text = Texts2.sdhfgusdfhkdfhjkdhf;
-                lblBarva.Text = Texts2.dsgfuzsjdfgdhfgsjd;
-                lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHloubka.Text = Texts2.dsfhguifksdfgjdfhjg;
-                lblMilimetru2.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblVyska.Text = Texts2.dfguzrfsjkdfhjksdhfsjkd;
-                lblMilimetru3.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblVyrobniCislo.Text = Texts2.dgfrfiuksdfjdfkshd;
-                lblOznaceniStrojku.Text = Texts2.sdkjfhgerfskhdfjd;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblVlastnenoKusu.Text = Texts2.jhfgrzfgkhfjkdhfjksdfh;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblRokVyroby.Text = Texts2.dsfhkjsdfhsjdhfjksd;
-                lblZemePuvodu.Text = Texts2.asdhgfriskdfhdjsdf;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblRozsahOprav.Text = Texts2.dsfgrfksdfhhdfsjk;
-                lblHodin.Text = Texts2.dsgfzuerfksjdsfhdjf;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                lblHistorie.Text = Texts2.sdgjfuzrikfsdfhksdjf;
+                Text = Texts2.MechanicalAlarmClock;
+                gbFotografie1.Text = Texts2.Photo;
+                gbFotografie2.Text = Texts2.Photo;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblPredmet.Text = Texts2.Subject;
+                lblPopis.Text = Texts2.Description;
+                lblPouzdro.Text = Texts2.Case;
+                lblPovrchovaUprava.Text = Texts2.SurfaceFinish;
+                lblCiselnik.Text = Texts2.Dials;
+                lblSklo.Text = Texts2.Glass;
+                lblZadniStena.Text = Texts2.BackCover;
+                lblRucky.Text = Texts2.Handles;
+                lblBarva.Text = Texts2.Color;
+                lblPrumer.Text = Texts2.DiameterShort;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblHloubka.Text = Texts2.Depth;
+                lblMilimetru2.Text = Texts2.Millimeters;
+                lblVyska.Text = Texts2.Height;
+                lblMilimetru3.Text = Texts2.Millimeters;
+                lblVyrobniCislo.Text = Texts2.ProductionNumber;
+                lblOznaceniStrojku.Text = Texts2.MovementDesignation;
+                lblCena.Text = Texts2.Price;
+                lblVlastnenoKusu.Text = Texts2.OwnedPieces;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblRokVyroby.Text = Texts2.Vintage;
+                lblZemePuvodu.Text = Texts2.CountryOfOrigin;
+                lblLiteratura.Text = Texts2.Literature;
+                lblRozsahOprav.Text = Texts2.RepairExtent;
+                lblHodin.Text = Texts2.Hours;
+                lblUlozeni.Text = Texts2.Saving;
+                lblHistorie.Text = Texts2.History;
                 if (ShowImages)
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 else
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
 
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
+                butCeny.Text = Texts2.Prices;
 
             }
             catch
@@ -823,7 +823,7 @@ namespace Zenrilin
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = string.Format(
                 "{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-                Texts2.sdfjksfhdsjkfhjkd);
+                Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -1090,7 +1090,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             PriceEditorForm priceForm = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -1281,7 +1281,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -1371,7 +1371,7 @@ namespace Zenrilin
 
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                         return;
                 }
 
@@ -1425,7 +1425,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -204,15 +204,15 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += delegate (object sender, EventArgs e) { UpdateTextBoxTooltip(txtZiskanoStav); };
             txtZiskanoCena.TextChanged += delegate (object sender, EventArgs e)
                                           {
-                                              SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+                                              SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
                                           };
             txtAktualniCena.TextChanged += delegate (object sender, EventArgs e)
                                            {
-                                               SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+                                               SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
                                            };
             txtProdejniCena.TextChanged += delegate (object sender, EventArgs e)
                                            {
-                                               SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+                                               SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
                                            };
         }
         #endregion
@@ -1398,7 +1398,7 @@ namespace Zenrilin
             ContextMenuStrip buttonMenu = new ContextMenuStrip();
 
             ToolStripMenuItem unlockItem = new ToolStripMenuItem(
-                Texts2.dsfhjdfhjksdhfjksdhfjk
+                Texts2.RefreshItems
                 );
 
             // Images come from smallImageList by index, so reordering that list changes these
@@ -1414,15 +1414,15 @@ namespace Zenrilin
             ContextMenuStrip menuA = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemA = new ToolStripMenuItem(
-                Texts2.dhfkerugkhdjhgfger
+                Texts2.InsertImage
                 );
 
             ToolStripMenuItem removeItemA = new ToolStripMenuItem(
-                Texts2.dhfrfgkjshdjkhsdfk
+                Texts2.RemoveImage
                 );
 
             ToolStripMenuItem openItemA = new ToolStripMenuItem(
-                Texts2.dhfkeruifhkdfdjkhjf
+                Texts2.OpenImage
                 );
 
             loadItemA.Image = smallImageList.Images[53];
@@ -1456,15 +1456,15 @@ namespace Zenrilin
             ContextMenuStrip menuB = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemB = new ToolStripMenuItem(
-                Texts2.dhfkerugkhdjhgfger
+                Texts2.InsertImage
                 );
 
             ToolStripMenuItem removeItemB = new ToolStripMenuItem(
-                Texts2.dhfrfgkjshdjkhsdfk
+                Texts2.RemoveImage
                 );
 
             ToolStripMenuItem openItemB = new ToolStripMenuItem(
-                Texts2.dhfkeruifhkdfdjkhjf
+                Texts2.OpenImage
                 );
 
             loadItemB.Image = smallImageList.Images[53];
@@ -1500,15 +1500,15 @@ namespace Zenrilin
             ContextMenuStrip menuC = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemC = new ToolStripMenuItem(
-                Texts2.dhfkerugkhdjhgfger
+                Texts2.InsertImage
                 );
 
             ToolStripMenuItem removeItemC = new ToolStripMenuItem(
-                Texts2.dhfrfgkjshdjkhsdfk
+                Texts2.RemoveImage
                 );
 
             ToolStripMenuItem openItemC = new ToolStripMenuItem(
-                Texts2.dhfkeruifhkdfdjkhjf
+                Texts2.OpenImage
                 );
 
             loadItemC.Image = smallImageList.Images[53];
@@ -1542,15 +1542,15 @@ namespace Zenrilin
             ContextMenuStrip menuD = new ContextMenuStrip();
 
             ToolStripMenuItem loadItemD = new ToolStripMenuItem(
-                Texts2.dhfkerugkhdjhgfger
+                Texts2.InsertImage
                 );
 
             ToolStripMenuItem removeItemD = new ToolStripMenuItem(
-                Texts2.dhfrfgkjshdjkhsdfk
+                Texts2.RemoveImage
                 );
 
             ToolStripMenuItem openItemD = new ToolStripMenuItem(
-                Texts2.dhfkeruifhkdfdjkhjf
+                Texts2.OpenImage
                 );
 
             loadItemD.Image = smallImageList.Images[53];
@@ -1736,8 +1736,8 @@ namespace Zenrilin
 
             AddCopyPasteContextMenu(
                 txtPoznamkaDetail,
-                Texts2.dgfjksdhjkfhdjkf,
-                Texts2.dghfzrfgkjdhsfjkerw
+                Texts2.CopyText,
+                Texts2.PasteText
                 );
 
             AddFullContextMenu(
@@ -1847,14 +1847,14 @@ namespace Zenrilin
         {
             ShowTextBoxError(
                 txtMisto,
-                Texts2.dsfguierhfkjsdjk,
+                Texts2.RecommendedItem,
                 TextErrorProvider,
                 235
                 );
 
             ShowTextBoxError(
                 txtPopis,
-                Texts2.dsfguierhfkjsdjk,
+                Texts2.RecommendedItem,
                 RequiredErrorProvider,
                 235
                 );
@@ -1865,7 +1865,7 @@ namespace Zenrilin
             {
                 ShowTextBoxError(
                     txtLic,
-                    Texts2.dsfguierhfkjsdjk,
+                    Texts2.RecommendedItem,
                     NumberErrorProvider,
                     WideFieldWidth
                     );
@@ -1874,7 +1874,7 @@ namespace Zenrilin
             {
                 ShowTextBoxError(
                     txtDatovano,
-                    Texts2.dsfguierhfkjsdjk,
+                    Texts2.RecommendedItem,
                     NumberErrorProvider,
                     235
                     );
@@ -1882,14 +1882,14 @@ namespace Zenrilin
 
             ShowTextBoxError(
                 txtEvidCislo,
-                Texts2.dsfguierhfkjsdjk,
+                Texts2.RecommendedItem,
                 ComboErrorProvider,
                 235
                 );
 
             ShowTextBoxError(
                 txtKatalogCislo,
-                Texts2.dsfguierhfkjsdjk,
+                Texts2.RecommendedItem,
                 GeneralErrorProvider,
                 235
                 );
@@ -2118,13 +2118,13 @@ namespace Zenrilin
 
                                 // The title gets its suffixes only after ApplyLocalization in the
                                 // Load handler has already reset Text.
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk +
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix +
                                     SourceNotes;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs +
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix +
                                     Convert.ToString(fields[56]);
                             }
 
@@ -2534,76 +2534,76 @@ namespace Zenrilin
                 if (ItemKey == TouristBadgeType)
                 {
                     // Knihovna
-                    this.Text = Texts2.kdjsfhguiskdhfjkdhfs;
-                    lblRegion.Text = Texts2.dsgfjrfksdhfsdjkf;
-                    lblDatovano.Text = Texts2.sdfgriksdfjdfhsdjfdf;
-                    lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblLic.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                    this.Text = Texts2.TouristTag;
+                    lblRegion.Text = Texts2.Area;
+                    lblDatovano.Text = Texts2.Production;
+                    lblPopis.Text = Texts2.Description;
+                    lblLic.Text = Texts2.Description;
                 }
                 else
                 {
                     // Sbírka
-                    this.Text = Texts2.asfguzrfksjdhfjdfks;
-                    lblRegion.Text = Texts2.dfewrfjsdgfhdgfdghf;
-                    lblDatovano.Text = Texts2.sgdfrzfjsdfsdhgfsd;
-                    lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
+                    this.Text = Texts2.SacramentTheme;
+                    lblRegion.Text = Texts2.Region;
+                    lblDatovano.Text = Texts2.Dated;
+                    lblPopis.Text = Texts2.Description;
+                    lblLic.Text = Texts2.Obverse;
                 }
 
-                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRub.Text = Texts2.djfherukfhsdhfsd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                gbLic.Text = Texts2.Obverse;
+                gbRub.Text = Texts2.Reverse;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
 
-                lblMisto.Text = Texts2.dshfguzrfsjdfjhdfsjk;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblVyska.Text = Texts2.dfguzrfsjkdfhjksdhfsjkd;
-                lblMilimetruVyska.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblSirka.Text = Texts2.sdfgrjkfhsdfjhdkfjhsd;
-                lblMilimetruSirka.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblTvar.Text = Texts2.hfkrjsfhdhfgsdjkfhdjfs;
-                lblRub.Text = Texts2.djfherukfhsdhfsd;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblVyrobenoKusu.Text = Texts2.dsfgrzfjksdfjhdfksdsf;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                lblMisto.Text = Texts2.Place;
+                lblStat.Text = Texts2.State;
+                lblMaterial.Text = Texts2.Material;
+                lblVyska.Text = Texts2.Height;
+                lblMilimetruVyska.Text = Texts2.Millimeters;
+                lblSirka.Text = Texts2.Width;
+                lblMilimetruSirka.Text = Texts2.Millimeters;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblTvar.Text = Texts2.Shape;
+                lblRub.Text = Texts2.Reverse;
+                lblAutor.Text = Texts2.Author;
+                lblLiteratura.Text = Texts2.Literature;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblVyrobenoKusu.Text = Texts2.ProducedPieces;
+                lblCena.Text = Texts2.Price;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblUlozeni.Text = Texts2.Saving;
 
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
 
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
 
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
 
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butFotografie.Text = Texts2.Photos;
             }
             catch
             {
@@ -2660,7 +2660,7 @@ namespace Zenrilin
             OpenFileDialog openDialog = new OpenFileDialog();
             openDialog.Filter = string.Format(
                 "{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-                Texts2.sdfjksfhdsjkfhjkd
+                Texts2.Images
             );
             openDialog.FilterIndex = 1;
             openDialog.Multiselect = false;
@@ -3438,7 +3438,7 @@ namespace Zenrilin
             if (PageSize == 0)
             {
                 MessageBox.Show(
-                    Texts2.sdfgrzfsjkdfhsdhsfjd,
+                    Texts2.RecordNotSaved,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation
@@ -3763,7 +3763,7 @@ namespace Zenrilin
             if (PageSize == 0)
             {
                 MessageBox.Show(
-                    Texts2.sdfgrzfsjkdfhsdhsfjd,
+                    Texts2.RecordNotSaved,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Exclamation
@@ -3819,8 +3819,8 @@ namespace Zenrilin
                 // Replacing an existing image needs confirmation, and Cancel leaves it as it was.
                 if (!string.IsNullOrEmpty(RecordLines[imageIndex])
                     && MessageBox.Show(
-                    Texts2.dsfhruieshdfhsdsdjkf,
-                    Texts2.dsfhsdkhsdfskdhfgdf,
+                    Texts2.ConfirmChangeImage,
+                    Texts2.ChangeImage,
                     MessageBoxButtons.OKCancel,
                     MessageBoxIcon.Question
                     ) == DialogResult.Cancel)
@@ -3898,7 +3898,7 @@ namespace Zenrilin
             catch
             {
                 MessageBox.Show(
-                    Texts2.fgsdjfgjdgrfwejf,
+                    Texts2.ImageProcessingError,
                     string.Empty,
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Hand

@@ -1566,9 +1566,9 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += new EventHandler((object s, EventArgs ev) => { UpdateTextBoxTooltip(txtZiskanoStav); });
             // The three price boxes get a tooltip with a label in front, because the boxes carry
             // no visible labels of their own.
-            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); });
-            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); });
-            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); });
+            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); });
+            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); });
+            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); });
         }
 
         /// <summary>
@@ -1596,7 +1596,7 @@ namespace Zenrilin
         void CreateContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             // The index into smallImageList refers to the base class's image list as the designer
             // populated it. Reordering that list changes these icons.
             unlockItem.Image = smallImageList.Images[34];
@@ -1606,9 +1606,9 @@ namespace Zenrilin
             gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip imageMenu1 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem1.Image = smallImageList.Images[53];
             clearItem1.Image = smallImageList.Images[19];
@@ -1628,9 +1628,9 @@ namespace Zenrilin
             emptyImage1.ContextMenuStrip = imageMenu1;
 
             ContextMenuStrip imageMenu2 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem2.Image = smallImageList.Images[53];
             clearItem2.Image = smallImageList.Images[19];
@@ -1648,9 +1648,9 @@ namespace Zenrilin
             emptyImage2.ContextMenuStrip = imageMenu2;
 
             ContextMenuStrip imageMenu3 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem3.Image = smallImageList.Images[53];
             clearItem3.Image = smallImageList.Images[19];
@@ -1668,9 +1668,9 @@ namespace Zenrilin
             emptyImage3.ContextMenuStrip = imageMenu3;
 
             ContextMenuStrip imageMenu4 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem4.Image = smallImageList.Images[53];
             clearItem4.Image = smallImageList.Images[19];
@@ -1688,9 +1688,9 @@ namespace Zenrilin
             emptyImage4.ContextMenuStrip = imageMenu4;
 
             ContextMenuStrip imageMenu5 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem5.Image = smallImageList.Images[53];
             clearItem5.Image = smallImageList.Images[19];
@@ -1734,7 +1734,7 @@ namespace Zenrilin
 
             // The note box gets only copy and paste. Its text is stored in a separate Poznamky
             // file and not in a record field, so it has no field index.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtPopis, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtOriginal, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZarazeni, 45, Texts2, UseFormattedCodes);
@@ -1812,11 +1812,11 @@ namespace Zenrilin
         /// </summary>
         void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, TextErrorProvider, ItemEditForm.WideFieldWidth, null);
-            ShowTextBoxError(txtVyrobce, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, ItemEditForm.WideFieldWidth, null);
-            ShowTextBoxError(txtTypProTisk, Texts2.dsfguierhfkjsdjk, DateErrorProvider, ItemEditForm.NarrowFieldWidth, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, ItemEditForm.NumberFieldWidth, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, ItemEditForm.NumberFieldWidth, null);
+            ShowTextBoxError(txtNazev, Texts2.RecommendedItem, TextErrorProvider, ItemEditForm.WideFieldWidth, null);
+            ShowTextBoxError(txtVyrobce, Texts2.RecommendedItem, RequiredErrorProvider, ItemEditForm.WideFieldWidth, null);
+            ShowTextBoxError(txtTypProTisk, Texts2.RecommendedItem, DateErrorProvider, ItemEditForm.NarrowFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, ItemEditForm.NumberFieldWidth, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, ItemEditForm.NumberFieldWidth, null);
         }
 
         private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -1999,13 +1999,13 @@ namespace Zenrilin
                                 // the next save. For a new record, SaveRecord puts the creation
                                 // date there. Field 56 holds the date of the last edit.
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
 
                             //doplneni
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
 
                             //netisknout v pdf
@@ -2355,7 +2355,7 @@ namespace Zenrilin
             // The filter offers one image format per entry, and the first entry, jpg, is
             // preselected. Whatever the format, the stored extension is taken from the chosen file
             // name and lower-cased.
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
 
@@ -2713,84 +2713,84 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.sgfkahsjdadkasdgs;
+                this.Text = Texts2.Model;
 
-                gbObrazek1.Text = Texts2.dsjkfdfjksdhffs;
-                gbObrazek2.Text = Texts2.dsjkfdfjksdhffs;
+                gbObrazek1.Text = Texts2.Image;
+                gbObrazek2.Text = Texts2.Image;
 
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail3.Text = Texts2.dsgfirufsdfhkdjhfksd;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbDetail3.Text = Texts2.Detail;
 
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
 
-                lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
-                lblRokVyroby.Text = Texts2.dsfhkjsdfhsjdhfjksd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblBarva.Text = Texts2.dsgfuzsjdfgdhfgsjd;
-                lblPoskozeni.Text = Texts2.dsfhsdfjfhsdjhfsdfdfe;
-                lblCertifikat.Text = Texts2.dsgfuzrfjksdhfjkd;
-                lblTyp.Text = Texts2.asdfguzfshkdfjsd;
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
+                lblNazev.Text = Texts2.Name;
+                lblRokVyroby.Text = Texts2.Vintage;
+                lblMaterial.Text = Texts2.Material;
+                lblBarva.Text = Texts2.Color;
+                lblPoskozeni.Text = Texts2.Damages;
+                lblCertifikat.Text = Texts2.Certificate;
+                lblTyp.Text = Texts2.Type;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
 
-                lblModel.Text = Texts2.sgfkahsjdadkasdgs;
-                lblTypModelu.Text = Texts2.fguzefjksdgfhsdgjfsgd;
-                lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblMeritko.Text = Texts2.gfuzrfsjkdgsfsdser;
-                lblDoplnky.Text = Texts2.dfguzerfkjsdghsdfsd;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
+                lblModel.Text = Texts2.Model;
+                lblTypModelu.Text = Texts2.ModelType;
+                lblTypProTisk.Text = Texts2.ForPrint;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblLiteratura.Text = Texts2.Literature;
+                lblMeritko.Text = Texts2.Scale;
+                lblDoplnky.Text = Texts2.Accessories;
+                lblCena.Text = Texts2.Price;
 
                 // The evidence number label has two wordings, chosen by ShowImages.
                 if (ShowImages == true)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
 
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblPopis.Text = Texts2.Description;
 
-                lblOriginal.Text = Texts2.dsgfuzrskjdfjsdhfsjkd;
+                lblOriginal.Text = Texts2.Original;
                 // The classification label changes only for the two named categories. Any other
                 // category keeps the designer text.
                 if (ItemKey == ModelsCategory)
                 {
-                    lblZarazeni.Text = Texts2.sdghfeukhdfhsdjkhfsd;
+                    lblZarazeni.Text = Texts2.Inclusion;
                 }
                 else if (ItemKey == CivilianModelsCategory)
                 {
-                    lblZarazeni.Text = Texts2.gfrefjksgdhgfsdhdss;
+                    lblZarazeni.Text = Texts2.Business;
                 }
-                lblRada.Text = Texts2.wefgzujgasdgfdgfjsgd;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                lblRada.Text = Texts2.ModelSeries;
+                lblUlozeni.Text = Texts2.Saving;
 
                 //spolecne
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
+                lblPoznamkaDetail.Text = Texts2.Note;
 
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
 
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butCeny.Text = Texts2.Prices;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
             }
             catch
             {
@@ -3141,7 +3141,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -3373,7 +3373,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -3413,7 +3413,7 @@ namespace Zenrilin
 
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    DialogResult answer = MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    DialogResult answer = MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                     if (answer == DialogResult.Cancel)
                     {
                         return;
@@ -3471,7 +3471,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -992,10 +992,10 @@ namespace Zenrilin
 	        
 	        try {
 	            
-	            butCapsLock.Text = Texts2.dfgrzfksdhfjkshdfs;
+	            butCapsLock.Text = Texts2.CapsLock;
 	            
-	            butVlozit.Text = Texts2.sdgferzfjksdhfjhsdkf;
-	            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+	            butVlozit.Text = Texts2.Insert;
+	            butZavrit.Text = Texts2.Close;
 	        }
 	        
 	        catch (Exception ex) {   MessageBox.Show(ex.ToString(), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);   }

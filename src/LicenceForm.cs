@@ -253,7 +253,7 @@ namespace Zenrilin
         {
             txtSerialNumber.ContextMenuStrip = null;
             ContextMenuStrip serialMenu = new ContextMenuStrip();
-            ToolStripMenuItem copyItem = new ToolStripMenuItem(Texts2.dgfjksdhjkfhdjkf);
+            ToolStripMenuItem copyItem = new ToolStripMenuItem(Texts2.CopyText);
             copyItem.Image = smallImageList.Images[16];
             copyItem.Click += new EventHandler(CopyMenuItem_Click);
             serialMenu.Items.Add(copyItem);
@@ -261,7 +261,7 @@ namespace Zenrilin
 
             txtLicenceCislo.ContextMenuStrip = null;
             ContextMenuStrip licenceMenu = new ContextMenuStrip();
-            ToolStripMenuItem pasteItem = new ToolStripMenuItem(Texts2.dghfzrfgkjdhsfjkerw);
+            ToolStripMenuItem pasteItem = new ToolStripMenuItem(Texts2.PasteText);
             pasteItem.Image = smallImageList.Images[9];
             pasteItem.Click += new EventHandler(PasteMenuItem_Click);
             licenceMenu.Items.Add(pasteItem);
@@ -640,13 +640,13 @@ namespace Zenrilin
             #region "Nastavení jazyka pro formulář LicencniCislo" 
             try
             {
-                Text = Texts2.sdgfetuagjsdjhgdhasd;
-                lblSerialNumber.Text = Texts2.dhfgtgweruifhkdjfhkj;
-                lblLicenceNumber.Text = Texts2.sdgfetuagjsdjhgdhasd;
-                butKopirovat.Text = Texts2.dgfjksdhjkfhdjkf;
-                butVlozit.Text = Texts2.dghfzrfgkjdhsfjkerw;
-                butAktivovat.Text = Texts2.jksfhrfhksjdfjhdfk;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                Text = Texts2.LicenseNumber;
+                lblSerialNumber.Text = Texts2.SerialNumber;
+                lblLicenceNumber.Text = Texts2.LicenseNumber;
+                butKopirovat.Text = Texts2.CopyText;
+                butVlozit.Text = Texts2.PasteText;
+                butAktivovat.Text = Texts2.Activate;
+                butZavrit.Text = Texts2.Close;
             }
             catch
             {

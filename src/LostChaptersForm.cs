@@ -54,7 +54,7 @@ namespace Zenrilin
             {
                 this.ApplyColorTheme();
                 this.ApplyTexts();
-                this.HookComboAndTextContextMenus(this.Texts2.dgfurfsjkdgfsdhgfjsd, null);
+                this.HookComboAndTextContextMenus(this.Texts2.NoOffer, null);
                 // Entries and file names must be loaded before FindLostChapters, which reads both
                 // fields.
                 this.assignedEntries = this.LoadAssignedEntries();
@@ -138,13 +138,13 @@ namespace Zenrilin
             // If a text fails to load, the captions set in InitializeComponent stay in place.
             try
             {
-                this.Text = this.Texts2.sadfetzfgjasdhsdgjdfhsg;
-                this.lblSoubor.Text = this.Texts2.dghfrfgkjdfkdkdf;
-                this.lblKatalog.Text = this.Texts2.djkfhrkhfgkjsdhfjksh;
-                this.lblKapitola.Text = this.Texts2.dfgrzfkhsdfhjksf;
-                this.butObnovit.Text = this.Texts2.sdgfrjgsfhdgsdfdsd;
-                this.butDalsi.Text = this.Texts2.dhfgurzfjksdgfhsdfgsdf;
-                this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
+                this.Text = this.Texts2.LostChapters;
+                this.lblSoubor.Text = this.Texts2.File;
+                this.lblKatalog.Text = this.Texts2.Catalog;
+                this.lblKapitola.Text = this.Texts2.Chapter;
+                this.butObnovit.Text = this.Texts2.Recovery;
+                this.butDalsi.Text = this.Texts2.Next;
+                this.butZavrit.Text = this.Texts2.Close;
             }
             catch
             {

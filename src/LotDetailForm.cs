@@ -1308,9 +1308,9 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += new System.EventHandler((s, ev) => { UpdateTextBoxTooltip(txtZiskanoStav); });
             // The three price boxes show their value with a fixed caption as the tooltip, not the
             // plain text alone.
-            txtZiskanoCena.TextChanged += new System.EventHandler((s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); });
-            txtAktualniCena.TextChanged += new System.EventHandler((s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); });
-            txtProdejniCena.TextChanged += new System.EventHandler((s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); });
+            txtZiskanoCena.TextChanged += new System.EventHandler((s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); });
+            txtAktualniCena.TextChanged += new System.EventHandler((s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); });
+            txtProdejniCena.TextChanged += new System.EventHandler((s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); });
         }
 
         #region "Udalosti"
@@ -1333,16 +1333,16 @@ namespace Zenrilin
         private void SetupContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new System.EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip frontMenu = new ContextMenuStrip();
-            ToolStripMenuItem frontChangeItem = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem frontClearItem = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem frontOpenItem = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem frontChangeItem = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem frontClearItem = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem frontOpenItem = new ToolStripMenuItem(Texts2.OpenImage);
             frontChangeItem.Image = smallImageList.Images[53];
             frontClearItem.Image = smallImageList.Images[19];
             frontOpenItem.Image = smallImageList.Images[54];
@@ -1357,9 +1357,9 @@ namespace Zenrilin
             placeholder1.ContextMenuStrip = frontMenu;
 
             ContextMenuStrip backMenu = new ContextMenuStrip();
-            ToolStripMenuItem backChangeItem = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem backClearItem = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem backOpenItem = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem backChangeItem = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem backClearItem = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem backOpenItem = new ToolStripMenuItem(Texts2.OpenImage);
             backChangeItem.Image = smallImageList.Images[53];
             backClearItem.Image = smallImageList.Images[19];
             backOpenItem.Image = smallImageList.Images[54];
@@ -1395,7 +1395,7 @@ namespace Zenrilin
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             //---------------Poznámka----------------------------------
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtLic, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRub, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtSlosovani, 45, Texts2, UseFormattedCodes);
@@ -1445,10 +1445,10 @@ namespace Zenrilin
             // The Loterie box spans the group width minus 213, the space taken by the label column
             // at its left. The error icon placement uses this width.
             int lotteryFieldWidth = gbZakladniInfo.Size.Width - 213;
-            ShowTextBoxError(txtPoradi, Texts2.dsfguierhfkjsdjk, TextErrorProvider, ShortFieldWidth, null);
-            ShowTextBoxError(txtLoterie, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, lotteryFieldWidth, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, NumberFieldWidth, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, NumberFieldWidth, null);
+            ShowTextBoxError(txtPoradi, Texts2.RecommendedItem, TextErrorProvider, ShortFieldWidth, null);
+            ShowTextBoxError(txtLoterie, Texts2.RecommendedItem, RequiredErrorProvider, lotteryFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, NumberFieldWidth, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, NumberFieldWidth, null);
         }
 
         private void RequiredField_TextChanged(Object sender, EventArgs e)
@@ -1570,11 +1570,11 @@ namespace Zenrilin
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[(Int32)LotRecordField.Zapsano])))
                             {
                                 SourceNotes = Convert.ToString(fields[(Int32)LotRecordField.Zapsano]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (!String.IsNullOrEmpty(Convert.ToString(fields[(Int32)LotRecordField.Zmeneno])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[(Int32)LotRecordField.Zmeneno]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[(Int32)LotRecordField.Zmeneno]);
                             }
                             // Older lines can have fewer than 58 columns. Reading Netisknout then
                             // throws, and this local catch leaves the box unchecked so the rest of
@@ -1756,7 +1756,7 @@ namespace Zenrilin
                 }
             }
             OpenFileDialog openDialog = new OpenFileDialog();
-            openDialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            openDialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             openDialog.FilterIndex = 1;
             openDialog.Multiselect = false;
             if (openDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -2054,58 +2054,58 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.dfjkhgerhfkhfjw;
-                gbBankovkaLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbBankovkaRub.Text = Texts2.djfherukfhsdhfsd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblPoradi.Text = Texts2.dhkfgtuirhwkferjge;
-                lblLoterie.Text = Texts2.dfgrzfkfjkerhf;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblCislo.Text = Texts2.dshfgersdghsdhf;
-                lblSerie.Text = Texts2.hfegirukhsdjkhdfew;
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblCenaLosu.Text = Texts2.gfreukfhjkhfwjkhef;
-                lblZnaceno.Text = Texts2.shdfjkdhfjsdfsdfurdf;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblTechnikaTisku.Text = Texts2.fgerzfjksdhfjksdfhsdf;
-                lblVydal.Text = Texts2.fgrzsjdgfhsdgshfsdsf;
-                lblRok.Text = Texts2.dsfgrfksdhfjsdhsfkfsd;
-                lblKusu.Text = Texts2.sdfgrgjsdhgfhsghd;
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblTiskarna.Text = Texts2.hdsfgrghkdhjdhfr;
-                lblCena.Text = Texts2.fdhdjkhkjdfgrkje;
+                this.Text = Texts2.LotteryTicket;
+                gbBankovkaLic.Text = Texts2.Obverse;
+                gbBankovkaRub.Text = Texts2.Reverse;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblPoradi.Text = Texts2.Sequence;
+                lblLoterie.Text = Texts2.Lottery;
+                lblStat.Text = Texts2.State;
+                lblCislo.Text = Texts2.Number;
+                lblSerie.Text = Texts2.Series;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblCenaLosu.Text = Texts2.LotteryTicketPrice;
+                lblZnaceno.Text = Texts2.Marked;
+                lblLiteratura.Text = Texts2.Literature;
+                lblTechnikaTisku.Text = Texts2.PrintingTechnique;
+                lblVydal.Text = Texts2.PublishingHouse;
+                lblRok.Text = Texts2.PhotoYear;
+                lblKusu.Text = Texts2.Pieces;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblTiskarna.Text = Texts2.PrintingHouse;
+                lblCena.Text = Texts2.Prices;
                 if (ShowImages == true)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                lblRub.Text = Texts2.djfherukfhsdhfsd;
-                lblSlosovani.Text = Texts2.gferfhkwjhfjwkfwe;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblUlozeni.Text = Texts2.Saving;
+                lblLic.Text = Texts2.Obverse;
+                lblRub.Text = Texts2.Reverse;
+                lblSlosovani.Text = Texts2.Draw;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butCeny.Text = Texts2.Prices;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
             }
             catch
             {
@@ -2478,7 +2478,7 @@ namespace Zenrilin
             // cannot open them.
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
             }
             PriceEditorForm priceForm = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -2489,7 +2489,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -2586,7 +2586,7 @@ namespace Zenrilin
                 // An existing picture is replaced only after the user confirms.
                 if (!String.IsNullOrEmpty(RecordLines[pictureIndex]))
                 {
-                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -2626,7 +2626,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.ImageProcessingError, String.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
 

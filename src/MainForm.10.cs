@@ -74,205 +74,205 @@ namespace Zenrilin
             // selected item.
             if (category == CoinsCategory)
             {
-                this.gbDetail.Text = Texts.sdhfgrzfjksdgfsgdjsgdf;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.sdhgfrzfsjkdgfhsdghf;
+                this.gbDetail.Text = Texts.CoinDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.Year;
             }
 
             else if (category == CoinsMemoryType)
             {
-                this.gbDetail.Text = Texts.sdfgrzfjksadhfjksdfhjksd;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.sdhgfrzfsjkdgfhsdghf;
+                this.gbDetail.Text = Texts.CommemorativeCoinDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.Year;
             }
             else if (category == CoinsMemoryTradeType)
             {
-                this.gbDetail.Text = Texts.dsfguzfsdfgsdjfsgdfj;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.sdhgfrzfsjkdgfhsdghf;
+                this.gbDetail.Text = Texts.BusinessCommemorativeCoinDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.Year;
             }
             else if (category == CoinsMediumCategory)
             {
-                this.gbDetail.Text = Texts.gfsjkdfkdhjfhdghgd;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.ksdhfkdhfksdhfkjsdhf;
-                lblKatalogCislo.Text = Texts.dshgfuzfjsdgfdsh;
+                this.gbDetail.Text = Texts.NewMedievalCoinsCard;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.YearOfIssue;
+                lblKatalogCislo.Text = Texts.Citation1;
             }
             else if (category == CoinsCirculationCategory)
             {
-                this.gbDetail.Text = Texts.fguzrfksdjhfjkhdhfd;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.ksdhfkdhfksdhfkjsdhf;
-                lblKatalogCislo.Text = Texts.dshgfuzfjsdgfdsh;
+                this.gbDetail.Text = Texts.ChurchCoinDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.YearOfIssue;
+                lblKatalogCislo.Text = Texts.Citation1;
             }
             else if (category == CoinsChapterCategory)
             {
-                this.gbDetail.Text = Texts.cvsdfjsdgfsdgfjsdgfsdh;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.sdhgfrzfsjkdgfhsdghf;
+                this.gbDetail.Text = Texts.CoinListDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.Year;
             }
             else if (category == MedalsCategory)
             {
-                this.gbDetail.Text = Texts.shfgrzasjkghjsdgfsdjfs;
-                lblNominal.Text = Texts.dasfgerfikshdfjksdf;
-                yearLabel.Text = Texts.dsjfgkshdfksdjfhsdjkfd;
+                this.gbDetail.Text = Texts.MedalDetail;
+                lblNominal.Text = Texts.Occasion;
+                yearLabel.Text = Texts.YearNumber;
             }
             else if (category == MedalsTradeCategory)
             {
-                this.gbDetail.Text = Texts.dhfgierufhksdfjksdfsd;
-                lblNominal.Text = Texts.dasfgerfikshdfjksdf;
-                yearLabel.Text = Texts.asdfguzfshkdfjsd;
+                this.gbDetail.Text = Texts.BusinessMedalDetail;
+                lblNominal.Text = Texts.Occasion;
+                yearLabel.Text = Texts.Type;
             }
             else if (category == TokensCategory)
             {
-                this.gbDetail.Text = Texts.hdsfgrzfjksdgfjhdgfsdf;
-                lblNominal.Text = Texts.dasfgerfikshdfjksdf;
-                yearLabel.Text = Texts.dsjfgkshdfksdjfhsdjkfd;
+                this.gbDetail.Text = Texts.TokenDetail;
+                lblNominal.Text = Texts.Occasion;
+                yearLabel.Text = Texts.YearNumber;
             }
             else if (category == PlaquesCategory)
             {
-                this.gbDetail.Text = Texts.sdfgrzfjksdgfhdghsgh;
-                lblNominal.Text = Texts.dasfgerfikshdfjksdf;
-                yearLabel.Text = Texts.dsjfgkshdfksdjfhsdjkfd;
+                this.gbDetail.Text = Texts.PlaqueDetail;
+                lblNominal.Text = Texts.Occasion;
+                yearLabel.Text = Texts.YearNumber;
             }
 
             else if (category == BanknotesCategory)
             {
-                this.gbDetail.Text = Texts.sdhfguzrfjksdhfjksdhfjks;
-                lblNominal.Text = Texts.hfkhjksdhfjdfewe;
-                yearLabel.Text = Texts.hfegirukhsdjkhdfew;
+                this.gbDetail.Text = Texts.BanknoteDetail;
+                lblNominal.Text = Texts.Specimen;
+                yearLabel.Text = Texts.Series;
             }
             else if (category == TrainsCategory)
             {
-                this.gbDetail.Text = Texts.hfguzksdjfkdfsdsfr;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.fguzrfksjdhfjksdhfs;
+                this.gbDetail.Text = Texts.TrainDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.Designation;
             }
             else if (category == ModelsCategory)
             {
-                this.gbDetail.Text = Texts.jhfguzrfjksdhfjksds;
+                this.gbDetail.Text = Texts.MilitaryModelDetail;
                 // For models, a non-empty subtitle is appended to the heading after a space.
                 if (!string.IsNullOrEmpty(subtitle))
                 {
                     gbDetail.Text = gbDetail.Text + " " + subtitle;
                 }
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.gfuzrfsjkdgsfsdser;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Scale;
             }
             else if (category == CivilianModelsCategory)
             {
-                this.gbDetail.Text = Texts.sdfgrzfsjkdfjdjfksd;
+                this.gbDetail.Text = Texts.CivilModelDetail;
                 if (!string.IsNullOrEmpty(subtitle))
                 {
                     gbDetail.Text = gbDetail.Text + " " + subtitle;
                 }
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.gfuzrfsjkdgsfsdser;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Scale;
             }
             else if (category == UtilityStampCategory)
             {
-                this.gbDetail.Text = Texts.shgdfrzfjksdgfhsdgsjsdfsd;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.sdhgfrzfsjkdgfhsdghf;
+                this.gbDetail.Text = Texts.EmergencyMoneyCompanyDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.Year;
             }
             else if (category == EmergencyCoinsCategory)
             {
-                this.gbDetail.Text = Texts.shdgfruzsfjdgfdghsdfh;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.sdhgfrzfsjkdgfhsdghf;
+                this.gbDetail.Text = Texts.EmergencyMoneyCityDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.Year;
             }
             else if (category == StampAlbumCategory)
             {
-                this.gbDetail.Text = Texts.sdhfgfjksdgfhgdfjsgdf;
-                lblNominal.Text = Texts.hfgrzsjdgfhdgfsdsdf;
-                yearLabel.Text = Texts.sdhgfrzfsjkdgfhsdghf;
+                this.gbDetail.Text = Texts.CampMoneyDetail;
+                lblNominal.Text = Texts.Denomination;
+                yearLabel.Text = Texts.Year;
             }
             else if (category == DogStampCategory)
             {
-                this.gbDetail.Text = Texts.sdhgfrzfksjdhfdshfjksdhf;
-                lblNominal.Text = Texts.hdfgsdfgshdgfjhsdgf;
-                yearLabel.Text = Texts.dsjfgkshdfksdjfhsdjkfd;
+                this.gbDetail.Text = Texts.DogTagDetail;
+                lblNominal.Text = Texts.City;
+                yearLabel.Text = Texts.YearNumber;
             }
             else if (category == CommemorativesCategory || category == UniformCategory || category == CoverHeadingsCategory || category == TechnologyCategory || category == WatchesCategory || category == PicturesACategory || category == PicturesBCategory || category == SportsCardCategory)
             {
-                this.gbDetail.Text = Texts.dsgfjsdgfhsdgfsdhfsd;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.sgdfrzfjsdfsdhgfsd;
+                this.gbDetail.Text = Texts.DecorationDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.Dated;
             }
             else if (category == CommemorativesBCategory)
             {
-                this.gbDetail.Text = Texts.dsgfjsdgfhsdgfsdhfsd;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.sgdfrzfjsdfsdhgfsd;
+                this.gbDetail.Text = Texts.DecorationDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.Dated;
             }
             else if (category == CommemorativesTradeType || category == SecondaryWeaponsCategory)
             {
-                this.gbDetail.Text = Texts.sdfguzjsdgfhdgdfsdfd;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.asdfguzfshkdfjsd;
+                this.gbDetail.Text = Texts.BusinessDecorationDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.Type;
             }
             else if (category == HolidayStampCategory)
             {
-                this.gbDetail.Text = Texts.refjsdgfhsgdfdhgfdsfd;
-                lblNominal.Text = Texts.dshfguzrfsjdfjhdfsjk;
-                yearLabel.Text = Texts.sgdfrzfjsdfsdhgfsd;
+                this.gbDetail.Text = Texts.SacramentThemeDetail;
+                lblNominal.Text = Texts.Place;
+                yearLabel.Text = Texts.Dated;
             }
             else if (category == TouristBadgeType)
             {
-                this.gbDetail.Text = Texts.djkshgrfisdhkfjkhf;
-                lblNominal.Text = Texts.dshfguzrfsjdfjhdfsjk;
-                yearLabel.Text = Texts.dsgfjrfksdhfsdjkf;
+                this.gbDetail.Text = Texts.TouristTagDetail;
+                lblNominal.Text = Texts.Place;
+                yearLabel.Text = Texts.Area;
             }
             else if (category == BadgesCategory)
             {
-                this.gbDetail.Text = Texts.sdghfezfjasghsdgdasd;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.dsjfgkshdfksdjfhsdjkfd;
+                this.gbDetail.Text = Texts.BadgeDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.YearNumber;
             }
             else if (category == BadgesTradeCategory)
             {
-                this.gbDetail.Text = Texts.dsgfuzsjkdfgsdfsdfssd;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.asdfguzfshkdfjsd;
+                this.gbDetail.Text = Texts.BusinessBadgeDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.Type;
             }
             else if (category == InvestmentItemsCategory)
             {
-                this.gbDetail.Text = Texts.sdhgfrzsjdkgfdjsgfsdhfdf;
-                lblNominal.Text = Texts.dsgfuzrfgsjkdgfhdgfssd;
-                yearLabel.Text = Texts.dshgffhksdfjkdsfkd;
+                this.gbDetail.Text = Texts.InvestmentDetail;
+                lblNominal.Text = Texts.Subject;
+                yearLabel.Text = Texts.Material;
             }
             else if (category == PostcardsCategory || category == PostcardsBCategory)
             {
-                this.gbDetail.Text = Texts.fgerujsfdfgsdfdgfjsgdfs;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.sgdfrzfjsdfsdhgfsd;
+                this.gbDetail.Text = Texts.PostcardDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.Dated;
             }
             else if (category == PostalStampCategory)
             {
-                this.gbDetail.Text = Texts.dhgfuzrfjksdgfdshfsdf;
-                lblNominal.Text = Texts.fgzrfsjkdhhsdkjsfdd;
-                yearLabel.Text = Texts.dasfgerfikshdfjksdf;
+                this.gbDetail.Text = Texts.StampDetail;
+                lblNominal.Text = Texts.Value;
+                yearLabel.Text = Texts.Occasion;
             }
             else if (category == LiteratureCategory)
             {
-                this.gbDetail.Text = Texts.vcduzsfgjdfdgfjsdgf;
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.dksjfhdkfhsdjksfkdfsd;
+                this.gbDetail.Text = Texts.PublicationDetail;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.IssueYear;
             }
             else if (category == PhotosACategory || category == PhotosBCategory)
             {
-                this.gbDetail.Text = Texts.dfguzsfdgfsdfhsgdf;
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.dshfgrzfsjkdjksdhfjks;
+                this.gbDetail.Text = Texts.PhotoDetail;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.Theme;
 
-                lblKatalogCislo.Text = Texts.sdfhgukdfhgjdfghdkjfhg;
+                lblKatalogCislo.Text = Texts.Photographer;
             }
             else if (category == PictureCategory)
             {
-                this.gbDetail.Text = Texts.dsfgrzsdkfjskdfdfsdf;
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblKatalogCislo.Text = Texts.dsjfhgrkshsdjkfhs;
+                this.gbDetail.Text = Texts.ImageDetail;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Description;
+                lblKatalogCislo.Text = Texts.Author;
             }
             else if (category == MusicCarrierCategory)
             {
@@ -280,131 +280,131 @@ namespace Zenrilin
                 // the category's own text. Without one, the category's own heading is used.
                 if (!string.IsNullOrEmpty(subtitle))
                 {
-                    this.gbDetail.Text = Texts.dsgfirufsdfhkdjhfksd + " " + subtitle;
+                    this.gbDetail.Text = Texts.Detail + " " + subtitle;
                 }
                 else
                 {
-                    this.gbDetail.Text = Texts.dshgfuzrfkdjfsdk;
+                    this.gbDetail.Text = Texts.MusicMediumDetail;
                 }
-                lblNominal.Text = Texts.dsghfuzrsfkjdfhd;
-                yearLabel.Text = Texts.dfgusjdfhjksdhfjksd;
-                lblKatalogCislo.Text = Texts.dsfguzrsfkdhfjsdf;
+                lblNominal.Text = Texts.Performer;
+                yearLabel.Text = Texts.Name;
+                lblKatalogCislo.Text = Texts.Medium;
             }
             else if (category == MineralsCategory)
             {
-                this.gbDetail.Text = Texts.dsghfiuskdhfdjhfs;
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.sdhgfzfskjdhfkjdsfd;
-                lblKatalogCislo.Text = Texts.hfkhjksdhfjdfewe;
+                this.gbDetail.Text = Texts.MineralDetail;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.MineralComposition;
+                lblKatalogCislo.Text = Texts.Specimen;
             }
             else if (category == MeteoritesCategory)
             {
-                this.gbDetail.Text = Texts.dhsgfuzrfksjdgfgsdj;
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.sdhgfzfskjdhfkjdsfd;
-                lblKatalogCislo.Text = Texts.dsgfuzrfsjdgfhgsdgsh;
+                this.gbDetail.Text = Texts.MeteoriteDetail;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.MineralComposition;
+                lblKatalogCislo.Text = Texts.References;
             }
             else if (category == BeerCoastersCategory)
             {
                 if (!string.IsNullOrEmpty(subtitle))
                 {
-                    this.gbDetail.Text = Texts.dsgfirufsdfhkdjhfksd + " " + subtitle;
+                    this.gbDetail.Text = Texts.Detail + " " + subtitle;
                 }
                 else
                 {
-                    this.gbDetail.Text = Texts.dsgfuzrfsjkdhfjsdkf;
+                    this.gbDetail.Text = Texts.BeerCuriosityDetail;
                 }
-                lblNominal.Text = Texts.dsgfuzrfgsjkdgfhdgfssd;
-                yearLabel.Text = Texts.dfgusjdfhjksdhfjksd;
+                lblNominal.Text = Texts.Subject;
+                yearLabel.Text = Texts.Name;
             }
             else if (category == PuzzleBadgesCategory)
             {
                 if (!string.IsNullOrEmpty(subtitle))
                 {
-                    this.gbDetail.Text = Texts.dsgfirufsdfhkdjhfksd + " " + subtitle;
+                    this.gbDetail.Text = Texts.Detail + " " + subtitle;
                 }
                 else
                 {
-                    this.gbDetail.Text = Texts.sdjfgzerufskdfjsdfh;
+                    this.gbDetail.Text = Texts.InsigniaDetail;
                 }
-                lblNominal.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                yearLabel.Text = Texts.hsdgfrufksdhfjhsdjfk;
+                lblNominal.Text = Texts.Description;
+                yearLabel.Text = Texts.InsigniaType;
             }
 
             else if (category == CupCategory)
             {
-                this.gbDetail.Text = Texts.dshgfuzjksfhjksdfd;
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.dshfgrzfsjkdjksdhfjks;
+                this.gbDetail.Text = Texts.StatuetteDetail;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Theme;
 
             }
             else if (category == StatueCategory)
             {
-                this.gbDetail.Text = Texts.sdgfuzfsjkdfkhsdfjks;
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.dshfgrzfsjkdjksdhfjks;
+                this.gbDetail.Text = Texts.StatueDetail;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Theme;
 
             }
             else if (category == FigurineCategory)
             {
-                this.gbDetail.Text = Texts.sdhgfuzfsjdgfsdgjgsd;
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.dshfgrzfsjkdjksdhfjks;
+                this.gbDetail.Text = Texts.FigureDetail;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Theme;
 
             }
             else if (category == FirearmWeaponsCategory)
             {
                 if (!string.IsNullOrEmpty(subtitle))
                 {
-                    this.gbDetail.Text = Texts.dsgfirufsdfhkdjhfksd + " " + subtitle;
+                    this.gbDetail.Text = Texts.Detail + " " + subtitle;
                 }
                 else
                 {
-                    this.gbDetail.Text = Texts.dsgjhjkfhsdfjkdhsfj;
+                    this.gbDetail.Text = Texts.FirearmDetail;
                 }
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.hfkhjksdhfjdfewe;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Specimen;
 
 
             }
             else if (category == MechanicalToysCategory)
             {
-                this.gbDetail.Text = Texts.dsfgrfksjdfjhdjkfhsjd;
-                lblNominal.Text = Texts.dsgfuzrfgsjkdgfhdgfssd;
-                yearLabel.Text = Texts.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblKatalogCislo.Text = Texts.fhkjgfsjgfjhdgfjew;
+                this.gbDetail.Text = Texts.MechanicalAlarmClockDetail;
+                lblNominal.Text = Texts.Subject;
+                yearLabel.Text = Texts.Description;
+                lblKatalogCislo.Text = Texts.Manufacturer;
             }
             else if (category == StoneFossilsCategory)
             {
-                this.gbDetail.Text = Texts.sdfhgiurfksdhfdjkfh;
+                this.gbDetail.Text = Texts.FossilDetail;
                 if (!string.IsNullOrEmpty(subtitle))
                 {
                     gbDetail.Text = gbDetail.Text + " " + subtitle;
                 }
-                lblNominal.Text = Texts.jhsdgfuzskdjfhsdkjhf;
-                yearLabel.Text = Texts.hfgzersfkdhfjkfshd;
-                lblKatalogCislo.Text = Texts.dsgfuskdjhfjsdfsd;
+                lblNominal.Text = Texts.Genus;
+                yearLabel.Text = Texts.FossilSpecies;
+                lblKatalogCislo.Text = Texts.Holotype;
             }
             else if (category == MusclesCategory)
             {
-                this.gbDetail.Text = Texts.sdgfuzskdhjhfksdjh;
-                lblNominal.Text = Texts.jhsdgfuzskdjfhsdkjhf;
-                yearLabel.Text = Texts.hfgzersfkdhfjkfshd;
-                lblKatalogCislo.Text = Texts.dsgfuskdjhfjsdfsd;
+                this.gbDetail.Text = Texts.ShellDetail;
+                lblNominal.Text = Texts.Genus;
+                yearLabel.Text = Texts.FossilSpecies;
+                lblKatalogCislo.Text = Texts.Holotype;
             }
             else if (category == LeatherCategory)
             {
-                this.gbDetail.Text = Texts.dfgrksdhfjdkfhdfsd;
-                lblNominal.Text = Texts.jhsdgfuzskdjfhsdkjhf;
-                yearLabel.Text = Texts.hfgzersfkdhfjkfshd;
-                lblKatalogCislo.Text = Texts.dsgfuskdjhfjsdfsd;
+                this.gbDetail.Text = Texts.ScallopDetail;
+                lblNominal.Text = Texts.Genus;
+                yearLabel.Text = Texts.FossilSpecies;
+                lblKatalogCislo.Text = Texts.Holotype;
             }
             else if (category == LotteryCategory)
             {
-                this.gbDetail.Text = Texts.djgrzfwkejhfwjefwee;
-                lblNominal.Text = Texts.dhkfgtuirhwkferjge;
-                yearLabel.Text = Texts.dfgrzfkfjkerhf;
-                lblKatalogCislo.Text = Texts.fgrzsjdgfhsdgshfsdsf;
+                this.gbDetail.Text = Texts.LotteryTicketDetail;
+                lblNominal.Text = Texts.Sequence;
+                yearLabel.Text = Texts.Lottery;
+                lblKatalogCislo.Text = Texts.PublishingHouse;
 
             }
             else if (category == UniversalCategory)
@@ -412,7 +412,7 @@ namespace Zenrilin
                 // Universal items take their captions from a settings file. Column 1 is matched
                 // against the item's type name, and columns 2 to 4 supply the nominal, year and
                 // catalogue-number captions.
-                this.gbDetail.Text = Texts.dsgfirufsdfhkdjhfksd + " " + typeName;
+                this.gbDetail.Text = Texts.Detail + " " + typeName;
                 // The path is built with doubled backslashes inside a regular string, so it holds
                 // two backslash characters at each separator. If the file is missing or unreadable
                 // this throws, and the reader is not closed on an exception.
@@ -445,34 +445,34 @@ namespace Zenrilin
 
                 // Recipes use the shared heading text, with the subtitle appended only when it is
                 // present.
-                this.gbDetail.Text = Texts.dsgfirufsdfhkdjhfksd;
+                this.gbDetail.Text = Texts.Detail;
                 if (!string.IsNullOrEmpty(subtitle))
                 {
                     gbDetail.Text = gbDetail.Text + " " + subtitle;
                 }
-                lblNominal.Text = Texts.dfgusjdfhjksdhfjksd;
-                yearLabel.Text = Texts.dsjfhgrkshsdjkfhs;
-                lblKatalogCislo.Text = Texts.dhsfguzrfkjfhdgfsdhdsd;
+                lblNominal.Text = Texts.Name;
+                yearLabel.Text = Texts.Author;
+                lblKatalogCislo.Text = Texts.State;
 
             }
 
             else if (category == Subscriber2Category)
             {
-                this.gbDetail.Text = Texts.sdhgfuezsfkdfhjksdhfskd;
-                lblNominal.Text = Texts.dgfuzfskdfgjsdgjkfsgdfh;
-                yearLabel.Text = Texts.dfjgzrfskdhfdfjksdf;
-                lblKatalogCislo.Text = Texts.dsfguzrfkhsdfhgsdhg;
-                lblEvidCislo.Text = Texts.dhfgerzfksdhjfhjfk;
+                this.gbDetail.Text = Texts.CustomerDetail;
+                lblNominal.Text = Texts.FirstName;
+                yearLabel.Text = Texts.LastName;
+                lblKatalogCislo.Text = Texts.EmailAddress;
+                lblEvidCislo.Text = Texts.CollectorNumber;
 
             }
 
             else if (category == SubscriberCategory)
             {
-                this.gbDetail.Text = Texts.sdfguzsjdfdghfsjdshfsd;
-                lblNominal.Text = Texts.dgfuzfskdfgjsdgjkfsgdfh;
-                yearLabel.Text = Texts.dfjgzrfskdhfdfjksdf;
-                lblKatalogCislo.Text = Texts.dsfguzrfkhsdfhgsdhg;
-                lblEvidCislo.Text = Texts.dhfgerzfksdhjfhjfk;
+                this.gbDetail.Text = Texts.ParticipantDetail;
+                lblNominal.Text = Texts.FirstName;
+                yearLabel.Text = Texts.LastName;
+                lblKatalogCislo.Text = Texts.EmailAddress;
+                lblEvidCislo.Text = Texts.CollectorNumber;
 
             }
 
@@ -481,7 +481,7 @@ namespace Zenrilin
             // caption must also be added to this list, or its caption is overwritten.
             if (category != StoneFossilsCategory && category != MusclesCategory && category != LeatherCategory && category != PhotosACategory && category != PhotosBCategory && category != MusicCarrierCategory && category != MechanicalToysCategory && category != MineralsCategory && category != UniversalCategory && category != RecipeCategory && category != LotteryCategory && category != CoinsCirculationCategory && category != CoinsMediumCategory && category != MeteoritesCategory && category != PictureCategory && category != Subscriber2Category && category != SubscriberCategory)
             {
-                lblKatalogCislo.Text = Texts.shgdfrjsdgfhsdgfsdf;
+                lblKatalogCislo.Text = Texts.CatalogNumber;
             }
             // The subscriber categories set their own evidence caption. For all others it depends
             // on whether images are shown.
@@ -489,11 +489,11 @@ namespace Zenrilin
             {
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts.RecordNumberShort;
                 }
             }
 
@@ -556,47 +556,47 @@ namespace Zenrilin
             // selection, so each box's menu matches its current content.
             if (string.IsNullOrEmpty(txtNominal.Text))
             {
-                AddContextMenu(this.txtNominal, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(this.txtNominal, null, Texts.NoOffer);
             }
             else
             {
-                AddCopyContextMenu(this.txtNominal, Texts.sdfguzefjkasfhsdgfh);
+                AddCopyContextMenu(this.txtNominal, Texts.Copy);
             }
 
             if (string.IsNullOrEmpty(txtKatalogCislo.Text))
             {
-                AddContextMenu(this.txtKatalogCislo, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(this.txtKatalogCislo, null, Texts.NoOffer);
             }
             else
             {
-                AddCopyContextMenu(this.txtKatalogCislo, Texts.sdfguzefjkasfhsdgfh);
+                AddCopyContextMenu(this.txtKatalogCislo, Texts.Copy);
             }
 
             if (string.IsNullOrEmpty(txtRocnik.Text))
             {
-                AddContextMenu(this.txtRocnik, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(this.txtRocnik, null, Texts.NoOffer);
             }
             else
             {
-                AddCopyContextMenu(this.txtRocnik, Texts.sdfguzefjkasfhsdgfh);
+                AddCopyContextMenu(this.txtRocnik, Texts.Copy);
             }
 
             if (string.IsNullOrEmpty(txtEvidCislo.Text))
             {
-                AddContextMenu(this.txtEvidCislo, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(this.txtEvidCislo, null, Texts.NoOffer);
             }
             else
             {
-                AddCopyContextMenu(this.txtEvidCislo, Texts.sdfguzefjkasfhsdgfh);
+                AddCopyContextMenu(this.txtEvidCislo, Texts.Copy);
             }
 
             if (string.IsNullOrEmpty(txtPoznamka.Text))
             {
-                AddContextMenu(this.txtPoznamka, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(this.txtPoznamka, null, Texts.NoOffer);
             }
             else
             {
-                AddCopyContextMenu(this.txtPoznamka, Texts.sdfguzefjkasfhsdgfh);
+                AddCopyContextMenu(this.txtPoznamka, Texts.Copy);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace Zenrilin
             if (chapterSelected == true)
             {
 
-                listGroup.Text = Texts.dsgfuzrfskdjhfsdj;
+                listGroup.Text = Texts.ItemList;
                 listGroup.ForeColor = System.Drawing.Color.Black;
                 listSeznam.BackColor = TextBoxColor;
 
@@ -23,7 +23,7 @@ namespace Zenrilin
 
             // The label shows the loading text in red while the list is rebuilt, and only gets the
             // count and black colour back at the very end of the method.
-            lblPocetPolozekSeznamu.Text = Texts.dsghfrfksdjkdfhsjdfh;
+            lblPocetPolozekSeznamu.Text = Texts.LoadingData;
             lblPocetPolozekSeznamu.ForeColor = System.Drawing.Color.Red;
             
 

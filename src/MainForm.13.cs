@@ -517,7 +517,7 @@ namespace Zenrilin
         {
             if (string.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.FillFileCombo, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboSoubor.Focus();
             }
         }
@@ -532,13 +532,13 @@ namespace Zenrilin
             // the other, and focus ends on the catalogue box.
             if (string.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.FillFileCombo, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboSoubor.Focus();
             }
 
             if (string.IsNullOrEmpty(comboKatalog.Text))
             {
-                MessageBox.Show(Texts.fgrfsjdgfhsdgfdsfgsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.FillCatalogCombo, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 comboKatalog.Focus();
             }
         }

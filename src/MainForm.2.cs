@@ -39,29 +39,29 @@ namespace Zenrilin
             }
             else
             {
-                AddContextMenu(txtFullTextObsahuje, null, Texts.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtFullTextObsahuje2, null, Texts.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtFullTextObsahuje3, null, Texts.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtFullTextNeobsahuje, null, Texts.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtFullTextNeobsahuje2, null, Texts.dgfurfsjkdgfsdhgfjsd);
-                AddContextMenu(txtFullTextNeobsahuje3, null, Texts.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtFullTextObsahuje, null, Texts.NoOffer);
+                AddContextMenu(txtFullTextObsahuje2, null, Texts.NoOffer);
+                AddContextMenu(txtFullTextObsahuje3, null, Texts.NoOffer);
+                AddContextMenu(txtFullTextNeobsahuje, null, Texts.NoOffer);
+                AddContextMenu(txtFullTextNeobsahuje2, null, Texts.NoOffer);
+                AddContextMenu(txtFullTextNeobsahuje3, null, Texts.NoOffer);
 
             }
             // These edit fields and combo boxes always get the text-box menu, whatever
             // UseFormattedCodes is.
-            AddContextMenu(txtNominal, null, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(txtNominal, null, Texts.NoOffer);
 
-            AddContextMenu(txtKatalogCislo, null, Texts.dgfurfsjkdgfsdhgfjsd);
-            AddContextMenu(txtRocnik, null, Texts.dgfurfsjkdgfsdhgfjsd);
-            AddContextMenu(txtEvidCislo, null, Texts.dgfurfsjkdgfsdhgfjsd);
-            AddContextMenu(txtPoznamka, null, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(txtKatalogCislo, null, Texts.NoOffer);
+            AddContextMenu(txtRocnik, null, Texts.NoOffer);
+            AddContextMenu(txtEvidCislo, null, Texts.NoOffer);
+            AddContextMenu(txtPoznamka, null, Texts.NoOffer);
             // The two AddContextMenu slots are used one at a time: a text box goes in the first
             // with null in the second, a combo box goes in the second with null in the first.
-            AddContextMenu(null, comboLanguage, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(null, comboLanguage, Texts.NoOffer);
 
-            AddContextMenu(null, comboBarvaDialogu, Texts.dgfurfsjkdgfsdhgfjsd);
-            AddContextMenu(null, comboBarvaButtonu, Texts.dgfurfsjkdgfsdhgfjsd);
-            AddContextMenu(null, comboBarvaEditu, Texts.dgfurfsjkdgfsdhgfjsd);
+            AddContextMenu(null, comboBarvaDialogu, Texts.NoOffer);
+            AddContextMenu(null, comboBarvaButtonu, Texts.NoOffer);
+            AddContextMenu(null, comboBarvaEditu, Texts.NoOffer);
             // The old ContextMenu property is cleared so that it does not compete with the
             // ContextMenuStrip assigned at the end.
             listSeznam.ContextMenu = null;
@@ -71,86 +71,86 @@ namespace Zenrilin
             // Every item below is created on every call, including items that never get added.
             // Items that are not added stay out of the strip and do nothing.
             ContextMenuStrip contextMenu = new ContextMenuStrip();
-            ToolStripMenuItem menuItemDelete = new ToolStripMenuItem(Texts.sagjdffgjasgdasgdjasg);
+            ToolStripMenuItem menuItemDelete = new ToolStripMenuItem(Texts.OpenEntry);
             ToolStripMenuItem menuItemEdit = null;
             // In PageNumber 1 the edit item shows the card-editing text. The handler is the same in
             // both cases.
             if (PageNumber == 1)
             {
-                menuItemEdit = new ToolStripMenuItem(Texts.sdfgurzfsdgjfjdghfdf);
+                menuItemEdit = new ToolStripMenuItem(Texts.NewParticipantCard);
             }
             else
             {
-                menuItemEdit = new ToolStripMenuItem(Texts.sdfrgetskdhfjsdkfsdf);
+                menuItemEdit = new ToolStripMenuItem(Texts.NewCustomerCards);
             }
-            ToolStripMenuItem menuItemKopiruj = new ToolStripMenuItem(Texts.sdfgzfjaskgdashgdajds);
-            ToolStripMenuItem menuItemVloz = new ToolStripMenuItem(Texts.fguzfjasgfhsdgsdfsdf);
-            ToolStripMenuItem menuItemRozmnozit = new ToolStripMenuItem(Texts.dsgfuzrifksdfdhkfjshdj);
-            ToolStripMenuItem menuItemOvereni = new ToolStripMenuItem(Texts.sdjfgzfjasgfsdgjfdsd);
-            ToolStripMenuItem menuItemPrintOvereni = new ToolStripMenuItem(Texts.dsgfrdskhfhsdfhsjdh);
-            ToolStripMenuItem menuItemTisk = new ToolStripMenuItem(Texts.sdahfgruzjsdgfsdhgfsdjf);
-            ToolStripMenuItem menuItemTiskMince = new ToolStripMenuItem(Texts.dsghfuzsjkdfhkskdjsdfsd);
-            ToolStripMenuItem menuItemNahrazkyMince = new ToolStripMenuItem(Texts.dsjfhgkashdgfgfzsjgdsgd);
-            ToolStripMenuItem menuItemMenuOsa = new ToolStripMenuItem(Texts.sdgfuzrfsjkdfsdfhsgdf);
-            ToolStripMenuItem menuItemDodatekMince = new ToolStripMenuItem(Texts.sfgrzfskdjhfsdjhfsjkdf);
-            ToolStripMenuItem menuItemPridejOsobu = new ToolStripMenuItem(Texts.sdafgrzfjsdgfhsdgsfjdf);
-            ToolStripMenuItem menuItemSablonaCPX = new ToolStripMenuItem(Texts.dsfguzrfsjkdfhskdjfhsd);
-            ToolStripMenuItem menuItemSablonaCPY = new ToolStripMenuItem(Texts.dsfguzrfjksdgfhgdsfdfsd);
-            ToolStripMenuItem menuItemSablonaCPZ = new ToolStripMenuItem(Texts.dsfgrfsjdgfhgsdshfsd);
-            ToolStripMenuItem menuItemSablonaCQA = new ToolStripMenuItem(Texts.dsfgrzjsdgfshdgfsdghfsdf);
-            ToolStripMenuItem menuItemSablonaCQB = new ToolStripMenuItem(Texts.dfguzrfsjkdfgsdfsdhjsdgf);
-            ToolStripMenuItem menuItemSablonaCQC = new ToolStripMenuItem(Texts.sdfgerfsdgfdjfsgadfafsd);
-            ToolStripMenuItem menuItemSablonaCQD = new ToolStripMenuItem(Texts.dsghfuziskdgfjhfguzsjg);
-            ToolStripMenuItem menuItemSablonaCQE = new ToolStripMenuItem(Texts.dsfgjsdgfjhdgshfdfsdew);
-            ToolStripMenuItem menuItemSablonaCQF = new ToolStripMenuItem(Texts.dhgfzufjksdfdjkfhsjf);
-            ToolStripMenuItem menuItemSablonaCQG = new ToolStripMenuItem(Texts.sdghferfjsdgfhsdgdfsdfsf);
-            ToolStripMenuItem menuItemSablonaCQH = new ToolStripMenuItem(Texts.fguzerfjgfhsdgfsdfs);
-            ToolStripMenuItem menuItemSablonaCQI = new ToolStripMenuItem(Texts.dfgrzsfjdgfhsdgjdfsdfs);
-            ToolStripMenuItem menuItemSablonaCQJ = new ToolStripMenuItem(Texts.gsdhfegfsjdfgsdfsdhfshd);
-            ToolStripMenuItem menuItemSablonaCQK = new ToolStripMenuItem(Texts.sdghferzsjfgdfsdjgdghfj);
-            ToolStripMenuItem menuItemSablonaCQL = new ToolStripMenuItem(Texts.hsdgfrtezfjsdgfjgsfjdhf);
-            ToolStripMenuItem menuItemSablonaCQM = new ToolStripMenuItem(Texts.fguzrfjsdgfsgdsdjffdsghg);
-            ToolStripMenuItem menuItemSablonaCQN = new ToolStripMenuItem(Texts.sfgjgasgfhdgfshdds);
-            ToolStripMenuItem menuItemSablonaCQO = new ToolStripMenuItem(Texts.shadgfuzfjsdgfhjsdgs);
-            ToolStripMenuItem menuItemSablonaCQP = new ToolStripMenuItem(Texts.dsgfuzrfkjdjhdhsdjs);
-            ToolStripMenuItem menuItemSablonaCQQ = new ToolStripMenuItem(Texts.dfgzefjsgdhsdgshgfsdf);
-            ToolStripMenuItem menuItemSablonaCQR = new ToolStripMenuItem(Texts.sdjkfhdjhfsjkdhjksfhd);
-            ToolStripMenuItem menuItemSablonaCQS = new ToolStripMenuItem(Texts.dsgfuzrfkdjsdjkfhsd);
-            ToolStripMenuItem menuItemSablonaCQT = new ToolStripMenuItem(Texts.dghfruifkdjhsjdhjfs);
-            ToolStripMenuItem menuItemSablonaCQU = new ToolStripMenuItem(Texts.dsghfzsjkdjfdsfd);
-            ToolStripMenuItem menuItemSablonaCQV = new ToolStripMenuItem(Texts.sdfgruikfsdhjfhdsdj);
-            ToolStripMenuItem menuItemSablonaCQW = new ToolStripMenuItem(Texts.jkhgfeuiusdkhfjkdjks);
-            ToolStripMenuItem menuItemSablonaCQX = new ToolStripMenuItem(Texts.gfuzfsjkdfgjgdgfshd);
-            ToolStripMenuItem menuItemSablonaCQY = new ToolStripMenuItem(Texts.sfgzrufkshdfjdhfsdd);
-            ToolStripMenuItem menuItemSablonaCQZ = new ToolStripMenuItem(Texts.djfhgrzfskfdhdjhfsd);
-            ToolStripMenuItem menuItemSablonaCRA = new ToolStripMenuItem(Texts.jhfgrfskdhfjsdhsfjkdhf);
-            ToolStripMenuItem menuItemSablonaCRB = new ToolStripMenuItem(Texts.hjasgfuzeaksjdasasd);
-            ToolStripMenuItem menuItemSablonaCRC = new ToolStripMenuItem(Texts.dsfhgufhskdfjhdsdf);
-            ToolStripMenuItem menuItemSablonaCRD = new ToolStripMenuItem(Texts.dshgfuzfksjdhfsjdhfksjd);
-            ToolStripMenuItem menuItemSablonaCRE = new ToolStripMenuItem(Texts.dsghfuzsfjkdgjhdsgfjsd);
-            ToolStripMenuItem menuItemSablonaCRF = new ToolStripMenuItem(Texts.dshfgurfksdhfjdhfsdd);
-            ToolStripMenuItem menuItemSablonaCRG = new ToolStripMenuItem(Texts.sdgfzeufskjdfjksdhf);
-            ToolStripMenuItem menuItemSablonaCRH = new ToolStripMenuItem(Texts.hgsdfuzksjhjkdhsdh);
-            ToolStripMenuItem menuItemSablonaCRI = new ToolStripMenuItem(Texts.sdghfurfksdhjsdhkjfs);
-            ToolStripMenuItem menuItemSablonaCRJ = new ToolStripMenuItem(Texts.dfguzrksjdfjhdjkfhs);
-            ToolStripMenuItem menuItemSablonaCRK = new ToolStripMenuItem(Texts.dsgfierukfsdfjdsfsf);
-            ToolStripMenuItem menuItemSablonaCRL = new ToolStripMenuItem(Texts.sdfgerzfskdjhfjdhsfjd);
-            ToolStripMenuItem menuItemSablonaCRM = new ToolStripMenuItem(Texts.dsfgzskhdfjdhfsjkdhfs);
-            ToolStripMenuItem menuItemSablonaCRN = new ToolStripMenuItem(Texts.dhsfgufkjsdhfjkdhjksd);
-            ToolStripMenuItem menuItemSablonaCRO = new ToolStripMenuItem(Texts.dsghfuzrfksdfhsdfd);
-            ToolStripMenuItem menuItemSablonaCRP = new ToolStripMenuItem(Texts.dsvbdfsjgsdgfsdffsdhd);
-            ToolStripMenuItem menuItemSablonaCRQ = new ToolStripMenuItem(Texts.hsdgfrfsjkdfhsdgsjdfhsd);
-            ToolStripMenuItem menuItemAddUserCard = new ToolStripMenuItem(Texts.dhjsdkjdfhsjkdhfjksd);
-            ToolStripMenuItem menuItemEditUserCard = new ToolStripMenuItem(Texts.fgerzfksdfhksdjhfsdj);
-            ToolStripMenuItem menuItemGenerator = new ToolStripMenuItem(Texts.dfgrgfjksdhfjksdhkfsd);
-            ToolStripMenuItem menuItemGenerator2 = new ToolStripMenuItem(Texts.sdghferufkdsfhkdjfs);
-            ToolStripMenuItem menuItemGeneratorEkoUpravlift = new ToolStripMenuItem(Texts.jhfgrzskdhfjdhfjsdf);
-            ToolStripMenuItem menuItemIndikatorKeMinci = new ToolStripMenuItem(Texts.dsgfuzfgjsdfsdghhd);
-            ToolStripMenuItem menuItemIndikatorNaKarta = new ToolStripMenuItem(Texts.dgfuzerfsdfgsdgfshd);
-            ToolStripMenuItem menuItemStatistikyNaKarta = new ToolStripMenuItem(Texts.sdgfzfgsjdgfdgfhsdg);
-            ToolStripMenuItem menuItemAktualizaceMince = new ToolStripMenuItem(Texts.dshfguzrfjdsfsdhgfjsd);
-            ToolStripMenuItem menuItemInfoGenerovaniExpedice = new ToolStripMenuItem(Texts.dsfheruifgksdhfjdfdfs);
-            ToolStripMenuItem menuItemInfoGenerovaniPohledu = new ToolStripMenuItem(Texts.dfgrzfsdjkfdjfsdkfhsd);
+            ToolStripMenuItem menuItemKopiruj = new ToolStripMenuItem(Texts.NewCoinCard);
+            ToolStripMenuItem menuItemVloz = new ToolStripMenuItem(Texts.NewCommemorativeCoinCard);
+            ToolStripMenuItem menuItemRozmnozit = new ToolStripMenuItem(Texts.NewBusinessCommemorativeCoinCard);
+            ToolStripMenuItem menuItemOvereni = new ToolStripMenuItem(Texts.NewMedievalCoinCard);
+            ToolStripMenuItem menuItemPrintOvereni = new ToolStripMenuItem(Texts.NewChurchCoinCard);
+            ToolStripMenuItem menuItemTisk = new ToolStripMenuItem(Texts.NewCoinList);
+            ToolStripMenuItem menuItemTiskMince = new ToolStripMenuItem(Texts.NewMedalCard);
+            ToolStripMenuItem menuItemNahrazkyMince = new ToolStripMenuItem(Texts.NewBusinessMedalCard);
+            ToolStripMenuItem menuItemMenuOsa = new ToolStripMenuItem(Texts.NewTokenCard);
+            ToolStripMenuItem menuItemDodatekMince = new ToolStripMenuItem(Texts.NewPlaqueCard);
+            ToolStripMenuItem menuItemPridejOsobu = new ToolStripMenuItem(Texts.NewBanknoteCard);
+            ToolStripMenuItem menuItemSablonaCPX = new ToolStripMenuItem(Texts.NewEmergencyMoneyCompanyCard);
+            ToolStripMenuItem menuItemSablonaCPY = new ToolStripMenuItem(Texts.NewEmergencyMoneyCityCard);
+            ToolStripMenuItem menuItemSablonaCPZ = new ToolStripMenuItem(Texts.NewCampMoneyCard);
+            ToolStripMenuItem menuItemSablonaCQA = new ToolStripMenuItem(Texts.NewDogTagCard);
+            ToolStripMenuItem menuItemSablonaCQB = new ToolStripMenuItem(Texts.NewDecorationCardTypeA);
+            ToolStripMenuItem menuItemSablonaCQC = new ToolStripMenuItem(Texts.NewDecorationCardTypeB);
+            ToolStripMenuItem menuItemSablonaCQD = new ToolStripMenuItem(Texts.NewBusinessDecorationCard);
+            ToolStripMenuItem menuItemSablonaCQE = new ToolStripMenuItem(Texts.NewSacramentThemeCard);
+            ToolStripMenuItem menuItemSablonaCQF = new ToolStripMenuItem(Texts.NewTouristTagCard);
+            ToolStripMenuItem menuItemSablonaCQG = new ToolStripMenuItem(Texts.NewBadgeCard);
+            ToolStripMenuItem menuItemSablonaCQH = new ToolStripMenuItem(Texts.NewBusinessBadgeCard);
+            ToolStripMenuItem menuItemSablonaCQI = new ToolStripMenuItem(Texts.NewInvestmentCard);
+            ToolStripMenuItem menuItemSablonaCQJ = new ToolStripMenuItem(Texts.NewPostcardCardTypeA);
+            ToolStripMenuItem menuItemSablonaCQK = new ToolStripMenuItem(Texts.NewPostcardCardTypeB);
+            ToolStripMenuItem menuItemSablonaCQL = new ToolStripMenuItem(Texts.NewStampCard);
+            ToolStripMenuItem menuItemSablonaCQM = new ToolStripMenuItem(Texts.NewPublicationCard);
+            ToolStripMenuItem menuItemSablonaCQN = new ToolStripMenuItem(Texts.NewMilitaryModelCard);
+            ToolStripMenuItem menuItemSablonaCQO = new ToolStripMenuItem(Texts.NewCivilModelCard);
+            ToolStripMenuItem menuItemSablonaCQP = new ToolStripMenuItem(Texts.NewTrainCard);
+            ToolStripMenuItem menuItemSablonaCQQ = new ToolStripMenuItem(Texts.NewPhotoCardTypeA);
+            ToolStripMenuItem menuItemSablonaCQR = new ToolStripMenuItem(Texts.NewPhotoCardTypeB);
+            ToolStripMenuItem menuItemSablonaCQS = new ToolStripMenuItem(Texts.NewWristwatchCard);
+            ToolStripMenuItem menuItemSablonaCQT = new ToolStripMenuItem(Texts.NewMusicMediumCard);
+            ToolStripMenuItem menuItemSablonaCQU = new ToolStripMenuItem(Texts.NewMineralCard);
+            ToolStripMenuItem menuItemSablonaCQV = new ToolStripMenuItem(Texts.NewPaintingCardTypeA);
+            ToolStripMenuItem menuItemSablonaCQW = new ToolStripMenuItem(Texts.NewPaintingCardTypeB);
+            ToolStripMenuItem menuItemSablonaCQX = new ToolStripMenuItem(Texts.NewImageCard);
+            ToolStripMenuItem menuItemSablonaCQY = new ToolStripMenuItem(Texts.NewBeerCuriosityCard);
+            ToolStripMenuItem menuItemSablonaCQZ = new ToolStripMenuItem(Texts.NewHeadgearCard);
+            ToolStripMenuItem menuItemSablonaCRA = new ToolStripMenuItem(Texts.NewInsigniaCard);
+            ToolStripMenuItem menuItemSablonaCRB = new ToolStripMenuItem(Texts.NewBladedWeaponCard);
+            ToolStripMenuItem menuItemSablonaCRC = new ToolStripMenuItem(Texts.NewStatuetteCard);
+            ToolStripMenuItem menuItemSablonaCRD = new ToolStripMenuItem(Texts.NewStatueCard);
+            ToolStripMenuItem menuItemSablonaCRE = new ToolStripMenuItem(Texts.NewFigureCard);
+            ToolStripMenuItem menuItemSablonaCRF = new ToolStripMenuItem(Texts.NewFirearmCard);
+            ToolStripMenuItem menuItemSablonaCRG = new ToolStripMenuItem(Texts.NewTechnologyCard);
+            ToolStripMenuItem menuItemSablonaCRH = new ToolStripMenuItem(Texts.NewUniformCard);
+            ToolStripMenuItem menuItemSablonaCRI = new ToolStripMenuItem(Texts.NewFossilCard);
+            ToolStripMenuItem menuItemSablonaCRJ = new ToolStripMenuItem(Texts.NewShellCard);
+            ToolStripMenuItem menuItemSablonaCRK = new ToolStripMenuItem(Texts.NewScallopCard);
+            ToolStripMenuItem menuItemSablonaCRL = new ToolStripMenuItem(Texts.NewMeteoriteCard);
+            ToolStripMenuItem menuItemSablonaCRM = new ToolStripMenuItem(Texts.NewSportsCard);
+            ToolStripMenuItem menuItemSablonaCRN = new ToolStripMenuItem(Texts.NewTicketCard);
+            ToolStripMenuItem menuItemSablonaCRO = new ToolStripMenuItem(Texts.NewMechanicalAlarmClockCard);
+            ToolStripMenuItem menuItemSablonaCRP = new ToolStripMenuItem(Texts.NewUniversalCardTypeA);
+            ToolStripMenuItem menuItemSablonaCRQ = new ToolStripMenuItem(Texts.NewRecipeCard);
+            ToolStripMenuItem menuItemAddUserCard = new ToolStripMenuItem(Texts.PurgeDeletedItems);
+            ToolStripMenuItem menuItemEditUserCard = new ToolStripMenuItem(Texts.PreviewItemsAt6);
+            ToolStripMenuItem menuItemGenerator = new ToolStripMenuItem(Texts.PreviewItemsAt12);
+            ToolStripMenuItem menuItemGenerator2 = new ToolStripMenuItem(Texts.PreviewItemsAt24);
+            ToolStripMenuItem menuItemGeneratorEkoUpravlift = new ToolStripMenuItem(Texts.PreviewItemsAt48);
+            ToolStripMenuItem menuItemIndikatorKeMinci = new ToolStripMenuItem(Texts.PreviewItemsAt96);
+            ToolStripMenuItem menuItemIndikatorNaKarta = new ToolStripMenuItem(Texts.BanknoteToModel);
+            ToolStripMenuItem menuItemStatistikyNaKarta = new ToolStripMenuItem(Texts.MilitaryModelToCivil);
+            ToolStripMenuItem menuItemAktualizaceMince = new ToolStripMenuItem(Texts.CivilModelToMilitary);
+            ToolStripMenuItem menuItemInfoGenerovaniExpedice = new ToolStripMenuItem(Texts.CoinToCommemorative);
+            ToolStripMenuItem menuItemInfoGenerovaniPohledu = new ToolStripMenuItem(Texts.CoinToCommemorativeSelected);
 
             // The image list must have at least 64 entries, because index 63 is used below. Most
             // entries share image 61. Delete uses 62, adding a user card uses 63, and the last
@@ -580,7 +580,7 @@ namespace Zenrilin
 
                                 // A new item is created for each line. Two lines with the same
                                 // name give two entries with identical text.
-                                ToolStripMenuItem menuItemSablonaCUArbitrary = new ToolStripMenuItem(Texts.dfgdfvhwegfjgfrerzdf + " " + lineArray[1].ToString());
+                                ToolStripMenuItem menuItemSablonaCUArbitrary = new ToolStripMenuItem(Texts.NewCard + " " + lineArray[1].ToString());
                                 menuItemSablonaCUArbitrary.Image = smallImageList.Images[61];
                                 // All template entries share one handler with CRP, and the sender
                                 // is the only thing that tells them apart.

@@ -15,8 +15,8 @@ namespace Zenrilin
         {
             comboSoubor.ContextMenuStrip = null;
             ContextMenuStrip fileMenu = new ContextMenuStrip();
-            ToolStripMenuItem addFileItem = new ToolStripMenuItem(Texts.sdfgrzfksdhfjksdfhsjkd);
-            ToolStripMenuItem removeFileItem = new ToolStripMenuItem(Texts.djkghgklsdflksdgge);
+            ToolStripMenuItem addFileItem = new ToolStripMenuItem(Texts.NewFile);
+            ToolStripMenuItem removeFileItem = new ToolStripMenuItem(Texts.RemoveFileNames);
             addFileItem.Image = smallImageList.Images[61];
             removeFileItem.Image = smallImageList.Images[63];
             addFileItem.Click += OnAddFileClick;
@@ -32,8 +32,8 @@ namespace Zenrilin
         {
             comboKatalog.ContextMenuStrip = null;
             ContextMenuStrip catalogMenu = new ContextMenuStrip();
-            ToolStripMenuItem addCatalogItem = new ToolStripMenuItem(Texts.sdgfzsjdgfhsdgssdfd);
-            ToolStripMenuItem clearCatalogItem = new ToolStripMenuItem(Texts.dhgferfkhsdfjhdfsfe);
+            ToolStripMenuItem addCatalogItem = new ToolStripMenuItem(Texts.NewCatalog);
+            ToolStripMenuItem clearCatalogItem = new ToolStripMenuItem(Texts.RemoveCatalogNames);
             addCatalogItem.Image = smallImageList.Images[61];
             clearCatalogItem.Image = smallImageList.Images[63];
             addCatalogItem.Click += OnAddCatalogClick;
@@ -51,11 +51,11 @@ namespace Zenrilin
         {
             comboKapitola.ContextMenuStrip = null;
             ContextMenuStrip chapterMenu = new ContextMenuStrip();
-            ToolStripMenuItem addChapterItem = new ToolStripMenuItem(Texts.dsfgrfsjdgfdghfdsfsd);
-            ToolStripMenuItem removeChapterItem = new ToolStripMenuItem(Texts.jsdgfuzkjsdfhjdfsd);
-            ToolStripMenuItem deleteChapterItem = new ToolStripMenuItem(Texts.dfguzesgjfdgjfgsdjgfs);
-            ToolStripMenuItem trashItem = new ToolStripMenuItem(Texts.gfuzerskdfshdkfsdf);
-            ToolStripMenuItem catalogBrowserItem = new ToolStripMenuItem(Texts.sadfetzfgjasdhsdgjdfhsg);
+            ToolStripMenuItem addChapterItem = new ToolStripMenuItem(Texts.NewChapter);
+            ToolStripMenuItem removeChapterItem = new ToolStripMenuItem(Texts.RemoveChapterNames);
+            ToolStripMenuItem deleteChapterItem = new ToolStripMenuItem(Texts.RemoveAllChapters);
+            ToolStripMenuItem trashItem = new ToolStripMenuItem(Texts.OpenRecycleBin);
+            ToolStripMenuItem catalogBrowserItem = new ToolStripMenuItem(Texts.LostChapters);
 
             addChapterItem.Image = smallImageList.Images[61];
             removeChapterItem.Image = smallImageList.Images[63];
@@ -150,7 +150,7 @@ namespace Zenrilin
         /// </summary>
         private void ConfirmRemoveChapter(object sender, EventArgs e)
         {
-            if (MessageBox.Show(Texts.dsfgfsjkdfjksfksdf, Texts.jsdgfuzkjsdfhjdfsd, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            if (MessageBox.Show(Texts.ConfirmRemoveChapterNames, Texts.RemoveChapterNames, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 RemoveChapterEntries();
                 comboKapitola.Text = string.Empty;
@@ -166,7 +166,7 @@ namespace Zenrilin
         /// </summary>
         private void DeleteChapterFiles(object sender, EventArgs e)
         {
-            if (MessageBox.Show(Texts.djcfgsjkdfgsdjfgsj, Texts.dfguzesgjfdgjfgsdjgfs, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            if (MessageBox.Show(Texts.ConfirmRemoveChapters, Texts.RemoveAllChapters, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 // The move only runs when no trashed copy with the same key exists yet; otherwise
                 // the user is told the chapter is already in the trash and nothing is touched, not
@@ -210,7 +210,7 @@ namespace Zenrilin
                     FillComboBox(comboKapitola);
                     return;
                 }
-                MessageBox.Show(string.Format(Texts.dsfguirhksdfhfksjdhf, comboSoubor.Text + comboKatalog.Text + comboKapitola.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(string.Format(Texts.ChapterInRecycleBinFormat, comboSoubor.Text + comboKatalog.Text + comboKapitola.Text), string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -449,13 +449,13 @@ namespace Zenrilin
                 // The menu item text, with the add prefix and its trailing space removed, is
                 // passed as the entry type. For example, a prefix of "Add" and an item text of
                 // "Add Stamp" give "Stamp".
-                QuickEntryForm quickEntryForm = new QuickEntryForm(AppFolder, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, sender.ToString().Replace(Texts.dfgdfvhwegfjgfrerzdf + " ", ""), ShowImages);
+                QuickEntryForm quickEntryForm = new QuickEntryForm(AppFolder, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, ButtonColor, BackgroundColor, TextBoxColor, UseFormattedCodes, sender.ToString().Replace(Texts.NewCard + " ", ""), ShowImages);
                 quickEntryForm.ShowDialog();
                 UseFormattedCodes = quickEntryForm.UseFormattedCodes;
             }
             else
             {
-                UniversalCardForm universalCardForm = new UniversalCardForm(AppFolder, 0, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, sender.ToString().Replace(Texts.dfgdfvhwegfjgfrerzdf + " ", ""), IsExporting);
+                UniversalCardForm universalCardForm = new UniversalCardForm(AppFolder, 0, Texts, UniversalCategory, comboSoubor.Text, comboKatalog.Text, comboKapitola.Text, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, ShowImages, sender.ToString().Replace(Texts.NewCard + " ", ""), IsExporting);
                 // Cancelling the card form skips both the refresh and the read-back of
                 // UseFormattedCodes. The quick entry path has no such check and always refreshes.
                 if (universalCardForm.ShowDialog() == DialogResult.Cancel)
@@ -467,7 +467,7 @@ namespace Zenrilin
             RefreshList();
             // Only the item whose text equals ListMenuTriggerText rebuilds the list context menu
             // after the entry is added.
-            if (sender.ToString() == Texts.dsvbdfsjgsdgfsdffsdhd)
+            if (sender.ToString() == Texts.NewUniversalCardTypeA)
             {
                 BuildListContextMenu();
             }

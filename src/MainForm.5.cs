@@ -130,7 +130,7 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.sdgfuzrfkjsdfhdjkfshd, Texts.fusjdfgsdjgfshdgsfsdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.ConvertMilitaryToCivilConfirm, Texts.ConvertMilitaryModelToCivil, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (ModelsCategory == seZaznam.Category) {
 						// The catalog key is FileName, CatalogName and ChapterName joined
@@ -148,7 +148,7 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.sdhgfzfjksdgfhdgjfs, Texts.dsfhjfhdksdhfjsdhfgze, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.ConvertCivilToMilitaryConfirm, Texts.ConvertCivilModelToMilitary, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (CivilianModelsCategory == seZaznam.Category) {
 						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, CivilianModelsCategory, ModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
@@ -168,7 +168,7 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.sgfuzdajsdjahgdsa, Texts.dhjsdkjdfhsjkdhfjksd, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.PurgeDeletedItemsConfirm, Texts.PurgeDeletedItems, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, DeletedCategory, DeletedCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
 				}
@@ -185,7 +185,7 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.adfgrfuishkdfjsdkhfjksd, Texts.dfsrsdjfhhjfgjshdgfjesf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.ConvertSelectedCoinsToCommemorativeConfirm, Texts.ConvertCoinToCommemorativeSelected, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (CoinsCategory == seZaznam.Category) {
 						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, CoinsCategory, CoinsMemoryType, true), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);						
@@ -200,7 +200,7 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.dsfgruiufskdhfjsdfksd, Texts.dfsrgfuzsjdfskdfddgfss, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.ConvertCoinsToCommemorativeConfirm, Texts.ConvertCoinToCommemorative, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (CoinsCategory == seZaznam.Category) {
 						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, CoinsCategory, CoinsMemoryType, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		
@@ -215,7 +215,7 @@ namespace Zenrilin {
 				return;
 			}
 
-			if (MessageBox.Show(Texts.dsgfzskdhfjkdfsdfs, Texts.sdhfkjsdhjfhdgfssd, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts.ConvertBanknotesToModelConfirm, Texts.ConvertBanknotesToModel, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				foreach (CatalogItem seZaznam in entries) {
 					if (BanknotesCategory == seZaznam.Category) {
 						WriteCatalogRecord(ReadCatalogValue(seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber, BanknotesCategory, ModelsCategory, false), seZaznam.FileName + seZaznam.CatalogName + seZaznam.ChapterName, seZaznam.ItemNumber);		

@@ -17,14 +17,14 @@ namespace Zenrilin
             {
                 if (string.IsNullOrEmpty(comboSoubor.Text))
                 {
-                    MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts.FillFileCombo, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     comboSoubor.Focus();
                     return;
                 }
 
                 if (string.IsNullOrEmpty(comboKatalog.Text))
                 {
-                    MessageBox.Show(Texts.fgrfsjdgfhsdgfdsfgsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts.FillCatalogCombo, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     comboKatalog.Focus();
                     return;
                 }

@@ -8,7 +8,7 @@ namespace Zenrilin {
         private void EditSelectedEntry() {
             int selectedIndex = listSeznam.SelectedIndex;
             if (selectedIndex < 0) {
-                System.Windows.Forms.MessageBox.Show(Texts.sadgfrfsjdgfhsdgdfdsff, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                System.Windows.Forms.MessageBox.Show(Texts.NoEntrySelected, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             string seznamDekodovano = string.Empty;

@@ -66,7 +66,7 @@ namespace Zenrilin
             string updaterPath = AppFolder + "\\Temp\\Update.exe";
             if (IsFileMissing(updaterPath))
             {
-                MessageBox.Show(Texts.sdfwejggfwefztgh, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts.UpdateFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             SaveFilter();
@@ -84,7 +84,7 @@ namespace Zenrilin
         // Info
         private void OnOpenSettingsClicked(object sender, EventArgs e)
         {
-            MessageBox.Show(Text, Texts.dsfgzrfksdfhsdjkfhs, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(Text, Texts.Info, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         // Rychlé vkládání mění nabídku seznamu

@@ -197,15 +197,15 @@ namespace Zenrilin
             // combos.
             if (level == 1 || level == 2 || level == 3)
             {
-                ShowComboBoxError(comboSoubor, Texts.dsgfrzfskdfhsdkjfhsd, TextErrorProvider, ComboMinWidth, null);
+                ShowComboBoxError(comboSoubor, Texts.RequiredField, TextErrorProvider, ComboMinWidth, null);
             }
             if (level == 2 || level == 3)
             {
-                ShowComboBoxError(comboKatalog, Texts.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, ComboMaxWidth, null);
+                ShowComboBoxError(comboKatalog, Texts.RequiredField, RequiredErrorProvider, ComboMaxWidth, null);
             }
             if (level == 3)
             {
-                ShowComboBoxError(comboKapitola, Texts.dsgfrzfskdfhsdkjfhsd, DateErrorProvider, ComboDefaultWidth, null);
+                ShowComboBoxError(comboKapitola, Texts.RequiredField, DateErrorProvider, ComboDefaultWidth, null);
             }
         }
         /// <summary>
@@ -226,12 +226,12 @@ namespace Zenrilin
                     {
                     lblSoubor.ForeColor = Color.Red;
                     comboSoubor.BackColor = Color.Red;
-                    MessageBox.Show(Texts.jhsgzfhgjsghjsdgfzsgj, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(Texts.FillRedFields, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     comboSoubor.Select();
                 }
                 else
                     {
-                    MessageBox.Show(Texts.sdfwedasjdhasghdas, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(Texts.FirstChapterHelper, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch
@@ -318,7 +318,7 @@ namespace Zenrilin
                 // its caption changes to prompt for a pick.
                 listGroup.ForeColor = Color.Red;
                 listSeznam.BackColor = Color.Red;
-                listGroup.Text = Texts.dsghfuzgjsdfsdfsdffs;
+                listGroup.Text = Texts.RightClickRedBox;
                 chkRychleVkladani.ForeColor = Color.Black;
             }
         }//comboKapitola

@@ -764,7 +764,7 @@ namespace Zenrilin
             // set.
             if (String.IsNullOrEmpty(comboSoubor.Text) || String.IsNullOrEmpty(comboKatalog.Text) || String.IsNullOrEmpty(comboKapitola.Text))
             {
-                MessageBox.Show(Texts.hgfjhsdgfsdhfshdgfgfs, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts.FillFileCatalogChapterCombos, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                 // Evaluates to false, meaning the inputs are incomplete. The user has already been
                 // told which selection is missing.
@@ -1135,7 +1135,7 @@ namespace Zenrilin
         {
             if (String.IsNullOrEmpty(comboSoubor.Text))
             {
-                MessageBox.Show(Texts.sjdghftsajgdjhsgdhas, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts.FillFileCombo, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                 return;
             }

@@ -1514,9 +1514,9 @@ namespace Zenrilin
             this.txtHolotyp.TextChanged += new EventHandler((s, ev) => UpdateTextBoxTooltip(this.txtHolotyp));
             this.txtZiskanoKde.TextChanged += new EventHandler((s, ev) => UpdateTextBoxTooltip(this.txtZiskanoKde));
             this.txtZiskanoStav.TextChanged += new EventHandler((s, ev) => UpdateTextBoxTooltip(this.txtZiskanoStav));
-            this.txtZiskanoCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtZiskanoCena, Texts2.djfhgerufksdhfjde));
-            this.txtAktualniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtAktualniCena, Texts2.eghfuzgsddfgje));
-            this.txtProdejniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf));
+            this.txtZiskanoCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtZiskanoCena, Texts2.PurchasePrice));
+            this.txtAktualniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtAktualniCena, Texts2.CurrentPrice));
+            this.txtProdejniCena.TextChanged += new EventHandler((s, ev) => SetLabeledTooltip(this.txtProdejniCena, Texts2.SellingPrice));
         }
         #endregion
         
@@ -1542,16 +1542,16 @@ namespace Zenrilin
             // The buttons group gets an unlock menu. The five photo slots get attach, remove and
             // open menus. Each menu is shared by the picture box and its empty placeholder.
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(this.Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(this.Texts2.RefreshItems);
             unlockItem.Image = this.smallImageList.Images[34];
             unlockItem.Click += new EventHandler(this.UnlockMenuItem_Click);
             buttonsMenu.Items.Add(unlockItem);
             this.gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip photoMenu1 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem1 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem attachItem1 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(this.Texts2.OpenImage);
 
             attachItem1.Image = this.smallImageList.Images[53];
             removeItem1.Image = this.smallImageList.Images[19];
@@ -1568,9 +1568,9 @@ namespace Zenrilin
             this.prazdnyObrazek1.ContextMenuStrip = photoMenu1;
 
             ContextMenuStrip photoMenu2 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem2 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem attachItem2 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(this.Texts2.OpenImage);
 
             attachItem2.Image = this.smallImageList.Images[53];
             removeItem2.Image = this.smallImageList.Images[19];
@@ -1587,9 +1587,9 @@ namespace Zenrilin
             this.prazdnyObrazek2.ContextMenuStrip = photoMenu2;
 
             ContextMenuStrip photoMenu3 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem3 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem attachItem3 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(this.Texts2.OpenImage);
 
             attachItem3.Image = this.smallImageList.Images[53];
             removeItem3.Image = this.smallImageList.Images[19];
@@ -1606,9 +1606,9 @@ namespace Zenrilin
             this.prazdnyObrazek3.ContextMenuStrip = photoMenu3;
 
             ContextMenuStrip photoMenu4 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem4 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem attachItem4 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(this.Texts2.OpenImage);
 
             attachItem4.Image = this.smallImageList.Images[53];
             removeItem4.Image = this.smallImageList.Images[19];
@@ -1625,9 +1625,9 @@ namespace Zenrilin
             this.prazdnyObrazek4.ContextMenuStrip = photoMenu4;
 
             ContextMenuStrip photoMenu5 = new ContextMenuStrip();
-            ToolStripMenuItem attachItem5 = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem attachItem5 = new ToolStripMenuItem(this.Texts2.InsertImage);
+            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(this.Texts2.OpenImage);
 
             attachItem5.Image = this.smallImageList.Images[53];
             removeItem5.Image = this.smallImageList.Images[19];
@@ -1672,7 +1672,7 @@ namespace Zenrilin
             this.AddFullContextMenu(this.txtAktualniCena, 39, this.Texts2, this.UseFormattedCodes);
             this.AddFullContextMenu(this.txtProdejniCena, 40, this.Texts2, this.UseFormattedCodes);
 
-            this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.dgfjksdhjkfhdjkf, this.Texts2.dghfzrfgkjdhsfjkerw);
+            this.AddCopyPasteContextMenu(this.txtPoznamkaDetail, this.Texts2.CopyText, this.Texts2.PasteText);
             this.AddFullContextMenu(this.txtZiskanoKde, 46, this.Texts2, this.UseFormattedCodes);
             this.AddFullContextMenu(this.txtZiskanoCena, 48, this.Texts2, this.UseFormattedCodes);
             this.AddFullContextMenu(this.txtZiskanoStav, 47, this.Texts2, this.UseFormattedCodes);
@@ -1743,11 +1743,11 @@ namespace Zenrilin
 
         private void ValidateUniqueFields()
         {
-            this.ShowTextBoxError(this.txtNazev, this.Texts2.dsfguierhfkjsdjk, this.TextErrorProvider, WideFieldWidth);
-            this.ShowTextBoxError(this.txtRod, this.Texts2.dsfguierhfkjsdjk, this.RequiredErrorProvider, GenusFieldWidth);
-            this.ShowTextBoxError(this.txtDruh, this.Texts2.dsfguierhfkjsdjk, this.NumberErrorProvider, SpeciesFieldWidth);
-            this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.dsfguierhfkjsdjk, this.ComboErrorProvider, RecordNumberFieldWidth);
-            this.ShowTextBoxError(this.txtHolotyp, this.Texts2.dsfguierhfkjsdjk, this.GeneralErrorProvider, HolotypeFieldWidth);
+            this.ShowTextBoxError(this.txtNazev, this.Texts2.RecommendedItem, this.TextErrorProvider, WideFieldWidth);
+            this.ShowTextBoxError(this.txtRod, this.Texts2.RecommendedItem, this.RequiredErrorProvider, GenusFieldWidth);
+            this.ShowTextBoxError(this.txtDruh, this.Texts2.RecommendedItem, this.NumberErrorProvider, SpeciesFieldWidth);
+            this.ShowTextBoxError(this.txtEvidCislo, this.Texts2.RecommendedItem, this.ComboErrorProvider, RecordNumberFieldWidth);
+            this.ShowTextBoxError(this.txtHolotyp, this.Texts2.RecommendedItem, this.GeneralErrorProvider, HolotypeFieldWidth);
         }
 
         private void UniqueField_TextChanged(object sender, EventArgs e)
@@ -1895,11 +1895,11 @@ namespace Zenrilin
                             if (string.IsNullOrEmpty(Convert.ToString(fields[55])) == false)
                             {
                                 this.SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + this.Texts2.dhferuihkdhjksdhfk + this.SourceNotes;
+                                this.Text = this.Text + this.Texts2.EntryInsertedSuffix + this.SourceNotes;
                             }
                             if (string.IsNullOrEmpty(Convert.ToString(fields[56])) == false)
                             {
-                                this.Text = this.Text + this.Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + this.Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
                             // Field 57 has its own try, so a line with fewer fields still loads.
                             // Only the "do not print" flag is lost when that field is missing.
@@ -2248,7 +2248,7 @@ namespace Zenrilin
                 {
                     OpenFileDialog dialog1 = new OpenFileDialog();
 
-                    dialog1.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.sdfjksfhdsjkfhjkd);
+                    dialog1.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.Images);
                     dialog1.FilterIndex = 1;
                     dialog1.Multiselect = false;        //nesmí vybrat více obrázků najednou
 
@@ -2641,83 +2641,83 @@ namespace Zenrilin
             {
                 if (this.ItemKey == MusclesCategory)
                 {
-                    this.Text = this.Texts2.sdhfgerzkshdjdfshdf;
+                    this.Text = this.Texts2.Shell;
                 }
 
                 if (this.ItemKey == LeatherCategory)
                 {
-                    this.Text = this.Texts2.sdfgzrfskdjjdhfjksd;
+                    this.Text = this.Texts2.Scallop;
                 }
 
-                this.gbFotografie1.Text = this.Texts2.hdgferzfkajsdhdfjf;
-                this.gbFotografie2.Text = this.Texts2.hdgferzfkajsdhdfjf;
+                this.gbFotografie1.Text = this.Texts2.Photo;
+                this.gbFotografie2.Text = this.Texts2.Photo;
 
-                this.gbDetail1.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
-                this.gbDetail2.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
-                this.gbDetail3.Text = this.Texts2.dsgfirufsdfhkdjhfksd;
+                this.gbDetail1.Text = this.Texts2.Detail;
+                this.gbDetail2.Text = this.Texts2.Detail;
+                this.gbDetail3.Text = this.Texts2.Detail;
 
-                this.gbZakladniInfo.Text = this.Texts2.hfgeiruhkdfjkdhfs;
-                this.lblNazev.Text = this.Texts2.dfgusjdfhjksdhfjksd;
-                this.lblRad.Text = this.Texts2.sdjfgruiksdfjdhfksjdf;
-                this.lblCena.Text = this.Texts2.dsfhjhfwhdjkfhsdj;
-                this.lblTrida.Text = this.Texts2.dshfguzrskdhfjksdfhs;
-                this.lblRozmery.Text = this.Texts2.dhfgerifhsdfjkdhfw;
-                this.lblMilimetru.Text = this.Texts2.dhfjskdhfjkdfjkdhfj;
-                this.lblRod.Text = this.Texts2.jhsdgfuzskdjfhsdkjhf;
-                this.lblDruh.Text = this.Texts2.hfgzersfkdhfjkfshd;
-                this.lblPodDruh.Text = this.Texts2.dhfgriksdhfjksdsf;
-                this.lblLiteratura.Text = this.Texts2.fdhgfhdskfrgkhsdfd;
-                this.lblPredpoklad.Text = this.Texts2.dshfguzfskdhfjdhfsjkdh;
-                this.lblLokalita.Text = this.Texts2.dsfgrzskdjfdfhddfds;
-                this.lblVzacnost.Text = this.Texts2.dsfhguikdhjkdfhgd;
-                this.lblRegion.Text = this.Texts2.dfewrfjsdgfhdgfdghf;
-                this.lblStat.Text = this.Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                this.lblMisto.Text = this.Texts2.dshfguzrfsjdfjhdfsjk;
-                this.lblGPS.Text = this.Texts2.dsfgrskdjhfdhkfshdj;
-                this.lblCeled.Text = this.Texts2.dsfguzrtksdhgdfjghdjkf;
+                this.gbZakladniInfo.Text = this.Texts2.BasicInformation;
+                this.lblNazev.Text = this.Texts2.Name;
+                this.lblRad.Text = this.Texts2.Order;
+                this.lblCena.Text = this.Texts2.Price;
+                this.lblTrida.Text = this.Texts2.Class;
+                this.lblRozmery.Text = this.Texts2.Size;
+                this.lblMilimetru.Text = this.Texts2.Millimeters;
+                this.lblRod.Text = this.Texts2.Genus;
+                this.lblDruh.Text = this.Texts2.FossilSpecies;
+                this.lblPodDruh.Text = this.Texts2.Subspecies;
+                this.lblLiteratura.Text = this.Texts2.Literature;
+                this.lblPredpoklad.Text = this.Texts2.Assumption;
+                this.lblLokalita.Text = this.Texts2.Locality;
+                this.lblVzacnost.Text = this.Texts2.Rarity;
+                this.lblRegion.Text = this.Texts2.Region;
+                this.lblStat.Text = this.Texts2.State;
+                this.lblMisto.Text = this.Texts2.Place;
+                this.lblGPS.Text = this.Texts2.Gps;
+                this.lblCeled.Text = this.Texts2.Family;
                 if (this.ShowImages == true)
                 {
-                    this.lblEvidCislo.Text = this.Texts2.sdgfuzsjdfjhsdfjksd;
+                    this.lblEvidCislo.Text = this.Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    this.lblEvidCislo.Text = this.Texts2.dgfuzrfskjdhfjdkd;
+                    this.lblEvidCislo.Text = this.Texts2.RecordNumberShort;
                 }
-                this.lblUlozeni.Text = this.Texts2.dsfgruiskdjfhjdfsdzd;
-                this.lblHolotyp.Text = this.Texts2.dsgfuskdjhfjsdfsd;
-                this.lblPopis.Text = this.Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                this.lblBarva.Text = this.Texts2.dsgfuzsjdfgdhfgsjd;
-                this.lblNalezl.Text = this.Texts2.dsfgrufksdfjdsfdhds;
-                this.lblHmotnost.Text = this.Texts2.dghfrifukhsdfhsdkjfhs;
-                this.lblGramu.Text = this.Texts2.refjksdfhjkghfkhfjk;
+                this.lblUlozeni.Text = this.Texts2.Saving;
+                this.lblHolotyp.Text = this.Texts2.Holotype;
+                this.lblPopis.Text = this.Texts2.Description;
+                this.lblBarva.Text = this.Texts2.Color;
+                this.lblNalezl.Text = this.Texts2.Found;
+                this.lblHmotnost.Text = this.Texts2.Weight;
+                this.lblGramu.Text = this.Texts2.Grams;
 
-                this.lblRad.Text = this.Texts2.sdjfgruiksdfjdhfksjdf;
-                this.lblCeled.Text = this.Texts2.dsfguzrtksdhgdfjghdjkf;
-                this.lblBarva.Text = this.Texts2.dsgfuzsjdfgdhfgsjd;
+                this.lblRad.Text = this.Texts2.Order;
+                this.lblCeled.Text = this.Texts2.Family;
+                this.lblBarva.Text = this.Texts2.Color;
 
-                this.lblPoznamkaDetail.Text = this.Texts2.sdfgrzfskdhfjdhdf;
+                this.lblPoznamkaDetail.Text = this.Texts2.Note;
 
-                this.gbZiskano.Text = this.Texts2.djfguzrfskdfshdjfs;
-                this.lblDatumZiskani.Text = this.Texts2.fjdghfhgkdshfhgd;
-                this.lblKdeZiskano.Text = this.Texts2.dgfrifskdfjhsdkfjd;
-                this.lblStavZiskano.Text = this.Texts2.dshgrusdklfjklsdjfs;
-                this.lblCenaZiskano.Text = this.Texts2.fdhdjkhkjdfgrkje;
+                this.gbZiskano.Text = this.Texts2.Acquired;
+                this.lblDatumZiskani.Text = this.Texts2.Date;
+                this.lblKdeZiskano.Text = this.Texts2.Where;
+                this.lblStavZiskano.Text = this.Texts2.Quality;
+                this.lblCenaZiskano.Text = this.Texts2.Prices;
 
-                this.chkMimoSbirku.Text = this.Texts2.defgzsdfjkhfkjefh;
-                this.chkNetisknout.Text = this.Texts2.dsgfuzfuikshdkjfsd;
-                this.chkUzavreno.Text = this.Texts2.dgfuzskdjhfsjkdhfs;
-                this.chkSmazano.Text = this.Texts2.dsfgezfskjdfjkdfdsf;
+                this.chkMimoSbirku.Text = this.Texts2.NotInCollection;
+                this.chkNetisknout.Text = this.Texts2.DoNotPrint;
+                this.chkUzavreno.Text = this.Texts2.Closed;
+                this.chkSmazano.Text = this.Texts2.Deleted;
 
-                this.butCeny.Text = this.Texts2.fdhdjkhkjdfgrkje;
-                this.butKopirovat.Text = this.Texts2.sdfguzefjkasfhsdgfh;
-                this.butUlozit.Text = this.Texts2.sdhgfuzerfskdhfjsdhf;
-                this.butUlozitAZavrit.Text = this.Texts2.sdgfuzrfksdfjsdfhsd;
-                this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
-                this.butPresunout.Text = this.Texts2.dshfgerzfjksdfhjsdkf;
-                this.butFotografie.Text = this.Texts2.dsgfurfksdfjksdhdf;
-                this.butDokumenty.Text = this.Texts2.djshgukshdjfhddsfdhg;
+                this.butCeny.Text = this.Texts2.Prices;
+                this.butKopirovat.Text = this.Texts2.Copy;
+                this.butUlozit.Text = this.Texts2.Save;
+                this.butUlozitAZavrit.Text = this.Texts2.SaveAndClose;
+                this.butZavrit.Text = this.Texts2.Close;
+                this.butPresunout.Text = this.Texts2.Move;
+                this.butFotografie.Text = this.Texts2.Photos;
+                this.butDokumenty.Text = this.Texts2.Documents;
 
-                this.chkVlastni.Text = this.Texts2.sdfgrfkhsdfhdkfhsdf;
+                this.chkVlastni.Text = this.Texts2.Custom;
 
             }
             catch
@@ -3063,7 +3063,7 @@ namespace Zenrilin
             // before they can be used.
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this.Texts2.RecordNotSaved, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
@@ -3078,7 +3078,7 @@ namespace Zenrilin
         {
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this.Texts2.RecordNotSaved, "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
@@ -3314,7 +3314,7 @@ namespace Zenrilin
                 }
                 else if (string.IsNullOrEmpty(this.RecordLines[pictureIndex]) == false)
                 {
-                    if (MessageBox.Show(this.Texts2.dsfhruieshdfhsdsdjkf, this.Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(this.Texts2.ConfirmChangeImage, this.Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -3371,7 +3371,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this.Texts2.ImageProcessingError, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

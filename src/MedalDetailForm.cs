@@ -85,9 +85,9 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += (s, ev) => UpdateTextBoxTooltip(txtZiskanoStav);
             // The three price boxes get a tooltip with a caption in front, unlike the plain
             // tooltips above.
-            txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
-            txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
-            txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+            txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
+            txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
+            txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
 
         }
         
@@ -1407,7 +1407,7 @@ namespace Zenrilin
         {
 
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem resetItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem resetItem = new ToolStripMenuItem(Texts2.RefreshItems);
             // The icons are picked by position in smallImageList, so reordering that list changes
             // these menu images.
             resetItem.Image = this.smallImageList.Images[34];
@@ -1419,9 +1419,9 @@ namespace Zenrilin
 
             ContextMenuStrip imageMenu1 = new ContextMenuStrip();
 
-            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem1.Image = this.smallImageList.Images[53];
             clearItem1.Image = this.smallImageList.Images[19];
@@ -1443,9 +1443,9 @@ namespace Zenrilin
 
             ContextMenuStrip imageMenu2 = new ContextMenuStrip();
 
-            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem2.Image = this.smallImageList.Images[53];
             clearItem2.Image = this.smallImageList.Images[19];
@@ -1464,9 +1464,9 @@ namespace Zenrilin
 
             ContextMenuStrip imageMenu3 = new ContextMenuStrip();
 
-            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem3.Image = this.smallImageList.Images[53];
             clearItem3.Image = this.smallImageList.Images[19];
@@ -1484,9 +1484,9 @@ namespace Zenrilin
 
             ContextMenuStrip imageMenu4 = new ContextMenuStrip();
 
-            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
 
             selectItem4.Image = this.smallImageList.Images[53];
             clearItem4.Image = this.smallImageList.Images[19];
@@ -1526,7 +1526,7 @@ namespace Zenrilin
 
             // The note box gets only copy and paste. Its text is stored in a separate notes file,
             // not in a normal field.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtLicVyznamenani, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRubVyznamenani, 44, Texts2, UseFormattedCodes);
 
@@ -1598,10 +1598,10 @@ namespace Zenrilin
         {
             //group box základní informace
             int width = gbZakladniInfo.Size.Width - 80;
-            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, width, null);
-            ShowTextBoxError(txtTypVyznamenani, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, FieldWidth, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, EvidFieldWidth, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, ShortFieldWidth, null);
+            ShowTextBoxError(txtPopis, Texts2.RecommendedItem, TextErrorProvider, width, null);
+            ShowTextBoxError(txtTypVyznamenani, Texts2.RecommendedItem, RequiredErrorProvider, FieldWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, EvidFieldWidth, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, ShortFieldWidth, null);
 
         }
 
@@ -1736,12 +1736,12 @@ namespace Zenrilin
                             // writes it back unchanged. It is shown in the title.
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55]))) {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56]))) {
                                 // Field 56 holds the date of the last update and is only shown.
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
 
                             // Field 57 is read inside its own try block because shorter lines have
@@ -2064,7 +2064,7 @@ namespace Zenrilin
             OpenFileDialog dialog = new OpenFileDialog();
             // Every filter entry shares one localized label. FilterIndex 1 selects the first
             // entry, .jpg.
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
 
@@ -2131,51 +2131,51 @@ namespace Zenrilin
         {
             try
             {
-                Text = Texts2.fgsdfgasfsddgfjsdghf;
-                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRub.Text = Texts2.djfherukfhsdhfsd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblTypVyznamenani.Text = Texts2.asdfguzfshkdfjsd;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblDatovano.Text = Texts2.sgdfrzfjsdfsdhgfsd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                chkCislovano.Text = Texts2.asdgfzfrgasjgsfdhgf;
-                lblPocet.Text = Texts2.dsgfuzejsdgfgsefge;
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                if (ShowImages) { lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd; } else { lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd; };
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                chkPuvodniEtue.Text = Texts2.dgfsjdfegfsgefwesdf;
-                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                lblRub.Text = Texts2.djfherukfhsdhfsd;
-                lblPoznamka.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                Text = Texts2.Decoration;
+                gbLic.Text = Texts2.Obverse;
+                gbRub.Text = Texts2.Reverse;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblPopis.Text = Texts2.Description;
+                lblTypVyznamenani.Text = Texts2.Type;
+                lblStat.Text = Texts2.State;
+                lblDatovano.Text = Texts2.Dated;
+                lblMaterial.Text = Texts2.Material;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblAutor.Text = Texts2.Author;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblLiteratura.Text = Texts2.Literature;
+                chkCislovano.Text = Texts2.Numbered;
+                lblPocet.Text = Texts2.PieceCount;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblCena.Text = Texts2.Price;
+                lblUlozeni.Text = Texts2.Saving;
+                if (ShowImages) { lblEvidCislo.Text = Texts2.IncrementNumberShort; } else { lblEvidCislo.Text = Texts2.RecordNumberShort; };
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                chkPuvodniEtue.Text = Texts2.OriginalCase;
+                lblLic.Text = Texts2.Obverse;
+                lblRub.Text = Texts2.Reverse;
+                lblPoznamka.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
             }
             catch { }
         }
@@ -2650,7 +2650,7 @@ namespace Zenrilin
 
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
             }
 
@@ -2863,7 +2863,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                System.Windows.Forms.MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                System.Windows.Forms.MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
             }
 
@@ -2904,7 +2904,7 @@ namespace Zenrilin
 
                     // Replacing an existing picture needs confirmation. Cancel leaves the slot
                     // unchanged.
-                    if ((!string.IsNullOrEmpty(RecordLines[slot])) && (System.Windows.Forms.MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Cancel))
+                    if ((!string.IsNullOrEmpty(RecordLines[slot])) && (System.Windows.Forms.MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Cancel))
                     {
                         return;
                     }
@@ -2959,7 +2959,7 @@ namespace Zenrilin
                 }
                 catch
                 {
-                    System.Windows.Forms.MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
         }
 

@@ -146,9 +146,9 @@ namespace Zenrilin
                 current.TextChanged += (s, ev) => UpdateTextBoxTooltip(current);
             }
 
-            txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
-            txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
-            txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+            txtZiskanoCena.TextChanged += (s, ev) => SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
+            txtAktualniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
+            txtProdejniCena.TextChanged += (s, ev) => SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace Zenrilin
         private void CreateContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += UnlockMenuItem_Click;
             buttonsMenu.Items.Add(unlockItem);
@@ -219,7 +219,7 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtLicMedaile, 43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRubMedaile, 44, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtNapisHrana, 45, Texts2, UseFormattedCodes);
@@ -235,9 +235,9 @@ namespace Zenrilin
         private void AddImageMenu(int index, PictureBox picture, PictureBox placeholder, string suffix)
         {
             ContextMenuStrip menu = new ContextMenuStrip();
-            ToolStripMenuItem loadItem = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem loadItem = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem = new ToolStripMenuItem(Texts2.OpenImage);
             loadItem.Image = smallImageList.Images[53];
             clearItem.Image = smallImageList.Images[19];
             openItem.Image = smallImageList.Images[54];
@@ -358,15 +358,15 @@ namespace Zenrilin
             PadRecordLines();
             if (ItemKey == MedalsCategory)
             {
-                Text = Texts2.sdgfuzfsdjkdhgfsjdfd;
+                Text = Texts2.Medals;
             }
             if (ItemKey == TokensCategory)
             {
-                Text = Texts2.sdfguzrfjsgdhdhfsdf;
+                Text = Texts2.Tokens;
             }
             if (ItemKey == PlaquesCategory)
             {
-                Text = Texts2.dfgurzfsjkdgfhsdgsj;
+                Text = Texts2.Plaques;
             }
             BuildReportFooter();
             ApplyTexts();
@@ -406,10 +406,10 @@ namespace Zenrilin
         private void ShowRequiredFieldErrors()
         {
             int width = gbZakladniInfo.Size.Width - TextBoxMargin;
-            ShowTextBoxError(txtPrilezitost, Texts2.dsfguierhfkjsdjk, TextErrorProvider, width, null);
-            ShowTextBoxError(txtLetopocet, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, YearErrorPadding, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, NumberErrorPadding, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, NumberErrorPadding, null);
+            ShowTextBoxError(txtPrilezitost, Texts2.RecommendedItem, TextErrorProvider, width, null);
+            ShowTextBoxError(txtLetopocet, Texts2.RecommendedItem, RequiredErrorProvider, YearErrorPadding, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, NumberErrorPadding, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, NumberErrorPadding, null);
         }
 
         private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -520,11 +520,11 @@ namespace Zenrilin
                     if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                     {
                         SourceNotes = Convert.ToString(fields[55]);
-                        Text = Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                        Text = Text + Texts2.EntryInsertedSuffix + SourceNotes;
                     }
                     if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                     {
-                        Text = Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                        Text = Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                     }
                     // Field 57 is read inside its own try, so a line with fewer fields still loads
                     // everything before it.
@@ -693,7 +693,7 @@ namespace Zenrilin
                 }
             }
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -879,59 +879,59 @@ namespace Zenrilin
         {
             try
             {
-                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRub.Text = Texts2.djfherukfhsdhfsd;
-                gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblPrilezitost.Text = Texts2.dasfgerfikshdfjksdf;
-                lblTypRazby.Text = Texts2.sdfgreufikshdjsdkfh;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblLetopocet.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
-                lblRazenoKusu.Text = Texts2.dsghfrzfsjkdhfjksdhfjksd;
-                lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                lblVyrazil.Text = Texts2.hjcfgerzfgsjdfhsdgfhsd;
-                lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                lblCenaBK.Text = Texts2.dsfgrfjksdfhjdksfdfsg;
-                lblCenaPP.Text = Texts2.dfgrzfsjkdfdfjksdfhsdj;
+                gbLic.Text = Texts2.Obverse;
+                gbRub.Text = Texts2.Reverse;
+                gbHrana.Text = Texts2.Edge;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblPrilezitost.Text = Texts2.Occasion;
+                lblTypRazby.Text = Texts2.MintingType;
+                lblMaterial.Text = Texts2.Material;
+                lblPrumer.Text = Texts2.DiameterShort;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblAutor.Text = Texts2.Author;
+                lblLiteratura.Text = Texts2.Literature;
+                lblLetopocet.Text = Texts2.YearNumber;
+                lblRazenoKusu.Text = Texts2.Mintage;
+                lblVzacnost.Text = Texts2.Rarity;
+                lblVyrazil.Text = Texts2.Minted;
+                lblCeny.Text = Texts2.Prices;
+                lblCenaBK.Text = Texts2.QualityNQ;
+                lblCenaPP.Text = Texts2.QualityPP;
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                lblLicMedaile.Text = Texts2.dgfzerfsdjhfjksdf;
-                lblRubMedaile.Text = Texts2.djfherukfhsdhfsd;
-                lblOpisHrana.Text = Texts2.dshgfrzsjdfgjhdgfsdsdf;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblUlozeni.Text = Texts2.Saving;
+                lblLicMedaile.Text = Texts2.Obverse;
+                lblRubMedaile.Text = Texts2.Reverse;
+                lblOpisHrana.Text = Texts2.EdgeDescription;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
+                butCeny.Text = Texts2.Prices;
             }
             catch
             {
@@ -1046,7 +1046,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm form = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -1180,7 +1180,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm form = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -1217,7 +1217,7 @@ namespace Zenrilin
                 {
                     return;
                 }
-                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (!string.IsNullOrEmpty(RecordLines[index]) && MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -1261,7 +1261,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

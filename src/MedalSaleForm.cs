@@ -154,15 +154,15 @@ public partial class MedalSaleForm : CollectionForm
 
             txtStandardniCena.TextChanged += new EventHandler((s, ev) =>
 													{
-														SetProductTooltip(txtStandardniCena,    Texts2.dsfgrefskdfjkdhfjksd, txtCenaStandardni.Text);
+														SetProductTooltip(txtStandardniCena,    Texts2.ForStandardPrice, txtCenaStandardni.Text);
 													});
             txtZvyhodnenaCena.TextChanged += new EventHandler((s, ev) =>
                                                     {
-                                                        SetProductTooltip(txtZvyhodnenaCena, Texts2.dsfguzerfksdfjhfksde, txtCenaZvyhodnena.Text);
+                                                        SetProductTooltip(txtZvyhodnenaCena, Texts2.ForAdvantageousPrice, txtCenaZvyhodnena.Text);
                                                     });
             txtVelkoObchodniCena.TextChanged += new EventHandler((s, ev) =>
                                                     {
-                                                        SetProductTooltip(txtVelkoObchodniCena, Texts2.sdfgriskdfkjsdfdfe, txtCenaVelkoObchodni.Text);
+                                                        SetProductTooltip(txtVelkoObchodniCena, Texts2.ForWholesalePrice, txtCenaVelkoObchodni.Text);
                                                     });
 		}
         #endregion       
@@ -177,7 +177,7 @@ public partial class MedalSaleForm : CollectionForm
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaStandardni);
-                SetProductTooltip(txtStandardniCena, Texts2.dsfgrefskdfjkdhfjksd, txtCenaStandardni.Text);
+                SetProductTooltip(txtStandardniCena, Texts2.ForStandardPrice, txtCenaStandardni.Text);
             }  
             UpdateTextBoxTooltip(txtCenaStandardni);
         }
@@ -187,7 +187,7 @@ public partial class MedalSaleForm : CollectionForm
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaZvyhodnena);
-                SetProductTooltip(txtZvyhodnenaCena, Texts2.dsfguzerfksdfjhfksde, txtCenaZvyhodnena.Text);
+                SetProductTooltip(txtZvyhodnenaCena, Texts2.ForAdvantageousPrice, txtCenaZvyhodnena.Text);
             }              
             UpdateTextBoxTooltip(txtCenaZvyhodnena);
         }
@@ -197,7 +197,7 @@ public partial class MedalSaleForm : CollectionForm
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaVelkoObchodni);
-                SetProductTooltip(txtVelkoObchodniCena, Texts2.sdfgriskdfkjsdfdfe, txtCenaVelkoObchodni.Text);
+                SetProductTooltip(txtVelkoObchodniCena, Texts2.ForWholesalePrice, txtCenaVelkoObchodni.Text);
             }
             UpdateTextBoxTooltip(txtCenaVelkoObchodni);
         }
@@ -243,7 +243,7 @@ public partial class MedalSaleForm : CollectionForm
             //GBOX BUTTONY
             ContextMenuStrip gbButtonyContextMenuStrip = new ContextMenuStrip();
 
-            ToolStripMenuItem gbButtonyMenuItem2 = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem gbButtonyMenuItem2 = new ToolStripMenuItem(Texts2.RefreshItems);
 
             // This image index refers to the image list set up in the designer.
             gbButtonyMenuItem2.Image = this.smallImageList.Images[34];
@@ -261,11 +261,11 @@ public partial class MedalSaleForm : CollectionForm
 
             ContextMenuStrip pbIVO1ContextMenuStrip = new ContextMenuStrip();
 
-            ToolStripMenuItem pbIVO1MenuItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem pbIVO1MenuItem1 = new ToolStripMenuItem(Texts2.InsertImage);
 
-            ToolStripMenuItem pbIVO1MenuItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem pbIVO1MenuItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
 
-            ToolStripMenuItem pbIVO1MenuItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem pbIVO1MenuItem3 = new ToolStripMenuItem(Texts2.OpenImage);
 
             pbIVO1MenuItem1.Image = smallImageList.Images[53];
 
@@ -301,11 +301,11 @@ public partial class MedalSaleForm : CollectionForm
 
             ContextMenuStrip obrazek2ContextMenuStrip = new ContextMenuStrip();
 
-            ToolStripMenuItem obrazek2MenuItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
+            ToolStripMenuItem obrazek2MenuItem1 = new ToolStripMenuItem(Texts2.InsertImage);
 
-            ToolStripMenuItem obrazek2MenuItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
+            ToolStripMenuItem obrazek2MenuItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
 
-            ToolStripMenuItem obrazek2MenuItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem obrazek2MenuItem3 = new ToolStripMenuItem(Texts2.OpenImage);
 
             obrazek2MenuItem1.Image = smallImageList.Images[53];
 
@@ -342,9 +342,9 @@ public partial class MedalSaleForm : CollectionForm
 
             ContextMenuStrip pbSeznamZakazniku = new ContextMenuStrip();
 
-            ToolStripMenuItem pbSeznamZakazniku1 = new ToolStripMenuItem(Texts2.sdfrgtufsidkhfkjsdhfjsdhf);
+            ToolStripMenuItem pbSeznamZakazniku1 = new ToolStripMenuItem(Texts2.AddCustomers);
 
-            ToolStripMenuItem pbSeznamZakazniku2 = new ToolStripMenuItem(Texts2.sfgruiiksfjhdjkfhsfe);
+            ToolStripMenuItem pbSeznamZakazniku2 = new ToolStripMenuItem(Texts2.RemoveCustomers);
 
             pbSeznamZakazniku1.Image = smallImageList.Images[61];
 
@@ -398,7 +398,7 @@ public partial class MedalSaleForm : CollectionForm
             AddFullContextMenu(txtZvyhodnenaCena,                       39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtVelkoObchodniCena,                    40, Texts2, UseFormattedCodes);
             
-            AddCopyPasteContextMenu(txtPoznamkaDetail,                     Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail,                     Texts2.CopyText, Texts2.PasteText);
 
             AddFullContextMenu(txtLicVyznamenani,                       43, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtRubVyznamenani,                       44, Texts2, UseFormattedCodes);
@@ -418,13 +418,13 @@ public partial class MedalSaleForm : CollectionForm
         {            
             if(string.IsNullOrEmpty(txtZbyva.Text))
             {
-                MessageBox.Show(Texts2.dhgfueriufskdhfsdhf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.CannotAddPieceCountMissing, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             // At least one piece must be left before a customer can be added.
             if(Convert.ToInt32(txtZbyva.Text) < 1)
             {
-                MessageBox.Show(Texts2.sdgfrfuzsdkfhsdkjfhsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.CannotAddRemainderBelowOne, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -691,10 +691,10 @@ public partial class MedalSaleForm : CollectionForm
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtPopis,                   Texts2.dsgfrzfskdfhsdkjfhsd, TextErrorProvider, DescriptionFieldWidth, null);
-            ShowTextBoxError(txtTypVyznamenani,          Texts2.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, TypeFieldWidth, null);
-            ShowTextBoxError(txtEvidCislo,               Texts2.dsgfrzfskdfhsdkjfhsd, ComboErrorProvider, RecordNumberFieldWidth, null);
-            ShowTextBoxError(txtKatalogCislo,            Texts2.dsgfrzfskdfhsdkjfhsd, GeneralErrorProvider, CatalogNumberFieldWidth, null);
+            ShowTextBoxError(txtPopis,                   Texts2.RequiredField, TextErrorProvider, DescriptionFieldWidth, null);
+            ShowTextBoxError(txtTypVyznamenani,          Texts2.RequiredField, RequiredErrorProvider, TypeFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo,               Texts2.RequiredField, ComboErrorProvider, RecordNumberFieldWidth, null);
+            ShowTextBoxError(txtKatalogCislo,            Texts2.RequiredField, GeneralErrorProvider, CatalogNumberFieldWidth, null);
       
         }
 
@@ -1086,11 +1086,11 @@ public partial class MedalSaleForm : CollectionForm
                             {
                                 SourceNotes = Convert.ToString(polozky[55]);
 
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(polozky[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(polozky[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(polozky[56]);
                             }
 
                             // Lines with fewer fields have no field 57, and the resulting error is
@@ -1435,7 +1435,7 @@ public partial class MedalSaleForm : CollectionForm
             
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = string.Format
-                    ("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+                    ("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
 
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
@@ -1496,69 +1496,69 @@ public partial class MedalSaleForm : CollectionForm
         {
             try
             {
-                this.Text = Texts2.dsgfuzfsjkdfjsdkfsd;
+                this.Text = Texts2.BusinessDecorations;
 
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
 
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblTypVyznamenani.Text = Texts2.asdfguzfshkdfjsd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
+                lblPopis.Text = Texts2.Description;
+                lblTypVyznamenani.Text = Texts2.Type;
+                lblMaterial.Text = Texts2.Material;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
                 
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblAutor.Text = Texts2.Author;
+                lblVyrobce.Text = Texts2.Manufacturer;
                
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblLetopocet.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
-                lblVyrobenoKusu.Text = Texts2.dsfgrzfjksdfjhdfksdsf;
-                lblCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                lblLiteratura.Text = Texts2.Literature;
+                lblLetopocet.Text = Texts2.YearNumber;
+                lblVyrobenoKusu.Text = Texts2.ProducedPieces;
+                lblCeny.Text = Texts2.Prices;
 
-                lblStandardni.Text = Texts2.jkdsfhgerzfsdkhfdgfs;
-                lblZvyhodnena.Text = Texts2.cvsdzsgjkgcfuzsgsdfe;
-                lblVelkoObchodni.Text = Texts2.fgurzfskdgfdjfsdg;
-                lblMena.Text = Texts2.asgdfashdfgjdgfs;
-                lblKurz.Text = Texts2.dsfrgusudkjfhjksdfke;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                lblStandardni.Text = Texts2.StandardPriceLevel;
+                lblZvyhodnena.Text = Texts2.AdvantageousPriceLevel;
+                lblVelkoObchodni.Text = Texts2.WholesalePriceLevel;
+                lblMena.Text = Texts2.Currency;
+                lblKurz.Text = Texts2.ExchangeRate;
+                lblStat.Text = Texts2.State;
 
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                lblUlozeni.Text = Texts2.Saving;
 
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
 
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
 
-                lblLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                lblRub.Text = Texts2.djfherukfhsdhfsd;
-                lblPoznamka.Text = Texts2.sdfgrzfskdhfjdhdf;               
+                lblLic.Text = Texts2.Obverse;
+                lblRub.Text = Texts2.Reverse;
+                lblPoznamka.Text = Texts2.Note;               
 
-                gbStav.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                gbLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRub.Text = Texts2.djfherukfhsdhfsd;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                Zakaznik.HeaderText = Texts2.dsjkfhdhfjksdfhksdf;
-                ECZakaznika.HeaderText = Texts2.dsfgerufzgsjdfsddsf;
-                Pocet.HeaderText = Texts2.dsfguzfsjdfdjgfsjd;
+                gbStav.Text = Texts2.Quality;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                gbLic.Text = Texts2.Obverse;
+                gbRub.Text = Texts2.Reverse;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
+                Zakaznik.HeaderText = Texts2.Customer;
+                ECZakaznika.HeaderText = Texts2.RecordNumberAbbrev;
+                Pocet.HeaderText = Texts2.AShort;
 
             }
             catch
@@ -1735,7 +1735,7 @@ public partial class MedalSaleForm : CollectionForm
             // The prices and photos dialogs need a saved record number.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -2131,7 +2131,7 @@ public partial class MedalSaleForm : CollectionForm
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -2178,7 +2178,7 @@ public partial class MedalSaleForm : CollectionForm
                 // An existing picture is replaced only after the user confirms.
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                    if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                     {
                         return;
                     }
@@ -2240,7 +2240,7 @@ public partial class MedalSaleForm : CollectionForm
               }
               catch
               {
-                  MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);                 
+                  MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);                 
               }            
         }
         private void panel1_DragEnter(object sender, DragEventArgs e)
@@ -2287,7 +2287,7 @@ public partial class MedalSaleForm : CollectionForm
                 if (pocetVybranych > 0)
                 {
                     chkSmazano.Checked = false;
-                    MessageBox.Show(Texts2.dfgurfsjkdfjdhfgsjdfh, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Texts2.CannotDeleteWithAttachments, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }

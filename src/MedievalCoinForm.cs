@@ -1542,15 +1542,15 @@ UpdateTextBoxTooltip(txtZiskanoStav);
 // The three price boxes use a labelled tooltip, so the hint names which price the value is.
 txtZiskanoCena.TextChanged += new EventHandler((s, ev) =>
 {
-SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
 });
 txtAktualniCena.TextChanged += new EventHandler((s, ev) =>
 {
-SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
 });
 txtProdejniCena.TextChanged += new EventHandler((s, ev) =>
 {
-SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
 });
 }
 
@@ -1577,7 +1577,7 @@ private void CreateContextMenus()
 {
 //Vložit kontextové menu - odemknutí položky. tuto metodu je potřeba spustit po InitializeComponent();
 ContextMenuStrip cmsOdemknout = new ContextMenuStrip();
-ToolStripMenuItem tmiOdemknout = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+ToolStripMenuItem tmiOdemknout = new ToolStripMenuItem(Texts2.RefreshItems);
 // The menu icons are taken by index from smallImageList, so reordering that list changes the icons
 // shown here.
 tmiOdemknout.Image = smallImageList.Images[34];
@@ -1587,9 +1587,9 @@ gbButtny.ContextMenuStrip = cmsOdemknout;
 //kontexní menu pro obrázky
 //líc
 ContextMenuStrip obrazekMenu = new ContextMenuStrip();
-ToolStripMenuItem tsmiNahrat = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem tsmiSmazat = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem tsmiOtevrit = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem tsmiNahrat = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem tsmiSmazat = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem tsmiOtevrit = new ToolStripMenuItem(Texts2.OpenImage);
 tsmiNahrat.Image = smallImageList.Images[53];
 tsmiSmazat.Image = smallImageList.Images[19];
 tsmiOtevrit.Image = smallImageList.Images[54];
@@ -1611,9 +1611,9 @@ obrazek1.ContextMenuStrip = obrazekMenu;
 prazdnyObrazek1.ContextMenuStrip = obrazekMenu;
 //rub
 ContextMenuStrip obrazek2Menu = new ContextMenuStrip();
-ToolStripMenuItem tsmiNahrat2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem tsmiSmazat2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem tsmiOtevrit2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem tsmiNahrat2 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem tsmiSmazat2 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem tsmiOtevrit2 = new ToolStripMenuItem(Texts2.OpenImage);
 tsmiNahrat2.Image = smallImageList.Images[53];
 tsmiSmazat2.Image = smallImageList.Images[19];
 tsmiOtevrit2.Image = smallImageList.Images[54];
@@ -1633,9 +1633,9 @@ obrazek2.ContextMenuStrip = obrazek2Menu;
 prazdnyObrazek2.ContextMenuStrip = obrazek2Menu;
 //hrana
 ContextMenuStrip obrazek3Menu = new ContextMenuStrip();
-ToolStripMenuItem tsmiNahrat3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem tsmiSmazat3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem tsmiOtevrit3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem tsmiNahrat3 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem tsmiSmazat3 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem tsmiOtevrit3 = new ToolStripMenuItem(Texts2.OpenImage);
 tsmiNahrat3.Image = smallImageList.Images[53];
 tsmiSmazat3.Image = smallImageList.Images[19];
 tsmiOtevrit3.Image = smallImageList.Images[54];
@@ -1655,9 +1655,9 @@ obrazek3.ContextMenuStrip = obrazek3Menu;
 prazdnyObrazek3.ContextMenuStrip = obrazek3Menu;
 //detail 1
 ContextMenuStrip obrazek4Menu = new ContextMenuStrip();
-ToolStripMenuItem tsmiNahrat4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem tsmiSmazat4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem tsmiOtevrit4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem tsmiNahrat4 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem tsmiSmazat4 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem tsmiOtevrit4 = new ToolStripMenuItem(Texts2.OpenImage);
 tsmiNahrat4.Image = smallImageList.Images[53];
 tsmiSmazat4.Image = smallImageList.Images[19];
 tsmiOtevrit4.Image = smallImageList.Images[54];
@@ -1677,9 +1677,9 @@ obrazek4.ContextMenuStrip = obrazek4Menu;
 prazdnyObrazek4.ContextMenuStrip = obrazek4Menu;
 //detail 2
 ContextMenuStrip obrazek5Menu = new ContextMenuStrip();
-ToolStripMenuItem tsmiNahrat5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem tsmiSmazat5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem tsmiOtevrit5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem tsmiNahrat5 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem tsmiSmazat5 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem tsmiOtevrit5 = new ToolStripMenuItem(Texts2.OpenImage);
 tsmiNahrat5.Image = smallImageList.Images[53];
 tsmiSmazat5.Image = smallImageList.Images[19];
 tsmiOtevrit5.Image = smallImageList.Images[54];
@@ -1721,7 +1721,7 @@ AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
 
 // The note box gets only copy and paste, because its text is not stored through a catalogue field
 // index.
-AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
 AddFullContextMenu(txtOpisLic, 43, Texts2, UseFormattedCodes);
 AddFullContextMenu(txtOpisRub, 44, Texts2, UseFormattedCodes);
 AddFullContextMenu(txtNapisHrana, 45, Texts2, UseFormattedCodes);
@@ -1783,11 +1783,11 @@ private void CheckTextLengths()
 {
 // Each field reports through its own error provider, so the warnings for different boxes can be
 // shown at the same time.
-ShowTextBoxError(txtVydavatel, Texts2.dsfguierhfkjsdjk, TextErrorProvider, IssuerLimit, null);
-ShowTextBoxError(txtNominal, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, NominalLimit, null);
-ShowTextBoxError(txtZeme, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, CountryLimit, null);
-ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, EvidNumberLimit, null);
-ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, ShortFieldWidth, null);
+ShowTextBoxError(txtVydavatel, Texts2.RecommendedItem, TextErrorProvider, IssuerLimit, null);
+ShowTextBoxError(txtNominal, Texts2.RecommendedItem, RequiredErrorProvider, NominalLimit, null);
+ShowTextBoxError(txtZeme, Texts2.RecommendedItem, NumberErrorProvider, CountryLimit, null);
+ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, EvidNumberLimit, null);
+ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, ShortFieldWidth, null);
 }
 
 
@@ -1897,11 +1897,11 @@ if (!string.IsNullOrEmpty(Convert.ToString(hodnoty[55])))
 SourceNotes = Convert.ToString(hodnoty[55]);
 // A non-empty field 55 is kept in SourceNotes so it is written back on the next save, and it is
 // also shown in the title.
-this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
 }
 if (!string.IsNullOrEmpty(Convert.ToString(hodnoty[56])))
 {
-this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(hodnoty[56]);
+this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(hodnoty[56]);
 }
 // Field 57 is read inside its own try, so a line with fewer fields still loads the rest.
 try
@@ -2132,7 +2132,7 @@ return RecordLines[5];
 }
 }
 OpenFileDialog dialog = new OpenFileDialog();
-dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
 dialog.FilterIndex = 1;
 dialog.Multiselect = false;
 // Cancelling the dialog keeps the path already in the slot, chosen by the suffix letter.
@@ -2465,63 +2465,63 @@ private void ApplyTexts()
 {
 try
 {
-this.Text = Texts2.dhsgfdgfdhfsdgjsg;
-gbMinceLic.Text = Texts2.dgfzerfsdjhfjksdf;
-gbMinceRub.Text = Texts2.djfherukfhsdhfsd;
-gbHrana.Text = Texts2.sfgrzfuksjdfhsdfkjsdhfssd;
-gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-lblDobaVlady.Text = Texts2.grfjdgfsdhgfshdg;
-lblZeme.Text = Texts2.hgffkdjsdhfsjdh;
-lblKov.Text = Texts2.dhsgsfuzrfsjkdhfjkdh;
-lblPrumer.Text = Texts2.sdhfgsufksdhfsdjshkfds;
-lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-lblVydavatel.Text = Texts2.sdgfuzfjsdfhdgfds;
-lblTyp.Text = Texts2.asdfguzfshkdfjsd;
-lblCitace2.Text = Texts2.dsgfzurfsdjkfjkd;
-lblCitace3.Text = Texts2.fgsjgdfgdfsdhgsdhg;
-lblRokRazby.Text = Texts2.ksdhfkdhfksdhfkjsdhf;
-lblMincovna.Text = Texts2.sdhfgzsjdgfsdgjfsjdhfshd;
-lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-lblMincmistr.Text = Texts2.dsgfrtgfsjdgfsdjdghds;
-lblVardajn.Text = Texts2.dsgfuzfjsdfgddsdfd;
-lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+this.Text = Texts2.MedievalCoin;
+gbMinceLic.Text = Texts2.Obverse;
+gbMinceRub.Text = Texts2.Reverse;
+gbHrana.Text = Texts2.Edge;
+gbDetail1.Text = Texts2.Detail;
+gbDetail2.Text = Texts2.Detail;
+gbZakladniInfo.Text = Texts2.BasicInformation;
+lblNominal.Text = Texts2.Denomination;
+lblDobaVlady.Text = Texts2.Reign;
+lblZeme.Text = Texts2.Country;
+lblKov.Text = Texts2.Metal;
+lblPrumer.Text = Texts2.DiameterShort;
+lblMilimetru.Text = Texts2.Millimeters;
+lblHmotnost.Text = Texts2.Weight;
+lblGramu.Text = Texts2.Grams;
+lblVydavatel.Text = Texts2.Monarch;
+lblTyp.Text = Texts2.Type;
+lblCitace2.Text = Texts2.Citation2;
+lblCitace3.Text = Texts2.Citation3;
+lblRokRazby.Text = Texts2.YearOfIssue;
+lblMincovna.Text = Texts2.Mint;
+lblCena.Text = Texts2.Price;
+lblMincmistr.Text = Texts2.Mintmaster;
+lblVardajn.Text = Texts2.Warden;
+lblUlozeni.Text = Texts2.Saving;
 // The inventory-number label depends on ShowImages.
 if (ShowImages)
 {
-lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+lblEvidCislo.Text = Texts2.IncrementNumberShort;
 }
 else
 {
-lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+lblEvidCislo.Text = Texts2.RecordNumberShort;
 }
-lblKatalogCislo.Text = Texts2.dshgfuzfjsdgfdsh;
-lblOpisLic.Text = Texts2.dgfzerfsdjhfjksdf;
-lblOpisRub.Text = Texts2.djfherukfhsdhfsd;
-lblNapisHrana.Text = Texts2.dshgfrzsjdfgjhdgfsdsdf;
-lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+lblKatalogCislo.Text = Texts2.Citation1;
+lblOpisLic.Text = Texts2.Obverse;
+lblOpisRub.Text = Texts2.Reverse;
+lblNapisHrana.Text = Texts2.EdgeDescription;
+lblPoznamkaDetail.Text = Texts2.Note;
+gbZiskano.Text = Texts2.Acquired;
+lblDatumZiskani.Text = Texts2.Date;
+lblKdeZiskano.Text = Texts2.Where;
+lblStavZiskano.Text = Texts2.Quality;
+lblCenaZiskano.Text = Texts2.Prices;
+chkMimoSbirku.Text = Texts2.NotInCollection;
+chkNetisknout.Text = Texts2.DoNotPrint;
+chkUzavreno.Text = Texts2.Closed;
+chkSmazano.Text = Texts2.Deleted;
+butKopirovat.Text = Texts2.Copy;
+butUlozit.Text = Texts2.Save;
+butUlozitAZavrit.Text = Texts2.SaveAndClose;
+butZavrit.Text = Texts2.Close;
 
-butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
-butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+butPresunout.Text = Texts2.Move;
+butFotografie.Text = Texts2.Photos;
+butDokumenty.Text = Texts2.Documents;
+butCeny.Text = Texts2.Prices;
 }
 catch (Exception Msg)
 {
@@ -2851,7 +2851,7 @@ private void butCeny_Click(object sender, EventArgs e)
 // edited.
 if (PageSize == 0)
 {
-MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 return;
 }
 else
@@ -3077,7 +3077,7 @@ private void butFotografie_Click(object sender, EventArgs e)
 // Photos are stored per coin number, so a new coin must be saved first.
 if (PageSize == 0)
 {
-MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 return;
 }
 else
@@ -3114,7 +3114,7 @@ return;
 //existující obrázek se přepíše jen po potvrzení
 if (!string.IsNullOrEmpty(RecordLines[index]))
 {
-if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 {
 return;
 }
@@ -3154,7 +3154,7 @@ RecordLines[index] = AppFolder + "\\" + slozka + "\\" + ItemCode + "_" + PageSiz
 }
 catch
 {
-MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 }
 }
 

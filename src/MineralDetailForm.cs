@@ -182,9 +182,9 @@ txtVzor.TextChanged += (object s, EventArgs ev) => { UpdateTextBoxTooltip(txtVzo
 txtZiskanoKde.TextChanged += (object s, EventArgs ev) => { UpdateTextBoxTooltip(txtZiskanoKde); };
 txtZiskanoStav.TextChanged += (object s, EventArgs ev) => { UpdateTextBoxTooltip(txtZiskanoStav); };
 // The three price boxes show a tooltip with a fixed label instead of the plain text tooltip.
-txtZiskanoCena.TextChanged += (object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };
-txtAktualniCena.TextChanged += (object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };
-txtProdejniCena.TextChanged += (object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };
+txtZiskanoCena.TextChanged += (object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); };
+txtAktualniCena.TextChanged += (object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); };
+txtProdejniCena.TextChanged += (object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); };
 }
 
 /// <summary>
@@ -204,15 +204,15 @@ butUlozitAZavrit.Enabled = true;
 private void CreateContextMenus()
 {
 ContextMenuStrip unlockMenu = new ContextMenuStrip();
-ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
 unlockItem.Image = smallImageList.Images[34];
 unlockItem.Click += new EventHandler(UnlockRecord_Click);
 unlockMenu.Items.Add(unlockItem);
 gbButtny.ContextMenuStrip = unlockMenu;
 ContextMenuStrip pictureMenu1 = new ContextMenuStrip();
-ToolStripMenuItem changeItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem changeItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
 changeItem1.Image = smallImageList.Images[53];
 clearItem1.Image = smallImageList.Images[19];
 openItem1.Image = smallImageList.Images[54];
@@ -225,9 +225,9 @@ pictureMenu1.Items.Add(openItem1);
 obrazek1.ContextMenuStrip = pictureMenu1;
 noImage1.ContextMenuStrip = pictureMenu1;
 ContextMenuStrip pictureMenu2 = new ContextMenuStrip();
-ToolStripMenuItem changeItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem changeItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
 changeItem2.Image = smallImageList.Images[53];
 clearItem2.Image = smallImageList.Images[19];
 openItem2.Image = smallImageList.Images[54];
@@ -240,9 +240,9 @@ pictureMenu2.Items.Add(openItem2);
 obrazek2.ContextMenuStrip = pictureMenu2;
 noImage2.ContextMenuStrip = pictureMenu2;
 ContextMenuStrip pictureMenu3 = new ContextMenuStrip();
-ToolStripMenuItem changeItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem changeItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
 changeItem3.Image = smallImageList.Images[53];
 clearItem3.Image = smallImageList.Images[19];
 openItem3.Image = smallImageList.Images[54];
@@ -255,9 +255,9 @@ pictureMenu3.Items.Add(openItem3);
 obrazek3.ContextMenuStrip = pictureMenu3;
 noImage3.ContextMenuStrip = pictureMenu3;
 ContextMenuStrip pictureMenu4 = new ContextMenuStrip();
-ToolStripMenuItem changeItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem changeItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
 changeItem4.Image = smallImageList.Images[53];
 clearItem4.Image = smallImageList.Images[19];
 openItem4.Image = smallImageList.Images[54];
@@ -270,9 +270,9 @@ pictureMenu4.Items.Add(openItem4);
 obrazek4.ContextMenuStrip = pictureMenu4;
 noImage4.ContextMenuStrip = pictureMenu4;
 ContextMenuStrip pictureMenu5 = new ContextMenuStrip();
-ToolStripMenuItem changeItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+ToolStripMenuItem changeItem5 = new ToolStripMenuItem(Texts2.InsertImage);
+ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.RemoveImage);
+ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
 changeItem5.Image = smallImageList.Images[53];
 clearItem5.Image = smallImageList.Images[19];
 openItem5.Image = smallImageList.Images[54];
@@ -314,7 +314,7 @@ AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
 AddFullContextMenu(txtPopis, 43, Texts2, UseFormattedCodes);
 AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
 AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
 AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
 AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
 AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -361,10 +361,10 @@ Cursor.Current = Cursors.Default;
 /// </summary>
 private void ValidateRequiredFields()
 {
-ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk,TextErrorProvider, NameErrorOffset);
-ShowTextBoxError(txtSlozeni, Texts2.dsfguierhfkjsdjk,RequiredErrorProvider, CompositionErrorOffset);
-ShowTextBoxError(txtVzor, Texts2.dsfguierhfkjsdjk,NumberErrorProvider, PatternErrorOffset);
-ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk,ComboErrorProvider, CatalogNumberErrorOffset);
+ShowTextBoxError(txtNazev, Texts2.RecommendedItem,TextErrorProvider, NameErrorOffset);
+ShowTextBoxError(txtSlozeni, Texts2.RecommendedItem,RequiredErrorProvider, CompositionErrorOffset);
+ShowTextBoxError(txtVzor, Texts2.RecommendedItem,NumberErrorProvider, PatternErrorOffset);
+ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem,ComboErrorProvider, CatalogNumberErrorOffset);
 }
 private void RequiredField_TextChanged(object sender, EventArgs e)
 {
@@ -500,11 +500,11 @@ LockFormForReadOnly(this, obrazek1, noImage1, obrazek2, noImage2, obrazek3, noIm
 if(!string.IsNullOrEmpty(Convert.ToString(fields[55])))
 {
 SourceNotes = Convert.ToString(fields[55]);
-this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
 }
 if(!string.IsNullOrEmpty(Convert.ToString(fields[56])))
 {
-this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
 }
 // Field 57 is read in its own try, so lines with fewer columns still load and simply leave the
 // checkbox unticked.
@@ -824,7 +824,7 @@ return RecordLines[5];
 OpenFileDialog dialog = new OpenFileDialog();
 dialog.Filter =
 string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-Texts2.sdfjksfhdsjkfhjkd);
+Texts2.Images);
 dialog.FilterIndex = 1;
 dialog.Multiselect = false;
 if (dialog.ShowDialog() == DialogResult.OK)
@@ -1146,78 +1146,78 @@ try
 // are shared.
 if (ItemKey == MineralsCategory)
 {
-this.Text = Texts2.dsfgrfkhsdfhjkdfhsdf;
-lblChemVzorec.Text = Texts2.dsgfweuifhksdfjhfsjkd;
-lblLokalita.Text = Texts2.dsfgrzskdjfdfhddfds;
-lblMisto.Text = Texts2.dshfguzrfsjdfjhdfsjk;
-lblVyuziti.Text = Texts2.sdfguzsjkdfhdkfjshd;
-lblVzor.Text = Texts2.hfkhjksdhfjdfewe;
+this.Text = Texts2.Mineral;
+lblChemVzorec.Text = Texts2.ChemicalFormula;
+lblLokalita.Text = Texts2.Locality;
+lblMisto.Text = Texts2.Place;
+lblVyuziti.Text = Texts2.Utilization;
+lblVzor.Text = Texts2.Specimen;
 }
 else
 {
-this.Text = Texts2.dsghfuzrskdfjhdkfdfs;
-lblChemVzorec.Text = Texts2.dgfrfsjdfsdsghfsfdgsd;
-lblLokalita.Text = Texts2.sdgfuzrfsjkdfhdjsfhsdg;
-lblMisto.Text = Texts2.dsgfzrsfkdfdhfjksd;
-lblVyuziti.Text = Texts2.dfsguzrsdjkfgdhghfsgdd;
-lblVzor.Text = Texts2.dsgfuzrfsjdgfhgsdgsh;
+this.Text = Texts2.Meteorite;
+lblChemVzorec.Text = Texts2.ChemicalGroup;
+lblLokalita.Text = Texts2.Fall;
+lblMisto.Text = Texts2.ImpactDate;
+lblVyuziti.Text = Texts2.Age;
+lblVzor.Text = Texts2.References;
 }
-gbFotografie1.Text = Texts2.hdgferzfkajsdhdfjf;
-gbFotografie2.Text = Texts2.hdgferzfkajsdhdfjf;
-gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-gbDetail3.Text = Texts2.dsgfirufsdfhkdjhfksd;
-gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
-lblSlozeni.Text = Texts2.sdhgfzfskjdhfkjdsfd;
-lblTyp.Text = Texts2.asdfguzfshkdfjsd;
-lblTvar.Text = Texts2.hfkrjsfhdhfgsdjkfhdjfs;
-lblBarva.Text = Texts2.dsgfuzsjdfgdhfgsjd;
-lblRegion.Text = Texts2.dfewrfjsdgfhdgfdghf;
-lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-lblGPS.Text = Texts2.dsfgrskdjhfdhkfshdj;
-lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-lblZajimavosti.Text = Texts2.ashgfuzfukasfjhfsjkd;
-lblRokNalezu.Text = Texts2.sdfkdhfdhfkshdfsdfs;
-lblNalezl.Text = Texts2.dsfgrufksdfjdsfdhds;
-lblUrcil.Text = Texts2.dsgfruifkhsdjfshkdj;
-lblEvidoval.Text = Texts2.dsgfukshdjfsdhfsjd;
-lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+gbFotografie1.Text = Texts2.Photo;
+gbFotografie2.Text = Texts2.Photo;
+gbDetail1.Text = Texts2.Detail;
+gbDetail2.Text = Texts2.Detail;
+gbDetail3.Text = Texts2.Detail;
+gbZakladniInfo.Text = Texts2.BasicInformation;
+lblNazev.Text = Texts2.Name;
+lblSlozeni.Text = Texts2.MineralComposition;
+lblTyp.Text = Texts2.Type;
+lblTvar.Text = Texts2.Shape;
+lblBarva.Text = Texts2.Color;
+lblRegion.Text = Texts2.Region;
+lblStat.Text = Texts2.State;
+lblGPS.Text = Texts2.Gps;
+lblVzacnost.Text = Texts2.Rarity;
+lblZajimavosti.Text = Texts2.Interests;
+lblRokNalezu.Text = Texts2.FoundYear;
+lblNalezl.Text = Texts2.Found;
+lblUrcil.Text = Texts2.Named;
+lblEvidoval.Text = Texts2.Submitted;
+lblRozmery.Text = Texts2.Size;
+lblMilimetru.Text = Texts2.Millimeters;
+lblHmotnost.Text = Texts2.Weight;
+lblGramu.Text = Texts2.Grams;
+lblCena.Text = Texts2.Price;
+lblPopis.Text = Texts2.Description;
+lblLiteratura.Text = Texts2.Literature;
 // ShowImages only chooses the caption of the catalogue-number label.
 if(ShowImages)
 {
-lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+lblEvidCislo.Text = Texts2.IncrementNumberShort;
 }
 else
 {
-lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+lblEvidCislo.Text = Texts2.RecordNumberShort;
 }
-lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
-chkVlastni.Text = Texts2.sdfgrfkhsdfhdkfhsdf;
+lblUlozeni.Text = Texts2.Saving;
+lblPoznamkaDetail.Text = Texts2.Note;
+gbZiskano.Text = Texts2.Acquired;
+lblDatumZiskani.Text = Texts2.Date;
+lblKdeZiskano.Text = Texts2.Where;
+lblStavZiskano.Text = Texts2.Quality;
+lblCenaZiskano.Text = Texts2.Prices;
+chkMimoSbirku.Text = Texts2.NotInCollection;
+chkNetisknout.Text = Texts2.DoNotPrint;
+chkUzavreno.Text = Texts2.Closed;
+chkSmazano.Text = Texts2.Deleted;
+butCeny.Text = Texts2.Prices;
+butKopirovat.Text = Texts2.Copy;
+butUlozit.Text = Texts2.Save;
+butUlozitAZavrit.Text = Texts2.SaveAndClose;
+butZavrit.Text = Texts2.Close;
+butPresunout.Text = Texts2.Move;
+butFotografie.Text = Texts2.Photos;
+butDokumenty.Text = Texts2.Documents;
+chkVlastni.Text = Texts2.Custom;
 }
 catch
 {
@@ -1519,7 +1519,7 @@ private void Prices_Click(object sender, EventArgs e)
 {
 if (PageSize == 0)
 {
-MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 return;
 }
 else
@@ -1534,7 +1534,7 @@ private void Photos_Click(object sender, EventArgs e)
 {
 if (PageSize == 0)
 {
-MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 return;
 }
 else
@@ -1773,8 +1773,8 @@ return;
 }
 // Replacing an image that is already there needs confirmation. Cancel leaves the slot untouched.
 if (string.IsNullOrEmpty(RecordLines[index]) == false
- && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf,
-Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+ && MessageBox.Show(Texts2.ConfirmChangeImage,
+Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 {
 return;
 }
@@ -1825,7 +1825,7 @@ RecordLines[index] = AppFolder + "\\" + folder + "\\" + ItemCode +
 
 catch
 {
-MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 }
 }
 private void Panel1_DragEnter(object sender, DragEventArgs e)

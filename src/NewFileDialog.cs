@@ -117,8 +117,8 @@ namespace Zenrilin
             // designer defaults set in InitializeComponent.
             base.BackColor = this.BackgroundColor;
             this.txtNovySoubor.BackColor = this.TextBoxColor;
-            this.lblZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
-            this.AddContextMenu(this.txtNovySoubor, null, this.Texts2.dgfurfsjkdgfsdhgfjsd);
+            this.lblZavrit.Text = this.Texts2.Close;
+            this.AddContextMenu(this.txtNovySoubor, null, this.Texts2.NoOffer);
         }
 
         private void lblZavrit_Click(object sender, EventArgs e)

@@ -54,14 +54,14 @@ namespace Zenrilin
             butZavrit.Size = new Size(100, 28);
             butZavrit.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             butZavrit.Name = "butZavrit";
-            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+            butZavrit.Text = Texts2.Close;
             butZavrit.Click += delegate { Close(); };
             ClientSize = new Size(600, 372);
             Controls.Add(dksjfljgkldfj);
             Controls.Add(butZavrit);
             Icon = (Icon)resources.GetObject("$this.Icon");
             StartPosition = FormStartPosition.CenterParent;
-            Text = Texts2.sdfgrzfskdhfjdhdf;
+            Text = Texts2.Note;
             FormClosing += NoteEditorClosing;
             ResumeLayout(false);
             PerformLayout();

@@ -48,17 +48,17 @@ namespace Zenrilin
 
             txtZiskanoCena.TextChanged += (s, ev) =>
             {
-                SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+                SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
             };
 
             txtAktualniCena.TextChanged += (s, ev) =>
             {
-                SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+                SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
             };
 
             txtProdejniCena.TextChanged += (s, ev) =>
             {
-                SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+                SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
             };
         }      
 
@@ -78,16 +78,16 @@ namespace Zenrilin
         private void SetupContextMenus()
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockMenuItem_Click);
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
             
             ContextMenuStrip pictureMenu = new ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem chooseItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem clearItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem openItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem chooseItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem clearItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem openItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             chooseItem.Image = smallImageList.Images[53];
             clearItem.Image = smallImageList.Images[19];
             openItem.Image = smallImageList.Images[54];
@@ -108,7 +108,7 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -161,9 +161,9 @@ namespace Zenrilin
         {
             // The name field gets its own provider and offset and an extra argument of 45;
             // description and registration number share FieldErrorOffset.
-            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, TextErrorProvider, NameErrorOffset, 45);
-            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, FieldErrorOffset);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, FieldErrorOffset);
+            ShowTextBoxError(txtNazev, Texts2.RecommendedItem, TextErrorProvider, NameErrorOffset, 45);
+            ShowTextBoxError(txtPopis, Texts2.RecommendedItem, RequiredErrorProvider, FieldErrorOffset);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, FieldErrorOffset);
         }
         
         private void Field_TextChanged(object sender, EventArgs e)
@@ -385,12 +385,12 @@ namespace Zenrilin
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                            
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
                             // Field 57 may be absent in shorter lines, so its index error is
                             // swallowed here instead of aborting the load.
@@ -557,36 +557,36 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.dsjkfdfjksdhffs;
-                gbObrazek.Text = Texts2.dsjkfdfjksdhffs;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblZdroj.Text = Texts2.dsfgrfgshkdfsjkdfhsdf;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblTyp.Text = Texts2.asdfguzfshkdfjsd;
-                chkDoNazvu.Text = Texts2.dsfhgfsdhkfsdjkfsdf;
-                chkUlozitZdroj.Text = Texts2.gfuzsjfkdfhdgsjgfsdgd;
-                if (ShowImages) { lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd; }
-                else { lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd; }
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                this.Text = Texts2.Image;
+                gbObrazek.Text = Texts2.Image;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblNazev.Text = Texts2.Name;
+                lblPopis.Text = Texts2.Description;
+                lblZdroj.Text = Texts2.Source;
+                lblAutor.Text = Texts2.Author;
+                lblTyp.Text = Texts2.Type;
+                chkDoNazvu.Text = Texts2.NameAfterOriginalImage;
+                chkUlozitZdroj.Text = Texts2.SaveSource;
+                if (ShowImages) { lblEvidCislo.Text = Texts2.IncrementNumberShort; }
+                else { lblEvidCislo.Text = Texts2.RecordNumberShort; }
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
             }
             catch
             {
@@ -622,13 +622,13 @@ namespace Zenrilin
                     // untouched.
                     if (!string.IsNullOrEmpty(RecordLines[1]))
                     {
-                        if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                        if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                         {
                             return;
                         }
                     }
 
-                    lblProbihaStahovani.Text = Texts2.dsfhgrsdhkfdjfksdf;
+                    lblProbihaStahovani.Text = Texts2.CopyingImageInProgress;
                     if (droppedFiles != null)
                     {
                        
@@ -667,7 +667,7 @@ namespace Zenrilin
                 }
                 catch
                 {
-                    MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             finally
@@ -705,7 +705,7 @@ namespace Zenrilin
             }
 
             OpenFileDialog openDialog = new OpenFileDialog();
-            openDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            openDialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             openDialog.FilterIndex = 1;
             openDialog.Multiselect = false;            
             if (openDialog.ShowDialog() == DialogResult.OK)
@@ -1071,7 +1071,7 @@ namespace Zenrilin
             // to attach them to.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1230,7 +1230,7 @@ namespace Zenrilin
             // Photos are tied to a record number, so a record not yet saved is refused.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 

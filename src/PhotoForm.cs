@@ -114,9 +114,9 @@ namespace Zenrilin
         private void BuildContextMenus()
         {
             ContextMenuStrip menu1 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
             // Icon positions refer to the image list set up in the designer. Reordering that list
             // changes these icons.
             insertItem1.Image = smallImageList.Images[53];
@@ -135,9 +135,9 @@ namespace Zenrilin
             placeholder1.ContextMenuStrip = menu1;
 
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem2.Image = smallImageList.Images[53];
             removeItem2.Image = smallImageList.Images[19];
             openItem2.Image = smallImageList.Images[54];
@@ -154,9 +154,9 @@ namespace Zenrilin
             placeholder2.ContextMenuStrip = menu2;
 
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem3.Image = smallImageList.Images[53];
             removeItem3.Image = smallImageList.Images[19];
             openItem3.Image = smallImageList.Images[54];
@@ -173,9 +173,9 @@ namespace Zenrilin
             placeholder3.ContextMenuStrip = menu3;
 
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem4.Image = smallImageList.Images[53];
             removeItem4.Image = smallImageList.Images[19];
             openItem4.Image = smallImageList.Images[54];
@@ -192,9 +192,9 @@ namespace Zenrilin
             placeholder4.ContextMenuStrip = menu4;
 
             ContextMenuStrip menu5 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem5 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem5 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem5.Image = smallImageList.Images[53];
             removeItem5.Image = smallImageList.Images[19];
             openItem5.Image = smallImageList.Images[54];
@@ -211,9 +211,9 @@ namespace Zenrilin
             placeholder5.ContextMenuStrip = menu5;
 
             ContextMenuStrip menu6 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem6 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem6 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem6 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem6 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem6.Image = smallImageList.Images[53];
             removeItem6.Image = smallImageList.Images[19];
             openItem6.Image = smallImageList.Images[54];
@@ -230,9 +230,9 @@ namespace Zenrilin
             placeholder6.ContextMenuStrip = menu6;
 
             ContextMenuStrip menu7 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem7 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem7 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem7 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem7 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem7 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem7 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem7.Image = smallImageList.Images[53];
             removeItem7.Image = smallImageList.Images[19];
             openItem7.Image = smallImageList.Images[54];
@@ -249,9 +249,9 @@ namespace Zenrilin
             placeholder7.ContextMenuStrip = menu7;
 
             ContextMenuStrip menu8 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem8 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem8 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem8 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem8 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem8 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem8 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem8.Image = smallImageList.Images[53];
             removeItem8.Image = smallImageList.Images[19];
             openItem8.Image = smallImageList.Images[54];
@@ -268,9 +268,9 @@ namespace Zenrilin
             placeholder8.ContextMenuStrip = menu8;
 
             ContextMenuStrip menu9 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem9 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem9 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem9 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem9 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem9 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem9 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem9.Image = smallImageList.Images[53];
             removeItem9.Image = smallImageList.Images[19];
             openItem9.Image = smallImageList.Images[54];
@@ -287,9 +287,9 @@ namespace Zenrilin
             placeholder9.ContextMenuStrip = menu9;
 
             ContextMenuStrip menu10 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem10 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem10 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem10 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem10 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem10 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem10 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem10.Image = smallImageList.Images[53];
             removeItem10.Image = smallImageList.Images[19];
             openItem10.Image = smallImageList.Images[54];
@@ -306,9 +306,9 @@ namespace Zenrilin
             placeholder10.ContextMenuStrip = menu10;
 
             ContextMenuStrip menu11 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem11 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem11 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem11 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem11 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem11 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem11 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem11.Image = smallImageList.Images[53];
             removeItem11.Image = smallImageList.Images[19];
             openItem11.Image = smallImageList.Images[54];
@@ -325,9 +325,9 @@ namespace Zenrilin
             placeholder11.ContextMenuStrip = menu11;
 
             ContextMenuStrip menu12 = new ContextMenuStrip();
-            ToolStripMenuItem insertItem12 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeItem12 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem12 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem insertItem12 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeItem12 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem12 = new ToolStripMenuItem(Texts2.OpenImage);
             insertItem12.Image = smallImageList.Images[53];
             removeItem12.Image = smallImageList.Images[19];
             openItem12.Image = smallImageList.Images[54];
@@ -697,11 +697,11 @@ namespace Zenrilin
             // 24; first 13 with 20 items shows 13 to 20.
             if (this.firstItemIndex + 11 < this.catalogItems.Count)
             {
-                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.dsgfuzrfskjdjfksdhfsd, this.firstItemIndex, this.firstItemIndex + 11, this.catalogItems.Count);
+                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.ItemRangeFormat, this.firstItemIndex, this.firstItemIndex + 11, this.catalogItems.Count);
             }
             else
             {
-                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.dsgfuzrfskjdjfksdhfsd, this.firstItemIndex, this.catalogItems.Count, this.catalogItems.Count);
+                this.lblPolozkaXazYzZ.Text = string.Format(this.Texts2.ItemRangeFormat, this.firstItemIndex, this.catalogItems.Count, this.catalogItems.Count);
             }
         }
         /// <summary>
@@ -817,7 +817,7 @@ namespace Zenrilin
             OpenFileDialog open = new OpenFileDialog();
             // Each format has its own filter entry, so the dialog shows one type at a time,
             // starting with .jpg.
-            open.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.sdfjksfhdsjkfhjkd);
+            open.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", this.Texts2.Images);
             open.FilterIndex = 1;
             open.Multiselect = false;
             if (open.ShowDialog() == DialogResult.OK)
@@ -995,17 +995,17 @@ namespace Zenrilin
             {
                 if (!groupsOnly)
                 {
-                    this.Text = this.Texts2.dsgfurfksdfjksdhdf;
-                    this.butTisk.Text = this.Texts2.dfgrzefkjsdhjhfe;
-                    this.butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
-                    this.lblPolozkaXazYzZ.Text = this.Texts2.dgfuzfsjkdfhjdhjkfs;
-                    this.rbFoto1.Text = this.Texts2.dfgsfdjkfhsjkdfd + "1";
-                    this.rbFoto2.Text = this.Texts2.dfgsfdjkfhsjkdfd + "2";
-                    this.rbFoto3.Text = this.Texts2.dfgsfdjkfhsjkdfd + "3";
-                    this.rbFoto4.Text = this.Texts2.dfgsfdjkfhsjkdfd + "4";
-                    this.rbFoto5.Text = this.Texts2.dfgsfdjkfhsjkdfd + "5";
-                    this.chkNahled.Text = this.Texts2.dkfhjhrkwjhjfhwejkf;
-                    this.chkPopisky.Text = this.Texts2.dghjkfhhwekfwekf;
+                    this.Text = this.Texts2.Photos;
+                    this.butTisk.Text = this.Texts2.Print;
+                    this.butZavrit.Text = this.Texts2.Close;
+                    this.lblPolozkaXazYzZ.Text = this.Texts2.Items;
+                    this.rbFoto1.Text = this.Texts2.PhotoCaption + "1";
+                    this.rbFoto2.Text = this.Texts2.PhotoCaption + "2";
+                    this.rbFoto3.Text = this.Texts2.PhotoCaption + "3";
+                    this.rbFoto4.Text = this.Texts2.PhotoCaption + "4";
+                    this.rbFoto5.Text = this.Texts2.PhotoCaption + "5";
+                    this.chkNahled.Text = this.Texts2.Preview;
+                    this.chkPopisky.Text = this.Texts2.Caption;
                 }
                 Control control = null;
                 // GetNextControl walks all nested controls in tab order, so every slot GroupBox is
@@ -1014,7 +1014,7 @@ namespace Zenrilin
                 {
                     if (control is GroupBox)
                     {
-                        control.Text = this.Texts2.hdgferzfkajsdhdfjf;
+                        control.Text = this.Texts2.Photo;
                     }
                 }
             }
@@ -1501,7 +1501,7 @@ namespace Zenrilin
                 }
                 // A filled slot is replaced only after the user confirms. Cancel leaves the slot
                 // and its path untouched.
-                if (!string.IsNullOrEmpty(this.RecordLines[slot]) && MessageBox.Show(this.Texts2.dsfhruieshdfhsdsdjkf, this.Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (!string.IsNullOrEmpty(this.RecordLines[slot]) && MessageBox.Show(this.Texts2.ConfirmChangeImage, this.Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -1533,7 +1533,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(this.Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
         #endregion Drag Drop

@@ -82,7 +82,7 @@ namespace Zenrilin
             ContextMenuStrip menu1 = new ContextMenuStrip();
             // Each slot gets its own menu, shared by the picture and its placeholder, so the open
             // command is offered even when no image is shown.
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem1.Image = smallImageList.Images[54];
             openItem1.Click += (s, ev) =>
             {
@@ -94,7 +94,7 @@ namespace Zenrilin
 
             //Obrázok 2
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem2.Image = smallImageList.Images[54];
             openItem2.Click += (s, ev) =>
             {
@@ -106,7 +106,7 @@ namespace Zenrilin
 
             //Obrázok 3
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem3.Image = smallImageList.Images[54];
             openItem3.Click += (s, ev) =>
             {
@@ -118,7 +118,7 @@ namespace Zenrilin
 
             //Obrázok 4
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem4.Image = smallImageList.Images[54];
             openItem4.Click += (s, ev) =>
             {
@@ -130,7 +130,7 @@ namespace Zenrilin
 
             //Obrázok 5
             ContextMenuStrip menu5 = new ContextMenuStrip();
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem5.Image = smallImageList.Images[54];
             openItem5.Click += (s, ev) =>
             {
@@ -142,7 +142,7 @@ namespace Zenrilin
 
             //Obrázok 6
             ContextMenuStrip menu6 = new ContextMenuStrip();
-            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem6.Image = smallImageList.Images[54];
             openItem6.Click += (s, ev) =>
             {
@@ -387,11 +387,11 @@ namespace Zenrilin
             // 14, and pageStart 13 gives 13 to 14 of 14, because 13 + 5 is not below 14.
             if (pageStart + 5 < items.Count)
             {
-                lblPolozkaXazYzZ.Text = string.Format(Texts2.dsgfuzrfskjdjfksdhfsd, pageStart, pageStart + 5, items.Count);
+                lblPolozkaXazYzZ.Text = string.Format(Texts2.ItemRangeFormat, pageStart, pageStart + 5, items.Count);
             }
             else
             {
-                lblPolozkaXazYzZ.Text = string.Format(Texts2.dsgfuzrfskjdjfksdhfsd, pageStart, items.Count, items.Count);
+                lblPolozkaXazYzZ.Text = string.Format(Texts2.ItemRangeFormat, pageStart, items.Count, items.Count);
             }
         }
 
@@ -404,17 +404,17 @@ namespace Zenrilin
             {
                 if (!groupBoxesOnly)
                 {
-                    Text = Texts2.dsgfurfksdfjksdhdf;
-                    butTisk.Text = Texts2.dfgrzefkjsdhjhfe;
-                    butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                    lblPolozkaXazYzZ.Text = Texts2.dgfuzfsjkdfhjdhjkfs;
-                    rbFoto1.Text = Texts2.dfgsfdjkfhsjkdfd + "1";
-                    rbFoto2.Text = Texts2.dfgsfdjkfhsjkdfd + "2";
-                    rbFoto3.Text = Texts2.dfgsfdjkfhsjkdfd + "3";
-                    rbFoto4.Text = Texts2.dfgsfdjkfhsjkdfd + "4";
-                    rbFoto5.Text = Texts2.dfgsfdjkfhsjkdfd + "5";
-                    chkNahled.Text = Texts2.dkfhjhrkwjhjfhwejkf;
-                    chkPopisky.Text = Texts2.dghjkfhhwekfwekf;
+                    Text = Texts2.Photos;
+                    butTisk.Text = Texts2.Print;
+                    butZavrit.Text = Texts2.Close;
+                    lblPolozkaXazYzZ.Text = Texts2.Items;
+                    rbFoto1.Text = Texts2.PhotoCaption + "1";
+                    rbFoto2.Text = Texts2.PhotoCaption + "2";
+                    rbFoto3.Text = Texts2.PhotoCaption + "3";
+                    rbFoto4.Text = Texts2.PhotoCaption + "4";
+                    rbFoto5.Text = Texts2.PhotoCaption + "5";
+                    chkNahled.Text = Texts2.Preview;
+                    chkPopisky.Text = Texts2.Caption;
                 }
 
                 Control ctl = null;
@@ -424,7 +424,7 @@ namespace Zenrilin
                     // part that runs.
                     if (ctl is GroupBox)
                     {
-                        ctl.Text = Texts2.hdgferzfkajsdhdfjf;
+                        ctl.Text = Texts2.Photo;
                     }
                 }
             }

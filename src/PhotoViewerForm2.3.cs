@@ -119,7 +119,7 @@ namespace Zenrilin
 			bool flag225 = currentLevel + 95 < PhotoList.Count;
 			if (flag225)
 			{
-				ItemLabel.Text = string.Format(Texts2.dsgfuzrfskjdjfksdhfsd, new object[]
+				ItemLabel.Text = string.Format(Texts2.ItemRangeFormat, new object[]
 				{
 					currentLevel,
 					currentLevel + 95,
@@ -128,7 +128,7 @@ namespace Zenrilin
 			}
 			else
 			{
-				ItemLabel.Text = string.Format(Texts2.dsgfuzrfskjdjfksdhfsd, new object[]
+				ItemLabel.Text = string.Format(Texts2.ItemRangeFormat, new object[]
 				{
 					currentLevel,
 					PhotoList.Count,

@@ -5,21 +5,21 @@ public partial class PhotoViewerForm2:CollectionForm{
 
 void ApplyLocalization(bool skipTexts){
 try{if(!skipTexts){
-Text=Texts2.dsgfurfksdfjksdhdf;
-butTisk.Text=Texts2.dfgrzefkjsdhjhfe;
-butZavrit.Text=Texts2.dfguzfskdjhfjsdfdsf;
-ItemLabel.Text=Texts2.dgfuzfsjkdfhjdhjkfs;
+Text=Texts2.Photos;
+butTisk.Text=Texts2.Print;
+butZavrit.Text=Texts2.Close;
+ItemLabel.Text=Texts2.Items;
 
-rbFoto1.Text=Texts2.dfgsfdjkfhsjkdfd+"1";
-rbFoto2.Text=Texts2.dfgsfdjkfhsjkdfd+"2";
-rbFoto3.Text=Texts2.dfgsfdjkfhsjkdfd+"3";
-rbFoto4.Text=Texts2.dfgsfdjkfhsjkdfd+"4";
-rbFoto5.Text=Texts2.dfgsfdjkfhsjkdfd+"5";
-chkNahled.Text=Texts2.dkfhjhrkwjhjfhwejkf;
-chkPopisky.Text=Texts2.dghjkfhhwekfwekf;}
+rbFoto1.Text=Texts2.PhotoCaption+"1";
+rbFoto2.Text=Texts2.PhotoCaption+"2";
+rbFoto3.Text=Texts2.PhotoCaption+"3";
+rbFoto4.Text=Texts2.PhotoCaption+"4";
+rbFoto5.Text=Texts2.PhotoCaption+"5";
+chkNahled.Text=Texts2.Preview;
+chkPopisky.Text=Texts2.Caption;}
 // GetNextControl walks nested controls too, so every group box on the form gets the same title.
 Control s=null;while((s=GetNextControl(s,true))!=null){if(s is GroupBox){
-s.Text=Texts2.hdgferzfkajsdhdfjf;}}
+s.Text=Texts2.Photo;}}
 }catch{}}
 
 void OnForwardClick(object sender,EventArgs e){

@@ -41,11 +41,11 @@ namespace Zenrilin
             // single variable shared by every anonymous method that captures it, so all 96 items
             // would read RecordLines at the counter's final value.
             ContextMenuStrip menu1 = new ContextMenuStrip();
-            // The caption is read from Texts2.dhfkeruifhkdfdjkhjf once, here, and stored in the
+            // The caption is read from Texts2.OpenImage once, here, and stored in the
             // item's Text. Changing that value after this method runs does not relabel items
             // already built. All 96 items carry the same caption, so the slot number appears only
             // in the file that gets opened.
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
             // Every item shows image 54 of smallImageList, so the list must already hold at least
             // 55 images when this method runs. The ImageCollection indexer throws
             // ArgumentOutOfRangeException for a missing index. Because the image is fetched here
@@ -79,7 +79,7 @@ namespace Zenrilin
             // at which control opened the menu, so a single strip shared by all slots could open
             // only one file. Every later block repeats slot 1 with only the number changed.
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem2.Image = smallImageList.Images[54];
             openItem2.Click += delegate (object s, System.EventArgs ev)
             {
@@ -89,7 +89,7 @@ namespace Zenrilin
             obrazek2.ContextMenuStrip = menu2;
             Photo2.ContextMenuStrip = menu2;
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem3.Image = smallImageList.Images[54];
             openItem3.Click += delegate (object s, System.EventArgs ev)
             {
@@ -99,7 +99,7 @@ namespace Zenrilin
             obrazek3.ContextMenuStrip = menu3;
             Photo3.ContextMenuStrip = menu3;
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem4.Image = smallImageList.Images[54];
             openItem4.Click += delegate (object s, System.EventArgs ev)
             {
@@ -109,7 +109,7 @@ namespace Zenrilin
             obrazek4.ContextMenuStrip = menu4;
             Photo4.ContextMenuStrip = menu4;
             ContextMenuStrip menu5 = new ContextMenuStrip();
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem5.Image = smallImageList.Images[54];
             openItem5.Click += delegate (object s, System.EventArgs ev)
             {
@@ -119,7 +119,7 @@ namespace Zenrilin
             obrazek5.ContextMenuStrip = menu5;
             Photo5.ContextMenuStrip = menu5;
             ContextMenuStrip menu6 = new ContextMenuStrip();
-            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem6 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem6.Image = smallImageList.Images[54];
             openItem6.Click += delegate (object s, System.EventArgs ev)
             {
@@ -129,7 +129,7 @@ namespace Zenrilin
             obrazek6.ContextMenuStrip = menu6;
             Photo6.ContextMenuStrip = menu6;
             ContextMenuStrip menu7 = new ContextMenuStrip();
-            ToolStripMenuItem openItem7 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem7 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem7.Image = smallImageList.Images[54];
             openItem7.Click += delegate (object s, System.EventArgs ev)
             {
@@ -139,7 +139,7 @@ namespace Zenrilin
             obrazek7.ContextMenuStrip = menu7;
             Photo7.ContextMenuStrip = menu7;
             ContextMenuStrip menu8 = new ContextMenuStrip();
-            ToolStripMenuItem openItem8 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem8 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem8.Image = smallImageList.Images[54];
             openItem8.Click += delegate (object s, System.EventArgs ev)
             {
@@ -149,7 +149,7 @@ namespace Zenrilin
             obrazek8.ContextMenuStrip = menu8;
             Photo8.ContextMenuStrip = menu8;
             ContextMenuStrip menu9 = new ContextMenuStrip();
-            ToolStripMenuItem openItem9 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem9 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem9.Image = smallImageList.Images[54];
             openItem9.Click += delegate (object s, System.EventArgs ev)
             {
@@ -159,7 +159,7 @@ namespace Zenrilin
             obrazek9.ContextMenuStrip = menu9;
             Photo9.ContextMenuStrip = menu9;
             ContextMenuStrip menu10 = new ContextMenuStrip();
-            ToolStripMenuItem openItem10 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem10 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem10.Image = smallImageList.Images[54];
             openItem10.Click += delegate (object s, System.EventArgs ev)
             {
@@ -169,7 +169,7 @@ namespace Zenrilin
             obrazek10.ContextMenuStrip = menu10;
             Photo10.ContextMenuStrip = menu10;
             ContextMenuStrip menu11 = new ContextMenuStrip();
-            ToolStripMenuItem openItem11 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem11 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem11.Image = smallImageList.Images[54];
             openItem11.Click += delegate (object s, System.EventArgs ev)
             {
@@ -179,7 +179,7 @@ namespace Zenrilin
             obrazek11.ContextMenuStrip = menu11;
             Photo11.ContextMenuStrip = menu11;
             ContextMenuStrip menu12 = new ContextMenuStrip();
-            ToolStripMenuItem openItem12 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem12 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem12.Image = smallImageList.Images[54];
             openItem12.Click += delegate (object s, System.EventArgs ev)
             {
@@ -189,7 +189,7 @@ namespace Zenrilin
             obrazek12.ContextMenuStrip = menu12;
             Photo12.ContextMenuStrip = menu12;
             ContextMenuStrip menu13 = new ContextMenuStrip();
-            ToolStripMenuItem openItem13 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem13 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem13.Image = smallImageList.Images[54];
             openItem13.Click += delegate (object s, System.EventArgs ev)
             {
@@ -199,7 +199,7 @@ namespace Zenrilin
             obrazek13.ContextMenuStrip = menu13;
             Photo13.ContextMenuStrip = menu13;
             ContextMenuStrip menu14 = new ContextMenuStrip();
-            ToolStripMenuItem openItem14 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem14 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem14.Image = smallImageList.Images[54];
             openItem14.Click += delegate (object s, System.EventArgs ev)
             {
@@ -209,7 +209,7 @@ namespace Zenrilin
             obrazek14.ContextMenuStrip = menu14;
             Photo14.ContextMenuStrip = menu14;
             ContextMenuStrip menu15 = new ContextMenuStrip();
-            ToolStripMenuItem openItem15 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem15 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem15.Image = smallImageList.Images[54];
             openItem15.Click += delegate (object s, System.EventArgs ev)
             {
@@ -219,7 +219,7 @@ namespace Zenrilin
             obrazek15.ContextMenuStrip = menu15;
             Photo15.ContextMenuStrip = menu15;
             ContextMenuStrip menu16 = new ContextMenuStrip();
-            ToolStripMenuItem openItem16 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem16 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem16.Image = smallImageList.Images[54];
             openItem16.Click += delegate (object s, System.EventArgs ev)
             {
@@ -229,7 +229,7 @@ namespace Zenrilin
             obrazek16.ContextMenuStrip = menu16;
             Photo16.ContextMenuStrip = menu16;
             ContextMenuStrip menu17 = new ContextMenuStrip();
-            ToolStripMenuItem openItem17 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem17 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem17.Image = smallImageList.Images[54];
             openItem17.Click += delegate (object s, System.EventArgs ev)
             {
@@ -239,7 +239,7 @@ namespace Zenrilin
             obrazek17.ContextMenuStrip = menu17;
             Photo17.ContextMenuStrip = menu17;
             ContextMenuStrip menu18 = new ContextMenuStrip();
-            ToolStripMenuItem openItem18 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem18 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem18.Image = smallImageList.Images[54];
             openItem18.Click += delegate (object s, System.EventArgs ev)
             {
@@ -249,7 +249,7 @@ namespace Zenrilin
             obrazek18.ContextMenuStrip = menu18;
             Photo18.ContextMenuStrip = menu18;
             ContextMenuStrip menu19 = new ContextMenuStrip();
-            ToolStripMenuItem openItem19 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem19 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem19.Image = smallImageList.Images[54];
             openItem19.Click += delegate (object s, System.EventArgs ev)
             {
@@ -259,7 +259,7 @@ namespace Zenrilin
             obrazek19.ContextMenuStrip = menu19;
             Photo19.ContextMenuStrip = menu19;
             ContextMenuStrip menu20 = new ContextMenuStrip();
-            ToolStripMenuItem openItem20 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem20 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem20.Image = smallImageList.Images[54];
             openItem20.Click += delegate (object s, System.EventArgs ev)
             {
@@ -269,7 +269,7 @@ namespace Zenrilin
             obrazek20.ContextMenuStrip = menu20;
             Photo20.ContextMenuStrip = menu20;
             ContextMenuStrip menu21 = new ContextMenuStrip();
-            ToolStripMenuItem openItem21 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem21 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem21.Image = smallImageList.Images[54];
             openItem21.Click += delegate (object s, System.EventArgs ev)
             {
@@ -279,7 +279,7 @@ namespace Zenrilin
             obrazek21.ContextMenuStrip = menu21;
             Photo21.ContextMenuStrip = menu21;
             ContextMenuStrip menu22 = new ContextMenuStrip();
-            ToolStripMenuItem openItem22 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem22 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem22.Image = smallImageList.Images[54];
             openItem22.Click += delegate (object s, System.EventArgs ev)
             {
@@ -289,7 +289,7 @@ namespace Zenrilin
             obrazek22.ContextMenuStrip = menu22;
             Photo22.ContextMenuStrip = menu22;
             ContextMenuStrip menu23 = new ContextMenuStrip();
-            ToolStripMenuItem openItem23 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem23 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem23.Image = smallImageList.Images[54];
             openItem23.Click += delegate (object s, System.EventArgs ev)
             {
@@ -299,7 +299,7 @@ namespace Zenrilin
             obrazek23.ContextMenuStrip = menu23;
             Photo23.ContextMenuStrip = menu23;
             ContextMenuStrip menu24 = new ContextMenuStrip();
-            ToolStripMenuItem openItem24 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem24 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem24.Image = smallImageList.Images[54];
             openItem24.Click += delegate (object s, System.EventArgs ev)
             {
@@ -309,7 +309,7 @@ namespace Zenrilin
             obrazek24.ContextMenuStrip = menu24;
             Photo24.ContextMenuStrip = menu24;
             ContextMenuStrip menu25 = new ContextMenuStrip();
-            ToolStripMenuItem openItem25 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem25 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem25.Image = smallImageList.Images[54];
             openItem25.Click += delegate (object s, System.EventArgs ev)
             {
@@ -319,7 +319,7 @@ namespace Zenrilin
             obrazek25.ContextMenuStrip = menu25;
             Photo25.ContextMenuStrip = menu25;
             ContextMenuStrip menu26 = new ContextMenuStrip();
-            ToolStripMenuItem openItem26 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem26 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem26.Image = smallImageList.Images[54];
             openItem26.Click += delegate (object s, System.EventArgs ev)
             {
@@ -329,7 +329,7 @@ namespace Zenrilin
             obrazek26.ContextMenuStrip = menu26;
             Photo26.ContextMenuStrip = menu26;
             ContextMenuStrip menu27 = new ContextMenuStrip();
-            ToolStripMenuItem openItem27 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem27 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem27.Image = smallImageList.Images[54];
             openItem27.Click += delegate (object s, System.EventArgs ev)
             {
@@ -339,7 +339,7 @@ namespace Zenrilin
             obrazek27.ContextMenuStrip = menu27;
             Photo27.ContextMenuStrip = menu27;
             ContextMenuStrip menu28 = new ContextMenuStrip();
-            ToolStripMenuItem openItem28 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem28 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem28.Image = smallImageList.Images[54];
             openItem28.Click += delegate (object s, System.EventArgs ev)
             {
@@ -349,7 +349,7 @@ namespace Zenrilin
             obrazek28.ContextMenuStrip = menu28;
             Photo28.ContextMenuStrip = menu28;
             ContextMenuStrip menu29 = new ContextMenuStrip();
-            ToolStripMenuItem openItem29 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem29 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem29.Image = smallImageList.Images[54];
             openItem29.Click += delegate (object s, System.EventArgs ev)
             {
@@ -359,7 +359,7 @@ namespace Zenrilin
             obrazek29.ContextMenuStrip = menu29;
             Photo29.ContextMenuStrip = menu29;
             ContextMenuStrip menu30 = new ContextMenuStrip();
-            ToolStripMenuItem openItem30 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem30 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem30.Image = smallImageList.Images[54];
             openItem30.Click += delegate (object s, System.EventArgs ev)
             {
@@ -369,7 +369,7 @@ namespace Zenrilin
             obrazek30.ContextMenuStrip = menu30;
             Photo30.ContextMenuStrip = menu30;
             ContextMenuStrip menu31 = new ContextMenuStrip();
-            ToolStripMenuItem openItem31 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem31 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem31.Image = smallImageList.Images[54];
             openItem31.Click += delegate (object s, System.EventArgs ev)
             {
@@ -379,7 +379,7 @@ namespace Zenrilin
             obrazek31.ContextMenuStrip = menu31;
             Photo31.ContextMenuStrip = menu31;
             ContextMenuStrip menu32 = new ContextMenuStrip();
-            ToolStripMenuItem openItem32 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem32 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem32.Image = smallImageList.Images[54];
             openItem32.Click += delegate (object s, System.EventArgs ev)
             {
@@ -389,7 +389,7 @@ namespace Zenrilin
             obrazek32.ContextMenuStrip = menu32;
             Photo32.ContextMenuStrip = menu32;
             ContextMenuStrip menu33 = new ContextMenuStrip();
-            ToolStripMenuItem openItem33 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem33 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem33.Image = smallImageList.Images[54];
             openItem33.Click += delegate (object s, System.EventArgs ev)
             {
@@ -399,7 +399,7 @@ namespace Zenrilin
             obrazek33.ContextMenuStrip = menu33;
             Photo33.ContextMenuStrip = menu33;
             ContextMenuStrip menu34 = new ContextMenuStrip();
-            ToolStripMenuItem openItem34 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem34 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem34.Image = smallImageList.Images[54];
             openItem34.Click += delegate (object s, System.EventArgs ev)
             {
@@ -409,7 +409,7 @@ namespace Zenrilin
             obrazek34.ContextMenuStrip = menu34;
             Photo34.ContextMenuStrip = menu34;
             ContextMenuStrip menu35 = new ContextMenuStrip();
-            ToolStripMenuItem openItem35 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem35 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem35.Image = smallImageList.Images[54];
             openItem35.Click += delegate (object s, System.EventArgs ev)
             {
@@ -419,7 +419,7 @@ namespace Zenrilin
             obrazek35.ContextMenuStrip = menu35;
             Photo35.ContextMenuStrip = menu35;
             ContextMenuStrip menu36 = new ContextMenuStrip();
-            ToolStripMenuItem openItem36 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem36 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem36.Image = smallImageList.Images[54];
             openItem36.Click += delegate (object s, System.EventArgs ev)
             {
@@ -429,7 +429,7 @@ namespace Zenrilin
             obrazek36.ContextMenuStrip = menu36;
             Photo36.ContextMenuStrip = menu36;
             ContextMenuStrip menu37 = new ContextMenuStrip();
-            ToolStripMenuItem openItem37 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem37 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem37.Image = smallImageList.Images[54];
             openItem37.Click += delegate (object s, System.EventArgs ev)
             {
@@ -439,7 +439,7 @@ namespace Zenrilin
             obrazek37.ContextMenuStrip = menu37;
             Photo37.ContextMenuStrip = menu37;
             ContextMenuStrip menu38 = new ContextMenuStrip();
-            ToolStripMenuItem openItem38 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem38 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem38.Image = smallImageList.Images[54];
             openItem38.Click += delegate (object s, System.EventArgs ev)
             {
@@ -449,7 +449,7 @@ namespace Zenrilin
             obrazek38.ContextMenuStrip = menu38;
             Photo38.ContextMenuStrip = menu38;
             ContextMenuStrip menu39 = new ContextMenuStrip();
-            ToolStripMenuItem openItem39 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem39 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem39.Image = smallImageList.Images[54];
             openItem39.Click += delegate (object s, System.EventArgs ev)
             {
@@ -459,7 +459,7 @@ namespace Zenrilin
             obrazek39.ContextMenuStrip = menu39;
             Photo39.ContextMenuStrip = menu39;
             ContextMenuStrip menu40 = new ContextMenuStrip();
-            ToolStripMenuItem openItem40 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem40 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem40.Image = smallImageList.Images[54];
             openItem40.Click += delegate (object s, System.EventArgs ev)
             {
@@ -469,7 +469,7 @@ namespace Zenrilin
             obrazek40.ContextMenuStrip = menu40;
             Photo40.ContextMenuStrip = menu40;
             ContextMenuStrip menu41 = new ContextMenuStrip();
-            ToolStripMenuItem openItem41 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem41 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem41.Image = smallImageList.Images[54];
             openItem41.Click += delegate (object s, System.EventArgs ev)
             {
@@ -479,7 +479,7 @@ namespace Zenrilin
             obrazek41.ContextMenuStrip = menu41;
             Photo41.ContextMenuStrip = menu41;
             ContextMenuStrip menu42 = new ContextMenuStrip();
-            ToolStripMenuItem openItem42 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem42 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem42.Image = smallImageList.Images[54];
             openItem42.Click += delegate (object s, System.EventArgs ev)
             {
@@ -489,7 +489,7 @@ namespace Zenrilin
             obrazek42.ContextMenuStrip = menu42;
             Photo42.ContextMenuStrip = menu42;
             ContextMenuStrip menu43 = new ContextMenuStrip();
-            ToolStripMenuItem openItem43 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem43 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem43.Image = smallImageList.Images[54];
             openItem43.Click += delegate (object s, System.EventArgs ev)
             {
@@ -499,7 +499,7 @@ namespace Zenrilin
             obrazek43.ContextMenuStrip = menu43;
             Photo43.ContextMenuStrip = menu43;
             ContextMenuStrip menu44 = new ContextMenuStrip();
-            ToolStripMenuItem openItem44 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem44 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem44.Image = smallImageList.Images[54];
             openItem44.Click += delegate (object s, System.EventArgs ev)
             {
@@ -509,7 +509,7 @@ namespace Zenrilin
             obrazek44.ContextMenuStrip = menu44;
             Photo44.ContextMenuStrip = menu44;
             ContextMenuStrip menu45 = new ContextMenuStrip();
-            ToolStripMenuItem openItem45 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem45 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem45.Image = smallImageList.Images[54];
             openItem45.Click += delegate (object s, System.EventArgs ev)
             {
@@ -519,7 +519,7 @@ namespace Zenrilin
             obrazek45.ContextMenuStrip = menu45;
             Photo45.ContextMenuStrip = menu45;
             ContextMenuStrip menu46 = new ContextMenuStrip();
-            ToolStripMenuItem openItem46 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem46 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem46.Image = smallImageList.Images[54];
             openItem46.Click += delegate (object s, System.EventArgs ev)
             {
@@ -529,7 +529,7 @@ namespace Zenrilin
             obrazek46.ContextMenuStrip = menu46;
             Photo46.ContextMenuStrip = menu46;
             ContextMenuStrip menu47 = new ContextMenuStrip();
-            ToolStripMenuItem openItem47 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem47 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem47.Image = smallImageList.Images[54];
             openItem47.Click += delegate (object s, System.EventArgs ev)
             {
@@ -539,7 +539,7 @@ namespace Zenrilin
             obrazek47.ContextMenuStrip = menu47;
             Photo47.ContextMenuStrip = menu47;
             ContextMenuStrip menu48 = new ContextMenuStrip();
-            ToolStripMenuItem openItem48 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem48 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem48.Image = smallImageList.Images[54];
             openItem48.Click += delegate (object s, System.EventArgs ev)
             {
@@ -549,7 +549,7 @@ namespace Zenrilin
             obrazek48.ContextMenuStrip = menu48;
             Photo48.ContextMenuStrip = menu48;
             ContextMenuStrip menu49 = new ContextMenuStrip();
-            ToolStripMenuItem openItem49 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem49 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem49.Image = smallImageList.Images[54];
             openItem49.Click += delegate (object s, System.EventArgs ev)
             {
@@ -559,7 +559,7 @@ namespace Zenrilin
             obrazek49.ContextMenuStrip = menu49;
             Photo49.ContextMenuStrip = menu49;
             ContextMenuStrip menu50 = new ContextMenuStrip();
-            ToolStripMenuItem openItem50 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem50 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem50.Image = smallImageList.Images[54];
             openItem50.Click += delegate (object s, System.EventArgs ev)
             {
@@ -569,7 +569,7 @@ namespace Zenrilin
             obrazek50.ContextMenuStrip = menu50;
             Photo50.ContextMenuStrip = menu50;
             ContextMenuStrip menu51 = new ContextMenuStrip();
-            ToolStripMenuItem openItem51 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem51 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem51.Image = smallImageList.Images[54];
             openItem51.Click += delegate (object s, System.EventArgs ev)
             {
@@ -579,7 +579,7 @@ namespace Zenrilin
             obrazek51.ContextMenuStrip = menu51;
             Photo51.ContextMenuStrip = menu51;
             ContextMenuStrip menu52 = new ContextMenuStrip();
-            ToolStripMenuItem openItem52 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem52 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem52.Image = smallImageList.Images[54];
             openItem52.Click += delegate (object s, System.EventArgs ev)
             {
@@ -589,7 +589,7 @@ namespace Zenrilin
             obrazek52.ContextMenuStrip = menu52;
             Photo52.ContextMenuStrip = menu52;
             ContextMenuStrip menu53 = new ContextMenuStrip();
-            ToolStripMenuItem openItem53 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem53 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem53.Image = smallImageList.Images[54];
             openItem53.Click += delegate (object s, System.EventArgs ev)
             {
@@ -599,7 +599,7 @@ namespace Zenrilin
             obrazek53.ContextMenuStrip = menu53;
             Photo53.ContextMenuStrip = menu53;
             ContextMenuStrip menu54 = new ContextMenuStrip();
-            ToolStripMenuItem openItem54 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem54 = new ToolStripMenuItem(Texts2.OpenImage);
             // The 54 in Images[54] is the shared icon index used by every slot, not this slot's
             // number. It stays 54 when slots are renumbered; only the RecordLines index and the
             // control and menu names follow the slot.
@@ -614,7 +614,7 @@ namespace Zenrilin
             obrazek54.ContextMenuStrip = menu54;
             Photo54.ContextMenuStrip = menu54;
             ContextMenuStrip menu55 = new ContextMenuStrip();
-            ToolStripMenuItem openItem55 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem55 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem55.Image = smallImageList.Images[54];
             openItem55.Click += delegate (object s, System.EventArgs ev)
             {
@@ -624,7 +624,7 @@ namespace Zenrilin
             obrazek55.ContextMenuStrip = menu55;
             Photo55.ContextMenuStrip = menu55;
             ContextMenuStrip menu56 = new ContextMenuStrip();
-            ToolStripMenuItem openItem56 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem56 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem56.Image = smallImageList.Images[54];
             openItem56.Click += delegate (object s, System.EventArgs ev)
             {
@@ -634,7 +634,7 @@ namespace Zenrilin
             obrazek56.ContextMenuStrip = menu56;
             Photo56.ContextMenuStrip = menu56;
             ContextMenuStrip menu57 = new ContextMenuStrip();
-            ToolStripMenuItem openItem57 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem57 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem57.Image = smallImageList.Images[54];
             openItem57.Click += delegate (object s, System.EventArgs ev)
             {
@@ -644,7 +644,7 @@ namespace Zenrilin
             obrazek57.ContextMenuStrip = menu57;
             Photo57.ContextMenuStrip = menu57;
             ContextMenuStrip menu58 = new ContextMenuStrip();
-            ToolStripMenuItem openItem58 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem58 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem58.Image = smallImageList.Images[54];
             openItem58.Click += delegate (object s, System.EventArgs ev)
             {
@@ -654,7 +654,7 @@ namespace Zenrilin
             obrazek58.ContextMenuStrip = menu58;
             Photo58.ContextMenuStrip = menu58;
             ContextMenuStrip menu59 = new ContextMenuStrip();
-            ToolStripMenuItem openItem59 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem59 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem59.Image = smallImageList.Images[54];
             openItem59.Click += delegate (object s, System.EventArgs ev)
             {
@@ -664,7 +664,7 @@ namespace Zenrilin
             obrazek59.ContextMenuStrip = menu59;
             Photo59.ContextMenuStrip = menu59;
             ContextMenuStrip menu60 = new ContextMenuStrip();
-            ToolStripMenuItem openItem60 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem60 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem60.Image = smallImageList.Images[54];
             openItem60.Click += delegate (object s, System.EventArgs ev)
             {
@@ -674,7 +674,7 @@ namespace Zenrilin
             obrazek60.ContextMenuStrip = menu60;
             Photo60.ContextMenuStrip = menu60;
             ContextMenuStrip menu61 = new ContextMenuStrip();
-            ToolStripMenuItem openItem61 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem61 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem61.Image = smallImageList.Images[54];
             openItem61.Click += delegate (object s, System.EventArgs ev)
             {
@@ -684,7 +684,7 @@ namespace Zenrilin
             obrazek61.ContextMenuStrip = menu61;
             Photo61.ContextMenuStrip = menu61;
             ContextMenuStrip menu62 = new ContextMenuStrip();
-            ToolStripMenuItem openItem62 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem62 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem62.Image = smallImageList.Images[54];
             openItem62.Click += delegate (object s, System.EventArgs ev)
             {
@@ -694,7 +694,7 @@ namespace Zenrilin
             obrazek62.ContextMenuStrip = menu62;
             Photo62.ContextMenuStrip = menu62;
             ContextMenuStrip menu63 = new ContextMenuStrip();
-            ToolStripMenuItem openItem63 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem63 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem63.Image = smallImageList.Images[54];
             openItem63.Click += delegate (object s, System.EventArgs ev)
             {
@@ -704,7 +704,7 @@ namespace Zenrilin
             obrazek63.ContextMenuStrip = menu63;
             Photo63.ContextMenuStrip = menu63;
             ContextMenuStrip menu64 = new ContextMenuStrip();
-            ToolStripMenuItem openItem64 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem64 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem64.Image = smallImageList.Images[54];
             openItem64.Click += delegate (object s, System.EventArgs ev)
             {
@@ -714,7 +714,7 @@ namespace Zenrilin
             obrazek64.ContextMenuStrip = menu64;
             Photo64.ContextMenuStrip = menu64;
             ContextMenuStrip menu65 = new ContextMenuStrip();
-            ToolStripMenuItem openItem65 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem65 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem65.Image = smallImageList.Images[54];
             openItem65.Click += delegate (object s, System.EventArgs ev)
             {
@@ -724,7 +724,7 @@ namespace Zenrilin
             obrazek65.ContextMenuStrip = menu65;
             Photo65.ContextMenuStrip = menu65;
             ContextMenuStrip menu66 = new ContextMenuStrip();
-            ToolStripMenuItem openItem66 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem66 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem66.Image = smallImageList.Images[54];
             openItem66.Click += delegate (object s, System.EventArgs ev)
             {
@@ -734,7 +734,7 @@ namespace Zenrilin
             obrazek66.ContextMenuStrip = menu66;
             Photo66.ContextMenuStrip = menu66;
             ContextMenuStrip menu67 = new ContextMenuStrip();
-            ToolStripMenuItem openItem67 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem67 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem67.Image = smallImageList.Images[54];
             openItem67.Click += delegate (object s, System.EventArgs ev)
             {
@@ -744,7 +744,7 @@ namespace Zenrilin
             obrazek67.ContextMenuStrip = menu67;
             Photo67.ContextMenuStrip = menu67;
             ContextMenuStrip menu68 = new ContextMenuStrip();
-            ToolStripMenuItem openItem68 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem68 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem68.Image = smallImageList.Images[54];
             openItem68.Click += delegate (object s, System.EventArgs ev)
             {
@@ -754,7 +754,7 @@ namespace Zenrilin
             obrazek68.ContextMenuStrip = menu68;
             Photo68.ContextMenuStrip = menu68;
             ContextMenuStrip menu69 = new ContextMenuStrip();
-            ToolStripMenuItem openItem69 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem69 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem69.Image = smallImageList.Images[54];
             openItem69.Click += delegate (object s, System.EventArgs ev)
             {
@@ -764,7 +764,7 @@ namespace Zenrilin
             obrazek69.ContextMenuStrip = menu69;
             Photo69.ContextMenuStrip = menu69;
             ContextMenuStrip menu70 = new ContextMenuStrip();
-            ToolStripMenuItem openItem70 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem70 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem70.Image = smallImageList.Images[54];
             openItem70.Click += delegate (object s, System.EventArgs ev)
             {
@@ -774,7 +774,7 @@ namespace Zenrilin
             obrazek70.ContextMenuStrip = menu70;
             Photo70.ContextMenuStrip = menu70;
             ContextMenuStrip menu71 = new ContextMenuStrip();
-            ToolStripMenuItem openItem71 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem71 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem71.Image = smallImageList.Images[54];
             openItem71.Click += delegate (object s, System.EventArgs ev)
             {
@@ -784,7 +784,7 @@ namespace Zenrilin
             obrazek71.ContextMenuStrip = menu71;
             Photo71.ContextMenuStrip = menu71;
             ContextMenuStrip menu72 = new ContextMenuStrip();
-            ToolStripMenuItem openItem72 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem72 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem72.Image = smallImageList.Images[54];
             openItem72.Click += delegate (object s, System.EventArgs ev)
             {
@@ -794,7 +794,7 @@ namespace Zenrilin
             obrazek72.ContextMenuStrip = menu72;
             Photo72.ContextMenuStrip = menu72;
             ContextMenuStrip menu73 = new ContextMenuStrip();
-            ToolStripMenuItem openItem73 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem73 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem73.Image = smallImageList.Images[54];
             openItem73.Click += delegate (object s, System.EventArgs ev)
             {
@@ -804,7 +804,7 @@ namespace Zenrilin
             obrazek73.ContextMenuStrip = menu73;
             Photo73.ContextMenuStrip = menu73;
             ContextMenuStrip menu74 = new ContextMenuStrip();
-            ToolStripMenuItem openItem74 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem74 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem74.Image = smallImageList.Images[54];
             openItem74.Click += delegate (object s, System.EventArgs ev)
             {
@@ -814,7 +814,7 @@ namespace Zenrilin
             obrazek74.ContextMenuStrip = menu74;
             Photo74.ContextMenuStrip = menu74;
             ContextMenuStrip menu75 = new ContextMenuStrip();
-            ToolStripMenuItem openItem75 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem75 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem75.Image = smallImageList.Images[54];
             openItem75.Click += delegate (object s, System.EventArgs ev)
             {
@@ -824,7 +824,7 @@ namespace Zenrilin
             obrazek75.ContextMenuStrip = menu75;
             Photo75.ContextMenuStrip = menu75;
             ContextMenuStrip menu76 = new ContextMenuStrip();
-            ToolStripMenuItem openItem76 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem76 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem76.Image = smallImageList.Images[54];
             openItem76.Click += delegate (object s, System.EventArgs ev)
             {
@@ -834,7 +834,7 @@ namespace Zenrilin
             obrazek76.ContextMenuStrip = menu76;
             Photo76.ContextMenuStrip = menu76;
             ContextMenuStrip menu77 = new ContextMenuStrip();
-            ToolStripMenuItem openItem77 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem77 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem77.Image = smallImageList.Images[54];
             openItem77.Click += delegate (object s, System.EventArgs ev)
             {
@@ -844,7 +844,7 @@ namespace Zenrilin
             obrazek77.ContextMenuStrip = menu77;
             Photo77.ContextMenuStrip = menu77;
             ContextMenuStrip menu78 = new ContextMenuStrip();
-            ToolStripMenuItem openItem78 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem78 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem78.Image = smallImageList.Images[54];
             openItem78.Click += delegate (object s, System.EventArgs ev)
             {
@@ -854,7 +854,7 @@ namespace Zenrilin
             obrazek78.ContextMenuStrip = menu78;
             Photo78.ContextMenuStrip = menu78;
             ContextMenuStrip menu79 = new ContextMenuStrip();
-            ToolStripMenuItem openItem79 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem79 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem79.Image = smallImageList.Images[54];
             openItem79.Click += delegate (object s, System.EventArgs ev)
             {
@@ -864,7 +864,7 @@ namespace Zenrilin
             obrazek79.ContextMenuStrip = menu79;
             Photo79.ContextMenuStrip = menu79;
             ContextMenuStrip menu80 = new ContextMenuStrip();
-            ToolStripMenuItem openItem80 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem80 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem80.Image = smallImageList.Images[54];
             openItem80.Click += delegate (object s, System.EventArgs ev)
             {
@@ -874,7 +874,7 @@ namespace Zenrilin
             obrazek80.ContextMenuStrip = menu80;
             Photo80.ContextMenuStrip = menu80;
             ContextMenuStrip menu81 = new ContextMenuStrip();
-            ToolStripMenuItem openItem81 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem81 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem81.Image = smallImageList.Images[54];
             openItem81.Click += delegate (object s, System.EventArgs ev)
             {
@@ -884,7 +884,7 @@ namespace Zenrilin
             obrazek81.ContextMenuStrip = menu81;
             Photo81.ContextMenuStrip = menu81;
             ContextMenuStrip menu82 = new ContextMenuStrip();
-            ToolStripMenuItem openItem82 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem82 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem82.Image = smallImageList.Images[54];
             openItem82.Click += delegate (object s, System.EventArgs ev)
             {
@@ -894,7 +894,7 @@ namespace Zenrilin
             obrazek82.ContextMenuStrip = menu82;
             Photo82.ContextMenuStrip = menu82;
             ContextMenuStrip menu83 = new ContextMenuStrip();
-            ToolStripMenuItem openItem83 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem83 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem83.Image = smallImageList.Images[54];
             openItem83.Click += delegate (object s, System.EventArgs ev)
             {
@@ -904,7 +904,7 @@ namespace Zenrilin
             obrazek83.ContextMenuStrip = menu83;
             Photo83.ContextMenuStrip = menu83;
             ContextMenuStrip menu84 = new ContextMenuStrip();
-            ToolStripMenuItem openItem84 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem84 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem84.Image = smallImageList.Images[54];
             openItem84.Click += delegate (object s, System.EventArgs ev)
             {
@@ -914,7 +914,7 @@ namespace Zenrilin
             obrazek84.ContextMenuStrip = menu84;
             Photo84.ContextMenuStrip = menu84;
             ContextMenuStrip menu85 = new ContextMenuStrip();
-            ToolStripMenuItem openItem85 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem85 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem85.Image = smallImageList.Images[54];
             openItem85.Click += delegate (object s, System.EventArgs ev)
             {
@@ -924,7 +924,7 @@ namespace Zenrilin
             obrazek85.ContextMenuStrip = menu85;
             Photo85.ContextMenuStrip = menu85;
             ContextMenuStrip menu86 = new ContextMenuStrip();
-            ToolStripMenuItem openItem86 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem86 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem86.Image = smallImageList.Images[54];
             openItem86.Click += delegate (object s, System.EventArgs ev)
             {
@@ -934,7 +934,7 @@ namespace Zenrilin
             obrazek86.ContextMenuStrip = menu86;
             Photo86.ContextMenuStrip = menu86;
             ContextMenuStrip menu87 = new ContextMenuStrip();
-            ToolStripMenuItem openItem87 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem87 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem87.Image = smallImageList.Images[54];
             openItem87.Click += delegate (object s, System.EventArgs ev)
             {
@@ -944,7 +944,7 @@ namespace Zenrilin
             obrazek87.ContextMenuStrip = menu87;
             Photo87.ContextMenuStrip = menu87;
             ContextMenuStrip menu88 = new ContextMenuStrip();
-            ToolStripMenuItem openItem88 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem88 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem88.Image = smallImageList.Images[54];
             openItem88.Click += delegate (object s, System.EventArgs ev)
             {
@@ -954,7 +954,7 @@ namespace Zenrilin
             obrazek88.ContextMenuStrip = menu88;
             Photo88.ContextMenuStrip = menu88;
             ContextMenuStrip menu89 = new ContextMenuStrip();
-            ToolStripMenuItem openItem89 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem89 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem89.Image = smallImageList.Images[54];
             openItem89.Click += delegate (object s, System.EventArgs ev)
             {
@@ -964,7 +964,7 @@ namespace Zenrilin
             obrazek89.ContextMenuStrip = menu89;
             Photo89.ContextMenuStrip = menu89;
             ContextMenuStrip menu90 = new ContextMenuStrip();
-            ToolStripMenuItem openItem90 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem90 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem90.Image = smallImageList.Images[54];
             openItem90.Click += delegate (object s, System.EventArgs ev)
             {
@@ -974,7 +974,7 @@ namespace Zenrilin
             obrazek90.ContextMenuStrip = menu90;
             Photo90.ContextMenuStrip = menu90;
             ContextMenuStrip menu91 = new ContextMenuStrip();
-            ToolStripMenuItem openItem91 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem91 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem91.Image = smallImageList.Images[54];
             openItem91.Click += delegate (object s, System.EventArgs ev)
             {
@@ -984,7 +984,7 @@ namespace Zenrilin
             obrazek91.ContextMenuStrip = menu91;
             Photo91.ContextMenuStrip = menu91;
             ContextMenuStrip menu92 = new ContextMenuStrip();
-            ToolStripMenuItem openItem92 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem92 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem92.Image = smallImageList.Images[54];
             openItem92.Click += delegate (object s, System.EventArgs ev)
             {
@@ -994,7 +994,7 @@ namespace Zenrilin
             obrazek92.ContextMenuStrip = menu92;
             Photo92.ContextMenuStrip = menu92;
             ContextMenuStrip menu93 = new ContextMenuStrip();
-            ToolStripMenuItem openItem93 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem93 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem93.Image = smallImageList.Images[54];
             openItem93.Click += delegate (object s, System.EventArgs ev)
             {
@@ -1004,7 +1004,7 @@ namespace Zenrilin
             obrazek93.ContextMenuStrip = menu93;
             Photo93.ContextMenuStrip = menu93;
             ContextMenuStrip menu94 = new ContextMenuStrip();
-            ToolStripMenuItem openItem94 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem94 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem94.Image = smallImageList.Images[54];
             openItem94.Click += delegate (object s, System.EventArgs ev)
             {
@@ -1014,7 +1014,7 @@ namespace Zenrilin
             obrazek94.ContextMenuStrip = menu94;
             Photo94.ContextMenuStrip = menu94;
             ContextMenuStrip menu95 = new ContextMenuStrip();
-            ToolStripMenuItem openItem95 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem95 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem95.Image = smallImageList.Images[54];
             openItem95.Click += delegate (object s, System.EventArgs ev)
             {
@@ -1026,7 +1026,7 @@ namespace Zenrilin
             // Slot 96 is the last block. Another slot would need its own obrazek and Photo pair,
             // its own strip, and an entry at RecordLines[97] by the time it is clicked.
             ContextMenuStrip menu96 = new ContextMenuStrip();
-            ToolStripMenuItem openItem96 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem openItem96 = new ToolStripMenuItem(Texts2.OpenImage);
             openItem96.Image = smallImageList.Images[54];
             openItem96.Click += delegate (object s, System.EventArgs ev)
             {

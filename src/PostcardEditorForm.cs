@@ -148,9 +148,9 @@ namespace Zenrilin {
             txtZiskanoKde.TextChanged += (x, y) => UpdateTextBoxTooltip(txtZiskanoKde);
             txtZiskanoStav.TextChanged += (x, y) => UpdateTextBoxTooltip(txtZiskanoStav);
             // The three price boxes get a labelled tooltip rather than a copy of their own text.
-            txtZiskanoCena.TextChanged += (x, y) => SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
-            txtAktualniCena.TextChanged += (x, y) => SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
-            txtProdejniCena.TextChanged += (x, y) => SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+            txtZiskanoCena.TextChanged += (x, y) => SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
+            txtAktualniCena.TextChanged += (x, y) => SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
+            txtProdejniCena.TextChanged += (x, y) => SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
         }
         /// <summary>
         /// Clears the closed and deleted flags and re-enables saving, which undoes what
@@ -171,7 +171,7 @@ namespace Zenrilin {
         /// </summary>
         private void CreateContextMenus() {
             System.Windows.Forms.ContextMenuStrip buttonsMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            System.Windows.Forms.ToolStripMenuItem unlockItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RefreshItems);
             // These are indexes into the designer's image list. Reordering that list changes the
             // menu icons.
             unlockItem.Image = smallImageList.Images[34];
@@ -179,9 +179,9 @@ namespace Zenrilin {
             buttonsMenu.Items.Add(unlockItem);
             gbButtny.ContextMenuStrip = buttonsMenu;
             System.Windows.Forms.ContextMenuStrip frontMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem frontSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem frontRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem frontOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem frontSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem frontRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem frontOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             frontSelectItem.Image = smallImageList.Images[53];
             frontRemoveItem.Image = smallImageList.Images[19];
             frontOpenItem.Image = smallImageList.Images[54];
@@ -196,9 +196,9 @@ namespace Zenrilin {
             obrazek1.ContextMenuStrip = frontMenu;
             obrazek1Prazdny.ContextMenuStrip = frontMenu;
             System.Windows.Forms.ContextMenuStrip backMenu = new System.Windows.Forms.ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem backSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            System.Windows.Forms.ToolStripMenuItem backRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            System.Windows.Forms.ToolStripMenuItem backOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            System.Windows.Forms.ToolStripMenuItem backSelectItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.InsertImage);
+            System.Windows.Forms.ToolStripMenuItem backRemoveItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.RemoveImage);
+            System.Windows.Forms.ToolStripMenuItem backOpenItem = new System.Windows.Forms.ToolStripMenuItem(Texts2.OpenImage);
             backSelectItem.Image = smallImageList.Images[53];
             backRemoveItem.Image = smallImageList.Images[19];
             backOpenItem.Image = smallImageList.Images[54];
@@ -233,7 +233,7 @@ namespace Zenrilin {
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note is stored in its own file under Poznamky, not in the catalogue line, so it
             // gets only copy and paste.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -281,12 +281,12 @@ namespace Zenrilin {
         /// another. The author is required only for the photo category.
         /// </summary>
         private void ValidateRequiredFields() {
-            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, 137, null);
-            ShowTextBoxError(txtTema, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, 137, null);
+            ShowTextBoxError(txtPopis, Texts2.RecommendedItem, TextErrorProvider, 137, null);
+            ShowTextBoxError(txtTema, Texts2.RecommendedItem, RequiredErrorProvider, 137, null);
             if (ItemKey == PhotosACategory || ItemKey == PhotosBCategory) {
-                ShowTextBoxError(txtAutor, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, 137, null);
+                ShowTextBoxError(txtAutor, Texts2.RecommendedItem, NumberErrorProvider, 137, null);
             }
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, 137, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, 137, null);
         }
         private void RequiredFieldTextChanged(object sender, EventArgs e) {
             ValidateRequiredFields();
@@ -406,10 +406,10 @@ namespace Zenrilin {
                             // date.
                             if (String.IsNullOrEmpty(Convert.ToString(parts[55])) == false) {
                                 SourceNotes = Convert.ToString(parts[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (String.IsNullOrEmpty(Convert.ToString(parts[56])) == false) {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(parts[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(parts[56]);
                             }
                             // Field 57 may be missing from shorter lines. The empty catch leaves
                             // the box unchecked in that case.
@@ -634,7 +634,7 @@ namespace Zenrilin {
             }
             OpenFileDialog dialog = new OpenFileDialog();
             // Nastavení filtru pro výběr obrázků
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
@@ -680,71 +680,71 @@ namespace Zenrilin {
         /// </summary>
         private void ApplyLocalizedTexts() {
             try {
-                gbPohledniceLic.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbPohledniceRub.Text = Texts2.djfherukfhsdhfsd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                gbZakladniInfo2.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblTema.Text = Texts2.dshfgrzfsjkdjksdhfjks;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblFormat.Text = Texts2.dhsgfuzerfjskdgfhdsf;
-                lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblOrientacniCena.Text = Texts2.dshfgrzfsjkdhfsjkdhfjksd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                gbPohledniceLic.Text = Texts2.Obverse;
+                gbPohledniceRub.Text = Texts2.Reverse;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                gbZakladniInfo2.Text = Texts2.BasicInformation;
+                lblPopis.Text = Texts2.Description;
+                lblTema.Text = Texts2.Theme;
+                lblStat.Text = Texts2.State;
+                lblFormat.Text = Texts2.Format;
+                lblRozmery.Text = Texts2.Size;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblOrientacniCena.Text = Texts2.GuidePrice;
+                lblMaterial.Text = Texts2.Material;
+                lblUlozeni.Text = Texts2.Saving;
                 if (ShowImages == true) {
-                    lblEvidCislo.Text = Texts2.dfsguzrfksdfhdjksfhd;
+                    lblEvidCislo.Text = Texts2.IncrementNumber;
                 } else {
-                    lblEvidCislo.Text = Texts2.sdhfguzrfsjkdfdk;
+                    lblEvidCislo.Text = Texts2.RecordNumber;
                 }
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
                 if (ItemKey == PostcardsCategory || ItemKey == PostcardsBCategory) {
-                    this.Text = Texts2.sdgfuzsrfjksdfhgsdf;
-                    lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                    lblVydavatel.Text = Texts2.sdfgrzfsjdfhgdsdfds;
-                    lblDatacePohlednice.Text = Texts2.dsfgzksdjhsjdhfsjkdhf;
-                    lblNaklad.Text = Texts2.sdhgfrzfksjdfjsdhsfjkd;
-                    lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                    lblTechnikaTisku.Text = Texts2.fgerzfjksdhfjksdfhsdf;
-                    lblDatacePostyRok.Text = Texts2.dkshfrufhsdklflsdjf;
-                    lblDatacePosty.Text = Texts2.jhfgzrfjksdhfsjdfksdh;
-                    lblPodaciPosta.Text = Texts2.dfgerzfksjdhfjsdkd;
-                    chkDlouhaAdresa.Text = Texts2.dhfgrzfjksdhfjdsdhsd;
-                    chkPopsana.Text = Texts2.asdfgerfgjsgdgdsdfsds;
-                    chkProslaPostou.Text = Texts2.dhfgerfgksjdfhjskdfsd;
-                    chkStrzenaZnamka.Text = Texts2.sdfgrzfsjkdhfsdjskdhfs;
+                    this.Text = Texts2.Postcard;
+                    lblAutor.Text = Texts2.Author;
+                    lblVydavatel.Text = Texts2.Publisher;
+                    lblDatacePohlednice.Text = Texts2.PostcardDating;
+                    lblNaklad.Text = Texts2.Edition;
+                    lblVzacnost.Text = Texts2.Rarity;
+                    lblTechnikaTisku.Text = Texts2.PrintingTechnique;
+                    lblDatacePostyRok.Text = Texts2.PostmarkYear;
+                    lblDatacePosty.Text = Texts2.PostmarkDate;
+                    lblPodaciPosta.Text = Texts2.SendingPlace;
+                    chkDlouhaAdresa.Text = Texts2.LongAddress;
+                    chkPopsana.Text = Texts2.WrittenOnBack;
+                    chkProslaPostou.Text = Texts2.SentByPost;
+                    chkStrzenaZnamka.Text = Texts2.StampTornOff;
                 } else if (ItemKey == PhotosACategory || ItemKey == PhotosBCategory) {
-                    this.Text = Texts2.hdgferzfkajsdhdfjf;
-                    lblAutor.Text = Texts2.sdfhgukdfhgjdfghdkjfhg;
-                    lblVydavatel.Text = Texts2.sdfgrkhgsdjfhdkjfdsd;
-                    lblDatacePohlednice.Text = Texts2.sdfjrgjsgdfhsgdfdds;
-                    lblNaklad.Text = Texts2.sdhgfrzfksjdfjsdhsfjkd;
-                    lblVzacnost.Text = Texts2.dsfhguikdhjkdfhgd;
-                    lblTechnikaTisku.Text = Texts2.fgerzfjksdhfjksdfhsdf;
-                    lblDatacePostyRok.Text = Texts2.dkshfrufhsdklflsdjf;
-                    lblDatacePosty.Text = Texts2.jhfgzrfjksdhfsjdfksdh;
-                    lblPodaciPosta.Text = Texts2.dfgerzfksjdhfjsdkd;
-                    chkDlouhaAdresa.Text = Texts2.dhfgrzfjksdhfjdsdhsd;
-                    chkPopsana.Text = Texts2.asdfgerfgjsgdgdsdfsds;
-                    chkProslaPostou.Text = Texts2.dhfgerfgksjdfhjskdfsd;
-                    chkStrzenaZnamka.Text = Texts2.sdfgrzfsjkdhfsdjskdhfs;
+                    this.Text = Texts2.Photo;
+                    lblAutor.Text = Texts2.Photographer;
+                    lblVydavatel.Text = Texts2.Studio;
+                    lblDatacePohlednice.Text = Texts2.Dating;
+                    lblNaklad.Text = Texts2.Edition;
+                    lblVzacnost.Text = Texts2.Rarity;
+                    lblTechnikaTisku.Text = Texts2.PrintingTechnique;
+                    lblDatacePostyRok.Text = Texts2.PostmarkYear;
+                    lblDatacePosty.Text = Texts2.PostmarkDate;
+                    lblPodaciPosta.Text = Texts2.SendingPlace;
+                    chkDlouhaAdresa.Text = Texts2.LongAddress;
+                    chkPopsana.Text = Texts2.WrittenOnBack;
+                    chkProslaPostou.Text = Texts2.SentByPost;
+                    chkStrzenaZnamka.Text = Texts2.StampTornOff;
                 }
             } catch {
             }
@@ -1078,7 +1078,7 @@ namespace Zenrilin {
         /// </summary>
         private void PricesClick(object sender, EventArgs e) {
             if (PageSize == 0) {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm priceForm = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -1206,7 +1206,7 @@ namespace Zenrilin {
         }
         private void PhotosClick(object sender, EventArgs e) {
             if (PageSize == 0) {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(
@@ -1252,7 +1252,7 @@ namespace Zenrilin {
                     return;
                 }
                 // Replacing an existing image asks first, and Cancel keeps the old image.
-                if (String.IsNullOrEmpty(RecordLines[imageIndex]) == false && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel) {
+                if (String.IsNullOrEmpty(RecordLines[imageIndex]) == false && MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Cancel) {
                     return;
                 }
                 if (droppedFiles != null) {
@@ -1286,7 +1286,7 @@ namespace Zenrilin {
                     }
                 }
             } catch {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }
         }
         private void FrontPanelDragEnter(object sender, System.Windows.Forms.DragEventArgs e) {

@@ -66,8 +66,8 @@ namespace Zenrilin
             ApplyColorTheme();
             ResetControlColors();     //nastavi pozadi
             ApplyLocalizedTexts();    //nastavi jazyk
-            HookComboAndTextContextMenus(Texts2.dgfurfsjkdgfsdhgfjsd, groupBox1);
-            HookComboAndTextContextMenus(Texts2.dgfurfsjkdgfsdhgfjsd, groupBox2);
+            HookComboAndTextContextMenus(Texts2.NoOffer, groupBox1);
+            HookComboAndTextContextMenus(Texts2.NoOffer, groupBox2);
             LoadSavedPrices(); //nacte ze souboru s hodnotami
             ConfigureToolTipTimings();
             
@@ -221,26 +221,26 @@ namespace Zenrilin
         {
             try
             {
-                Text = Texts2.hfhsdfghsdgsfezwew;   //nadpis
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;    //datum
-                PlaceLabel.Text = Texts2.dgfrifskdfjhsdkfjd;         //kde
-                lblStav.Text = Texts2.dshgrusdklfjklsdjfs;          //stav
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;              //cena
+                Text = Texts2.PriceList;   //nadpis
+                lblDatumZiskani.Text = Texts2.Date;    //datum
+                PlaceLabel.Text = Texts2.Where;         //kde
+                lblStav.Text = Texts2.Quality;          //stav
+                lblCena.Text = Texts2.Price;              //cena
 
-                lblDatumZiskani2.Text = Texts2.fjdghfhgkdshfhgd;    //datum
-                PlaceLabel2.Text = Texts2.dgfrifskdfjhsdkfjd;         //kde
-                lblStav2.Text = Texts2.dshgrusdklfjklsdjfs;          //stav
-                lblCena2.Text = Texts2.dsfhjhfwhdjkfhsdj;              //cena
+                lblDatumZiskani2.Text = Texts2.Date;    //datum
+                PlaceLabel2.Text = Texts2.Where;         //kde
+                lblStav2.Text = Texts2.Quality;          //stav
+                lblCena2.Text = Texts2.Price;              //cena
 
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;      //button ulozit
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;          //button zavrit
+                butUlozit.Text = Texts2.Save;      //button ulozit
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;          //button zavrit
 
-                lblStavDoporucit.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaDoporucit.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                chkIgnorovatStav.Text = Texts2.dsfguzrfskjdhfjksdf;
-                chkIgnorovatDatum.Text = Texts2.dsgfrjgfsdgfhsgdfhs;
-                butDoporucit.Text = Texts2.sdjgfuzfksdfhjsdf;
+                lblStavDoporucit.Text = Texts2.Quality;
+                lblCenaDoporucit.Text = Texts2.Price;
+                chkIgnorovatStav.Text = Texts2.IgnoreStatus;
+                chkIgnorovatDatum.Text = Texts2.IgnoreDate;
+                butDoporucit.Text = Texts2.Recommend;
             }
             catch
             {
@@ -354,14 +354,14 @@ namespace Zenrilin
             {
                 if (String.IsNullOrEmpty(txtCenaDoporucit.Text) == true)
                 {
-                    MessageBox.Show(Texts2.dshgfuzrfskjdfjsd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Texts2.EnterPrice, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 if (chkIgnorovatStav.Checked == false)
                 {
                     if (String.IsNullOrEmpty(txtStavDoporucit.Text) == true)
                     {
-                        MessageBox.Show(Texts2.dsfgrzfksjdfdjfd, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Texts2.EnterStatus, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }

@@ -58,24 +58,24 @@ namespace Zenrilin {
         {
             try
             {
-                Text = Texts2.dfgrzefkjsdhjhfe;
-                rbTisknoutSeznam.Text = Texts2.dghfrzfksdfhjgrfghr;
-                rbTisknoutSeznamVelkyNahled.Text = Texts2.ghfurfsdfhgrfgrefg;
-                chkTisknoutNazev.Text = Texts2.dsfguerfkjsdhfkjsd;
-                chkTisknoutProTisk.Text = Texts2.dfguzfjksdfjksdhfjks;
-                chkTisknoutPodrobnosti.Text = Texts2.sdghiufkhdfshdkfjshd;
-                chkTisknoutHodnoceni.Text = Texts2.dsfkhsdfdhfksdfsdhf;
-                chkTisknoutNarocnost.Text = Texts2.dsgfuruifhksdfjdhfs;
-                chkTisknoutCeny.Text = Texts2.sdhfguzerfksdfgsdh;
-                chkTisknoutIngredience.Text = Texts2.sghfuzefkjashfjkhf;
-                chkTisknoutNasobeneIngredience.Text = Texts2.jhfgzerufuksdhfjdf;
-                chkTisknoutPostup.Text = Texts2.fgruifhksdjfksdhfjksd;
-                chkTisknoutPoznamku.Text = Texts2.sdhfgrzfksjdhfjkdf;
-                chkTisknoutEvidencniCislo.Text = Texts2.sdgcfrfkasjhfjdhfksjdf;
-                chkNahled.Text = Texts2.dkfhjhrkwjhjfhwejkf;
-                butTisknout.Text = Texts2.dsjgferufwkefhwef;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                Text = Texts2.Print;
+                rbTisknoutSeznam.Text = Texts2.PrintList;
+                rbTisknoutSeznamVelkyNahled.Text = Texts2.PrintListWithLargeImages;
+                chkTisknoutNazev.Text = Texts2.PrintName;
+                chkTisknoutProTisk.Text = Texts2.PrintForPrint;
+                chkTisknoutPodrobnosti.Text = Texts2.PrintDetails;
+                chkTisknoutHodnoceni.Text = Texts2.PrintRatings;
+                chkTisknoutNarocnost.Text = Texts2.PrintDifficulty;
+                chkTisknoutCeny.Text = Texts2.PrintPrices;
+                chkTisknoutIngredience.Text = Texts2.PrintIngredients;
+                chkTisknoutNasobeneIngredience.Text = Texts2.PrintMultiplyIngredients;
+                chkTisknoutPostup.Text = Texts2.PrintProcess;
+                chkTisknoutPoznamku.Text = Texts2.PrintNote;
+                chkTisknoutEvidencniCislo.Text = Texts2.PrintRecordNumber;
+                chkNahled.Text = Texts2.Preview;
+                butTisknout.Text = Texts2.PrintShort;
+                butUlozit.Text = Texts2.Save;
+                butZavrit.Text = Texts2.Close;
             }
             catch
             {
@@ -99,7 +99,7 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.dshfguzrfksdhssfd + " " + 
+                text = text + Texts2.ForPrint + " " + 
                     printData.PrintType;
             }
 
@@ -110,24 +110,24 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.dsgfuzfkjsdhfjksdfdj + ": " + 
+                text = text + Texts2.ServingCount + ": " + 
                     printData.Servings;
-                text = text + "\r\n" + Texts2.shgdfuzrsfjkdfshf + 
+                text = text + "\r\n" + Texts2.CaloriesPerServing + 
                     ": " + printData.Calories + " " + 
-                    Texts2.hsdgfuzsfjkdfhjksdh + " " + printData.Joules + 
-                    " " + Texts2.sdgfuzrfksdjhfjksd;
-                text = text + "\r\n" + Texts2.sdfhgrzfskdhfjkdhfs + ": " + 
-                    printData.Hours + " " + Texts2.dsgfzuerfksjdsfhdjf
-                    + " " + printData.Minutes + " " + Texts2.fgreuzfjsdfgdhsded;
-                text = text + "\r\n" + Texts2.dsjfhgrkshsdjkfhs + ": " + 
+                    Texts2.Calorie + " " + printData.Joules + 
+                    " " + Texts2.Joule;
+                text = text + "\r\n" + Texts2.PreparationTime + ": " + 
+                    printData.Hours + " " + Texts2.Hours
+                    + " " + printData.Minutes + " " + Texts2.MinutesShort;
+                text = text + "\r\n" + Texts2.Author + ": " + 
                     printData.Author;
-                text = text + "\r\n" + Texts2.dshgfuzrfsjkdhfkjdf + ": " + 
+                text = text + "\r\n" + Texts2.Preserve + ": " + 
                     printData.Storage;
-                text = text + "\r\n" + Texts2.dhsfguzrfkjfhdgfsdhdsd + ": " + 
+                text = text + "\r\n" + Texts2.State + ": " + 
                     printData.Country;
-                text = text + "\r\n" + Texts2.dghfzrgkhsdfjsdkfs + ": " + 
+                text = text + "\r\n" + Texts2.Freeze + ": " + 
                     printData.Freezing;
-                text = text + "\r\n" + Texts2.fdhgfhdskfrgkhsdfd + ": " + 
+                text = text + "\r\n" + Texts2.Literature + ": " + 
                     printData.Literature;
             }
 
@@ -138,7 +138,7 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.sdhfgerzfksjdhfjds  + ": " + 
+                text = text + Texts2.RatingShort  + ": " + 
                     printData.Rating;
             }
 
@@ -149,7 +149,7 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.fgiusdkhfdjfkhsdjf + ": " + 
+                text = text + Texts2.DifficultyShort + ": " + 
                     printData.Difficulty;
             }
 
@@ -160,7 +160,7 @@ namespace Zenrilin {
                     text = text + "\r\n";
                 }
 
-                text = text + Texts2.dgfuzrfskjdhfjdkd + ": " +
+                text = text + Texts2.RecordNumberShort + ": " +
                     printData.RegistrationNumber;
             }
 
@@ -175,7 +175,7 @@ namespace Zenrilin {
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    text = text + "\r\n" + Texts2.dsfhjhfwhdjkfhsdj + ": " +
+                    text = text + "\r\n" + Texts2.Price + ": " +
                         printData.PricePerServing;
                 }
             }
@@ -191,7 +191,7 @@ namespace Zenrilin {
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    text = text + "\r\n" + Texts2.dsfhjhfwhdjkfhsdj + 
+                    text = text + "\r\n" + Texts2.Price + 
                         ": " + printData.PriceAllServings;
                 }
             }
@@ -310,7 +310,7 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.dshfguzrfksdhssfd + " " + 
+                content = content + Texts2.ForPrint + " " + 
                     printData.PrintType;
             }
 
@@ -321,23 +321,23 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.dsgfuzfkjsdhfjksdfdj + ": " + 
+                content = content + Texts2.ServingCount + ": " + 
                     printData.Servings;
-                content = content + "<BR>" + Texts2.shgdfuzrsfjkdfshf 
-                    + ": " + printData.Calories + " " + Texts2.hsdgfuzsfjkdfhjksdh + 
-                    " " + printData.Joules + " " + Texts2.sdgfuzrfksdjhfjksd;
-                content = content + "<BR>" + Texts2.sdfhgrzfskdhfjkdhfs + ": " + 
-                    printData.Hours + " " + Texts2.dsgfzuerfksjdsfhdjf + " " + 
-                    printData.Minutes + " " + Texts2.fgreuzfjsdfgdhsded;
-                content = content + "<BR>" + Texts2.dsjfhgrkshsdjkfhs + ": " + 
+                content = content + "<BR>" + Texts2.CaloriesPerServing 
+                    + ": " + printData.Calories + " " + Texts2.Calorie + 
+                    " " + printData.Joules + " " + Texts2.Joule;
+                content = content + "<BR>" + Texts2.PreparationTime + ": " + 
+                    printData.Hours + " " + Texts2.Hours + " " + 
+                    printData.Minutes + " " + Texts2.MinutesShort;
+                content = content + "<BR>" + Texts2.Author + ": " + 
                     printData.Author;
-                content = content + "<BR>" + Texts2.dshgfuzrfsjkdhfkjdf + ": " + 
+                content = content + "<BR>" + Texts2.Preserve + ": " + 
                     printData.Storage;
-                content = content + "<BR>" + Texts2.dhsfguzrfkjfhdgfsdhdsd + ": " + 
+                content = content + "<BR>" + Texts2.State + ": " + 
                     printData.Country;
-                content = content + "<BR>" + Texts2.dghfzrgkhsdfjsdkfs + ": " + 
+                content = content + "<BR>" + Texts2.Freeze + ": " + 
                     printData.Freezing;
-                content = content + "<BR>" + Texts2.fdhgfhdskfrgkhsdfd + ": " + 
+                content = content + "<BR>" + Texts2.Literature + ": " + 
                     printData.Literature;
             }
 
@@ -348,7 +348,7 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.fgrzgjkasfjhdjhdhksdjf + ": " + 
+                content = content + Texts2.Ratings + ": " + 
                     printData.Rating;
             }
 
@@ -359,7 +359,7 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.dsjgfuzrfjksdfhdfdsf + ": " + 
+                content = content + Texts2.Difficulty + ": " + 
                     printData.Difficulty;
             }
 
@@ -370,7 +370,7 @@ namespace Zenrilin {
                     content = content + "<BR>";
                 }
 
-                content = content + Texts2.dgfuzrfskjdhfjdkd + ": " +
+                content = content + Texts2.RecordNumberShort + ": " +
                     printData.RegistrationNumber;
             }
 
@@ -381,12 +381,12 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.dsfguzrfksjdfjddsf + "<BR>";
+                content = content + Texts2.Ingredients + "<BR>";
                 content = content + printData.Ingredients.Replace("\r\n", "<BR>");
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    content = content + "<BR>" + Texts2.dsfhjhfwhdjkfhsdj + 
+                    content = content + "<BR>" + Texts2.Price + 
                         ": " + printData.PricePerServing;
                 }
             }
@@ -398,12 +398,12 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.dsfguzrfksjdfjddsf + "<BR>";
+                content = content + Texts2.Ingredients + "<BR>";
                 content = content + printData.ScaledIngredients.Replace("\r\n", "<BR>");
 
                 if (chkTisknoutCeny.Checked == true)
                 {
-                    content = content + "<BR>" + Texts2.dsfhjhfwhdjkfhsdj + 
+                    content = content + "<BR>" + Texts2.Price + 
                         ": " + printData.PriceAllServings;
                 }
             }
@@ -415,7 +415,7 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.shdgcfuzrfsjkdskf + "<BR>";
+                content = content + Texts2.Process + "<BR>";
                 content = content + printData.Procedure;
             }
 
@@ -426,7 +426,7 @@ namespace Zenrilin {
                     content = content + "<BR><BR>";
                 }
 
-                content = content + Texts2.sdfgrzfskdhfjdhdf + "<BR>";
+                content = content + Texts2.Note + "<BR>";
                 content = content + printData.Note;
             }
 

@@ -104,9 +104,9 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += new EventHandler((object s, EventArgs ev) => { UpdateTextBoxTooltip(txtZiskanoStav); });
             // The three price fields use a labelled tooltip text instead of the plain one used for
             // the other fields.
-            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); });
-            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); });
-            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); });
+            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); });
+            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); });
+            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); });
         }
 
         #region KONTEXTOVÁ MENU
@@ -136,7 +136,7 @@ namespace Zenrilin
         {
             ContextMenuStrip kontxtDetailed = new ContextMenuStrip();
 
-            ToolStripMenuItem resetuj = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem resetuj = new ToolStripMenuItem(Texts2.RefreshItems);
             // The reset item re-enables the closed and deleted boxes and the save buttons after a
             // lock.
             resetuj.Image = smallImageList.Images[34]; resetuj.Click += new EventHandler(ResetMenuItem_Click); kontxtDetailed.Items.Add(resetuj);
@@ -144,9 +144,9 @@ namespace Zenrilin
 
             ContextMenuStrip miniMenu = new ContextMenuStrip();
 
-            ToolStripMenuItem vlozit = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger); vlozit.Image = smallImageList.Images[53];
-            ToolStripMenuItem vyjmout = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk); vyjmout.Image = smallImageList.Images[19];
-            ToolStripMenuItem smazat = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf); smazat.Image = smallImageList.Images[54];
+            ToolStripMenuItem vlozit = new ToolStripMenuItem(Texts2.InsertImage); vlozit.Image = smallImageList.Images[53];
+            ToolStripMenuItem vyjmout = new ToolStripMenuItem(Texts2.RemoveImage); vyjmout.Image = smallImageList.Images[19];
+            ToolStripMenuItem smazat = new ToolStripMenuItem(Texts2.OpenImage); smazat.Image = smallImageList.Images[54];
 
             vlozit.Click += new EventHandler(InsertImageMenuItem_Click);
             // Removing the picture clears the stored path through ClearPicture.
@@ -181,7 +181,7 @@ namespace Zenrilin
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note only gets copy and paste, because its text lives in a separate note file.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -255,11 +255,11 @@ namespace Zenrilin
         private void ValidateFields()
         {
             // The title field keeps its two-line height (45) while its error state is shown.
-            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, TextErrorProvider, WideFieldWidth, 45);
+            ShowTextBoxError(txtNazev, Texts2.RecommendedItem, TextErrorProvider, WideFieldWidth, 45);
 
-            ShowTextBoxError(txtRokVydani, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, YearFieldWidth, null);
+            ShowTextBoxError(txtRokVydani, Texts2.RecommendedItem, RequiredErrorProvider, YearFieldWidth, null);
 
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, RegistrationFieldWidth, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, RegistrationFieldWidth, null);
         }
 
         /// <summary>
@@ -510,12 +510,12 @@ namespace Zenrilin
                                 SourceNotes = Convert.ToString(fields[55]);
                                 // Field 55 is kept in SourceNotes so an edit save writes it back
                                 // unchanged and shows it in the caption.
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
 
                             // Novější vlastnost
@@ -814,52 +814,52 @@ namespace Zenrilin
         {
             try
             {
-                Text = Texts2.fdhgfhdskfrgkhsdfd;
-                gbPublikace.Text = Texts2.ahdgfrjksdfghsdsfdsewe;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
-                lblTypPublikace.Text = Texts2.asdfguzfshkdfjsd;
-                lblJazyk.Text = Texts2.dshfgrhksdfjkhdjf;
-                lblPuvodniJazyk.Text = Texts2.dgfrzfskhdfdhfjkhf;
-                lblFormat.Text = Texts2.dhsgfuzerfjskdgfhdsf;
-                lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-                lblPrelozil.Text = Texts2.dhfgerzfjsdgfshdgjd;
-                lblVydal.Text = Texts2.fgrzsjdgfhsdgshfsdsf;
-                lblVytiskl.Text = Texts2.dhgsfuzrfsjdgfjhsdgh;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblPocetVytisku.Text = Texts2.dhsgfzjksdfgsdhfsdhfsdhf;
-                lblRokVydani.Text = Texts2.dksjfhdkfhsdjksfkdfsd;
-                lblISBN.Text = Texts2.dhgferzfasjkgfsdhgfs;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                Text = Texts2.Literature;
+                gbPublikace.Text = Texts2.Publication;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblNazev.Text = Texts2.Name;
+                lblTypPublikace.Text = Texts2.Type;
+                lblJazyk.Text = Texts2.PublicationLanguage;
+                lblPuvodniJazyk.Text = Texts2.OriginalLanguage;
+                lblFormat.Text = Texts2.Format;
+                lblMilimetru.Text = Texts2.Millimeters;
+                lblAutor.Text = Texts2.Author;
+                lblPrelozil.Text = Texts2.Translated;
+                lblVydal.Text = Texts2.PublishingHouse;
+                lblVytiskl.Text = Texts2.Printed;
+                lblStat.Text = Texts2.State;
+                lblPocetVytisku.Text = Texts2.CopiesPrinted;
+                lblRokVydani.Text = Texts2.IssueYear;
+                lblISBN.Text = Texts2.Isbn;
+                lblUlozeni.Text = Texts2.Saving;
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                lblCena.Text = Texts2.Price;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butCeny.Text = Texts2.Prices;
 
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                butFotografie.Text = Texts2.Photos;
             }
             catch { }
         }
@@ -902,7 +902,7 @@ namespace Zenrilin
 
             OpenFileDialog dialog = new OpenFileDialog();
 
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd); // typy souborů, které lze vkládat
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images); // typy souborů, které lze vkládat
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -1343,7 +1343,7 @@ namespace Zenrilin
             // them.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1549,7 +1549,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -1585,7 +1585,7 @@ namespace Zenrilin
                 }
 
                 // Existující obrázek se přepíše jen po potvrzení
-                if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -1637,7 +1637,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -258,173 +258,173 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.dhgferfwekfgweghfw;
+                this.Text = Texts2.LightBox;
 
                 if (ItemKey == CoinsCategory)
                 {
-                    gbNazev.Text = Texts2.sdhtiughkjdfhjgdfhgjk;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
+                    gbNazev.Text = Texts2.Coins;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.Year;
                 }
                 else if (ItemKey == CoinsMemoryType)
                 {
-                    gbNazev.Text = Texts2.sdhtiughkjdfhjgdfhgjk;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
+                    gbNazev.Text = Texts2.Coins;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.Year;
                 }
                 else if (ItemKey == CoinsMemoryTradeType)
                 {
-                    gbNazev.Text = Texts2.dsghfzrufkhsdjhfd;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
+                    gbNazev.Text = Texts2.BusinessCommemorativeCoin;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.Year;
                 }
                 else if (ItemKey == CoinsMediumCategory)
                 {
-                    gbNazev.Text = Texts2.gfuzfjkdfgdfdhsfhsdg;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.ksdhfkdhfksdhfkjsdhf;
-                    lblKatalogCislo.Text = Texts2.dshgfuzfjsdgfdsh;
+                    gbNazev.Text = Texts2.MedievalCoins;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.YearOfIssue;
+                    lblKatalogCislo.Text = Texts2.Citation1;
                 }
                 else if (ItemKey == CoinsCirculationCategory)
                 {
-                    gbNazev.Text = Texts2.zrfgsdjkgjhfgsdhfsd;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.ksdhfkdhfksdhfkjsdhf;
-                    lblKatalogCislo.Text = Texts2.dshgfuzfjsdgfdsh;
+                    gbNazev.Text = Texts2.ChurchCoins;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.YearOfIssue;
+                    lblKatalogCislo.Text = Texts2.Citation1;
                 }
                 else if (ItemKey == MedalsCategory)
                 {
-                    gbNazev.Text = Texts2.sdgfuzfsdjkdhgfsjdfd;
-                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
-                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                    gbNazev.Text = Texts2.Medals;
+                    lblNominal.Text = Texts2.Occasion;
+                    lblRocnik.Text = Texts2.YearNumber;
                 }
                 else if (ItemKey == MedalsTradeCategory)
                 {
-                    gbNazev.Text = Texts2.jdfguzkshadfhjdgfsdgfhsg;
-                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
-                    lblRocnik.Text = Texts2.asdfguzfshkdfjsd;
+                    gbNazev.Text = Texts2.BusinessMedal;
+                    lblNominal.Text = Texts2.Occasion;
+                    lblRocnik.Text = Texts2.Type;
                 }
                 else if (ItemKey == TokensCategory)
                 {
-                    gbNazev.Text = Texts2.sdfguzrfjsgdhdhfsdf;
-                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
-                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                    gbNazev.Text = Texts2.Tokens;
+                    lblNominal.Text = Texts2.Occasion;
+                    lblRocnik.Text = Texts2.YearNumber;
                 }
                 else if (ItemKey == BanknotesCategory)
                 {
-                    gbNazev.Text = Texts2.sdghfzfjkasfksdf;
-                    lblNominal.Text = Texts2.hfkhjksdhfjdfewe;
-                    lblRocnik.Text = Texts2.hfegirukhsdjkhdfew;
+                    gbNazev.Text = Texts2.Banknotes;
+                    lblNominal.Text = Texts2.Specimen;
+                    lblRocnik.Text = Texts2.Series;
                 }
                 else if (ItemKey == TrainsCategory)
                 {
-                    gbNazev.Text = Texts2.sdgfuzrfkasdhfjhdfsd;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.fguzrfksjdhfjksdhfs;
+                    gbNazev.Text = Texts2.Trains;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.Designation;
                 }
                 else if (ItemKey == PlaquesCategory)
                 {
-                    gbNazev.Text = Texts2.dfgurzfsjkdgfhsdgsj;
-                    lblNominal.Text = Texts2.dasfgerfikshdfjksdf;
-                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                    gbNazev.Text = Texts2.Plaques;
+                    lblNominal.Text = Texts2.Occasion;
+                    lblRocnik.Text = Texts2.YearNumber;
                 }
                 else if (ItemKey == ModelsCategory || ItemKey == CivilianModelsCategory)
                 {
-                    gbNazev.Text = Texts2.sdhfdfsfgsdgfsdghf;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.gfuzrfsjkdgsfsdser;
-                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                    gbNazev.Text = Texts2.Models;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.Scale;
+                    lblTypProTisk.Text = Texts2.ForPrint;
                 }
                 else if (ItemKey == UtilityStampCategory)
                 {
-                    gbNazev.Text = Texts2.etsfdghfsdhgfsdhf;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
+                    gbNazev.Text = Texts2.EmergencyMoneyCompanies;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.Year;
                 }
                 else if (ItemKey == EmergencyCoinsCategory)
                 {
-                    gbNazev.Text = Texts2.hdsfjgfsdgjhfgsdf;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
+                    gbNazev.Text = Texts2.EmergencyMoneyCities;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.Year;
                 }
                 else if (ItemKey == StampAlbumCategory)
                 {
-                    gbNazev.Text = Texts2.dsfguzrfksafhsdgh;
-                    lblNominal.Text = Texts2.hfgrzsjdgfhdgfsdsdf;
-                    lblRocnik.Text = Texts2.sdhgfrzfsjkdgfhsdghf;
+                    gbNazev.Text = Texts2.CampMoney;
+                    lblNominal.Text = Texts2.Denomination;
+                    lblRocnik.Text = Texts2.Year;
                 }
                 else if (ItemKey == DogStampCategory)
                 {
-                    gbNazev.Text = Texts2.dsfgurzfjsdgfhsdgf;
-                    lblNominal.Text = Texts2.hdfgsdfgshdgfjhsdgf;
-                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                    gbNazev.Text = Texts2.DogTags;
+                    lblNominal.Text = Texts2.City;
+                    lblRocnik.Text = Texts2.YearNumber;
                 }
                 else if (ItemKey == CommemorativesCategory || ItemKey == CommemorativesBCategory)
                 {
-                    gbNazev.Text = Texts2.shfgrzsjkdfsdgjsfhdfjh;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.sgdfrzfjsdfsdhgfsd;
+                    gbNazev.Text = Texts2.Decorations;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.Dated;
                 }
                 else if (ItemKey == CommemorativesTradeType)
                 {
-                    gbNazev.Text = Texts2.dsgfuzfsjkdfjsdkfsd;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.asdfguzfshkdfjsd;
+                    gbNazev.Text = Texts2.BusinessDecorations;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.Type;
                 }
                 else if (ItemKey == HolidayStampCategory)
                 {
-                    gbNazev.Text = Texts2.sdfgrzfskdfhksdjsh;
-                    lblNominal.Text = Texts2.dshfguzrfsjdfjhdfsjk;
-                    lblRocnik.Text = Texts2.sgdfrzfjsdfsdhgfsd;
+                    gbNazev.Text = Texts2.SacramentThemes;
+                    lblNominal.Text = Texts2.Place;
+                    lblRocnik.Text = Texts2.Dated;
                 }
                 else if (ItemKey == TouristBadgeType)
                 {
-                    gbNazev.Text = Texts2.sdghfrfzksdjfjhsdfjh;
-                    lblNominal.Text = Texts2.dshfguzrfsjdfjhdfsjk;
-                    lblRocnik.Text = Texts2.dsgfjrfksdhfsdjkf;
+                    gbNazev.Text = Texts2.TouristTags;
+                    lblNominal.Text = Texts2.Place;
+                    lblRocnik.Text = Texts2.Area;
                 }
                 else if (ItemKey == BadgesCategory)
                 {
-                    gbNazev.Text = Texts2.sdfgrzfsjdfhjskdhfsdjf;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.dsjfgkshdfksdjfhsdjkfd;
+                    gbNazev.Text = Texts2.Badges;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.YearNumber;
                 }
                 else if (ItemKey == BadgesTradeCategory)
                 {
-                    gbNazev.Text = Texts2.hgsdfzjsdgfhsdgfjsgd;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.asdfguzfshkdfjsd;
+                    gbNazev.Text = Texts2.BusinessBadge;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.Type;
                 }
                 else if (ItemKey == InvestmentItemsCategory)
                 {
-                    gbNazev.Text = Texts2.djgfuzrsfjdfdhgsdfdf;
-                    lblNominal.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
-                    lblRocnik.Text = Texts2.dshgffhksdfjkdsfkd;
+                    gbNazev.Text = Texts2.Investments;
+                    lblNominal.Text = Texts2.Subject;
+                    lblRocnik.Text = Texts2.Material;
                 }
                 else if (ItemKey == PostcardsCategory || ItemKey == PostcardsBCategory)
                 {
-                    gbNazev.Text = Texts2.sdgfuzsrfjksdfhgsdf;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.sgdfrzfjsdfsdhgfsd;
+                    gbNazev.Text = Texts2.Postcard;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.Dated;
                 }
                 else if (ItemKey == PostalStampCategory)
                 {
-                    gbNazev.Text = Texts2.sdfgzrefksdfhsjkdf;
-                    lblNominal.Text = Texts2.fgzrfsjkdhhsdkjsfdd;
-                    lblRocnik.Text = Texts2.dasfgerfikshdfjksdf;
+                    gbNazev.Text = Texts2.Stamps;
+                    lblNominal.Text = Texts2.Value;
+                    lblRocnik.Text = Texts2.Occasion;
                 }
                 else if (ItemKey == LiteratureCategory)
                 {
-                    gbNazev.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.dksjfhdkfhsdjksfkdfsd;
+                    gbNazev.Text = Texts2.Literature;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.IssueYear;
                 }
                 else if (ItemKey == PhotosACategory || ItemKey == PhotosBCategory)
                 {
-                    gbNazev.Text = Texts2.dsgfurfksdfjksdhdf;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
-                    lblKatalogCislo.Text = Texts2.sdfhgukdfhgjdfghdkjfhg;
+                    gbNazev.Text = Texts2.Photos;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.Theme;
+                    lblKatalogCislo.Text = Texts2.Photographer;
                 }
                 else if (ItemKey == WatchesCategory)
                 {
@@ -432,25 +432,25 @@ namespace Zenrilin
                 }
                 else if (ItemKey == MusicCarrierCategory)
                 {
-                    gbNazev.Text = Texts2.dgfsdjkhjskdhfkshd;
-                    lblNominal.Text = Texts2.dsghfuzrsfkjdfhd;
-                    lblRocnik.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
-                    lblKatalogCislo.Text = Texts2.dsfguzrsfkdhfjsdf;
+                    gbNazev.Text = Texts2.MusicMedia;
+                    lblNominal.Text = Texts2.Performer;
+                    lblRocnik.Text = Texts2.Name;
+                    lblTypProTisk.Text = Texts2.ForPrint;
+                    lblKatalogCislo.Text = Texts2.Medium;
                 }
                 else if (ItemKey == MineralsCategory)
                 {
-                    gbNazev.Text = Texts2.jhfgrgkfsjdhfjkhdf;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.sdhgfzfskjdhfkjdsfd;
-                    lblKatalogCislo.Text = Texts2.hfkhjksdhfjdfewe;
+                    gbNazev.Text = Texts2.Minerals;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.MineralComposition;
+                    lblKatalogCislo.Text = Texts2.Specimen;
                 }
                 else if (ItemKey == MeteoritesCategory)
                 {
-                    gbNazev.Text = Texts2.sdfgezjgsdfhsgdjfs;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.sdhgfzfskjdhfkjdsfd;
-                    lblKatalogCislo.Text = Texts2.dsgfuzrfsjdgfhgsdgsh;
+                    gbNazev.Text = Texts2.Meteorites;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.MineralComposition;
+                    lblKatalogCislo.Text = Texts2.References;
                 }
                 else if (ItemKey == PicturesACategory || ItemKey == PicturesBCategory)
                 {
@@ -458,10 +458,10 @@ namespace Zenrilin
                 }
                 else if (ItemKey == BeerCoastersCategory)
                 {
-                    gbNazev.Text = Texts2.dsfhgsfkdhjkfhsdf;
-                    lblNominal.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
-                    lblRocnik.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                    gbNazev.Text = Texts2.BeerCuriosities;
+                    lblNominal.Text = Texts2.Subject;
+                    lblRocnik.Text = Texts2.Name;
+                    lblTypProTisk.Text = Texts2.ForPrint;
                 }
                 else if (ItemKey == CoverHeadingsCategory)
                 {
@@ -469,10 +469,10 @@ namespace Zenrilin
                 }
                 else if (ItemKey == PuzzleBadgesCategory)
                 {
-                    gbNazev.Text = Texts2.sfgurzfskdfjhdfsd;
-                    lblNominal.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblRocnik.Text = Texts2.hsdgfrufksdhfjhsdjfk;
-                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                    gbNazev.Text = Texts2.Insignia;
+                    lblNominal.Text = Texts2.Description;
+                    lblRocnik.Text = Texts2.InsigniaType;
+                    lblTypProTisk.Text = Texts2.ForPrint;
                 }
                 else if (ItemKey == SecondaryWeaponsCategory)
                 {
@@ -480,43 +480,43 @@ namespace Zenrilin
                 }
                 else if (ItemKey == CupCategory)
                 {
-                    gbNazev.Text = Texts2.dsghfruzfsdjkgfdgjsd;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
+                    gbNazev.Text = Texts2.Statuettes;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.Theme;
                 }
                 else if (ItemKey == StatueCategory)
                 {
-                    gbNazev.Text = Texts2.dsfguzrfsjkdfhdshfgs;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
+                    gbNazev.Text = Texts2.Statues;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.Theme;
                 }
                 else if (ItemKey == FigurineCategory)
                 {
-                    gbNazev.Text = Texts2.dsfgrufsdggfsdhjhsdf;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.dshfgrzfsjkdjksdhfjks;
+                    gbNazev.Text = Texts2.Figures;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.Theme;
                 }
                 else if (ItemKey == FirearmWeaponsCategory)
                 {
-                    gbNazev.Text = Texts2.sdhgfuzrfkjsdhgjhdfksf;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.hfkhjksdhfjdfewe;
-                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                    gbNazev.Text = Texts2.Firearms;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.Specimen;
+                    lblTypProTisk.Text = Texts2.ForPrint;
                 }
                 else if (ItemKey == MechanicalToysCategory)
                 {
-                    gbNazev.Text = Texts2.dshfgrzfksdhfjdsssdfdf;
-                    lblNominal.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
-                    lblRocnik.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                    lblKatalogCislo.Text = Texts2.fhkjgfsjgfjhdgfjew;
+                    gbNazev.Text = Texts2.MechanicalAlarmClocks;
+                    lblNominal.Text = Texts2.Subject;
+                    lblRocnik.Text = Texts2.Description;
+                    lblKatalogCislo.Text = Texts2.Manufacturer;
                 }
                 else if (ItemKey == RecipeCategory)
                 {
-                    gbNazev.Text = Texts2.jksdfdhfkjsdjfkdhjfru;
-                    lblNominal.Text = Texts2.dfgusjdfhjksdhfjksd;
-                    lblRocnik.Text = Texts2.dsjfhgrkshsdjkfhs;
-                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
-                    lblKatalogCislo.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
+                    gbNazev.Text = Texts2.Recipes;
+                    lblNominal.Text = Texts2.Name;
+                    lblRocnik.Text = Texts2.Author;
+                    lblTypProTisk.Text = Texts2.ForPrint;
+                    lblKatalogCislo.Text = Texts2.State;
                 }
                 else if (ItemKey == TechnologyCategory || ItemKey == UniformCategory)
                 {
@@ -524,25 +524,25 @@ namespace Zenrilin
                 }
                 else if (ItemKey == StoneFossilsCategory)
                 {
-                    gbNazev.Text = Texts2.dsgjfgfdfsdfgzejfsd;
-                    lblNominal.Text = Texts2.jhsdgfuzskdjfhsdkjhf;
-                    lblRocnik.Text = Texts2.hfgzersfkdhfjkfshd;
-                    lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
-                    lblKatalogCislo.Text = Texts2.dsgfuskdjhfjsdfsd;
+                    gbNazev.Text = Texts2.Fossils;
+                    lblNominal.Text = Texts2.Genus;
+                    lblRocnik.Text = Texts2.FossilSpecies;
+                    lblTypProTisk.Text = Texts2.ForPrint;
+                    lblKatalogCislo.Text = Texts2.Holotype;
                 }
                 else if (ItemKey == MusclesCategory)
                 {
-                    gbNazev.Text = Texts2.dsfhkerjhfsjkdhfjsdhjfksdh;
-                    lblNominal.Text = Texts2.jhsdgfuzskdjfhsdkjhf;
-                    lblRocnik.Text = Texts2.hfgzersfkdhfjkfshd;
-                    lblKatalogCislo.Text = Texts2.dsgfuskdjhfjsdfsd;
+                    gbNazev.Text = Texts2.Shells;
+                    lblNominal.Text = Texts2.Genus;
+                    lblRocnik.Text = Texts2.FossilSpecies;
+                    lblKatalogCislo.Text = Texts2.Holotype;
                 }
                 else if (ItemKey == LeatherCategory)
                 {
-                    gbNazev.Text = Texts2.dfgiruksdhfjdhsfkdf;
-                    lblNominal.Text = Texts2.jhsdgfuzskdjfhsdkjhf;
-                    lblRocnik.Text = Texts2.hfgzersfkdhfjkfshd;
-                    lblKatalogCislo.Text = Texts2.dsgfuskdjhfjsdfsd;
+                    gbNazev.Text = Texts2.Scallops;
+                    lblNominal.Text = Texts2.Genus;
+                    lblRocnik.Text = Texts2.FossilSpecies;
+                    lblKatalogCislo.Text = Texts2.Holotype;
                 }
                 else if (ItemKey == SportsCardCategory)
                 {
@@ -550,23 +550,23 @@ namespace Zenrilin
                 }
                 else if (ItemKey == LotteryCategory)
                 {
-                    gbNazev.Text = Texts2.hsdgfrzfksjdhfjdfhsd;
-                    lblNominal.Text = Texts2.dhkfgtuirhwkferjge;
-                    lblRocnik.Text = Texts2.dfgrzfkfjkerhf;
+                    gbNazev.Text = Texts2.Tickets;
+                    lblNominal.Text = Texts2.Sequence;
+                    lblRocnik.Text = Texts2.Lottery;
                 }
                 else if (ItemKey == Subscriber2Category)
                 {
-                    gbNazev.Text = Texts2.dfhjksdhfkdhfjksdhfg;
-                    lblNominal.Text = Texts2.dgfuzfskdfgjsdgjkfsgdfh;
-                    lblRocnik.Text = Texts2.dfjgzrfskdhfdfjksdf;
-                    lblKatalogCislo.Text = Texts2.dsfguzrfkhsdfhgsdhg;
+                    gbNazev.Text = Texts2.Customers;
+                    lblNominal.Text = Texts2.FirstName;
+                    lblRocnik.Text = Texts2.LastName;
+                    lblKatalogCislo.Text = Texts2.EmailAddress;
                 }
                 else if (ItemKey == SubscriberCategory)
                 {
-                    gbNazev.Text = Texts2.sdgfuzfsadghdgfjdgfdf;
-                    lblNominal.Text = Texts2.dgfuzfskdfgjsdgjkfsgdfh;
-                    lblRocnik.Text = Texts2.dfjgzrfskdhfdfjksdf;
-                    lblKatalogCislo.Text = Texts2.dsfguzrfkhsdfhgsdhg;
+                    gbNazev.Text = Texts2.Participant;
+                    lblNominal.Text = Texts2.FirstName;
+                    lblRocnik.Text = Texts2.LastName;
+                    lblKatalogCislo.Text = Texts2.EmailAddress;
                 }
                 else if (ItemKey == UniversalCategory)
                 {
@@ -597,43 +597,43 @@ namespace Zenrilin
                 // picks the alternate label.
                 if (ItemKey == SubscriberCategory || ItemKey == Subscriber2Category)
                 {
-                    lblEvidCislo.Text = Texts2.dhfgerzfksdhjfhjfk;
+                    lblEvidCislo.Text = Texts2.CollectorNumber;
                 }
                 else if (ShowImages == true)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
 
                 // Categories listed here have already set their own catalogue label above. All
                 // others get the generic one.
                 if (!IsCategory(StoneFossilsCategory, MusclesCategory, LeatherCategory, PhotosACategory, PhotosBCategory, MusicCarrierCategory, MechanicalToysCategory, MineralsCategory, UniversalCategory, RecipeCategory, CoinsMediumCategory, CoinsCirculationCategory, MeteoritesCategory, Subscriber2Category, SubscriberCategory))
                 {
-                    lblKatalogCislo.Text = Texts2.shgdfrjsdgfhsdgfsdf;
+                    lblKatalogCislo.Text = Texts2.CatalogNumber;
                 }
 
                 // Trade and subscriber categories use the trade wording for the outside-collection
                 // box.
                 if (IsCategory(CoinsMemoryTradeType, MedalsTradeCategory, BadgesTradeCategory, CommemorativesTradeType, SubscriberCategory, Subscriber2Category))
                 {
-                    chkMimoSbirku.Text = Texts2.dsfgerzfskdfhjdgf;
+                    chkMimoSbirku.Text = Texts2.OutsideRecords;
                 }
                 else
                 {
-                    chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
+                    chkMimoSbirku.Text = Texts2.NotInCollection;
                 }
 
-                lblPoznamka.Text = Texts2.sdfgrzfskdhfjdhdf;
-                lblZaznamBylUlozen.Text = Texts2.dhfgrtzkwefjkerhkw;
-                lblKazdeStisknuti.Text = Texts2.dghfvuzrifhksdfjksdhkf;
+                lblPoznamka.Text = Texts2.Note;
+                lblZaznamBylUlozen.Text = Texts2.EntryInserted;
+                lblKazdeStisknuti.Text = Texts2.SaveAlwaysInsertsNew;
 
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitANovy.Text = Texts2.djfguzerfkejwefw;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                butUlozit.Text = Texts2.Save;
+                butUlozitANovy.Text = Texts2.SaveAndNew;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
             }
             catch
             {

@@ -193,7 +193,7 @@ namespace Zenrilin
 		{	// Kontextove menu pro tlačítka
 			ContextMenuStrip buttonsMenu = new ContextMenuStrip();
 			
-			ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+			ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
 			// Image indexes refer to positions in smallImageList, so reordering that list changes
 			// these icons.
 			unlockItem.Image = smallImageList.Images[34];
@@ -209,9 +209,9 @@ namespace Zenrilin
 			ToolStripMenuItem di2;
 			ToolStripMenuItem di3;
 
-			di1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			di2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			di3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			di1 = new ToolStripMenuItem(Texts2.InsertImage);
+			di2 = new ToolStripMenuItem(Texts2.RemoveImage);
+			di3 = new ToolStripMenuItem(Texts2.OpenImage);
 
 			di1.Image = smallImageList.Images[53];
 			di2.Image = smallImageList.Images[19];
@@ -245,9 +245,9 @@ namespace Zenrilin
 			ToolStripMenuItem di5;
 			ToolStripMenuItem di6;
 
-			di4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			di5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			di6 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			di4 = new ToolStripMenuItem(Texts2.InsertImage);
+			di5 = new ToolStripMenuItem(Texts2.RemoveImage);
+			di6 = new ToolStripMenuItem(Texts2.OpenImage);
 
 			di4.Image = smallImageList.Images[53];
 			di5.Image = smallImageList.Images[19];
@@ -274,8 +274,8 @@ namespace Zenrilin
 		
 			AddFullContextMenu(txtNazev, 7, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtStat, 9, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtKalorii, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-			AddCopyPasteContextMenu(txtJoulu, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtKalorii, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtJoulu, Texts2.CopyText, Texts2.PasteText);
 			AddFullContextMenu(txtPocetPorci, 13, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtAutor, 15, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtLiteratura, 16, Texts2, UseFormattedCodes);
@@ -284,16 +284,16 @@ namespace Zenrilin
 			AddFullContextMenu(txtTypProTisk, 19, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtHodin, 23, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtMinut, 24, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtIngredienceKrat, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-			AddCopyPasteContextMenu(txtIngredienceDeleno, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtIngredienceKrat, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtIngredienceDeleno, Texts2.CopyText, Texts2.PasteText);
 			AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);	
-			AddCopyPasteContextMenu(txtIngredience, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-			AddCopyPasteContextMenu(txtIngredienceNasobek, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);		
-			AddCopyPasteContextMenu(txtPostup, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);	
+			AddCopyPasteContextMenu(txtIngredience, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtIngredienceNasobek, Texts2.CopyText, Texts2.PasteText);		
+			AddCopyPasteContextMenu(txtPostup, Texts2.CopyText, Texts2.PasteText);
 			AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
-			AddCopyPasteContextMenu(txtCenaJednePorce, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-			AddCopyPasteContextMenu(txtCenaVsechPorci, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);          		
+			AddCopyPasteContextMenu(txtCenaJednePorce, Texts2.CopyText, Texts2.PasteText);
+			AddCopyPasteContextMenu(txtCenaVsechPorci, Texts2.CopyText, Texts2.PasteText);          		
 		}
 		
 		
@@ -324,7 +324,7 @@ namespace Zenrilin
 				butTisk.Image = smallImageList.Images[27];
 			}
 
-			ToolTips.SetToolTip(butTisk,Texts2.dfgrzefkjsdhjhfe); 
+			ToolTips.SetToolTip(butTisk,Texts2.Print); 
 		
 			// Defaults for a new recipe. LoadRecipe overwrites them from the record when one
 			// exists.
@@ -375,9 +375,9 @@ namespace Zenrilin
 			// Nastaví rozměry polí po změně formátu
 			int nameWidth = gbZakladniInfo.Size.Width - 598;  // 273 rozdíl mezi začátkem a textboxem + 20 sirka scrollbaru + 15 padding + 290 nazev
 			// The name field is the only one whose width follows the group box.
-			ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, TextErrorProvider,nameWidth, null);	
-			ShowTextBoxError(txtTypProTisk, Texts2.dsfguierhfkjsdjk, DateErrorProvider,WideFieldWidth, null);
-			ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider,NarrowFieldWidth, null);
+			ShowTextBoxError(txtNazev, Texts2.RecommendedItem, TextErrorProvider,nameWidth, null);	
+			ShowTextBoxError(txtTypProTisk, Texts2.RecommendedItem, DateErrorProvider,WideFieldWidth, null);
+			ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider,NarrowFieldWidth, null);
 		}
 		
 		void ResizeField_TextChanged(object sender, EventArgs e)
@@ -572,7 +572,7 @@ namespace Zenrilin
 							
 							if(!string.IsNullOrEmpty(txtTypProTisk.Text))
 							{
-								Text = Texts2.dshfgrusfhkdhjkfsd  + " " + txtTypProTisk.Text + " " + BaseCatalogNumber;
+								Text = Texts2.Recipe  + " " + txtTypProTisk.Text + " " + BaseCatalogNumber;
 							}
 								
                             // Field 55 is remembered in SourceNotes so that saving an edited
@@ -580,12 +580,12 @@ namespace Zenrilin
                             if(!string.IsNullOrEmpty(Convert.ToString(split[55])))
                             {   // Datum vložení
                                 SourceNotes = Convert.ToString(split[55]); 
-                                Text = Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                Text = Text + Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             
                             if(!string.IsNullOrEmpty(Convert.ToString(split[56])))
                             {   // Datum úpravy
-                                Text = Text + Texts2.dhferfgkhdjhfjksdfs  + Convert.ToString(split[56]);
+                                Text = Text + Texts2.EntryLastEditedSuffix  + Convert.ToString(split[56]);
                             }
                             // Records with fewer fields have no index 57. The exception is
                             // swallowed, so the no-print flag just stays off.
@@ -872,7 +872,7 @@ namespace Zenrilin
 			OpenFileDialog dialog = new OpenFileDialog();
 
 			dialog.Filter = String.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-			                                             Texts2.sdfjksfhdsjkfhjkd);
+			                                             Texts2.Images);
 
 			dialog.FilterIndex = 1;
 			dialog.Multiselect = false;
@@ -1184,55 +1184,55 @@ namespace Zenrilin
 		{
 			try
 			{
-				Text = Texts2.dshfgrusfhkdhjkfsd;
-				gbFotografie1.Text = Texts2.hdgferzfkajsdhdfjf;
-				gbFotgrafie2.Text = Texts2.hdgferzfkajsdhdfjf;
-				gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-				lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
-				lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
-				lblDobaPripravy.Text = Texts2.sdfhgrzfskdhfjkdhfs;
-				lblHodin.Text = Texts2.dsgfzuerfksjdsfhdjf;
-				lblMinut.Text = Texts2.fgreuzfjsdfgdhsded;
-				lblAutor.Text = Texts2.dsjfhgrkshsdjkfhs;
-				lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-				lblZmrazit.Text = Texts2.dghfzrgkhsdfjsdkfs;
-				lblUchovavat.Text = Texts2.dshgfuzrfsjkdhfkjdf;
-				lblPocetPorci.Text = Texts2.dsgfuzfkjsdhfjksdfdj;
-				lblKalorickaHodnota.Text = Texts2.shgdfuzrsfjkdfshf;
-				lblJoulu.Text = Texts2.sdgfuzrfksdjhfjksd;
-				lblKalorii.Text = Texts2.hsdgfuzsfjkdfhjksdh;
-				chkPrepocitat.Text = Texts2.sdfguzrfjksdgfhsdgfhs;
-				lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
+				Text = Texts2.Recipe;
+				gbFotografie1.Text = Texts2.Photo;
+				gbFotgrafie2.Text = Texts2.Photo;
+				gbZakladniInfo.Text = Texts2.BasicInformation;
+				lblNazev.Text = Texts2.Name;
+				lblTypProTisk.Text = Texts2.ForPrint;
+				lblDobaPripravy.Text = Texts2.PreparationTime;
+				lblHodin.Text = Texts2.Hours;
+				lblMinut.Text = Texts2.MinutesShort;
+				lblAutor.Text = Texts2.Author;
+				lblStat.Text = Texts2.State;
+				lblZmrazit.Text = Texts2.Freeze;
+				lblUchovavat.Text = Texts2.Preserve;
+				lblPocetPorci.Text = Texts2.ServingCount;
+				lblKalorickaHodnota.Text = Texts2.CaloriesPerServing;
+				lblJoulu.Text = Texts2.Joule;
+				lblKalorii.Text = Texts2.Calorie;
+				chkPrepocitat.Text = Texts2.Calculate;
+				lblLiteratura.Text = Texts2.Literature;
 				if(ShowImages)
 				{
-					lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+					lblEvidCislo.Text = Texts2.IncrementNumberShort;
 				}
 				else
 				{
-					lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+					lblEvidCislo.Text = Texts2.RecordNumberShort;
 				}
-				lblIngredience.Text = Texts2.dsfguzrfksjdfjddsf;
-				lblPostup.Text = Texts2.shdgcfuzrfsjkdskf;
-				lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-				gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-				lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-				lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-				lblHodn.Text = Texts2.sdhfgerzfksjdhfjds;
-				lblNaroc.Text = Texts2.fgiusdkhfdjfkhsdjf;
-				lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-				chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-				chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-				chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-				chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-				butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-				butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-				butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-				butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-				butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+				lblIngredience.Text = Texts2.Ingredients;
+				lblPostup.Text = Texts2.Process;
+				lblPoznamkaDetail.Text = Texts2.Note;
+				gbZiskano.Text = Texts2.Acquired;
+				lblDatumZiskani.Text = Texts2.Date;
+				lblKdeZiskano.Text = Texts2.Where;
+				lblHodn.Text = Texts2.RatingShort;
+				lblNaroc.Text = Texts2.DifficultyShort;
+				lblCenaZiskano.Text = Texts2.Prices;
+				chkMimoSbirku.Text = Texts2.NotInCollection;
+				chkNetisknout.Text = Texts2.DoNotPrint;
+				chkUzavreno.Text = Texts2.Closed;
+				chkSmazano.Text = Texts2.Deleted;
+				butCeny.Text = Texts2.Prices;
+				butKopirovat.Text = Texts2.Copy;
+				butUlozit.Text = Texts2.Save;
+				butUlozitAZavrit.Text = Texts2.SaveAndClose;
+				butZavrit.Text = Texts2.Close;
+				butPresunout.Text = Texts2.Move;
+				butFotografie.Text = Texts2.Photos;
 				
-				butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+				butDokumenty.Text = Texts2.Documents;
 				
 			}
 			catch
@@ -1529,7 +1529,7 @@ namespace Zenrilin
 			// Nacitani cen
 			if( PageSize == 0)
 			{
-				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			
@@ -1543,7 +1543,7 @@ namespace Zenrilin
 			// Načitaní fotek
 			if( PageSize == 0)
 			{
-				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -2101,7 +2101,7 @@ namespace Zenrilin
 				}
 				if(!string.IsNullOrEmpty(RecordLines[index]))
 				{
-					if(MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+					if(MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 					{
 						return;
 					}
@@ -2149,7 +2149,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-				MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		

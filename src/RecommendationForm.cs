@@ -37,9 +37,9 @@ namespace Zenrilin
                 Double share = 0;
                 ApplyColorTheme();
                 ApplyTexts();
-                HookComboAndTextContextMenus(Texts2.dgfurfsjkdgfsdhgfjsd, null);
+                HookComboAndTextContextMenus(Texts2.NoOffer, null);
                 // This label is set here rather than in ApplyTexts, which sets the other labels.
-                lblPocetZpracovanychCen.Text = Texts2.dsgfjkfjsdfjkhsdjhfs;
+                lblPocetZpracovanychCen.Text = Texts2.ProcessedPriceCount;
 
                 // The processed count is the higher count plus the lower count. The same sum
                 // drives the average and the recommendation branches below.
@@ -149,7 +149,7 @@ namespace Zenrilin
 
                 if (record.IntValue2 + record.IntValue1 == 0)
                 {
-                    lblDoporuceno.Text = Texts2.fguzrfksdhfjsdhjkfs;
+                    lblDoporuceno.Text = Texts2.InsufficientInformation;
                 }
                 else if (record.IntValue2 + record.IntValue1 == 1)
                 {
@@ -157,18 +157,18 @@ namespace Zenrilin
                     // higher.
                     if (record.IntValue1 == 1)
                     {
-                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
+                        lblDoporuceno.Text = Texts2.Recommended;
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
+                        lblDoporuceno.Text = Texts2.NotRecommended;
                     }
                 }
                 else if (record.IntValue2 + record.IntValue1 == 2)
                 {
                     if (record.IntValue1 == 2)
                     {
-                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
+                        lblDoporuceno.Text = Texts2.Recommended;
                     }
                     else if (record.IntValue1 == 1)
                     {
@@ -179,39 +179,39 @@ namespace Zenrilin
 
                         if (record.DoubleValue1 >= average)
                         {
-                            lblDoporuceno.Text = Texts2.fguzrjsdgfdhghfsdg;
+                            lblDoporuceno.Text = Texts2.RatherNotRecommended;
                         }
                         else
                         {
-                            lblDoporuceno.Text = Texts2.hjfguzrfksdhfsdgfs;
+                            lblDoporuceno.Text = Texts2.RatherRecommended;
                         }
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
+                        lblDoporuceno.Text = Texts2.NotRecommended;
                     }
                 }
                 else if (record.IntValue2 + record.IntValue1 == 3)
                 {
                     if (record.IntValue1 == 3)
                     {
-                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
+                        lblDoporuceno.Text = Texts2.Recommended;
                     }
                     else if (record.IntValue1 == 2 && record.DoubleValue2 >= record.DoubleValue1)
                     {
-                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
+                        lblDoporuceno.Text = Texts2.Recommended;
                     }
                     else if (record.IntValue1 == 2)
                     {
-                        lblDoporuceno.Text = Texts2.hjfguzrfksdhfsdgfs;
+                        lblDoporuceno.Text = Texts2.RatherRecommended;
                     }
                     else if (record.IntValue1 == 1)
                     {
-                        lblDoporuceno.Text = Texts2.fguzrjsdgfdhghfsdg;
+                        lblDoporuceno.Text = Texts2.RatherNotRecommended;
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
+                        lblDoporuceno.Text = Texts2.NotRecommended;
                     }
                 }
                 else
@@ -260,19 +260,19 @@ namespace Zenrilin
                     // 101 gives the weak text.
                     if (score > 301)
                     {
-                        lblDoporuceno.Text = Texts2.sdgfuzwefksdhfjsdhs;
+                        lblDoporuceno.Text = Texts2.Recommended;
                     }
                     else if (score > 201)
                     {
-                        lblDoporuceno.Text = Texts2.hjfguzrfksdhfsdgfs;
+                        lblDoporuceno.Text = Texts2.RatherRecommended;
                     }
                     else if (score > 101)
                     {
-                        lblDoporuceno.Text = Texts2.fguzrjsdgfdhghfsdg;
+                        lblDoporuceno.Text = Texts2.RatherNotRecommended;
                     }
                     else
                     {
-                        lblDoporuceno.Text = Texts2.jhfgrzsfkdfhdgjsfhd;
+                        lblDoporuceno.Text = Texts2.NotRecommended;
                     }
                 }
             }
@@ -287,17 +287,17 @@ namespace Zenrilin
             // designer captions.
             try
             {
-                this.Text = Texts2.sdjgfuzfksdfhjsdf;
-                lblPrumernaCena.Text = Texts2.jfgurzksdhfjsdhjhd;
-                lblPocetVetsichCen.Text = Texts2.gfuzsrfjkdfshdjkfs;
-                lblPocetMensichCen.Text = Texts2.jdksfhdjkhfjhdfsd;
-                lblPorovnavanaCena.Text = Texts2.sdfguksdjhfjsdfsd;
-                lblRozdilOdPrumeru.Text = Texts2.fguzefkjdfhsdjksfhd;
-                lblNejvyssiCena.Text = Texts2.dghfurfskjdfjksdhf;
-                lblNejnizsiCena.Text = Texts2.dgfuzrfksdjfhsdjkfs;
-                lblPocetObdobiNad.Text = Texts2.sdhfguzefkajsgfhsdg;
-                lblPocetObdobiPod.Text = Texts2.dhgfuzfsjkdgjhfgdgfs;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                this.Text = Texts2.Recommend;
+                lblPrumernaCena.Text = Texts2.AveragePrice;
+                lblPocetVetsichCen.Text = Texts2.HigherPriceCount;
+                lblPocetMensichCen.Text = Texts2.LowerPriceCount;
+                lblPorovnavanaCena.Text = Texts2.ComparePrice;
+                lblRozdilOdPrumeru.Text = Texts2.ComparedToAverage;
+                lblNejvyssiCena.Text = Texts2.HighestPrice;
+                lblNejnizsiCena.Text = Texts2.LowestPrice;
+                lblPocetObdobiNad.Text = Texts2.PeriodsAbove;
+                lblPocetObdobiPod.Text = Texts2.PeriodsBelow;
+                butZavrit.Text = Texts2.Close;
             }
             catch { }
         }

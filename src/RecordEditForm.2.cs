@@ -11,10 +11,10 @@ namespace Zenrilin
         {
             // Three fields share the 212 limit and the print field uses PrintMaxLength. Each field
             // reports through its own error provider.
-            ShowTextBoxError(txtInterpret, Texts2.dsfguierhfkjsdjk, TextErrorProvider, 212, null);
-            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, 212, null);
-            ShowTextBoxError(txtProTisk, Texts2.dsfguierhfkjsdjk, DateErrorProvider, PrintMaxLength, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, 212, null);
+            ShowTextBoxError(txtInterpret, Texts2.RecommendedItem, TextErrorProvider, 212, null);
+            ShowTextBoxError(txtNazev, Texts2.RecommendedItem, RequiredErrorProvider, 212, null);
+            ShowTextBoxError(txtProTisk, Texts2.RecommendedItem, DateErrorProvider, PrintMaxLength, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, 212, null);
         }
 
         private void OnFormLoad2(object sender, EventArgs e)
@@ -133,16 +133,16 @@ namespace Zenrilin
                             // current.
                             if (!string.IsNullOrEmpty(txtProTisk.Text))
                             {
-                                Text = Texts2.dsfgrfkhasdfjdsf + " " + txtProTisk.Text + " " + BaseCatalogNumber;
+                                Text = Texts2.Card + " " + txtProTisk.Text + " " + BaseCatalogNumber;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 SourceNotes = Convert.ToString(fields[55]);
-                                Text += Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                Text += Texts2.EntryInsertedSuffix + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                Text += Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                Text += Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
 
                             // A line with only 57 fields has no index 57. The exception is

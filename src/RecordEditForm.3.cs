@@ -65,65 +65,65 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.sdfguzsjdfhdgsdds;
-                LicenseGroup.Text = Texts2.hdgferzfkajsdhdfjf;
-                BackCoverGroup.Text = Texts2.hdgferzfkajsdhdfjf;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblInterpret.Text = Texts2.dsghfuzrsfkjdfhd;
-                lblProTisk.Text = Texts2.dshfguzrfksdhssfd;
-                lblNosic.Text = Texts2.dsfguzrsfkdhfjsdf;
-                lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
-                EditionLabel.Text = Texts2.dshgfufkjsdhfhdfjs;
-                lblVydavatelstvi.Text = Texts2.sdhfguerfjksdfhjgfs;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                TypeLabel.Text = Texts2.asdfguzfshkdfjsd;
-                CreationPeriodLabel.Text = Texts2.sdfguzrsjkdhfgsdg;
-                lblZanr.Text = Texts2.dsfguzfsjdgfghdf;
-                ReleaseYearLabel.Text = Texts2.dksjfhdkfhsdjksfkdfsd;
-                lblTypBaleni.Text = Texts2.sdghfuzrsjdgfhgdsj;
-                lblNaklad.Text = Texts2.sdhgfrzfksjdfjsdhsfjkd;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                this.Text = Texts2.MusicMedium;
+                LicenseGroup.Text = Texts2.Photo;
+                BackCoverGroup.Text = Texts2.Photo;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblInterpret.Text = Texts2.Performer;
+                lblProTisk.Text = Texts2.ForPrint;
+                lblNosic.Text = Texts2.Medium;
+                lblNazev.Text = Texts2.Name;
+                EditionLabel.Text = Texts2.Publishers;
+                lblVydavatelstvi.Text = Texts2.Publishing;
+                lblStat.Text = Texts2.State;
+                TypeLabel.Text = Texts2.Type;
+                CreationPeriodLabel.Text = Texts2.CreationTime;
+                lblZanr.Text = Texts2.Genre;
+                ReleaseYearLabel.Text = Texts2.IssueYear;
+                lblTypBaleni.Text = Texts2.PackagingType;
+                lblNaklad.Text = Texts2.Edition;
+                lblCena.Text = Texts2.Price;
+                lblUlozeni.Text = Texts2.Saving;
 
                 // The number label's text depends on ShowImages.
                 if (ShowImages)
                 {
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
                 }
 
-                lblCelkovyCas.Text = Texts2.sdhgfrzsdghfdghfs;
-                NoteGroup.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbSeznamInterpretu.Text = Texts2.dsgfufjskdggfhdf;
-                gbSeznamSkladeb.Text = Texts2.dsfgiusfhkdfjsdk;
-                txtPoradi.Text = Texts2.dshgfuzrskfjdfsdj;
-                txtSkladba.Text = Texts2.dfgurifkshdfjkd;
-                txtText.Text = Texts2.dsfguzrfksdhsjkd;
-                txtHudba.Text = Texts2.sdhgfuzrfksdjhsfd;
-                txtCas.Text = Texts2.sdghfrfksdhjsfjkd;
-                rbList1.Text = Texts2.dsghfuzrfkdfjksdfs;
-                rbList2.Text = Texts2.asdfetzfjsdhfsgd;
-                rbList3.Text = Texts2.dsgfzurfksjdhfj;
-                rbList4.Text = Texts2.dhsgfzsfkdhfjdkf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
+                lblCelkovyCas.Text = Texts2.TotalTime;
+                NoteGroup.Text = Texts2.Note;
+                gbSeznamInterpretu.Text = Texts2.PerformerList;
+                gbSeznamSkladeb.Text = Texts2.Playlist;
+                txtPoradi.Text = Texts2.PositionShort;
+                txtSkladba.Text = Texts2.Composition;
+                txtText.Text = Texts2.Lyrics;
+                txtHudba.Text = Texts2.Music;
+                txtCas.Text = Texts2.Time;
+                rbList1.Text = Texts2.List1;
+                rbList2.Text = Texts2.List2;
+                rbList3.Text = Texts2.List3;
+                rbList4.Text = Texts2.List4;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butCeny.Text = Texts2.Prices;
+                butFotografie.Text = Texts2.Photos;
             }
             catch
             {
@@ -159,7 +159,7 @@ namespace Zenrilin
             }
 
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
             if (dialog.ShowDialog() == DialogResult.OK)
@@ -796,7 +796,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm priceEditor = new PriceEditorForm

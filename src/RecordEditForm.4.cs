@@ -140,7 +140,7 @@ public partial class RecordEditForm : CollectionForm
 	{
 		// Photos are kept per page size, so an unsaved record has none to show.
 		if (PageSize == 0) {
-			MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 		} else {
 			PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
 			photoForm.ShowDialog();
@@ -207,7 +207,7 @@ public partial class RecordEditForm : CollectionForm
 				return;
 			}
 			// An existing picture is replaced only after the user confirms.
-			if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) {
+			if (!string.IsNullOrEmpty(RecordLines[lineIndex]) && MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel) {
 				return;
 			}
 			if (files != null) {
@@ -239,7 +239,7 @@ public partial class RecordEditForm : CollectionForm
 				}
 			}
 		} catch {
-			MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 		}
 	}
 

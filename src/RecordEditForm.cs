@@ -238,9 +238,9 @@ namespace Zenrilin
             HookTextChangedTooltips(gbSeznamSkladeb);
             txtZiskanoKde.TextChanged += (s, ev) => { UpdateTextBoxTooltip(txtZiskanoKde); };
             txtZiskanoStav.TextChanged += (s, ev) => { UpdateTextBoxTooltip(txtZiskanoStav); };
-            txtZiskanoCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); };
-            txtAktualniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); };
-            txtProdejniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); };
+            txtZiskanoCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); };
+            txtAktualniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); };
+            txtProdejniCena.TextChanged += (s, ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); };
         }
 
         /// <summary>
@@ -261,16 +261,16 @@ namespace Zenrilin
         private void BuildContextMenus()
         {
             ContextMenuStrip buttonContextMenu = new ContextMenuStrip();
-            ToolStripMenuItem createEdition = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem createEdition = new ToolStripMenuItem(Texts2.RefreshItems);
             createEdition.Image = smallImageList.Images[34];
             createEdition.Click += new EventHandler(ResetStatusChecks);
             buttonContextMenu.Items.Add(createEdition);
             gbButtny.ContextMenuStrip = buttonContextMenu;
 
             ContextMenuStrip leftPictureContextMenu = new ContextMenuStrip();
-            ToolStripMenuItem getPicture = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem editPicture = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem deletePicture = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem getPicture = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem editPicture = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem deletePicture = new ToolStripMenuItem(Texts2.OpenImage);
             getPicture.Image = smallImageList.Images[53];
             editPicture.Image = smallImageList.Images[19];
             deletePicture.Image = smallImageList.Images[54];
@@ -287,9 +287,9 @@ namespace Zenrilin
             Picture1Placeholder.ContextMenuStrip = leftPictureContextMenu;
 
             ContextMenuStrip rightPictureContextMenu = new ContextMenuStrip();
-            ToolStripMenuItem getPicture2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem editPicture2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem deletePicture2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem getPicture2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem editPicture2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem deletePicture2 = new ToolStripMenuItem(Texts2.OpenImage);
             getPicture2.Image = smallImageList.Images[53];
             editPicture2.Image = smallImageList.Images[19];
             deletePicture2.Image = smallImageList.Images[54];
@@ -326,8 +326,8 @@ namespace Zenrilin
             AddFullContextMenu(txtZanr, 44, Texts2, UseFormattedCodes);
             // Free-text notes and the performer list get only copy and paste, not the full field
             // menu.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-            AddCopyPasteContextMenu(txtSeznamInterpretu, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
+            AddCopyPasteContextMenu(txtSeznamInterpretu, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);

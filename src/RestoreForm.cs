@@ -38,7 +38,7 @@ namespace Zenrilin
 			try {
                 ApplyColorTheme();
                 Translate();
-                AddContextMenu(txtCesta, null, Texts2.dgfurfsjkdgfsdhgfjsd);
+                AddContextMenu(txtCesta, null, Texts2.NoOffer);
                 // Restart is offered by default, and the user can untick it before restoring.
                 chkRestartovatProgramZenrilinLight.Checked = true;
                 ConfigureToolTipTimings();
@@ -54,15 +54,15 @@ namespace Zenrilin
 		private void Translate()
 		{
 			try {
-				this.Text = Texts2.dsfgrzfskdhfsjkdfssdg;
-				lblCesta.Text = Texts2.dfhrgfshkdjhfjkdhf;
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd;
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds;
-				lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd;
-				butVybratCestu.Text = Texts2.dgfuzjsgdfhsdgsj;
-				chkRestartovatProgramZenrilinLight.Text = Texts2.dfgfksadfjkfhjkshdfge;
-				butObnovit.Text = Texts2.sdgfrjgsfhdgsdfdsd;
-				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+				this.Text = Texts2.DataRestore;
+				lblCesta.Text = Texts2.Path;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace;
+				lblDostupneMisto.Text = Texts2.FreeSpace;
+				lblProbihaObnoveni.Text = Texts2.Restore;
+				butVybratCestu.Text = Texts2.Select;
+				chkRestartovatProgramZenrilinLight.Text = Texts2.RestartProgram;
+				butObnovit.Text = Texts2.Recovery;
+				butZavrit.Text = Texts2.Close;
 			} catch {
 			}
 		}
@@ -486,31 +486,31 @@ namespace Zenrilin
 			// Strictly greater: exactly 1,073,741,824 bytes falls to the megabyte branch and shows
 			// as 1024 MB.
 			if (MaxValue > 1073741824L) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824L).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824L).ToString() + " " + Texts2.Gigabytes;
 				
 				if (showOther) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824L).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824L).ToString() + " " + Texts2.Gigabytes;
 				}
 				
 			} else if (MaxValue > 1048576L) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576L).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576L).ToString() + " " + Texts2.Megabytes;
 				
 				if (showOther) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576L).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576L).ToString() + " " + Texts2.Megabytes;
 				}
 				
 			} else if (MaxValue > 1024L) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024L).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024L).ToString() + " " + Texts2.Kilobytes;
 				
 				if (showOther) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024L).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024L).ToString() + " " + Texts2.Kilobytes;
 				}
 				
 			} else if (MaxValue > 0L) {
-				lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+				lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 				
 				if (showOther) {
-					lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+					lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 				}
 				
 			} else {
@@ -528,31 +528,31 @@ namespace Zenrilin
 		private void ShowAvailableSpace(bool showOther)
 		{
 			if (TotalValue > 1073741824L) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1073741824L).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1073741824L).ToString() + " " + Texts2.Gigabytes;
 				
 				if (showOther) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1073741824L).ToString() + " " + Texts2.dsghferfkjsdfjsdk;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1073741824L).ToString() + " " + Texts2.Gigabytes;
 				}
 				
 			} else if (TotalValue > 1048576L) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1048576L).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1048576L).ToString() + " " + Texts2.Megabytes;
 				
 				if (showOther) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1048576L).ToString() + " " + Texts2.fgsdjfdhjkfhsdjkfh;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1048576L).ToString() + " " + Texts2.Megabytes;
 				}
 				
 			} else if (TotalValue > 1024L) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + (TotalValue / 1024L).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + (TotalValue / 1024L).ToString() + " " + Texts2.Kilobytes;
 				
 				if (showOther) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + (MaxValue / 1024L).ToString() + " " + Texts2.dsgfresfhkdjfsjdk;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + (MaxValue / 1024L).ToString() + " " + Texts2.Kilobytes;
 				}
 				
 			} else if (TotalValue > 0L) {
-				lblDostupneMisto.Text = Texts2.fgerzfsdgfhsdfsds + " " + TotalValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+				lblDostupneMisto.Text = Texts2.FreeSpace + " " + TotalValue.ToString() + " " + Texts2.Bytes;
 				
 				if (showOther) {
-					lblPozadovaneMisto.Text = Texts2.sdgfrzfsdjkfhdkjfhsd + " " + MaxValue.ToString() + " " + Texts2.dsgfuzrfksdjfjsdkf;
+					lblPozadovaneMisto.Text = Texts2.RequiredSpace + " " + MaxValue.ToString() + " " + Texts2.Bytes;
 				}
 				
 			} else {
@@ -573,14 +573,14 @@ namespace Zenrilin
 			// MaxValue is zero until a folder with backed-up files has been picked, so this also
 			// blocks a restore before any folder is chosen.
 			if (MaxValue == 0L) {
-				MessageBox.Show(Texts2.dsghfrzfsjkdfhjsdkfh, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Texts2.SelectRestorePoint, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			
-			if (MessageBox.Show(Texts2.sdghfusjkdshfjksdg, Texts2.dsfgrzfskdhfsjkdfssdg, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
+			if (MessageBox.Show(Texts2.RestoreOverwriteConfirm, Texts2.DataRestore, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 				if (CopyBackupFiles()) {
 					if (VerifyRestoredFiles()) {
-						MessageBox.Show(Texts2.dsghffjsdfhdfkjsdfs, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
+						MessageBox.Show(Texts2.RestoreSucceeded, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information);
 						
 						if (chkRestartovatProgramZenrilinLight.Checked) {
 	                        // IsLoading is set only after a successful verify, so a failed restore
@@ -593,7 +593,7 @@ namespace Zenrilin
 						this.DialogResult = System.Windows.Forms.DialogResult.OK;
 						Close();
 					} else {
-						MessageBox.Show(Texts2.dsfgrfksdjhfhsdjkfhsjkd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						MessageBox.Show(Texts2.RestoreFailed, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 			}
@@ -622,7 +622,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Katalogy\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         // Refresh repaints the label right away. The copy runs on the UI thread,
                         // so the label would not update until the loop ends.
                         lblProbihaObnoveni.Refresh();
@@ -638,7 +638,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Poznamky\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Poznamky\\" + file.Name), AppFolder + "\\Poznamky\\" + file.Name);
                     }
@@ -652,7 +652,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Interpreti\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Interpreti\\" + file.Name), AppFolder + "\\Interpreti\\" + file.Name);
                     }
@@ -666,7 +666,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Skladby\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Skladby\\" + file.Name), AppFolder + "\\Skladby\\" + file.Name);
                     }
@@ -680,7 +680,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Pouziti\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Pouziti\\" + file.Name), AppFolder + "\\Pouziti\\" + file.Name);
                     }
@@ -694,7 +694,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Ingredience\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Ingredience\\" + file.Name), AppFolder + "\\Ingredience\\" + file.Name);
                     }
@@ -708,7 +708,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Postupy\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Postupy\\" + file.Name), AppFolder + "\\Postupy\\" + file.Name);
                     }
@@ -722,7 +722,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Obchod\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Obchod\\" + file.Name), AppFolder + "\\Obchod\\" + file.Name);
                     }
@@ -736,7 +736,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\PopisyAversu\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "PopisyAversu\\" + file.Name), AppFolder + "\\PopisyAversu\\" + file.Name);
                     }
@@ -750,7 +750,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\PopisyReversu\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "PopisyReversu\\" + file.Name), AppFolder + "\\PopisyReversu\\" + file.Name);
                     }
@@ -764,7 +764,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\PoznamkyDetailu\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "PoznamkyDetailu\\" + file.Name), AppFolder + "\\PoznamkyDetailu\\" + file.Name);
                     }
@@ -778,7 +778,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Popisy\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Popisy\\" + file.Name), AppFolder + "\\Popisy\\" + file.Name);
                     }
@@ -792,7 +792,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Historie\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Historie\\" + file.Name), AppFolder + "\\Historie\\" + file.Name);
                     }
@@ -806,7 +806,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Ceny\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Ceny\\" + file.Name), AppFolder + "\\Ceny\\" + file.Name);
                     }
@@ -820,7 +820,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Obrazky\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Obrazky\\" + file.Name), AppFolder + "\\Obrazky\\" + file.Name);
                     }
@@ -834,7 +834,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\ObrazkyKN\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "ObrazkyKN\\" + file.Name), AppFolder + "\\ObrazkyKN\\" + file.Name);
                     }
@@ -848,7 +848,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\ObrazkyOR\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "ObrazkyOR\\" + file.Name), AppFolder + "\\ObrazkyOR\\" + file.Name);
                     }
@@ -862,7 +862,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\ObrazkySV\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "ObrazkySV\\" + file.Name), AppFolder + "\\ObrazkySV\\" + file.Name);
                     }
@@ -878,7 +878,7 @@ namespace Zenrilin
 
                     DirectoryInfo backup = new DirectoryInfo(txtCesta.Text + "\\Nastaveni\\");
                     foreach (FileInfo file in backup.GetFiles()) {
-                        lblProbihaObnoveni.Text = Texts2.dsgfuzrfskdjfhsdjkfhsd + " " + file.Name;
+                        lblProbihaObnoveni.Text = Texts2.Restore + " " + file.Name;
                         lblProbihaObnoveni.Refresh();
                         CopyFile(Path.Combine(txtCesta.Text, "Nastaveni\\" + file.Name), AppFolder + "\\Nastaveni\\" + file.Name);
                     }
@@ -908,7 +908,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -918,7 +918,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -928,7 +928,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -938,7 +938,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -948,7 +948,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -958,7 +958,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -968,7 +968,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -978,7 +978,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -988,7 +988,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -998,7 +998,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1008,7 +1008,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1018,7 +1018,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1028,7 +1028,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1038,7 +1038,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1048,7 +1048,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1058,7 +1058,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1068,7 +1068,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1078,7 +1078,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles()) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}
@@ -1088,7 +1088,7 @@ namespace Zenrilin
 						foreach (FileInfo file in restoredDir.GetFiles("*.ptr")) {
 							restoredSize += file.Length;
 							restoredCount++;
-                            lblProbihaObnoveni.Text = Texts2.jkdfrhegkjdfhjkhdfgf + " " + file.Name;
+                            lblProbihaObnoveni.Text = Texts2.RunCheck + " " + file.Name;
                             lblProbihaObnoveni.Refresh();
 						}
 					}

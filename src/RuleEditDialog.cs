@@ -43,23 +43,23 @@ namespace Zenrilin
                 // Statues and statuettes share one pair of labels for fields 14 and 15, figurines
                 // have their own; statues are measured in metres.
                 if (ItemKey == StatueCategory)
-                    this.Text = Texts2.sdkjdfhdfhkjsdhfsjd;
+                    this.Text = Texts2.Statue;
                 else if (ItemKey == CupCategory)
-                    this.Text = Texts2.dfhgeruifhksdhfjsdh;
+                    this.Text = Texts2.Statuette;
                 else
-                    this.Text = Texts2.fghdjkfghdhfksdfhsdh;
-                Find("gbBankovkaLic").Text = Texts2.dsjkfdfjksdhffs;
-                Find("gbBankovkaRub").Text = Texts2.dsjkfdfjksdhffs;
-                Find("lblPoradi").Text = Texts2.dfgusjdfhjksdhfjksd;
-                Find("lblLoterie").Text = Texts2.dshfgrzfsjkdjksdhfjks;
-                Find("lblCislo").Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                Find("lblSerie").Text = Texts2.dshgffhksdfjkdsfkd;
-                Find("lblRozmery").Text = Texts2.dfguzrfsjkdfhjksdhfsjkd;
-                Find("lblMilimetru").Text = ItemKey == StatueCategory ? Texts2.uizrtkgkhjkghfkghe : Texts2.dhfjskdhfjkdfjkdhfj;
-                Find("lblCenaLosu").Text = ItemKey == FigurineCategory ? Texts2.gsfuzsdfjkdfjsdhfsdj : Texts2.dshferkhfsdfjksdf;
-                Find("lblZnaceno").Text = ItemKey == FigurineCategory ? Texts2.sdhgfruzfksdfhsdjdsf : Texts2.dsjfhgrkshsdjkfhs;
-                Find("lblVydal").Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                Find("lblTiskarna").Text = Texts2.fhkjgfsjgfjhdgfjew;
+                    this.Text = Texts2.Figure;
+                Find("gbBankovkaLic").Text = Texts2.Image;
+                Find("gbBankovkaRub").Text = Texts2.Image;
+                Find("lblPoradi").Text = Texts2.Name;
+                Find("lblLoterie").Text = Texts2.Theme;
+                Find("lblCislo").Text = Texts2.Weight;
+                Find("lblSerie").Text = Texts2.Material;
+                Find("lblRozmery").Text = Texts2.Height;
+                Find("lblMilimetru").Text = ItemKey == StatueCategory ? Texts2.Meters : Texts2.Millimeters;
+                Find("lblCenaLosu").Text = ItemKey == FigurineCategory ? Texts2.Character : Texts2.ArtStyle;
+                Find("lblZnaceno").Text = ItemKey == FigurineCategory ? Texts2.Story : Texts2.Author;
+                Find("lblVydal").Text = Texts2.Description;
+                Find("lblTiskarna").Text = Texts2.Manufacturer;
                 // Fields 17, 20 and 43 to 45 are kept as loaded and saved back, but no caller tells
                 // what a statue card shows in them.
                 foreach (string name in new[] { "lblTechnikaTisku", "txtTechnikaTisku", "lblRok", "txtRok", "lblLic", "txtLic", "lblRub", "txtRub", "lblSlosovani", "txtSlosovani" })

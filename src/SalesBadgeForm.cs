@@ -300,17 +300,17 @@ namespace Zenrilin
             // matching price from the editable price box.
             txtStandardniCena.TextChanged += delegate (object s, EventArgs ev)
             {
-                this.SetProductTooltip(txtStandardniCena, this.Texts2.dsfgrefskdfjkdhfjksd, txtCenaStandardni.Text);
+                this.SetProductTooltip(txtStandardniCena, this.Texts2.ForStandardPrice, txtCenaStandardni.Text);
             };
 
             txtZvyhodnenaCena.TextChanged += delegate (object s, EventArgs ev)
             {
-                this.SetProductTooltip(txtZvyhodnenaCena, this.Texts2.dsfguzerfksdfjhfksde, txtCenaZvyhodnena.Text);
+                this.SetProductTooltip(txtZvyhodnenaCena, this.Texts2.ForAdvantageousPrice, txtCenaZvyhodnena.Text);
             };
 
             txtVelkoObchodniCena.TextChanged += delegate (object s, EventArgs ev)
             {
-                this.SetProductTooltip(txtVelkoObchodniCena, this.Texts2.sdfgriskdfkjsdfdfe, txtCenaVelkoObchodni.Text);
+                this.SetProductTooltip(txtVelkoObchodniCena, this.Texts2.ForWholesalePrice, txtCenaVelkoObchodni.Text);
             };
         }
 
@@ -323,7 +323,7 @@ namespace Zenrilin
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaVelkoObchodni);                                  // Odstranění nepovolených znaků
-                SetProductTooltip(txtVelkoObchodniCena, Texts2.sdfgriskdfkjsdfdfe, txtCenaVelkoObchodni.Text);
+                SetProductTooltip(txtVelkoObchodniCena, Texts2.ForWholesalePrice, txtCenaVelkoObchodni.Text);
             }
             UpdateTextBoxTooltip(txtCenaVelkoObchodni);
         }
@@ -333,7 +333,7 @@ namespace Zenrilin
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaZvyhodnena);                                  // Odstranění nepovolených znaků
-                SetProductTooltip(txtZvyhodnenaCena, Texts2.dsfguzerfksdfjhfksde, txtCenaZvyhodnena.Text);
+                SetProductTooltip(txtZvyhodnenaCena, Texts2.ForAdvantageousPrice, txtCenaZvyhodnena.Text);
             }
             UpdateTextBoxTooltip(txtCenaZvyhodnena);
         }
@@ -343,7 +343,7 @@ namespace Zenrilin
             if (IsModified)
             {
                 FilterNumericTextBox(txtCenaStandardni);                                  // Odstranění nepovolených znaků
-                SetProductTooltip(txtStandardniCena, Texts2.dsfgrefskdfjkdhfjksd, txtCenaStandardni.Text);
+                SetProductTooltip(txtStandardniCena, Texts2.ForStandardPrice, txtCenaStandardni.Text);
             }
             UpdateTextBoxTooltip(txtCenaStandardni);
         }
@@ -400,7 +400,7 @@ namespace Zenrilin
         {
             var buttonsMenu = new ContextMenuStrip();
 
-            var unlockItem = new ToolStripMenuItem(this.Texts2.dsfhjdfhjksdhfjksdhfjk);
+            var unlockItem = new ToolStripMenuItem(this.Texts2.RefreshItems);
             // Image indexes refer to smallImageList as filled in InitializeComponent.
             unlockItem.Image = smallImageList.Images[34];
             unlockItem.Click += UnlockMenuClick;
@@ -410,9 +410,9 @@ namespace Zenrilin
 
             var frontMenu = new ContextMenuStrip();
 
-            var frontSelectItem = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            var frontClearItem = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            var frontOpenItem = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            var frontSelectItem = new ToolStripMenuItem(this.Texts2.InsertImage);
+            var frontClearItem = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            var frontOpenItem = new ToolStripMenuItem(this.Texts2.OpenImage);
 
             frontSelectItem.Image = smallImageList.Images[53];
             frontClearItem.Image = smallImageList.Images[19];
@@ -440,9 +440,9 @@ namespace Zenrilin
             var backMenu = new ContextMenuStrip();
 
 
-            var backSelectItem = new ToolStripMenuItem(this.Texts2.dhfkerugkhdjhgfger);
-            var backClearItem = new ToolStripMenuItem(this.Texts2.dhfrfgkjshdjkhsdfk);
-            var backOpenItem = new ToolStripMenuItem(this.Texts2.dhfkeruifhkdfdjkhjf);
+            var backSelectItem = new ToolStripMenuItem(this.Texts2.InsertImage);
+            var backClearItem = new ToolStripMenuItem(this.Texts2.RemoveImage);
+            var backOpenItem = new ToolStripMenuItem(this.Texts2.OpenImage);
 
 
             backSelectItem.Image = smallImageList.Images[53];
@@ -468,14 +468,14 @@ namespace Zenrilin
 
             var customersMenu = new ContextMenuStrip();
 
-            var addSaleItem = new ToolStripMenuItem(this.Texts2.sdfrgtufsidkhfkjsdhfjsdhf);
+            var addSaleItem = new ToolStripMenuItem(this.Texts2.AddCustomers);
             addSaleItem.Image = smallImageList.Images[61];
             addSaleItem.Click += delegate (object s, EventArgs ev)
             {
                 this.AddSale();
             };
 
-            var removeSaleItem = new ToolStripMenuItem(this.Texts2.sfgruiiksfjhdjkfhsfe);
+            var removeSaleItem = new ToolStripMenuItem(this.Texts2.RemoveCustomers);
             removeSaleItem.Image = smallImageList.Images[63];
             removeSaleItem.Click += delegate (object s, EventArgs ev)
             {
@@ -514,7 +514,7 @@ namespace Zenrilin
             AddFullContextMenu(txtKatalogCislo, 34, Texts2, UseFormattedCodes);
             // The note gets only copy and paste, because its text is kept in a separate Poznamky
             // file rather than in a record field.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
 
         }
@@ -526,7 +526,7 @@ namespace Zenrilin
         {
             if (string.IsNullOrEmpty(txtZbyva.Text))
             {
-                MessageBox.Show(this.Texts2.dhgfueriufskdhfsdhf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this.Texts2.CannotAddPieceCountMissing, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -534,7 +534,7 @@ namespace Zenrilin
             // expected to succeed here.
             if (Convert.ToInt32(txtZbyva.Text) < 1)
             {
-                MessageBox.Show(this.Texts2.sdgfrfuzsdkfhsdkjfhsd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this.Texts2.CannotAddRemainderBelowOne, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -792,10 +792,10 @@ namespace Zenrilin
         /// </summary>
         private void ShowRequiredFieldErrors()
         {
-            ShowTextBoxError(txtPopis, Texts2.dsfguierhfkjsdjk, TextErrorProvider, DescriptionErrorOffset, null);
-            ShowTextBoxError(txtTyp, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, TypeErrorOffset, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, EvidenceNumberErrorOffset, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, GeneralErrorProvider, CatalogNumberErrorOffset, null);
+            ShowTextBoxError(txtPopis, Texts2.RecommendedItem, TextErrorProvider, DescriptionErrorOffset, null);
+            ShowTextBoxError(txtTyp, Texts2.RecommendedItem, RequiredErrorProvider, TypeErrorOffset, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, EvidenceNumberErrorOffset, null);
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, GeneralErrorProvider, CatalogNumberErrorOffset, null);
         }
 
         private void RequiredFieldTextChanged(object sender, EventArgs e)
@@ -908,12 +908,12 @@ namespace Zenrilin
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[55])))
                             {
                                 this.SourceNotes = Convert.ToString(fields[55]);
-                                Text = Text + this.Texts2.dhferuihkdhjksdhfk + this.SourceNotes;
+                                Text = Text + this.Texts2.EntryInsertedSuffix + this.SourceNotes;
                             }
 
                             if (!string.IsNullOrEmpty(Convert.ToString(fields[56])))
                             {
-                                Text = Text + this.Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(fields[56]);
+                                Text = Text + this.Texts2.EntryLastEditedSuffix + Convert.ToString(fields[56]);
                             }
 
                             // Records with fewer than 58 fields leave the no-print box unchecked
@@ -1312,67 +1312,67 @@ namespace Zenrilin
         {
             try
             {
-                Text = this.Texts2.hgsdfzjsdgfhsdgfjsgd;
-                gbLic.Text = this.Texts2.dgfzerfsdjhfjksdf;
-                gbRub.Text = this.Texts2.djfherukfhsdhfsd;
-                gbSeznamZakazniku.Text = this.Texts2.sdafgrzfjksdhfjkds;
-                gbZakladniInfo.Text = this.Texts2.hfgeiruhkdfjkdhfs;
-                lblPopis.Text = this.Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-                lblTyp.Text = this.Texts2.asdfguzfshkdfjsd;
-                lblMaterial.Text = this.Texts2.dshgffhksdfjkdsfkd;
-                lblBarva.Text = this.Texts2.dsgfuzsjdfgdhfgsjd;
-                lblTvar.Text = this.Texts2.hfkrjsfhdhfgsdjkfhdjfs;
-                lblVyska.Text = this.Texts2.dfguzrfsjkdfhjksdhfsjkd;
-                lblMilimetruVyska.Text = this.Texts2.dhfjskdhfjkdfjkdhfj;
-                lblSirka.Text = this.Texts2.sdfgrjkfhsdfjhdkfjhsd;
-                lblMilimetruSirka.Text = this.Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHmotnost.Text = this.Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = this.Texts2.refjksdfhjkghfkhfjk;
-                lblAutor.Text = this.Texts2.dsjfhgrkshsdjkfhs;
-                lblLiteratura.Text = this.Texts2.fdhgfhdskfrgkhsdfd;
-                lblStat.Text = this.Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblLetopocet.Text = this.Texts2.dsjfgkshdfksdjfhsdjkfd;
-                lblVyrobce.Text = this.Texts2.fhkjgfsjgfjhdgfjew;
-                lblVyrobenoKusu.Text = this.Texts2.dsfgrzfjksdfjhdfksdsf;
-                lblMena.Text = this.Texts2.asgdfashdfgjdgfs;
-                lblKurz.Text = this.Texts2.dsfrgusudkjfhjksdfke;
+                Text = this.Texts2.BusinessBadge;
+                gbLic.Text = this.Texts2.Obverse;
+                gbRub.Text = this.Texts2.Reverse;
+                gbSeznamZakazniku.Text = this.Texts2.CustomerList;
+                gbZakladniInfo.Text = this.Texts2.BasicInformation;
+                lblPopis.Text = this.Texts2.Description;
+                lblTyp.Text = this.Texts2.Type;
+                lblMaterial.Text = this.Texts2.Material;
+                lblBarva.Text = this.Texts2.Color;
+                lblTvar.Text = this.Texts2.Shape;
+                lblVyska.Text = this.Texts2.Height;
+                lblMilimetruVyska.Text = this.Texts2.Millimeters;
+                lblSirka.Text = this.Texts2.Width;
+                lblMilimetruSirka.Text = this.Texts2.Millimeters;
+                lblHmotnost.Text = this.Texts2.Weight;
+                lblGramu.Text = this.Texts2.Grams;
+                lblAutor.Text = this.Texts2.Author;
+                lblLiteratura.Text = this.Texts2.Literature;
+                lblStat.Text = this.Texts2.State;
+                lblLetopocet.Text = this.Texts2.YearNumber;
+                lblVyrobce.Text = this.Texts2.Manufacturer;
+                lblVyrobenoKusu.Text = this.Texts2.ProducedPieces;
+                lblMena.Text = this.Texts2.Currency;
+                lblKurz.Text = this.Texts2.ExchangeRate;
                 if (this.ShowImages)
                 {
-                    lblEvidCislo.Text = this.Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = this.Texts2.IncrementNumberShort;
                 }
                 else
                 {
-                    lblEvidCislo.Text = this.Texts2.dgfuzrfskjdhfjdkd;
+                    lblEvidCislo.Text = this.Texts2.RecordNumberShort;
                 }
-                lblKatalogCislo.Text = this.Texts2.dsgfuzrsfkdfjshdkj;
-                lblLic.Text = this.Texts2.dgfzerfsdjhfjksdf;
-                lblRub.Text = this.Texts2.djfherukfhsdhfsd;
-                lblCeny.Text = this.Texts2.fdhdjkhkjdfgrkje;
-                lblStandardni.Text = this.Texts2.jkdsfhgerzfsdkhfdgfs;
-                lblZvyhodnena.Text = this.Texts2.cvsdzsgjkgcfuzsgsdfe;
-                lblVelkoObchodni.Text = this.Texts2.fgurzfskdgfdjfsdg;
-                lblUlozeni.Text = this.Texts2.dsfgruiskdjfhjdfsdzd;
-                lblPoznamkaDetail.Text = this.Texts2.sdfgrzfskdhfjdhdf;
-                gbStav.Text = this.Texts2.dshgrusdklfjklsdjfs;
-                lblDatumZiskani.Text = this.Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = this.Texts2.dgfrifskdfjhsdkfjd;
-                lblZbyva.Text = this.Texts2.dsfguziskdhfdfkshd;
-                lblProdano.Text = this.Texts2.dskfheruifshkdfjsd;
-                chkUzavreno.Text = this.Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = this.Texts2.dsfgezfskjdfjkdfdsf;
-                chkMimoSbirku.Text = this.Texts2.dsfgerzfskdfhjdgf;
-                chkNetisknout.Text = this.Texts2.dsgfuzfuikshdkjfsd;
-                butKopirovat.Text = this.Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = this.Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = this.Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = this.Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = this.Texts2.dshfgerzfjksdfhjsdkf;
-                butCeny.Text = this.Texts2.fdhdjkhkjdfgrkje;
-                butFotografie.Text = this.Texts2.dsgfurfksdfjksdhdf;
+                lblKatalogCislo.Text = this.Texts2.CatalogNumberShort;
+                lblLic.Text = this.Texts2.Obverse;
+                lblRub.Text = this.Texts2.Reverse;
+                lblCeny.Text = this.Texts2.Prices;
+                lblStandardni.Text = this.Texts2.StandardPriceLevel;
+                lblZvyhodnena.Text = this.Texts2.AdvantageousPriceLevel;
+                lblVelkoObchodni.Text = this.Texts2.WholesalePriceLevel;
+                lblUlozeni.Text = this.Texts2.Saving;
+                lblPoznamkaDetail.Text = this.Texts2.Note;
+                gbStav.Text = this.Texts2.Quality;
+                lblDatumZiskani.Text = this.Texts2.Date;
+                lblKdeZiskano.Text = this.Texts2.Where;
+                lblZbyva.Text = this.Texts2.Remaining;
+                lblProdano.Text = this.Texts2.Sold;
+                chkUzavreno.Text = this.Texts2.Closed;
+                chkSmazano.Text = this.Texts2.Deleted;
+                chkMimoSbirku.Text = this.Texts2.OutsideRecords;
+                chkNetisknout.Text = this.Texts2.DoNotPrint;
+                butKopirovat.Text = this.Texts2.Copy;
+                butUlozit.Text = this.Texts2.Save;
+                butUlozitAZavrit.Text = this.Texts2.SaveAndClose;
+                butZavrit.Text = this.Texts2.Close;
+                butPresunout.Text = this.Texts2.Move;
+                butCeny.Text = this.Texts2.Prices;
+                butFotografie.Text = this.Texts2.Photos;
 
-                Zakaznik.HeaderText = this.Texts2.dsjkfhdhfjksdfhksdf;
-                ECZakaznika.HeaderText = this.Texts2.dsfgerufzgsjdfsddsf;
-                Pocet.HeaderText = this.Texts2.dsfguzfsjdfdjgfsjd;
+                Zakaznik.HeaderText = this.Texts2.Customer;
+                ECZakaznika.HeaderText = this.Texts2.RecordNumberAbbrev;
+                Pocet.HeaderText = this.Texts2.AShort;
             }
             catch
             {
@@ -1410,7 +1410,7 @@ namespace Zenrilin
             }
 
             var dialog = new OpenFileDialog();
-            dialog.Filter = string.Format("{0} (.jpg)|*.jpg" + "|{0} (.bmp)|*.bmp" + "|{0} (.gif)|*.gif" + "|{0} (.png)|*.png" + "|{0} (.tif)|*.tif" + "", this.Texts2.sdfjksfhdsjkfhjkd);
+            dialog.Filter = string.Format("{0} (.jpg)|*.jpg" + "|{0} (.bmp)|*.bmp" + "|{0} (.gif)|*.gif" + "|{0} (.png)|*.png" + "|{0} (.tif)|*.tif" + "", this.Texts2.Images);
             dialog.FilterIndex = 1;
             dialog.Multiselect = false;
 
@@ -1819,7 +1819,7 @@ namespace Zenrilin
             // Prices are stored per record number, so an unsaved badge cannot have them.
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -2007,7 +2007,7 @@ namespace Zenrilin
         {
             if (this.PageSize == 0)
             {
-                MessageBox.Show(this.Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(this.Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -2038,7 +2038,7 @@ namespace Zenrilin
                 // An existing picture is replaced only after the user confirms.
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                   if (MessageBox.Show(this.Texts2.dsfhruieshdfhsdsdjkf, this.Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+                   if (MessageBox.Show(this.Texts2.ConfirmChangeImage, this.Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
                    {
                        return;
                    }
@@ -2094,7 +2094,7 @@ namespace Zenrilin
             catch
             {
                 // Pokud přetažený obsah není obrázek
-                MessageBox.Show(this.Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this.Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -2127,7 +2127,7 @@ namespace Zenrilin
                 if (selectedCount > 0)
                 {
                     chkSmazano.Checked = false;
-                    MessageBox.Show(this.Texts2.dfgurfsjkdfjdhfgsjdfh, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(this.Texts2.CannotDeleteWithAttachments, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
         }

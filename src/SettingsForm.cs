@@ -136,7 +136,7 @@ namespace Zenrilin
             bool f_ok = true;
 
             // The result stays true here, so this check never blocks saving.
-            ShowTextBoxError(txtProTisk, Texts2.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, 241, null);
+            ShowTextBoxError(txtProTisk, Texts2.RequiredField, RequiredErrorProvider, 241, null);
 
             return f_ok;
         }
@@ -170,7 +170,7 @@ namespace Zenrilin
                             {                        
                                 f_chyba = true;
                                 txtProTisk.BackColor = Color.OrangeRed;
-                                MessageBox.Show(Texts2.dshfgrzefjksdhfhdkf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                MessageBox.Show(Texts2.DuplicatePrintEntry, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             }
                         }
                     }
@@ -389,12 +389,12 @@ namespace Zenrilin
             {
                 if (String.IsNullOrEmpty(comboVybratKartu.Text))
                 {
-                    ShowComboBoxError(comboVybratKartu, Texts2.dsgfrzfskdfhsdkjfhsd, TextErrorProvider, 241, null);
+                    ShowComboBoxError(comboVybratKartu, Texts2.RequiredField, TextErrorProvider, 241, null);
                     comboVybratKartu.BackColor = Color.OrangeRed;
                 }
                 if (string.IsNullOrEmpty(txtProTisk.Text))
                 {
-                    ShowTextBoxError(txtProTisk, Texts2.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, 241, null);
+                    ShowTextBoxError(txtProTisk, Texts2.RequiredField, RequiredErrorProvider, 241, null);
                     txtProTisk.BackColor = Color.OrangeRed;
                 }
 
@@ -449,25 +449,25 @@ namespace Zenrilin
             try
             {
                 //  formular
-                this.Text = Texts2.sdfdfgrzsdjkjfhdsd;
-                lblVybratKartu.Text = Texts2.sdfgerzfksdhfjkhdf;
-                lblProTisk.Text = Texts2.dshfguzrfksdhssfd;
+                this.Text = Texts2.Settings;
+                lblVybratKartu.Text = Texts2.SelectCard;
+                lblProTisk.Text = Texts2.ForPrint;
                 // The item boxes are filled with the caption plus the item number, so after
                 // clearing they show default descriptions instead of staying empty.
-                txtPolozka1.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "1";
-                txtPolozka2.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "2";
-                txtPolozka3.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "3";
-                txtPolozka4.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "4";
-                txtPolozka5.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "5";
-                txtPolozka6.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "6";
-                txtPolozka7.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "7";
-                txtPolozka8.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "8";
-                txtPolozka9.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "9";
-                txtPolozka10.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "10";
-                lblPocet.Text = Texts2.dsfgrzfksdjfhsdjkf;               
-                butVyprazdnit.Text = Texts2.dfjgsjkdfsdhfksdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+                txtPolozka1.Text = Texts2.Description + "1";
+                txtPolozka2.Text = Texts2.Description + "2";
+                txtPolozka3.Text = Texts2.Description + "3";
+                txtPolozka4.Text = Texts2.Description + "4";
+                txtPolozka5.Text = Texts2.Description + "5";
+                txtPolozka6.Text = Texts2.Description + "6";
+                txtPolozka7.Text = Texts2.Description + "7";
+                txtPolozka8.Text = Texts2.Description + "8";
+                txtPolozka9.Text = Texts2.Description + "9";
+                txtPolozka10.Text = Texts2.Description + "10";
+                lblPocet.Text = Texts2.Quantity;               
+                butVyprazdnit.Text = Texts2.Empty;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
             }
             catch
             {
@@ -521,7 +521,7 @@ namespace Zenrilin
             // card name is entered.
             if (!string.IsNullOrEmpty(comboVybratKartu.Text) && comboVybratKartu.Width != 241)
             {
-                ShowComboBoxError(comboVybratKartu, Texts2.dsgfrzfskdfhsdkjfhsd, TextErrorProvider, 241, null);
+                ShowComboBoxError(comboVybratKartu, Texts2.RequiredField, TextErrorProvider, 241, null);
                 comboVybratKartu.BackColor = TextBoxColor;
             }
             // Every change of the card text, including typing, reloads that card's settings from
@@ -540,7 +540,7 @@ namespace Zenrilin
                 // when the width differs from it.
                 if (txtProTisk.Width != 241)
                 {
-                    ShowTextBoxError(txtProTisk, Texts2.dsgfrzfskdfhsdkjfhsd, RequiredErrorProvider, 241, null);
+                    ShowTextBoxError(txtProTisk, Texts2.RequiredField, RequiredErrorProvider, 241, null);
                 }
 
                 // Entering a print name removes the warning colour that a failed check set.

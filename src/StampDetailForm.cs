@@ -48,20 +48,20 @@ namespace Zenrilin {
         /// </summary>
         private void StampDetailFormLoad(object sender, EventArgs e) {
             try {
-                string title = Texts2.dhsgfuzrfjsdgfhgdsfj;
+                string title = Texts2.Stamp;
                 Text = title + Text.Substring(BaseTitle.Length);
                 BaseTitle = title;
-                Controls.Find("lblPopis", true)[0].Text = Texts2.fgzrfsjkdhhsdkjsfdd;
-                Controls.Find("lblTema", true)[0].Text = Texts2.dasfgerfikshdfjksdf;
-                Controls.Find("lblAutor", true)[0].Text = Texts2.dsjfhgrkshsdjkfhs;
-                Controls.Find("lblVydavatel", true)[0].Text = Texts2.sdfgrzfsjdfhgdsdfds;
-                Controls.Find("lblNaklad", true)[0].Text = Texts2.sdhgfrzfksjdfjsdhsfjkd;
-                Controls.Find("lblVzacnost", true)[0].Text = Texts2.dsfhguikdhjkdfhgd;
-                Controls.Find("lblTechnikaTisku", true)[0].Text = Texts2.fgerzfjksdhfjksdfhsdf;
-                Controls.Find("lblDatacePostyRok", true)[0].Text = Texts2.dsgfuzsjdfgdhfgsjd;
-                Controls.Find("lblDatacePosty", true)[0].Text = Texts2.dcfgrzskjdhfjdhfsjf;
-                Controls.Find("chkDlouhaAdresa", true)[0].Text = Texts2.dsgfrzfsjdfghdshfsd;
-                Controls.Find("chkProslaPostou", true)[0].Text = Texts2.dhfgerfgksjdfhjskdfsd;
+                Controls.Find("lblPopis", true)[0].Text = Texts2.Value;
+                Controls.Find("lblTema", true)[0].Text = Texts2.Occasion;
+                Controls.Find("lblAutor", true)[0].Text = Texts2.Author;
+                Controls.Find("lblVydavatel", true)[0].Text = Texts2.Publisher;
+                Controls.Find("lblNaklad", true)[0].Text = Texts2.Edition;
+                Controls.Find("lblVzacnost", true)[0].Text = Texts2.Rarity;
+                Controls.Find("lblTechnikaTisku", true)[0].Text = Texts2.PrintingTechnique;
+                Controls.Find("lblDatacePostyRok", true)[0].Text = Texts2.Color;
+                Controls.Find("lblDatacePosty", true)[0].Text = Texts2.PublicationDate;
+                Controls.Find("chkDlouhaAdresa", true)[0].Text = Texts2.Postmark;
+                Controls.Find("chkProslaPostou", true)[0].Text = Texts2.SentByPost;
             } catch {
             }
         }

@@ -197,11 +197,11 @@ namespace Zenrilin
                                     string title = string.Empty;
                                     if (fields[0] == MusclesCategory)
                                     {
-                                        title = Texts2.dsfhkerjhfsjkdhfjsdhjfksdh;
+                                        title = Texts2.Shells;
                                     }
                                     else if (fields[0] == LeatherCategory)
                                     {
-                                        title = Texts2.dfgiruksdhfjdhsfkdf;
+                                        title = Texts2.Scallops;
                                     }
 
                                     bool found = false;
@@ -242,27 +242,27 @@ namespace Zenrilin
                                     string secondTitle = string.Empty;
                                     if (fields[0] == CoinsMemoryTradeType)
                                     {
-                                        firstTitle = Texts2.sdhtiughkjdfhjgdfhgjk + " " + Texts2.dsfguzfjsdfjdgfsdjfdh.ToLower();
-                                        secondTitle = Texts2.sdhtiughkjdfhjgdfhgjk + " " + Texts2.dskfheruifshkdfjsd.ToLower();
-                                        thirdTitle = Texts2.sdhtiughkjdfhjgdfhgjk + " " + Texts2.dsfguziskdhfdfkshd.ToLower();
+                                        firstTitle = Texts2.Coins + " " + Texts2.Total.ToLower();
+                                        secondTitle = Texts2.Coins + " " + Texts2.Sold.ToLower();
+                                        thirdTitle = Texts2.Coins + " " + Texts2.Remaining.ToLower();
                                     }
                                     else if (fields[0] == MedalsTradeCategory)
                                     {
-                                        firstTitle = Texts2.sdgfuzfsdjkdhgfsjdfd + " " + Texts2.dsfguzfjsdfjdgfsdjfdh.ToLower();
-                                        secondTitle = Texts2.sdgfuzfsdjkdhgfsjdfd + " " + Texts2.dskfheruifshkdfjsd.ToLower();
-                                        thirdTitle = Texts2.sdgfuzfsdjkdhgfsjdfd + " " + Texts2.dsfguziskdhfdfkshd.ToLower();
+                                        firstTitle = Texts2.Medals + " " + Texts2.Total.ToLower();
+                                        secondTitle = Texts2.Medals + " " + Texts2.Sold.ToLower();
+                                        thirdTitle = Texts2.Medals + " " + Texts2.Remaining.ToLower();
                                     }
                                     else if (fields[0] == BadgesTradeCategory)
                                     {
-                                        firstTitle = Texts2.sdfgrzfsjdfhjskdhfsdjf + " " + Texts2.dsfguzfjsdfjdgfsdjfdh.ToLower();
-                                        secondTitle = Texts2.sdfgrzfsjdfhjskdhfsdjf + " " + Texts2.dskfheruifshkdfjsd.ToLower();
-                                        thirdTitle = Texts2.sdfgrzfsjdfhjskdhfsdjf + " " + Texts2.dsfguziskdhfdfkshd.ToLower();
+                                        firstTitle = Texts2.Badges + " " + Texts2.Total.ToLower();
+                                        secondTitle = Texts2.Badges + " " + Texts2.Sold.ToLower();
+                                        thirdTitle = Texts2.Badges + " " + Texts2.Remaining.ToLower();
                                     }
                                     else if (fields[0] == CommemorativesTradeType)
                                     {
-                                        firstTitle = Texts2.fgsdfgasfsddgfjsdghf + " " + Texts2.dsfguzfjsdfjdgfsdjfdh.ToLower();
-                                        secondTitle = Texts2.fgsdfgasfsddgfjsdghf + " " + Texts2.dskfheruifshkdfjsd.ToLower();
-                                        thirdTitle = Texts2.fgsdfgasfsddgfjsdghf + " " + Texts2.dsfguziskdhfdfkshd.ToLower();
+                                        firstTitle = Texts2.Decoration + " " + Texts2.Total.ToLower();
+                                        secondTitle = Texts2.Decoration + " " + Texts2.Sold.ToLower();
+                                        thirdTitle = Texts2.Decoration + " " + Texts2.Remaining.ToLower();
                                     }
 
                                     bool found = false;
@@ -378,15 +378,15 @@ namespace Zenrilin
                                     {
                                         // Both photo categories use the same title text, so they
                                         // sum into one row.
-                                        title = Texts2.dsgfurfksdfjksdhdf;
+                                        title = Texts2.Photos;
                                     }
                                     else if (fields[0] == PhotosBCategory)
                                     {
-                                        title = Texts2.dsgfurfksdfjksdhdf;
+                                        title = Texts2.Photos;
                                     }
                                     else if (fields[0] == PictureCategory)
                                     {
-                                        title = Texts2.sdfjksfhdsjkfhjkd;
+                                        title = Texts2.Images;
                                     }
 
                                     bool found = false;
@@ -421,15 +421,15 @@ namespace Zenrilin
                                     string title = string.Empty;
                                     if (fields[0] == StatueCategory)
                                     {
-                                        title = Texts2.dsfguzrfsjkdfhdshfgs;
+                                        title = Texts2.Statues;
                                     }
                                     else if (fields[0] == CupCategory)
                                     {
-                                        title = Texts2.dsghfruzfsdjkgfdgjsd;
+                                        title = Texts2.Statuettes;
                                     }
                                     else if (fields[0] == FigurineCategory)
                                     {
-                                        title = Texts2.dsfgrufsdggfsdhjhsdf;
+                                        title = Texts2.Figures;
                                     }
 
                                     bool found = false;
@@ -470,25 +470,25 @@ namespace Zenrilin
                                     // category tests.
                                     if (fields[0] == CoinsMemoryType || fields[24].ToString() == "1")
                                     {
-                                        title = Texts2.sadgfrfasjgfsdgfsdh;
+                                        title = Texts2.CommemorativeCoin;
                                     }
                                     else if (fields[0] == CoinsCategory)
                                     {
                                         // CoinsCategory and CoinsChapterCategory share one title
                                         // text, so their lines sum into the same row.
-                                        title = Texts2.sdhtiughkjdfhjgdfhgjk;
+                                        title = Texts2.Coins;
                                     }
                                     else if (fields[0] == CoinsCirculationCategory)
                                     {
-                                        title = Texts2.zrfgsdjkgjhfgsdhfsd;
+                                        title = Texts2.ChurchCoins;
                                     }
                                     else if (fields[0] == CoinsMediumCategory)
                                     {
-                                        title = Texts2.gfuzfjkdfgdfdhsfhsdg;
+                                        title = Texts2.MedievalCoins;
                                     }
                                     else if (fields[0] == CoinsChapterCategory)
                                     {
-                                        title = Texts2.sdhtiughkjdfhjgdfhgjk;
+                                        title = Texts2.Coins;
                                     }
 
                                     bool found = false;
@@ -615,21 +615,21 @@ namespace Zenrilin
         /// </summary>
         private void ApplyTexts()
         {
-            Karta.HeaderText = Texts2.dsfgrfkhasdfjdsf;
-            PocetKusu.HeaderText = Texts2.dsgfuzejsdgfgsefge;
+            Karta.HeaderText = Texts2.Card;
+            PocetKusu.HeaderText = Texts2.PieceCount;
             if(statisticsType == 4)
             {
-                PorizovaciCena.HeaderText = Texts2.jkdsfhgerzfsdkhfdgfs;
-                AktualniCena.HeaderText = Texts2.cvsdzsgjkgcfuzsgsdfe;
-                ProdejniCena.HeaderText = Texts2.fgurzfskdgfdjfsdg.Replace(" ", "");
+                PorizovaciCena.HeaderText = Texts2.StandardPriceLevel;
+                AktualniCena.HeaderText = Texts2.AdvantageousPriceLevel;
+                ProdejniCena.HeaderText = Texts2.WholesalePriceLevel.Replace(" ", "");
             }
             else
             {
-                PorizovaciCena.HeaderText = Texts2.djfhgerufksdhfjde;
-                AktualniCena.HeaderText = Texts2.eghfuzgsddfgje;
-                ProdejniCena.HeaderText = Texts2.hgjrzhfgtergjsdfjhf;
+                PorizovaciCena.HeaderText = Texts2.PurchasePrice;
+                AktualniCena.HeaderText = Texts2.CurrentPrice;
+                ProdejniCena.HeaderText = Texts2.SellingPrice;
             }
-            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+            butZavrit.Text = Texts2.Close;
         }
 
         /// <summary>

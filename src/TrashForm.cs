@@ -54,9 +54,9 @@ namespace Zenrilin
 
         private void ApplyTexts()
         {
-            butObnovit.Text = Texts2.sdgfrjgsfhdgsdfdsd;
-            butOdstranit.Text = Texts2.sfdfgrefksdfhjksdfsdd;
-            butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
+            butObnovit.Text = Texts2.Recovery;
+            butOdstranit.Text = Texts2.Remove;
+            butZavrit.Text = Texts2.Close;
         }
 
         private void LoadDeletedCatalogs()
@@ -116,7 +116,7 @@ namespace Zenrilin
                     }
                     else
                     {
-                        MessageBox.Show(String.Format(Texts2.sdhferiufhksdfjksdfhsdf, listCheck.Items[i].ToString()), String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(String.Format(Texts2.ChapterAlreadyExistsFormat, listCheck.Items[i].ToString()), String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
             }
@@ -135,7 +135,7 @@ namespace Zenrilin
         private void butOdstranit_Click(object sender, EventArgs e)
         {
             // Deleting from the trash is permanent and runs only after the user confirms with OK.
-            if (MessageBox.Show(Texts2.sdfguzerfsjkdfhsdjksd, Texts2.sfdfgrefksdfhjksdfsdd, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            if (MessageBox.Show(Texts2.ConfirmRemoveChaptersPermanently, Texts2.Remove, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 Cursor.Current = Cursors.WaitCursor;
                 for (int i = 0; i < listCheck.Items.Count; i++)

@@ -118,9 +118,9 @@ namespace Zenrilin
             txtZiskanoStav.TextChanged += new EventHandler((object s, EventArgs ev) => { UpdateTextBoxTooltip(txtZiskanoStav); });
             // The three price boxes use a labelled tooltip, which adds a hint saying which price
             // the number is.
-            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde); });
-            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje); });
-            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf); });
+            txtZiskanoCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice); });
+            txtAktualniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice); });
+            txtProdejniCena.TextChanged += new EventHandler((object s, EventArgs ev) => { SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice); });
             #endregion
         }
         #endregion
@@ -151,7 +151,7 @@ namespace Zenrilin
         {
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
 
-            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             // Icons are taken by position in smallImageList, so reordering the image list changes
             // these icons.
             unlockItem.Image = smallImageList.Images[34];
@@ -161,9 +161,9 @@ namespace Zenrilin
             gbButtny.ContextMenuStrip = buttonsMenu;
 
             ContextMenuStrip image1Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage1Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeImage1Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openImage1Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem loadImage1Item = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeImage1Item = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openImage1Item = new ToolStripMenuItem(Texts2.OpenImage);
             loadImage1Item.Image = smallImageList.Images[53];
             removeImage1Item.Image = smallImageList.Images[19];
             openImage1Item.Image = smallImageList.Images[54];
@@ -182,9 +182,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip image2Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage2Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeImage2Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openImage2Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem loadImage2Item = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeImage2Item = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openImage2Item = new ToolStripMenuItem(Texts2.OpenImage);
             loadImage2Item.Image = smallImageList.Images[53];
             removeImage2Item.Image = smallImageList.Images[19];
             openImage2Item.Image = smallImageList.Images[54];
@@ -200,9 +200,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip image3Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage3Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeImage3Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openImage3Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem loadImage3Item = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeImage3Item = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openImage3Item = new ToolStripMenuItem(Texts2.OpenImage);
             loadImage3Item.Image = smallImageList.Images[53];
             removeImage3Item.Image = smallImageList.Images[19];
             openImage3Item.Image = smallImageList.Images[54];
@@ -218,9 +218,9 @@ namespace Zenrilin
 
 
             ContextMenuStrip image4Menu = new ContextMenuStrip();
-            ToolStripMenuItem loadImage4Item = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem removeImage4Item = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openImage4Item = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem loadImage4Item = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem removeImage4Item = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openImage4Item = new ToolStripMenuItem(Texts2.OpenImage);
             loadImage4Item.Image = smallImageList.Images[53];
             removeImage4Item.Image = smallImageList.Images[19];
             openImage4Item.Image = smallImageList.Images[54];
@@ -256,7 +256,7 @@ namespace Zenrilin
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
             // The note box gets only copy and paste, because its full text is kept in a separate
             // file rather than in a record field.
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -287,7 +287,7 @@ namespace Zenrilin
 
             
             butNastaveni.Image = smallImageList.Images[50];
-            ToolTips.SetToolTip(butNastaveni, Texts2.sdfdfgrzsdjkjfhdsd);
+            ToolTips.SetToolTip(butNastaveni, Texts2.Settings);
 
 
 
@@ -331,7 +331,7 @@ namespace Zenrilin
 
             // Column labels can only be changed on a card of the default type. A card that already
             // uses a named label set hides the settings button.
-            if (PendingEntry != Texts2.dsvbdfsjgsdgfsdffsdhd)
+            if (PendingEntry != Texts2.NewUniversalCardTypeA)
             {
                 butNastaveni.Visible = false;
             }
@@ -357,10 +357,10 @@ namespace Zenrilin
             width3 =  gbZakladniInfo.Size.Width - 96;
             // The registration box is narrower, so it gets a larger offset: 649 - 411 = 238.
             widthEvid = gbZakladniInfo.Size.Width - 411;
-            ShowTextBoxError(txtPolozka1, Texts2.dsfguierhfkjsdjk, TextErrorProvider, width1, null);
-            ShowTextBoxError(txtPolozka2, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, width2, null);
-            ShowTextBoxError(txtPolozka3, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, width3, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, widthEvid, null);
+            ShowTextBoxError(txtPolozka1, Texts2.RecommendedItem, TextErrorProvider, width1, null);
+            ShowTextBoxError(txtPolozka2, Texts2.RecommendedItem, RequiredErrorProvider, width2, null);
+            ShowTextBoxError(txtPolozka3, Texts2.RecommendedItem, NumberErrorProvider, width3, null);
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, widthEvid, null);
         }
         private void RequiredField_TextChanged(object sender, EventArgs e)
         {
@@ -487,12 +487,12 @@ namespace Zenrilin
                                 // Field 55 holds the creation date of the record. It is kept in
                                 // SourceNotes so that later saves write it back unchanged.
                                 SourceNotes = System.Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
                                 
                             }
 
                             if (!string.IsNullOrEmpty(System.Convert.ToString(fields[56])))
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + System.Convert.ToString(fields[56]);
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix + System.Convert.ToString(fields[56]);
                             // Lines with fewer than 58 fields throw here. The error is swallowed
                             // so that such lines still load.
                             try
@@ -993,13 +993,13 @@ namespace Zenrilin
         {
             try
             {
-                gbLicPredmet.Text = Texts2.dgfzerfsdjhfjksdf;
-                gbRubPredmet.Text = Texts2.djfherukfhsdhfsd;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
+                gbLicPredmet.Text = Texts2.Obverse;
+                gbRubPredmet.Text = Texts2.Reverse;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
                 
-                if (PendingEntry != Texts2.dsvbdfsjgsdgfsdffsdhd)
+                if (PendingEntry != Texts2.NewUniversalCardTypeA)
                 {
                     StreamReader velkyStream = new StreamReader(AppFolder + "\\\\Nastaveni\\\\NastaveniUniverzalniA.ptr");
                     string zavedeni = "";
@@ -1041,45 +1041,45 @@ namespace Zenrilin
                 }
                 else
                 {
-                    this.Text = this.Text.Replace(PendingImagePath, Texts2.sdjfhrgfjkshdhfdjkhf);
-                    lblPopis1.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "1";
-                    lblPopis2.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "2";
-                    lblPopis3.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "3";
-                    lblPopis4.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "4";
-                    lblPopis5.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "5";
-                    lblPopis6.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "6";
-                    lblPopis7.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "7";
-                    lblPopis8.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "8";
-                    lblPopis9.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "9";
-                    lblPopis10.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf + "10";
+                    this.Text = this.Text.Replace(PendingImagePath, Texts2.UniversalCard);
+                    lblPopis1.Text = Texts2.Description + "1";
+                    lblPopis2.Text = Texts2.Description + "2";
+                    lblPopis3.Text = Texts2.Description + "3";
+                    lblPopis4.Text = Texts2.Description + "4";
+                    lblPopis5.Text = Texts2.Description + "5";
+                    lblPopis6.Text = Texts2.Description + "6";
+                    lblPopis7.Text = Texts2.Description + "7";
+                    lblPopis8.Text = Texts2.Description + "8";
+                    lblPopis9.Text = Texts2.Description + "9";
+                    lblPopis10.Text = Texts2.Description + "10";
                    
                 }
                 // The same field 35 is labelled as a catalogue number or a registration number,
                 // depending on ShowImages.
                 if (ShowImages == true)
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 else
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
+                lblUlozeni.Text = Texts2.Saving;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
 
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
+                butCeny.Text = Texts2.Prices;
                
 
             }
@@ -1184,7 +1184,7 @@ namespace Zenrilin
                                 }
                 }
                 OpenFileDialog dialog = new OpenFileDialog();
-                dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+                dialog.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
                 dialog.FilterIndex = 1;
                 dialog.Multiselect = false;
                 if (dialog.ShowDialog() == DialogResult.OK)
@@ -1515,7 +1515,7 @@ namespace Zenrilin
             // to.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PriceEditorForm priceEditor = new PriceEditorForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes);
@@ -1705,7 +1705,7 @@ namespace Zenrilin
             // Photos are stored per record number, so the card must be saved first.
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
             PhotoForm photoForm = new PhotoForm(AppFolder, PageSize, 0, Texts2, ItemKey, Manufacturer, Series, Variant2, BackgroundColor, ButtonColor, TextBoxColor, UseFormattedCodes, chkUzavreno.Checked, chkSmazano.Checked, IsExporting);
@@ -1750,7 +1750,7 @@ namespace Zenrilin
                     return;
                 // Replacing an existing picture needs confirmation. Cancel leaves the slot
                 // unchanged.
-                if ((!string.IsNullOrEmpty(RecordLines[imageIndex]))&&(MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel))
+                if ((!string.IsNullOrEmpty(RecordLines[imageIndex]))&&(MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel))
                     return;
                 if (droppedFiles != null)
                 {
@@ -1786,7 +1786,7 @@ namespace Zenrilin
             {
                 // Any failure, including unreadable drop data, ends with one message. The slot is
                 // left as it was.
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty, System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 
             }
 

@@ -1664,11 +1664,11 @@ namespace Zenrilin
                 UpdateTextBoxTooltip(txtZiskanoStav);
             //
             txtZiskanoCena.TextChanged += (s, ev) =>
-                SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+                SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
             txtAktualniCena.TextChanged += (s, ev) =>
-                SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+                SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
             txtProdejniCena.TextChanged += (s, ev) =>
-                SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+                SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
         }
         #endregion
         #region RUCNI ZASAH UZIVATELE DO KODU
@@ -1691,7 +1691,7 @@ namespace Zenrilin
         {
             // ZADAVANI UZIVATELSKYCH ZASAHU
             ContextMenuStrip buttonsMenu = new ContextMenuStrip();
-            System.Windows.Forms.ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+            System.Windows.Forms.ToolStripMenuItem unlockItem = new ToolStripMenuItem(Texts2.RefreshItems);
             unlockItem.Image = this.smallImageList.Images[34];
             unlockItem.Click += new EventHandler(UnlockRecord_Click);
             buttonsMenu.Items.Add(unlockItem);
@@ -1699,9 +1699,9 @@ namespace Zenrilin
 
             // ZPRACOVANE FOTOGRAFIE
             ContextMenuStrip menu1 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem1 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem1 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem1 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem1.Image = this.smallImageList.Images[53];
             clearItem1.Image = this.smallImageList.Images[19];
             openItem1.Image = this.smallImageList.Images[54];
@@ -1719,9 +1719,9 @@ namespace Zenrilin
             this.emptyPicture1.ContextMenuStrip = menu1;
             //
             ContextMenuStrip menu2 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem2 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem2 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem2 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem2.Image = this.smallImageList.Images[53];
             clearItem2.Image = this.smallImageList.Images[19];
             openItem2.Image = this.smallImageList.Images[54];
@@ -1737,9 +1737,9 @@ namespace Zenrilin
             this.obrazek2.ContextMenuStrip = menu2;
             this.emptyPicture2.ContextMenuStrip = menu2;
             ContextMenuStrip menu3 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem3 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem3 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem3 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem3.Image = this.smallImageList.Images[53];
             clearItem3.Image = this.smallImageList.Images[19];
             openItem3.Image = this.smallImageList.Images[54];
@@ -1756,9 +1756,9 @@ namespace Zenrilin
             this.emptyPicture3.ContextMenuStrip = menu3;
             //
             ContextMenuStrip menu4 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem4 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem4 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem4 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem4.Image = this.smallImageList.Images[53];
             clearItem4.Image = this.smallImageList.Images[19];
             openItem4.Image = this.smallImageList.Images[54];
@@ -1775,9 +1775,9 @@ namespace Zenrilin
             this.emptyPicture4.ContextMenuStrip = menu4;
             //
             ContextMenuStrip menu5 = new ContextMenuStrip();
-            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+            ToolStripMenuItem selectItem5 = new ToolStripMenuItem(Texts2.InsertImage);
+            ToolStripMenuItem clearItem5 = new ToolStripMenuItem(Texts2.RemoveImage);
+            ToolStripMenuItem openItem5 = new ToolStripMenuItem(Texts2.OpenImage);
             selectItem5.Image = this.smallImageList.Images[53];
             clearItem5.Image = this.smallImageList.Images[19];
             openItem5.Image = this.smallImageList.Images[54];
@@ -1819,8 +1819,8 @@ namespace Zenrilin
             AddFullContextMenu(txtEvidCislo, 35, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
-            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
-            AddCopyPasteContextMenu(txtPouziti, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+            AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
+            AddCopyPasteContextMenu(txtPouziti, Texts2.CopyText, Texts2.PasteText);
             AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
             AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -1871,15 +1871,15 @@ namespace Zenrilin
         /// </summary>
         private void ValidateRequiredFields()
         {
-            ShowTextBoxError(txtNazev, Texts2.dsfguierhfkjsdjk, 
+            ShowTextBoxError(txtNazev, Texts2.RecommendedItem, 
                 TextErrorProvider, NameErrorOffset, null);
-            ShowTextBoxError(txtVzor, Texts2.dsfguierhfkjsdjk, 
+            ShowTextBoxError(txtVzor, Texts2.RecommendedItem, 
                 RequiredErrorProvider, ModelErrorOffset, null);
-            ShowTextBoxError(txtTypProTisk, Texts2.dsfguierhfkjsdjk, 
+            ShowTextBoxError(txtTypProTisk, Texts2.RecommendedItem, 
                 DateErrorProvider, PrintNameErrorOffset, null);
-            ShowTextBoxError(txtEvidCislo, Texts2.dsfguierhfkjsdjk, 
+            ShowTextBoxError(txtEvidCislo, Texts2.RecommendedItem, 
                 ComboErrorProvider, RegistrationNumberErrorOffset, null);
-            ShowTextBoxError(txtKatalogCislo, Texts2.dsfguierhfkjsdjk, 
+            ShowTextBoxError(txtKatalogCislo, Texts2.RecommendedItem, 
                 GeneralErrorProvider, CatalogNumberErrorOffset, null);
         }
 
@@ -2132,20 +2132,20 @@ namespace Zenrilin
                             // The title is rebuilt from the print name when there is one, which
                             // replaces the base title set in Load.
                             if (!string.IsNullOrEmpty(txtTypProTisk.Text))
-                                this.Text = Texts2.sdfgirufhksdhfjhdfjk + " "
+                                this.Text = Texts2.Firearm + " "
                                     + txtTypProTisk.Text + " " + BaseCatalogNumber;
                             if (!string.IsNullOrEmpty(
                                 Convert.ToString(fields[55])))
                             {
                                 SourceNotes =
                                     Convert.ToString(fields[55]);
-                                this.Text = this.Text + Texts2.dhferuihkdhjksdhfk
+                                this.Text = this.Text + Texts2.EntryInsertedSuffix
                                     + SourceNotes;
                             }
                             if (!string.IsNullOrEmpty(
                                 Convert.ToString(fields[56])))
                             {
-                                this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs
+                                this.Text = this.Text + Texts2.EntryLastEditedSuffix
                                     + Convert.ToString(fields[56]);
                             }
                             // Field 57 is optional. Lines written before it existed are shorter,
@@ -2486,7 +2486,7 @@ namespace Zenrilin
             OpenFileDialog searcher =
                 new OpenFileDialog();
             searcher.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif",
-                Texts2.sdfjksfhdsjkfhjkd);
+                Texts2.Images);
             searcher.FilterIndex = 1;
             searcher.Multiselect = false;
             if (searcher.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -2723,66 +2723,66 @@ namespace Zenrilin
         {
             try
             {
-                this.Text = Texts2.sdfgirufhksdhfjhdfjk;
-                gbFotografie1.Text = Texts2.hdgferzfkajsdhdfjf;
-                gbFotgrafie2.Text = Texts2.hdgferzfkajsdhdfjf;
-                gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbDetail3.Text = Texts2.dsgfirufsdfhkdjhfksd;
-                gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-                lblNazev.Text = Texts2.dfgusjdfhjksdhfjksd;
-                lblVzor.Text = Texts2.hfkhjksdhfjdfewe;
-                lblStat.Text = Texts2.dhsfguzrfkjfhdgfsdhdsd;
-                lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-                lblCelkovaDelka.Text = Texts2.dfguzfkdfjsdfjksdfjh;
-                lblMilimetru1.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-                lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-                lblDelkaHlavne.Text = Texts2.dshgffksdjfsdkfsd;
-                lblMilimetru2.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblSystem.Text = Texts2.dsjfgzurfksdhfjhsdjkf;
-                lblZasobovani.Text = Texts2.sdhgfuzrfksdfhjksd;
-                lblLiteratura.Text = Texts2.fdhgfhdskfrgkhsdfd;
-                lblTyp.Text = Texts2.asdfguzfshkdfjsd;
-                lblRaze.Text = Texts2.sfguzrdskhfjsdfhdj;
-                lblMilimetru3.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-                lblTypProTisk.Text = Texts2.dshfguzrfksdhssfd;
-                lblVyrabene.Text = Texts2.dsgfruikhdhfkjsdfh;
-                lblVyvrtHlavne.Text = Texts2.fghkhdfdjgdfkhgjdf;
-                lblUstovaRychlost.Text = Texts2.dsghfirukhsdjhfjkdh;
-                lblMetruZaSekundu.Text = Texts2.dshfgiurefkhsdhfkd;
-                lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-                lblObdobi.Text = Texts2.dsgfzersfjkdshgfdghfsd;
-                lblKapacitaNaboju.Text = Texts2.dsfhgierukhsdhfjsdh;
-                lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
-                lblSerioveCislo.Text = Texts2.sdhgfurifgkshdjfhjds;
-                lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
+                this.Text = Texts2.Firearm;
+                gbFotografie1.Text = Texts2.Photo;
+                gbFotgrafie2.Text = Texts2.Photo;
+                gbDetail1.Text = Texts2.Detail;
+                gbDetail2.Text = Texts2.Detail;
+                gbDetail3.Text = Texts2.Detail;
+                gbZakladniInfo.Text = Texts2.BasicInformation;
+                lblNazev.Text = Texts2.Name;
+                lblVzor.Text = Texts2.Specimen;
+                lblStat.Text = Texts2.State;
+                lblMaterial.Text = Texts2.Material;
+                lblCelkovaDelka.Text = Texts2.TotalLength;
+                lblMilimetru1.Text = Texts2.Millimeters;
+                lblHmotnost.Text = Texts2.Weight;
+                lblGramu.Text = Texts2.Grams;
+                lblDelkaHlavne.Text = Texts2.BarrelLength;
+                lblMilimetru2.Text = Texts2.Millimeters;
+                lblSystem.Text = Texts2.WeaponSystem;
+                lblZasobovani.Text = Texts2.Feed;
+                lblLiteratura.Text = Texts2.Literature;
+                lblTyp.Text = Texts2.Type;
+                lblRaze.Text = Texts2.Caliber;
+                lblMilimetru3.Text = Texts2.Millimeters;
+                lblTypProTisk.Text = Texts2.ForPrint;
+                lblVyrabene.Text = Texts2.Produced;
+                lblVyvrtHlavne.Text = Texts2.BarrelBore;
+                lblUstovaRychlost.Text = Texts2.MuzzleVelocity;
+                lblMetruZaSekundu.Text = Texts2.MetersPerSecond;
+                lblVyrobce.Text = Texts2.Manufacturer;
+                lblObdobi.Text = Texts2.Season;
+                lblKapacitaNaboju.Text = Texts2.MagazineCapacity;
+                lblCena.Text = Texts2.Price;
+                lblSerioveCislo.Text = Texts2.SerialNumberFirearm;
+                lblUlozeni.Text = Texts2.Saving;
                 // ShowImages chooses between the registration-number and inventory-number label
                 // for the same field.
                 if (ShowImages)
-                    lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+                    lblEvidCislo.Text = Texts2.IncrementNumberShort;
                 else
-                    lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
-                lblKatalogCislo.Text = Texts2.dsgfuzrsfkdfjshdkj;
-                lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-                lblPouziti.Text = Texts2.djfgrufkshdjsfsdhsd;
-                gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-                lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-                lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-                lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-                lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-                chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-                chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-                chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-                chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-                butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
-                butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-                butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-                butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-                butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-                butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-                butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-                butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
+                    lblEvidCislo.Text = Texts2.RecordNumberShort;
+                lblKatalogCislo.Text = Texts2.CatalogNumberShort;
+                lblPoznamkaDetail.Text = Texts2.Note;
+                lblPouziti.Text = Texts2.Usage;
+                gbZiskano.Text = Texts2.Acquired;
+                lblDatumZiskani.Text = Texts2.Date;
+                lblKdeZiskano.Text = Texts2.Where;
+                lblStavZiskano.Text = Texts2.Quality;
+                lblCenaZiskano.Text = Texts2.Prices;
+                chkMimoSbirku.Text = Texts2.NotInCollection;
+                chkNetisknout.Text = Texts2.DoNotPrint;
+                chkUzavreno.Text = Texts2.Closed;
+                chkSmazano.Text = Texts2.Deleted;
+                butCeny.Text = Texts2.Prices;
+                butKopirovat.Text = Texts2.Copy;
+                butUlozit.Text = Texts2.Save;
+                butUlozitAZavrit.Text = Texts2.SaveAndClose;
+                butZavrit.Text = Texts2.Close;
+                butPresunout.Text = Texts2.Move;
+                butFotografie.Text = Texts2.Photos;
+                butDokumenty.Text = Texts2.Documents;
             }
             catch
             {
@@ -3109,7 +3109,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty,
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
@@ -3126,7 +3126,7 @@ namespace Zenrilin
         {
             if (PageSize == 0)
             {
-                MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty,
+                MessageBox.Show(Texts2.RecordNotSaved, string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
@@ -3449,8 +3449,8 @@ namespace Zenrilin
                     return;
                 if (!string.IsNullOrEmpty(RecordLines[index]))
                 {
-                    DialogResult answer = MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf,
-                        Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel,
+                    DialogResult answer = MessageBox.Show(Texts2.ConfirmChangeImage,
+                        Texts2.ChangeImage, MessageBoxButtons.OKCancel,
                         MessageBoxIcon.Question);
                     if (answer == DialogResult.Cancel)
                         return;
@@ -3497,7 +3497,7 @@ namespace Zenrilin
             }
             catch
             {
-                MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty,
+                MessageBox.Show(Texts2.ImageProcessingError, string.Empty,
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -199,15 +199,15 @@ namespace Zenrilin
 			// The three price boxes get a fixed hint in their tooltip instead of their own text.
 			txtZiskanoCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtZiskanoCena, Texts2.djfhgerufksdhfjde);
+				SetLabeledTooltip(txtZiskanoCena, Texts2.PurchasePrice);
 			};
 			txtAktualniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtAktualniCena, Texts2.eghfuzgsddfgje);
+				SetLabeledTooltip(txtAktualniCena, Texts2.CurrentPrice);
 			};
 			txtProdejniCena.TextChanged += delegate(object s, EventArgs ev)
 			{
-				SetLabeledTooltip(txtProdejniCena, Texts2.hgjrzhfgtergjsdfjhf);
+				SetLabeledTooltip(txtProdejniCena, Texts2.SellingPrice);
 			};
 		}
 		
@@ -234,15 +234,15 @@ namespace Zenrilin
 		private void CreateContextMenus()
 		{
 			ContextMenuStrip contextMenuStripStav = new ContextMenuStrip();
-			ToolStripMenuItem xyZpetVraceni = new ToolStripMenuItem(Texts2.dsfhjdfhjksdhfjksdhfjk);
+			ToolStripMenuItem xyZpetVraceni = new ToolStripMenuItem(Texts2.RefreshItems);
 			xyZpetVraceni.Image = this.smallImageList.Images[34];
 			xyZpetVraceni.Click += new System.EventHandler(this.RestoreEditing_Click);
 			contextMenuStripStav.Items.Add(xyZpetVraceni);
 			this.gbButtny.ContextMenuStrip = contextMenuStripStav;
 			ContextMenuStrip contextMenuStripObrazek1 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuPrvni = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem xySmazatObrazkuPrvni = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem xyPridatObrazekPrvni = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem xyNahledObrazkuPrvni = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem xySmazatObrazkuPrvni = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem xyPridatObrazekPrvni = new ToolStripMenuItem(Texts2.OpenImage);
 			xyNahledObrazkuPrvni.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuPrvni.Image = this.smallImageList.Images[19];
 			xyPridatObrazekPrvni.Image = this.smallImageList.Images[54];
@@ -263,9 +263,9 @@ namespace Zenrilin
 			obrazek1.ContextMenuStrip = contextMenuStripObrazek1;
 			prazdnyObrazek1.ContextMenuStrip = contextMenuStripObrazek1;
 			ContextMenuStrip contextMenuStripObrazek2 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuDruhy = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem xySmazatObrazkuDruhy = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem xyPridatObrazekDruhy = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem xyNahledObrazkuDruhy = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem xySmazatObrazkuDruhy = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem xyPridatObrazekDruhy = new ToolStripMenuItem(Texts2.OpenImage);
 			xyNahledObrazkuDruhy.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuDruhy.Image = this.smallImageList.Images[19];
 			xyPridatObrazekDruhy.Image = this.smallImageList.Images[54];
@@ -284,9 +284,9 @@ namespace Zenrilin
 			obrazek2.ContextMenuStrip = contextMenuStripObrazek2;
 			prazdnyObrazek2.ContextMenuStrip = contextMenuStripObrazek2;
 			ContextMenuStrip contextMenuStripObrazek3 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuTreti = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem xySmazatObrazkuTreti = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem xyPridatObrazekTreti = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem xyNahledObrazkuTreti = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem xySmazatObrazkuTreti = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem xyPridatObrazekTreti = new ToolStripMenuItem(Texts2.OpenImage);
 			xyNahledObrazkuTreti.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuTreti.Image = this.smallImageList.Images[19];
 			xyPridatObrazekTreti.Image = this.smallImageList.Images[54];
@@ -305,9 +305,9 @@ namespace Zenrilin
 			obrazek3.ContextMenuStrip = contextMenuStripObrazek3;
 			prazdnyObrazek3.ContextMenuStrip = contextMenuStripObrazek3;
 			ContextMenuStrip contextMenuStripObrazek4 = new ContextMenuStrip();
-			ToolStripMenuItem xyNahledObrazkuCtvrty = new ToolStripMenuItem(Texts2.dhfkerugkhdjhgfger);
-			ToolStripMenuItem xySmazatObrazkuCtvrty = new ToolStripMenuItem(Texts2.dhfrfgkjshdjkhsdfk);
-			ToolStripMenuItem xyPridatObrazekCtvrty = new ToolStripMenuItem(Texts2.dhfkeruifhkdfdjkhjf);
+			ToolStripMenuItem xyNahledObrazkuCtvrty = new ToolStripMenuItem(Texts2.InsertImage);
+			ToolStripMenuItem xySmazatObrazkuCtvrty = new ToolStripMenuItem(Texts2.RemoveImage);
+			ToolStripMenuItem xyPridatObrazekCtvrty = new ToolStripMenuItem(Texts2.OpenImage);
 			xyNahledObrazkuCtvrty.Image = this.smallImageList.Images[53];
 			xySmazatObrazkuCtvrty.Image = this.smallImageList.Images[19];
 			xyPridatObrazekCtvrty.Image = this.smallImageList.Images[54];
@@ -342,7 +342,7 @@ namespace Zenrilin
 			AddFullContextMenu(txtAktualniCena, 39, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtProdejniCena, 40, Texts2, UseFormattedCodes);
 			// The note is not stored in a record field, so it only gets copy and paste.
-			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.dgfjksdhjkfhdjkf, Texts2.dghfzrfgkjdhsfjkerw);
+			AddCopyPasteContextMenu(txtPoznamkaDetail, Texts2.CopyText, Texts2.PasteText);
 			AddFullContextMenu(txtZiskanoKde, 46, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtZiskanoCena, 48, Texts2, UseFormattedCodes);
 			AddFullContextMenu(txtZiskanoStav, 47, Texts2, UseFormattedCodes);
@@ -400,10 +400,10 @@ namespace Zenrilin
 			widthTxtPopis = this.gbZakladniInfo.Size.Width - 87;
 			widthTxtMaterial = this.gbZakladniInfo.Size.Width - 87;
 			widthTxtEvidCislo = this.gbZakladniInfo.Size.Width - 430;
-			ShowTextBoxError(this.txtPredmet, Texts2.dsfguierhfkjsdjk, TextErrorProvider, widthTxtPredmet, null);
-			ShowTextBoxError(this.txtPopis, Texts2.dsfguierhfkjsdjk, RequiredErrorProvider, widthTxtPopis, null);
-			ShowTextBoxError(this.txtMaterial, Texts2.dsfguierhfkjsdjk, NumberErrorProvider, widthTxtMaterial, null);
-			ShowTextBoxError(this.txtEvidCislo, Texts2.dsfguierhfkjsdjk, ComboErrorProvider, widthTxtEvidCislo, null);
+			ShowTextBoxError(this.txtPredmet, Texts2.RecommendedItem, TextErrorProvider, widthTxtPredmet, null);
+			ShowTextBoxError(this.txtPopis, Texts2.RecommendedItem, RequiredErrorProvider, widthTxtPopis, null);
+			ShowTextBoxError(this.txtMaterial, Texts2.RecommendedItem, NumberErrorProvider, widthTxtMaterial, null);
+			ShowTextBoxError(this.txtEvidCislo, Texts2.RecommendedItem, ComboErrorProvider, widthTxtEvidCislo, null);
 		}
 		
 		private void RequiredField_TextChanged(object sender, EventArgs e)
@@ -506,11 +506,11 @@ namespace Zenrilin
 							if (!string.IsNullOrEmpty(Convert.ToString(polozky[55])))
 							{
 								SourceNotes = Convert.ToString(polozky[55]);
-								this.Text = this.Text + Texts2.dhferuihkdhjksdhfk + SourceNotes;
+								this.Text = this.Text + Texts2.EntryInsertedSuffix + SourceNotes;
 							}
 							if (!string.IsNullOrEmpty(Convert.ToString(polozky[56])))
 							{
-								this.Text = this.Text + Texts2.dhferfgkhdjhfjksdfs + Convert.ToString(polozky[56]);
+								this.Text = this.Text + Texts2.EntryLastEditedSuffix + Convert.ToString(polozky[56]);
 							}
 							// Field 57 may be absent from shorter record lines. The index
 							// exception is swallowed so the flag just stays unchecked.
@@ -889,51 +889,51 @@ namespace Zenrilin
 		{
 			try
 			{
-				this.Text = Texts2.sdghfsdkjfhsdjkfhksdjhf;
-				gbLicPredmet.Text = Texts2.dgfzerfsdjhfjksdf;
-				gbRubPredmet.Text = Texts2.djfherukfhsdhfsd;
-				gbDetail1.Text = Texts2.dsgfirufsdfhkdjhfksd;
-				gbDetail2.Text = Texts2.dsgfirufsdfhkdjhfksd;
-				gbZakladniInfo.Text = Texts2.hfgeiruhkdfjkdhfs;
-				lblPredmet.Text = Texts2.dsgfuzrfgsjkdgfhdgfssd;
-				lblPopis.Text = Texts2.sdgfuzrfsjkdgfsdhgfsdhf;
-				lblRozmery.Text = Texts2.dhfgerifhsdfjkdhfw;
-				lblMilimetru.Text = Texts2.dhfjskdhfjkdfjkdhfj;
-				lblHmotnost.Text = Texts2.dghfrifukhsdfhsdkjfhs;
-				lblGramu.Text = Texts2.refjksdfhjkghfkhfjk;
-				lblMaterial.Text = Texts2.dshgffhksdfjkdsfkd;
-				lblVlastnenoKusu.Text = Texts2.jhfgrzfgkhfjkdhfjksdfh;
-				chkCislovano.Text = Texts2.asdgfzfrgasjgsfdhgf;
-				lblVyrobce.Text = Texts2.fhkjgfsjgfjhdgfjew;
-				lblCena.Text = Texts2.dsfhjhfwhdjkfhsdj;
+				this.Text = Texts2.Investment;
+				gbLicPredmet.Text = Texts2.Obverse;
+				gbRubPredmet.Text = Texts2.Reverse;
+				gbDetail1.Text = Texts2.Detail;
+				gbDetail2.Text = Texts2.Detail;
+				gbZakladniInfo.Text = Texts2.BasicInformation;
+				lblPredmet.Text = Texts2.Subject;
+				lblPopis.Text = Texts2.Description;
+				lblRozmery.Text = Texts2.Size;
+				lblMilimetru.Text = Texts2.Millimeters;
+				lblHmotnost.Text = Texts2.Weight;
+				lblGramu.Text = Texts2.Grams;
+				lblMaterial.Text = Texts2.Material;
+				lblVlastnenoKusu.Text = Texts2.OwnedPieces;
+				chkCislovano.Text = Texts2.Numbered;
+				lblVyrobce.Text = Texts2.Manufacturer;
+				lblCena.Text = Texts2.Price;
 				// The registry-number box gets one of two captions, depending on ShowImages.
 				if (ShowImages)
 				{
-					lblEvidCislo.Text = Texts2.sdgfuzsjdfjhsdfjksd;
+					lblEvidCislo.Text = Texts2.IncrementNumberShort;
 				}
 				else
 				{
-					lblEvidCislo.Text = Texts2.dgfuzrfskjdhfjdkd;
+					lblEvidCislo.Text = Texts2.RecordNumberShort;
 				}
-				lblUlozeni.Text = Texts2.dsfgruiskdjfhjdfsdzd;
-				lblPoznamkaDetail.Text = Texts2.sdfgrzfskdhfjdhdf;
-				gbZiskano.Text = Texts2.djfguzrfskdfshdjfs;
-				lblDatumZiskani.Text = Texts2.fjdghfhgkdshfhgd;
-				lblKdeZiskano.Text = Texts2.dgfrifskdfjhsdkfjd;
-				lblStavZiskano.Text = Texts2.dshgrusdklfjklsdjfs;
-				lblCenaZiskano.Text = Texts2.fdhdjkhkjdfgrkje;
-				chkMimoSbirku.Text = Texts2.defgzsdfjkhfkjefh;
-				chkNetisknout.Text = Texts2.dsgfuzfuikshdkjfsd;
-				chkUzavreno.Text = Texts2.dgfuzskdjhfsjkdhfs;
-				chkSmazano.Text = Texts2.dsfgezfskjdfjkdfdsf;
-				butKopirovat.Text = Texts2.sdfguzefjkasfhsdgfh;
-				butUlozit.Text = Texts2.sdhgfuzerfskdhfjsdhf;
-				butUlozitAZavrit.Text = Texts2.sdgfuzrfksdfjsdfhsd;
-				butZavrit.Text = Texts2.dfguzfskdjhfjsdfdsf;
-				butPresunout.Text = Texts2.dshfgerzfjksdfhjsdkf;
-				butFotografie.Text = Texts2.dsgfurfksdfjksdhdf;
-				butDokumenty.Text = Texts2.djshgukshdjfhddsfdhg;
-				butCeny.Text = Texts2.fdhdjkhkjdfgrkje;
+				lblUlozeni.Text = Texts2.Saving;
+				lblPoznamkaDetail.Text = Texts2.Note;
+				gbZiskano.Text = Texts2.Acquired;
+				lblDatumZiskani.Text = Texts2.Date;
+				lblKdeZiskano.Text = Texts2.Where;
+				lblStavZiskano.Text = Texts2.Quality;
+				lblCenaZiskano.Text = Texts2.Prices;
+				chkMimoSbirku.Text = Texts2.NotInCollection;
+				chkNetisknout.Text = Texts2.DoNotPrint;
+				chkUzavreno.Text = Texts2.Closed;
+				chkSmazano.Text = Texts2.Deleted;
+				butKopirovat.Text = Texts2.Copy;
+				butUlozit.Text = Texts2.Save;
+				butUlozitAZavrit.Text = Texts2.SaveAndClose;
+				butZavrit.Text = Texts2.Close;
+				butPresunout.Text = Texts2.Move;
+				butFotografie.Text = Texts2.Photos;
+				butDokumenty.Text = Texts2.Documents;
+				butCeny.Text = Texts2.Prices;
 			}
 			catch
 			{
@@ -977,7 +977,7 @@ namespace Zenrilin
 				}
 			}
 			OpenFileDialog ofd = new OpenFileDialog();
-			ofd.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.sdfjksfhdsjkfhjkd);
+			ofd.Filter = string.Format("{0} (.jpg)|*.jpg|{0} (.bmp)|*.bmp|{0} (.gif)|*.gif|{0} (.png)|*.png|{0} (.tif)|*.tif", Texts2.Images);
 			ofd.FilterIndex = 1;
 			ofd.Multiselect = false;
 			if (ofd.ShowDialog() == DialogResult.OK)
@@ -1393,7 +1393,7 @@ namespace Zenrilin
 			// Prices are stored per record number, so an unsaved item cannot have any.
 			if (this.PageSize == 0)
 			{
-				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			PriceEditorForm ceny = new PriceEditorForm(AppFolder, this.PageSize, 0, this.Texts2, this.ItemKey, this.Manufacturer, this.Series, this.Variant2, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes);
@@ -1579,7 +1579,7 @@ namespace Zenrilin
 		{
 			if (this.PageSize == 0)
 			{
-				MessageBox.Show(Texts2.sdfgrzfsjkdfhsdhsfjd, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(Texts2.RecordNotSaved, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			PhotoForm fotografie = new PhotoForm(AppFolder, this.PageSize, 0, this.Texts2, this.ItemKey, this.Manufacturer, this.Series, this.Variant2, this.BackgroundColor, this.ButtonColor, this.TextBoxColor, this.UseFormattedCodes, this.chkUzavreno.Checked, this.chkSmazano.Checked, this.IsExporting);
@@ -1608,7 +1608,7 @@ namespace Zenrilin
 				// An existing image is only replaced after the user confirms.
 				if (!string.IsNullOrEmpty(this.RecordLines[index]))
 				{
-					if (MessageBox.Show(Texts2.dsfhruieshdfhsdsdjkf, Texts2.dsfhsdkhsdfskdhfgdf, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
+					if (MessageBox.Show(Texts2.ConfirmChangeImage, Texts2.ChangeImage, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.Cancel)
 					{
 						return;
 					}
@@ -1653,7 +1653,7 @@ namespace Zenrilin
 			}
 			catch
 			{
-				MessageBox.Show(Texts2.fgsdjfgjdgrfwejf, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(Texts2.ImageProcessingError, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		

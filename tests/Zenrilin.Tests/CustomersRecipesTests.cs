@@ -52,7 +52,7 @@ namespace Zenrilin.Tests
             Get<TextBox>(form, "txtPrijmeni").Text = "Novák";
             Get<TextBox>(form, "txtJmeno").Text = "Jan";
             Get<TextBox>(form, "txtMesto").Text = "Brno";
-            Get<ComboBox>(form, "comboKategorie").Text = new LocalizedTexts().jhdgdhgjkfhgre;
+            Get<ComboBox>(form, "comboKategorie").Text = new LocalizedTexts().PriceLevelAdvantageous;
             Get<Button>(form, "butUlozitAZavrit").PerformClick();
             string[] fields = Lines(folder, @"Katalogy\ZakazniciKlub2024.ptr").Single().Split(';');
             Assert.Equal(new[] { category, "Zakaznici", "Klub", "2024", "1" }, fields.Take(5));
@@ -75,7 +75,7 @@ namespace Zenrilin.Tests
             CustomerPurchaseForm form = Customer(TestFolder.Create(), 0, "ZAKAZNIK");
             ErrorProvider marks = (ErrorProvider)typeof(CollectionForm).GetField("TextErrorProvider", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
             TextBox name = Get<TextBox>(form, "txtJmeno");
-            Assert.Equal(new LocalizedTexts().dsfguierhfkjsdjk, marks.GetError(name));
+            Assert.Equal(new LocalizedTexts().RecommendedItem, marks.GetError(name));
             name.Text = "Jan";
             Assert.Equal("", marks.GetError(name));
             form.Close();
@@ -97,7 +97,7 @@ namespace Zenrilin.Tests
             ShopMedal(folder);
             CustomerPurchaseForm form = Customer(folder, 0, "ZAKAZNIK");
             Get<TextBox>(form, "txtPrijmeni").Text = "Novák";
-            Get<ComboBox>(form, "comboKategorie").Text = new LocalizedTexts().dfjlkgjklghrtlkgjlj;
+            Get<ComboBox>(form, "comboKategorie").Text = new LocalizedTexts().PriceLevelWholesale;
             WhenOpen<AddItemForm>(add =>
             {
                 Get<TextBox>(add, "txtPocet").Text = "3";
@@ -179,7 +179,7 @@ namespace Zenrilin.Tests
             RecipeForm form = Recipe(TestFolder.Create(), 0);
             ErrorProvider marks = (ErrorProvider)typeof(CollectionForm).GetField("TextErrorProvider", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
             TextBox name = Get<TextBox>(form, "txtNazev");
-            Assert.Equal(new LocalizedTexts().dsfguierhfkjsdjk, marks.GetError(name));
+            Assert.Equal(new LocalizedTexts().RecommendedItem, marks.GetError(name));
             name.Text = "Bramboráky";
             Assert.Equal("", marks.GetError(name));
             form.Close();

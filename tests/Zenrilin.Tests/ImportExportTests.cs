@@ -89,7 +89,7 @@ namespace Zenrilin.Tests
             string folder = TestFolder.Create();
             CatalogImportForm form = OpenImport(folder, "Název;Autor;Koupeno", "Babička;Božena Němcová;2019-03-05", "Krakatit;Karel Čapek;");
             Find<CheckBox>(form, "chkImportovatPrvniRadek").Checked = false;
-            MapColumns(form, Texts.fdhgfhdskfrgkhsdfd, "Title", "Author", "PurchaseDate");
+            MapColumns(form, Texts.Literature, "Title", "Author", "PurchaseDate");
             Find<Button>(form, "butImportovat").PerformClick();
 
             string[] records = File.ReadAllLines(Path.Combine(folder, "Katalogy", "KnihyBeletrieKlasika.ptr"), Encoding.UTF8);
@@ -109,10 +109,10 @@ namespace Zenrilin.Tests
         {
             string folder = TestFolder.Create();
             CatalogImportForm form = OpenImport(folder, "Babička;zítra");
-            MapColumns(form, Texts.fdhgfhdskfrgkhsdfd, "Title", "PurchaseDate");
+            MapColumns(form, Texts.Literature, "Title", "PurchaseDate");
             List<string> messages = Answering(() => Find<Button>(form, "butImportovat").PerformClick(), open => { });
 
-            Assert.Equal(new[] { Texts.jdsgferifhksdfhkdfdsf }, messages);
+            Assert.Equal(new[] { Texts.InvalidDateFormat }, messages);
             string record = File.ReadAllText(Path.Combine(folder, "Katalogy", "KnihyBeletrieKlasika.ptr"), Encoding.UTF8);
             Assert.StartsWith("LITERATURA;Knihy;Beletrie;Klasika;1;1;0;Babička;", record);
             Assert.DoesNotContain("zítra", record);
@@ -141,12 +141,12 @@ namespace Zenrilin.Tests
                 else if (open is CatalogImportForm)
                 {
                     Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
-                    MapColumns(open, Texts.sdfguzsjdfhdgsdds, "Column1", "PerformersColumn");
+                    MapColumns(open, Texts.MusicMedium, "Column1", "PerformersColumn");
                     Find<Button>(open, "butImportovat").PerformClick();
                 }
             });
 
-            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.Equal(new[] { Texts.ImportCompleted }, messages);
             string record = File.ReadAllText(Path.Combine(folder, "Katalogy", "HudbaKlasikaDesky.ptr"), Encoding.UTF8);
             Assert.StartsWith("HUDEBNINOSIC;Hudba;Klasika;Desky;1;1;0;Má vlast;", record);
             Assert.Equal("Česká filharmonie", File.ReadAllText(Path.Combine(folder, "Interpreti", "HudbaKlasikaDesky_1.ptr")));
@@ -177,12 +177,12 @@ namespace Zenrilin.Tests
                 else if (open is CatalogImportForm)
                 {
                     Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
-                    MapColumns(open, Texts.sdfguzsjdfhdgsdds, "Column1", "PerformersColumn");
+                    MapColumns(open, Texts.MusicMedium, "Column1", "PerformersColumn");
                     Find<Button>(open, "butImportovat").PerformClick();
                 }
             });
 
-            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.Equal(new[] { Texts.ImportCompleted }, messages);
             Assert.StartsWith("HUDEBNINOSIC;Hudba;Klasika;Desky;1;1;0;Má vlast;", TestFolder.Lines(folder, "HudbaKlasikaDesky").Single());
         }
 
@@ -208,7 +208,7 @@ namespace Zenrilin.Tests
                 Find<Button>(open, "butPriradit").PerformClick();
             });
 
-            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
+            Assert.Equal(new[] { Texts.ImportCompleted }, messages);
             Assert.Equal(new[] { "MINCEKAPITOLA;Sbirka;Mince;Republika;1;1;1 Kčs;", "MINCEKAPITOLA;Sbirka;Mince;Republika;2;1;2 Kčs;" }, TestFolder.Lines(folder, "SbirkaMinceRepublika"));
             Assert.Contains("UNIVERZALNIA;Hodinky", File.ReadAllText(Path.Combine(folder, "Nastaveni", "NastaveniUniverzalniA.ptr")));
         }
@@ -238,7 +238,7 @@ namespace Zenrilin.Tests
                 else if (open is CatalogImportForm && shown == null)
                 {
                     Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
-                    MapColumns(open, Texts.sdfrgezufskdhfjhdsfj, "dgfrfjhgjhdgf", "gjfuzfgjsdfsdfd", "dhfgefjsdfshdgfd", ColumnMap.MintColumns, "sdgfuzrgsjkdfhsd", "dfhskjhgjksdhkjfgre");
+                    MapColumns(open, Texts.Coin, "dgfrfjhgjhdgf", "gjfuzfgjsdfsdfd", "dhfgefjsdfshdgfd", ColumnMap.MintColumns, "sdgfuzrgsjkdfhsd", "dfhskjhgjksdhkjfgre");
                     shown = FieldCombos(open).Select(combo => combo.Text).ToList();
                     // Clicked from the message loop, not from the timer, so the timer still closes
                     // a message box the import shows.
@@ -246,8 +246,8 @@ namespace Zenrilin.Tests
                 }
             });
 
-            Assert.Equal(new[] { Texts.sagdfuzedgjashdgas }, messages);
-            Assert.Equal(new[] { Texts.hfgrzsjdgfhdgfsdsdf, Texts.dshgffhksdfjkdsfkd, Texts.sdhgfrzfsjkdgfhsdghf, Texts.sdhfgzsjdgfsdgjfsjdhfshd, Texts.djfhgerufksdhfjde, Texts.dgfuzrfskjdhfjdkd }, shown);
+            Assert.Equal(new[] { Texts.ImportCompleted }, messages);
+            Assert.Equal(new[] { Texts.Denomination, Texts.Material, Texts.Year, Texts.Mint, Texts.PurchasePrice, Texts.RecordNumberShort }, shown);
             string[] records = TestFolder.Lines(folder, "SbirkaMinceCSR");
             Assert.Equal(2, records.Length);
             Assert.All(records, record => Assert.StartsWith("MINCE;Sbirka;Mince;CSR;", record));
@@ -267,7 +267,7 @@ namespace Zenrilin.Tests
         {
             string folder = TestFolder.Create();
             CatalogImportForm form = OpenImport(folder, "1 Kčs;Kremnica", "2 Kčs;Praha");
-            MapColumns(form, Texts.sdgfzrsfkhdfjkdhfsjkd, "dgfrfjhgjhdgf", ColumnMap.MintColumns);
+            MapColumns(form, Texts.CoinLists, "dgfrfjhgjhdgf", ColumnMap.MintColumns);
             Find<Button>(form, "butImportovat").PerformClick();
 
             string[] records = TestFolder.Lines(folder, "KnihyBeletrieKlasika");
@@ -279,7 +279,7 @@ namespace Zenrilin.Tests
         {
             string folder = TestFolder.Create();
             CatalogImportForm form = OpenImport(folder, "Krkonoše;1990;Sněžka;Vrchol");
-            MapColumns(form, Texts.kdjsfhguiskdhfjkdhfs, "Column1", "Column2", "Column3", "Column4");
+            MapColumns(form, Texts.TouristTag, "Column1", "Column2", "Column3", "Column4");
             Find<Button>(form, "butImportovat").PerformClick();
 
             string[] fields = TestFolder.Lines(folder, "KnihyBeletrieKlasika")[0].Split(';');
@@ -295,7 +295,7 @@ namespace Zenrilin.Tests
             Find<TextBox>(assignment, "txtKatalogNew").Text = "Klasika";
             List<string> messages = Answering(() => Find<Button>(assignment, "butPriradit").PerformClick(), open => { });
 
-            Assert.Equal(new[] { Texts.sfgreuikhsfhjdkhfs }, messages);
+            Assert.Equal(new[] { Texts.AllFieldsRequired }, messages);
             Assert.True(assignment.Visible);
             Assert.Equal(DialogResult.None, assignment.DialogResult);
         }
@@ -305,7 +305,7 @@ namespace Zenrilin.Tests
         {
             string folder = TestFolder.Create();
             CatalogImportForm form = OpenImport(folder, "Babička;Božena Němcová", "Krakatit;Karel Čapek");
-            MapColumns(form, Texts.fdhgfhdskfrgkhsdfd, "Title", "Author");
+            MapColumns(form, Texts.Literature, "Title", "Author");
             Find<Button>(form, "butImportovat").PerformClick();
             return folder;
         }
@@ -326,7 +326,7 @@ namespace Zenrilin.Tests
             Find<CheckBox>(export, "chkPrepisovatExport").Checked = true;
             List<string> messages = Answering(() => Find<Button>(export, "butExportovat").PerformClick(), open => { });
 
-            Assert.Equal(new[] { Texts.dsfsdfgjhgfwjegfsdfge }, messages);
+            Assert.Equal(new[] { Texts.ExportSucceeded }, messages);
             string exported = File.ReadAllText(Path.Combine(target, "ZenrilinExport", "Katalogy", "ZenrilinExport.ptr"));
             Assert.StartsWith("LITERATURA;Knihy;Beletrie;Klasika;2;1;0;Krakatit;Karel Čapek;", exported);
             Assert.DoesNotContain("Babička", exported);
@@ -360,7 +360,7 @@ namespace Zenrilin.Tests
                 Directory.SetCurrentDirectory(started);
             }
 
-            Assert.Equal(new[] { Texts.sgfuzrfkashjfksdfjd }, messages);
+            Assert.Equal(new[] { Texts.HtmlGenerationSucceeded }, messages);
             string page = File.ReadAllText(Path.Combine(target, "ZenrilinHtml", "Index.html"));
             Assert.Contains("Literatura: název: Babička", page);
             Assert.DoesNotContain("Krakatit", page);
