@@ -1913,7 +1913,7 @@ namespace Zenrilin
                         noteEditor.ShowDialog();
                         this.ShowToolTips = false;
 
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1939,7 +1939,7 @@ namespace Zenrilin
                         noteEditor.ShowDialog();
                         this.ShowToolTips = false;
 
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1965,7 +1965,7 @@ namespace Zenrilin
                     noteEditor.ShowDialog();
                     this.ShowToolTips = false;
 
-                    this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                 }
                 else

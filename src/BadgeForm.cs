@@ -1862,7 +1862,7 @@ namespace Zenrilin
                         NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         dialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = dialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1885,7 +1885,7 @@ namespace Zenrilin
                         NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         dialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = dialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1910,7 +1910,7 @@ namespace Zenrilin
                     NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     dialog.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = dialog.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

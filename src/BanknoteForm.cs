@@ -1555,7 +1555,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, FieldWidthShort, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1573,7 +1573,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, FieldWidthShort, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1592,7 +1592,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

@@ -56,12 +56,12 @@ namespace Zenrilin
                                 // stay empty and the row is still written.
                                 try
                                 {
-                                    if (!string.IsNullOrEmpty(fields[columns.dhgsfufskdfhgdfsd]))
+                                    if (!string.IsNullOrEmpty(fields[columns.EntryDate]))
                                     {
                                         // Convert.ToDateTime parses with the current culture, so
                                         // the same text can give a different date or fail on
                                         // another regional setting.
-                                        DateTime parsedDate = Convert.ToDateTime(fields[columns.dhgsfufskdfhgdfsd]);
+                                        DateTime parsedDate = Convert.ToDateTime(fields[columns.EntryDate]);
                                         year = parsedDate.Year.ToString();
                                         month = parsedDate.Month.ToString();
                                         day = parsedDate.Day.ToString();
@@ -79,15 +79,15 @@ namespace Zenrilin
                                 // ShowImages decides which of the two columns supplies the picture
                                 // value.
                                 if (ShowImages)
-                                    picture = fields[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                                    picture = fields[columns.AccessionNumber].Replace(";", SemicolonMarker);
                                 else
-                                    picture = fields[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+                                    picture = fields[columns.RegistrationNumber].Replace(";", SemicolonMarker);
                                 #endregion
                                 StringBuilder record = new StringBuilder();
                                 // Every value has ";" replaced by SemicolonMarker so no value can
                                 // add an extra field to the record; the empty separators keep each
                                 // value at its fixed position.
-                                record.AppendLine(BanknotesCategory + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + DigitOne + FieldSeparator2 + DigitZero + FieldSeparator2 + fields[columns.dfhkrfghfjkdherf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfherfgjksdhfjkd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgfrezfjdshjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfgrzfskdjhdfdsff].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.fdjkherfkjhfjsdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdjkfhreuhkfjdhjfhd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfhrfgjhjkdfhgjdfg].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + fields[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dfhfhdsjkfherfjkfd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfjkherufhsdkjfhsdjf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sfjkdhfgrkfghdjfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgsfzsdgfsdhfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dsfjkdfjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dgfjkhwejkfhwejkwe].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.gdsfrgfwjkgfhgrf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.djfgeruifkwejhfjkhf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgffwkjhfwjkhekjfh].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dhsfjkdhjkferkhfsjkdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + picture + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.fgrkshdfjdkfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfgerfhksdfjhdjkf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dhgferjfgkwjhfkhewfk].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.jhgfjrgjwefekfhwejkf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dghferfjgwjgjhegfew].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + fields[columns.dgfuzjsdfghsdfgs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdgfuzrgsjkdfhsd].Replace(";", SemicolonMarker) + FieldSeparator2 + year + FieldSeparator2 + month + FieldSeparator2 + day + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + datum + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
+                                record.AppendLine(BanknotesCategory + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + DigitOne + FieldSeparator2 + DigitZero + FieldSeparator2 + fields[columns.Pattern].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Signatures].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Numbering].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Watermark].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Size].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Overprint].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.RevenueStamp].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + fields[columns.AuthorName].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Literature].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.BanknoteDate].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Series].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Pieces].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Scarcity].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Printer].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.BanknotePrice2].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.BanknotePrice1].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.BanknotePriceN].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Perforation].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Storage].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.CatalogRef].Replace(";", SemicolonMarker) + FieldSeparator2 + picture + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.CurrentPrice].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.SellingPrice].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.SideAObverse].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.SideBReverse].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Circulation].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Place].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + fields[columns.State].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.PurchasePrice].Replace(";", SemicolonMarker) + FieldSeparator2 + year + FieldSeparator2 + month + FieldSeparator2 + day + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + datum + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
                                 // All line breaks are stripped after building, so each record
                                 // occupies exactly one line of the catalog file; a multi-line
                                 // field must already be converted to EnterMarker before this point
@@ -95,7 +95,7 @@ namespace Zenrilin
                                 sw.Write(record.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                                 // The note goes to its own file named after the catalog and the
                                 // record number, e.g. name_7.ptr for record 7.
-                                WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.NoteText]);
                                 noteIndex++;
                             }
                         }
@@ -158,14 +158,14 @@ namespace Zenrilin
 
                             // Position of the record within its row, counting from 1; used as the
                             // sub-number in the record and the note file name.
-                            int idxPrgDs = 1;
+                            int subNumber = 1;
 
                             #region Datum
                             try
                             {
-                                if (!string.IsNullOrEmpty(fields[columns.dhgsfufskdfhgdfsd]))
+                                if (!string.IsNullOrEmpty(fields[columns.EntryDate]))
                                 {
-                                    DateTime parsedDate = Convert.ToDateTime(fields[columns.dhgsfufskdfhgdfsd]);
+                                    DateTime parsedDate = Convert.ToDateTime(fields[columns.EntryDate]);
                                     year = parsedDate.Year.ToString();
                                     month = parsedDate.Month.ToString();
                                     day = parsedDate.Day.ToString();
@@ -191,40 +191,40 @@ namespace Zenrilin
                             // empty.
                             if (mode == Texts2.CommemorativeCoin)
                             {
-                                detail1 = fields[columns.dhsjkfhjkhsdjkghdfgd].Replace(";", SemicolonMarker);
+                                detail1 = fields[columns.Occasion].Replace(";", SemicolonMarker);
                                 detail2 = "";
                                 detail3 = "";
                                 kategorie = CoinsMemoryType;
                             }
                             else if (mode == Texts2.Coin)
                             {
-                                detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
-                                detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
-                                detail3 = fields[columns.dgfgfjhdgfsdfewe].Replace(";", SemicolonMarker);
+                                detail1 = fields[columns.Price5].Replace(";", SemicolonMarker);
+                                detail2 = fields[columns.Price4].Replace(";", SemicolonMarker);
+                                detail3 = fields[columns.Price3].Replace(";", SemicolonMarker);
                                 kategorie = CoinsCategory;
                             }
                             else if (mode == Texts2.CoinLists)
                             {
-                                detail1 = fields[columns.dhkfjshfjksdfgsf].Replace(";", SemicolonMarker);
-                                detail2 = fields[columns.rzejksdgdjhsdgfsd].Replace(";", SemicolonMarker);
-                                detail3 = fields[columns.dgfgfjhdgfsdfewe].Replace(";", SemicolonMarker);
+                                detail1 = fields[columns.Price5].Replace(";", SemicolonMarker);
+                                detail2 = fields[columns.Price4].Replace(";", SemicolonMarker);
+                                detail3 = fields[columns.Price3].Replace(";", SemicolonMarker);
                                 kategorie = CoinsChapterCategory;
                                 // In this mode the marker is also set when any of these three
                                 // columns has a value, even without a date.
-                                if (!string.IsNullOrEmpty(fields[columns.dgfuzjsdfghsdfgs]))
+                                if (!string.IsNullOrEmpty(fields[columns.State]))
                                     marker = DigitOne;
-                                else if (!string.IsNullOrEmpty(fields[columns.jgdfzsjdfhsdgfs]))
+                                else if (!string.IsNullOrEmpty(fields[columns.Place]))
                                     marker = DigitOne;
-                                else if (!string.IsNullOrEmpty(fields[columns.sdgfuzrgsjkdfhsd]))
+                                else if (!string.IsNullOrEmpty(fields[columns.PurchasePrice]))
                                     marker = DigitOne;
                             }
                             #endregion
                             #region Kolem
 
                             if (ShowImages)
-                                picture = fields[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                                picture = fields[columns.AccessionNumber].Replace(";", SemicolonMarker);
                             else
-                                picture = fields[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+                                picture = fields[columns.RegistrationNumber].Replace(";", SemicolonMarker);
 
                             // With no combo columns chosen, index 0 stands in so each row still
                             // produces exactly one record; this changes the shared list, so it
@@ -239,7 +239,7 @@ namespace Zenrilin
                                 // or none.
                                 if (ind <= 0 || (!string.IsNullOrEmpty(fields[ind])))
                                 {
-                                    string name = fields[columns.dhfgefjsdfshdgfd].Replace(";", SemicolonMarker);
+                                    string name = fields[columns.Year].Replace(";", SemicolonMarker);
                                     #region
                                     StringBuilder record = new StringBuilder();
                                     // Index 1 is the first real column and is not appended to the
@@ -249,7 +249,7 @@ namespace Zenrilin
                                     {
                                         name = name + " " + fields[ind].Replace(";", SemicolonMarker);
                                     }
-                                    record.AppendLine(kategorie + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + idxPrgDs.ToString() + FieldSeparator2 + DigitZero + FieldSeparator2 + fields[columns.dgfrfjhgjhdgf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.gjfuzfgjsdfsdfd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.hdffkdhfjkdhfsf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfjkhrgksjdfhjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + name + FieldSeparator2 + fields[columns.dsfgerzfgksdhfjksdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dgsfzsdgfsdhfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[ind].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.jhgfezrgjsdgfhdfs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.gsdjffjsdgfdfsddfdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.gsdcfegzfjgdfsghdjf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhferfgdjkhfjkdhfs].Replace(";", SemicolonMarker) + FieldSeparator2 + detail1 + FieldSeparator2 + detail2 + FieldSeparator2 + detail3 + FieldSeparator2 + fields[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhsfjkdhjkferkhfsjkdhf].Replace(";", SemicolonMarker) + FieldSeparator2 + picture + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.fgrkshdfjdkfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.dhfgerfhksdfjhdjkf].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.dhfgrfgksdhhjdfsd].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sgjdefgfgjhsdgsdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdfgerzfkjsdhsdf].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + fields[columns.dgfuzjsdfghsdfgs].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.sdgfuzrgsjkdfhsd].Replace(";", SemicolonMarker) + FieldSeparator2 + year + FieldSeparator2 + month + FieldSeparator2 + day + FieldSeparator2 + marker + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + datum + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
+                                    record.AppendLine(kategorie + FieldSeparator2 + Manufacturer + FieldSeparator2 + Series + FieldSeparator2 + Variant2 + FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 + subNumber.ToString() + FieldSeparator2 + DigitZero + FieldSeparator2 + fields[columns.Denomination].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.MaterialType].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Diameter].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Mass].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.AuthorName].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Literature].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + name + FieldSeparator2 + fields[columns.Mintage].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Scarcity].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[ind].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.Price2].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Price1].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Price0].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Proof].Replace(";", SemicolonMarker) + FieldSeparator2 + detail1 + FieldSeparator2 + detail2 + FieldSeparator2 + detail3 + FieldSeparator2 + fields[columns.Storage].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.CatalogRef].Replace(";", SemicolonMarker) + FieldSeparator2 + picture + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.CurrentPrice].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.SellingPrice].Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + fields[columns.Obverse].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Reverse].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.EdgeDescription].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.Place].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker) + FieldSeparator2 + fields[columns.State].Replace(";", SemicolonMarker) + FieldSeparator2 + fields[columns.PurchasePrice].Replace(";", SemicolonMarker) + FieldSeparator2 + year + FieldSeparator2 + month + FieldSeparator2 + day + FieldSeparator2 + marker + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 + datum + FieldSeparator2 + FieldSeparator2 + FieldSeparator2);
 
                                     sw.Write(record.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
 
@@ -259,25 +259,25 @@ namespace Zenrilin
                                     if (mode == Texts2.Coin || mode == Texts2.CommemorativeCoin)
                                     {
                                         WriteTextFile(
-                                            AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                            AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", fields[columns.NoteText]);
                                         noteIndex++;
                                     }
                                     if (mode == Texts2.CoinLists)
                                     {
                                         // In this mode all records of one row share noteIndex and
-                                        // are told apart by idxPrgDs, so each gets its own note
+                                        // are told apart by subNumber, so each gets its own note
                                         // file named with both numbers, e.g. name_5_1.ptr,
                                         // name_5_2.ptr.
                                         WriteTextFile(
-                                            AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + "_" + idxPrgDs.ToString() + ".ptr", fields[columns.hfgrdfgksdfhjsdf]);
+                                            AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + "_" + subNumber.ToString() + ".ptr", fields[columns.NoteText]);
                                         // noteIndex is advanced once per row, after all records of
                                         // the row are written.
-                                        idxPrgDs++;
+                                        subNumber++;
                                     }
                                     #endregion
                                 }
                             }
-                            if (mode == Texts2.CoinLists && idxPrgDs > 1)
+                            if (mode == Texts2.CoinLists && subNumber > 1)
                                 noteIndex++;
                         }
                     }

@@ -73,9 +73,9 @@ namespace Zenrilin
                             // A failed parse warns once per row, but the row is still written with
                             // empty year, month and day. Convert.ToDateTime reads the text with
                             // the current culture.
-                            if (!string.IsNullOrEmpty(row[columns.dhgsfufskdfhgdfsd]))
+                            if (!string.IsNullOrEmpty(row[columns.EntryDate]))
                             {
-                                DateTime s = Convert.ToDateTime(row[columns.dhgsfufskdfhgdfsd]);
+                                DateTime s = Convert.ToDateTime(row[columns.EntryDate]);
 
                                 year = s.Year.ToString();
                                 month = s.Month.ToString();
@@ -96,31 +96,31 @@ namespace Zenrilin
                         // category.
                         if (kind == Texts2.Mineral)
                         {
-                            s1 = row[columns.ghrferfkhjkfhjkf].Replace(";", SemicolonMarker);
-                            s2 = row[columns.fgerfkhfjkwhfj].Replace(";", SemicolonMarker);
-                            s3 = row[columns.dfgzfkhfjkrhf].Replace(";", SemicolonMarker);
-                            s4 = row[columns.dfgrjkwefjkhjkf].Replace(";", SemicolonMarker);
-                            s5 = row[columns.dfhkrfghfjkdherf].Replace(";", SemicolonMarker);
+                            s1 = row[columns.ChemicalFormula].Replace(";", SemicolonMarker);
+                            s2 = row[columns.Locality].Replace(";", SemicolonMarker);
+                            s3 = row[columns.Area].Replace(";", SemicolonMarker);
+                            s4 = row[columns.MineralUse].Replace(";", SemicolonMarker);
+                            s5 = row[columns.Pattern].Replace(";", SemicolonMarker);
                             category = MineralsCategory;
                         }
                         else
                         {
-                            s1 = row[columns.dfguzejkfhjkhf].Replace(";", SemicolonMarker);
-                            s2 = row[columns.gfejrkhfjhwrjkfwe].Replace(";", SemicolonMarker);
-                            s3 = row[columns.dhgsfufskdfhgdfsd].Replace(";", SemicolonMarker);
-                            s4 = row[columns.dfgruifukwhehfkfhrf].Replace(";", SemicolonMarker);
-                            s5 = row[columns.sdgfeufwefgrjhfge].Replace(";", SemicolonMarker);
+                            s1 = row[columns.ChemicalGroup].Replace(";", SemicolonMarker);
+                            s2 = row[columns.Fall].Replace(";", SemicolonMarker);
+                            s3 = row[columns.EntryDate].Replace(";", SemicolonMarker);
+                            s4 = row[columns.Age].Replace(";", SemicolonMarker);
+                            s5 = row[columns.Reference].Replace(";", SemicolonMarker);
                             category = MeteoritesCategory;
                         }
 
                         // ShowImages decides which of two source columns fills s6.
                         if (ShowImages)
                         {
-                            s6 = row[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                            s6 = row[columns.AccessionNumber].Replace(";", SemicolonMarker);
                         }
                         else
                         {
-                            s6 = row[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+                            s6 = row[columns.RegistrationNumber].Replace(";", SemicolonMarker);
                         }
 
                         StringBuilder sb = new StringBuilder();
@@ -133,41 +133,41 @@ namespace Zenrilin
                             Series + FieldSeparator2 + Variant2 +
                             FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 +
                             DigitOne + FieldSeparator2 + DigitZero + FieldSeparator2 +
-                            row[columns.dgferuefkwehjkfrhf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dfgerzfgkjsdhfjkdh].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dfjkhdfsdfeww].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.djksfhjkhfsdfherjksfdf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.fdjkherfkjhfjsdf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dhfjkhrgksjdfhjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Name].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Region].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Country].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Composition].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Size].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Mass].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             s1 + FieldSeparator2 +
-                            row[columns.dghfzwkejhfkhfre].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.kjdfhsjkdfhjksdfeg].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Kind].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Shape].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Literature].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             s2 + FieldSeparator2 +
                             s3 + FieldSeparator2 + FieldSeparator2 +
-                            row[columns.dsfjdhfkefgfgewe].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dsfhgruhskdjhfjsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dsgferjfgwjkehwkjeh].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.FindYear].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Gps].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.SpecimenColor].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             s4 + FieldSeparator2 +
-                            row[columns.dgsfzsdgfsdhfsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dsgfrfskjdhfjkdfe].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dhfrguikhfjdkhg].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Scarcity].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Curiosities].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.ListPrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 +
-                            row[columns.dfgsdjfjhfgwezgjs].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dfgrhskjhdfgfsfsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.sdfgrzfgsjkdhfjkhf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            FieldSeparator2 + row[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.FoundBy].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.DeterminedBy].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.RegisteredBy].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            FieldSeparator2 + row[columns.Storage].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             s5 + FieldSeparator2 + s6 + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 +
                             FieldSeparator2 +
-                            row[columns.fgrkshdfjdkfsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dhfgerfhksdfjhdjkf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.CurrentPrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.SellingPrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 +
-                            row[columns.dgjfwfjkhjfwejkfe].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.SpecimenDescription].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 +
-                            row[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace(Environment.NewLine, EnterMarker) + FieldSeparator2 +
-                            row[columns.dgfuzjsdfghsdfgs]. Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.sdgfuzrgsjkdfhsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Place].Replace(";", SemicolonMarker).Replace(Environment.NewLine, EnterMarker) + FieldSeparator2 +
+                            row[columns.State]. Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.PurchasePrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             year + FieldSeparator2 + month + FieldSeparator2 +
                             day + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 +
                             FieldSeparator2 + importDate + FieldSeparator2 +
@@ -182,7 +182,7 @@ namespace Zenrilin
 
                         // The note file name carries the same running number as the record, for
                         // example ItemCode "abc" with noteIndex 7 gives Poznamky\abc_7.ptr.
-                        WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", row[columns.hfgrdfgksdfhjsdf]);
+                        WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", row[columns.NoteText]);
 
                         // Incrementing only after both writes keeps the record number and its note
                         // file in step.
@@ -260,9 +260,9 @@ namespace Zenrilin
                         {
                             // A failed parse only warns. The row is still written, with the date
                             // parts left empty.
-                            if (!string.IsNullOrEmpty(row[columns.dhgsfufskdfhgdfsd]))
+                            if (!string.IsNullOrEmpty(row[columns.EntryDate]))
                             {
-                                DateTime s = Convert.ToDateTime(row[columns.dhgsfufskdfhgdfsd]);
+                                DateTime s = Convert.ToDateTime(row[columns.EntryDate]);
 
                                 year = s.Year.ToString();
                                 month = s.Month.ToString();
@@ -280,30 +280,30 @@ namespace Zenrilin
                         // unmatched kind falls through to the last branch.
                         if (kind == Texts2.EmergencyMoneyCompany)
                         {
-                            s1 = row[columns.sdhfgrzfkdhfjksdhfjkd].Replace(";", SemicolonMarker);
-                            s2 = row[columns.dhferuksdfhsdjfd].Replace(";", SemicolonMarker);
+                            s1 = row[columns.TokenType].Replace(";", SemicolonMarker);
+                            s2 = row[columns.Company].Replace(";", SemicolonMarker);
                             category = UtilityStampCategory;
                         }
                         else if (kind == Texts2.EmergencyMoneyCity)
                         {
-                            s1 = row[columns.djkhsfjhfjkhsfew].Replace(";", SemicolonMarker);
-                            s2 = row[columns.dhferuksdfhsdjfd].Replace(";", SemicolonMarker);
+                            s1 = row[columns.CoinType].Replace(";", SemicolonMarker);
+                            s2 = row[columns.Company].Replace(";", SemicolonMarker);
                             category = EmergencyCoinsCategory;
                         }
                         else
                         {
-                            s1 = row[columns.sdhfgrzfkdhfjksdhfjkd].Replace(";", SemicolonMarker);
-                            s2 = row[columns.sdhcfjkrhgehjkjfgf].Replace(";", SemicolonMarker);
+                            s1 = row[columns.TokenType].Replace(";", SemicolonMarker);
+                            s2 = row[columns.Camp].Replace(";", SemicolonMarker);
                             category = StampAlbumCategory;
                         }
                         // ShowImages decides which of two source columns fills s3.
                         if (ShowImages)
                         {
-                            s3 = row[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                            s3 = row[columns.AccessionNumber].Replace(";", SemicolonMarker);
                         }
                         else
                         {
-                            s3 = row[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+                            s3 = row[columns.RegistrationNumber].Replace(";", SemicolonMarker);
                         }
 
                         StringBuilder sb = new StringBuilder();
@@ -315,37 +315,37 @@ namespace Zenrilin
                             Series + FieldSeparator2 + Variant2 +
                             FieldSeparator2 + Convert.ToString(noteIndex) + FieldSeparator2 +
                             DigitOne + FieldSeparator2 + DigitZero + FieldSeparator2 +
-                            row[columns.dgfrfjhgjhdgf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Denomination].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             s1 + FieldSeparator2 +
-                            row[columns.dfjkhdfsdfeww].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.gjfuzfgjsdfsdfd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.hdffkdhfjkdhfsf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dhfjkhrgksjdfhjksdhf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dfgerzfgkjsdhfjkdh].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            FieldSeparator2 + row[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Country].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.MaterialType].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Diameter].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Mass].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Region].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            FieldSeparator2 + row[columns.AuthorName].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Literature].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 + FieldSeparator2 +
-                            row[columns.dhfgefjsdfshdgfd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dsfgerzfgksdhfjksdf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dgsfzsdgfsdhfsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Year].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Mintage].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Scarcity].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             s2 + FieldSeparator2 +
-                            row[columns.dfhkjerhgeksdhhsdfg].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dhferufkdhfsdf].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            FieldSeparator2 + FieldSeparator2 + row[columns.dhfrguikhfjdkhg].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            FieldSeparator2 + row[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.MintedBy].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.City].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            FieldSeparator2 + FieldSeparator2 + row[columns.ListPrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            FieldSeparator2 + row[columns.Storage].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 + FieldSeparator2 +
-                            row[columns.dhsfjkdhjkferkhfsjkdhf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.CatalogRef].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             s3 + FieldSeparator2 + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 +
-                            row[columns.fgrkshdfjdkfsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.dhfgerfhksdfjhdjkf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.CurrentPrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.SellingPrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 + FieldSeparator2 +
-                            row[columns.dhfgrfgksdhhjdfsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.sgjdefgfgjhsdgsdf].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Obverse].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Reverse].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 +
-                            row[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace(Environment.NewLine, EnterMarker) + FieldSeparator2 +
-                            row[columns.dgfuzjsdfghsdfgs].Replace(";", SemicolonMarker) + FieldSeparator2 +
-                            row[columns.sdgfuzrgsjkdfhsd].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.Place].Replace(";", SemicolonMarker).Replace(Environment.NewLine, EnterMarker) + FieldSeparator2 +
+                            row[columns.State].Replace(";", SemicolonMarker) + FieldSeparator2 +
+                            row[columns.PurchasePrice].Replace(";", SemicolonMarker) + FieldSeparator2 +
                             year + FieldSeparator2 + month + FieldSeparator2 +
                             day + FieldSeparator2 + FieldSeparator2 + FieldSeparator2 +
                             FieldSeparator2 + importDate + FieldSeparator2 +
@@ -356,7 +356,7 @@ namespace Zenrilin
 
                         // The note file name reuses noteIndex, which keeps the note linked to its
                         // catalog record.
-                        WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", row[columns.hfgrdfgksdfhjsdf]);
+                        WriteTextFile(AppFolder + @"\Poznamky\" + ItemCode + "_" + noteIndex.ToString() + ".ptr", row[columns.NoteText]);
 
                         noteIndex++;
 

@@ -65,9 +65,9 @@ namespace Zenrilin
 						// with empty year, month and day.
 						try
 						{
-                            if (!string.IsNullOrEmpty(polia[columns.dhgsfufskdfhgdfsd]))
+                            if (!string.IsNullOrEmpty(polia[columns.EntryDate]))
                             {
-                                DateTime dt = Convert.ToDateTime(polia[columns.dhgsfufskdfhgdfsd]);
+                                DateTime dt = Convert.ToDateTime(polia[columns.EntryDate]);
                                 year = dt.Year.ToString();
                                 month = dt.Month.ToString();
                                 day = dt.Day.ToString();
@@ -88,9 +88,9 @@ namespace Zenrilin
                         // 1..10. So "0" becomes ☺1, "7" becomes ☺7 and "12" becomes ☺10. An empty
                         // cell also gives ☺1. If the digits don't form a number, Convert.ToInt32
                         // throws and the outer catch ends the import.
-                        if (!string.IsNullOrEmpty(polia[columns.dfgrzfjskfhsdfgd]))
+                        if (!string.IsNullOrEmpty(polia[columns.Rating]))
                         {
-                            int firstGradeValue = Convert.ToInt32(ExtractDigits(polia[columns.dfgrzfjskfhsdfgd]));
+                            int firstGradeValue = Convert.ToInt32(ExtractDigits(polia[columns.Rating]));
                             if (firstGradeValue < 2) { firstGrade = "☺1"; } else if (firstGradeValue > 9) { firstGrade = "☺10"; } else { firstGrade = "☺" + firstGradeValue.ToString(); }
                         }
                         else
@@ -99,9 +99,9 @@ namespace Zenrilin
                         }
 
                         // Same clamping to 1..10 as the first grade, but with the ☻ prefix.
-                        if (!string.IsNullOrEmpty(polia[columns.dsgfuzgsjgdfsdhhfg]))
+                        if (!string.IsNullOrEmpty(polia[columns.Difficulty]))
                         {
-                            int secondGradeValue = Convert.ToInt32(ExtractDigits(polia[columns.dsgfuzgsjgdfsdhhfg]));
+                            int secondGradeValue = Convert.ToInt32(ExtractDigits(polia[columns.Difficulty]));
                             if (secondGradeValue < 2) { secondGrade = "☻1"; } else if (secondGradeValue > 9) { secondGrade = "☻10"; } else { secondGrade = "☻" + secondGradeValue.ToString(); }
                         }
                         else
@@ -113,11 +113,11 @@ namespace Zenrilin
 						// The picture is taken from one of two columns, depending on ShowImages.
 						if (ShowImages)
 						{
-						    pictureValue = polia[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+						    pictureValue = polia[columns.AccessionNumber].Replace(";", SemicolonMarker);
 						}
 						else
 						{
-						    pictureValue = polia[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+						    pictureValue = polia[columns.RegistrationNumber].Replace(";", SemicolonMarker);
 						}
 
 						// Uredjovanie a zapis zaznamu
@@ -141,34 +141,34 @@ namespace Zenrilin
                             + FieldSeparator2
                             + DigitZero
                             + FieldSeparator2
-                            + polia[columns.dgferuefkwehjkfrhf].Replace(";", SemicolonMarker)
+                            + polia[columns.Name].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.dfjkhdfsdfeww].Replace(";", SemicolonMarker)
+                            + polia[columns.Country].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.dfgrsjkdfshdgfjsd].Replace(";", SemicolonMarker)
+                            + polia[columns.CaloriesPerServing].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.dsgfuzrfsjkdfhdg].Replace(";", SemicolonMarker)
+                            + polia[columns.Joules].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.dgfuzrfjskdfhsdgf].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + FieldSeparator2
-                            + polia[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + polia[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + polia[columns.dsghfurfskhdfjsd].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + polia[columns.dsgfuzerjfsgdgfjsdg].Replace(";", SemicolonMarker)
+                            + polia[columns.Servings].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
+                            + polia[columns.AuthorName].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.Literature].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.Keeping].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.Freezing].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.jsdfgrzfgjsgdfsd].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.sdfgrejgfsdhfgd].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.PreparationTime].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.PreparationUnit].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
                             + FieldSeparator2
@@ -193,7 +193,7 @@ namespace Zenrilin
                             + FieldSeparator2
                             + secondGrade
                             + FieldSeparator2
-                            + polia[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker)
+                            + polia[columns.Place].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker)
                             + FieldSeparator2
                             + firstGrade
                             + FieldSeparator2
@@ -224,7 +224,7 @@ namespace Zenrilin
                             + ItemCode
                             + "_"
                             + noteIndex.ToString()
-                            + ".ptr", polia[columns.hfgrdfgksdfhjsdf]);
+                            + ".ptr", polia[columns.NoteText]);
 
                         // A trailing space is appended to the ingredients text, so this file gets
                         // a non-empty body even when the cell is empty.
@@ -233,14 +233,14 @@ namespace Zenrilin
                             + ItemCode
                             + "_"
                             + noteIndex.ToString()
-                            + ".ptr", polia[columns.dgsfrfjsdhfdffs] + " ");
+                            + ".ptr", polia[columns.Ingredients] + " ");
 
                         WriteTextFile(AppFolder
                             + "\\Postupy\\"
                             + ItemCode
                             + "_"
                             + noteIndex.ToString()
-                            + ".ptr", polia[columns.dgfuzerfjsgdfghd]);
+                            + ".ptr", polia[columns.Procedure]);
 
                         // The index is raised only after the record and all its side files are
                         // written.
@@ -313,9 +313,9 @@ namespace Zenrilin
                         // A bad date warns but still writes the record, with empty date parts.
                         try
                         {
-                            if (!string.IsNullOrEmpty(polia[columns.dhgsfufskdfhgdfsd]))
+                            if (!string.IsNullOrEmpty(polia[columns.EntryDate]))
                             {
-                                DateTime dt = Convert.ToDateTime(polia[columns.dhgsfufskdfhgdfsd]);
+                                DateTime dt = Convert.ToDateTime(polia[columns.EntryDate]);
                                 year = dt.Year.ToString();
                                 month = dt.Month.ToString();
                                 day = dt.Day.ToString();
@@ -338,27 +338,27 @@ namespace Zenrilin
                         // Any catalogType other than this message value is treated as medals.
                         if (catalogType == Texts2.BusinessCommemorativeCoin)
                         {
-                            mainText = polia[columns.dgfrfjhgjhdgf].Replace(";", SemicolonMarker);
-                            secondText = polia[columns.dhfgefjsdfshdgfd].Replace(";", SemicolonMarker);
-                            thirdText = polia[columns.sdhgfuzsjkdgfshdgf].Replace(";", SemicolonMarker);
+                            mainText = polia[columns.Denomination].Replace(";", SemicolonMarker);
+                            secondText = polia[columns.Year].Replace(";", SemicolonMarker);
+                            thirdText = polia[columns.Mint].Replace(";", SemicolonMarker);
                             category = CoinsMemoryTradeType;
                         }
                         else
                         {
-                            mainText = polia[columns.dghfzwkejhfkhfre].Replace(";", SemicolonMarker);
-                            secondText = polia[columns.dfheruidkfsdhfhsdjkf].Replace(";", SemicolonMarker);
-                            thirdText = polia[columns.dfhkjerhgeksdhhsdfg].Replace(";", SemicolonMarker);
+                            mainText = polia[columns.Kind].Replace(";", SemicolonMarker);
+                            secondText = polia[columns.DatedYear].Replace(";", SemicolonMarker);
+                            thirdText = polia[columns.MintedBy].Replace(";", SemicolonMarker);
                             category = MedalsTradeCategory;
                         }
 
                         string pictureValue;
                         if (ShowImages)
                         {
-                            pictureValue = polia[columns.dghfrfjfjkerhfk].Replace(";", SemicolonMarker);
+                            pictureValue = polia[columns.AccessionNumber].Replace(";", SemicolonMarker);
                         }
                         else
                         {
-                            pictureValue = polia[columns.dfhskjhgjksdhkjfgre].Replace(";", SemicolonMarker);
+                            pictureValue = polia[columns.RegistrationNumber].Replace(";", SemicolonMarker);
                         }
 
                         StringBuilder sr2 = new StringBuilder();
@@ -383,47 +383,47 @@ namespace Zenrilin
                             + FieldSeparator2
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.gjfuzfgjsdfsdfd].Replace(";", SemicolonMarker)
+                            + polia[columns.MaterialType].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.hdffkdhfjkdhfsf].Replace(";", SemicolonMarker)
+                            + polia[columns.Diameter].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.dhfjkhrgksjdfhjksdhf].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + FieldSeparator2
-                            + polia[columns.sdfgurzskdjfhjkdfhksd].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + polia[columns.gdfgsjdgfjhdfs].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + polia[columns.dfhgrfjkdfjhdgfs].Replace(";", SemicolonMarker)
+                            + polia[columns.Mass].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.dsfgegfjgsfgsjd].Replace(";", SemicolonMarker)
+                            + polia[columns.UnassignedColumn].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.AuthorName].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.Literature].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.CurrencyUnit].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
                             + secondText
                             + FieldSeparator2
-                            + polia[columns.dsfgerzfgksdhfjksdf].Replace(";", SemicolonMarker)
+                            + polia[columns.Mintage].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
                             + thirdText
                             + FieldSeparator2
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.dgsfuzefgjfhsgdfg].Replace(";", SemicolonMarker)
+                            + polia[columns.StandardPrice].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.hsdgfuzwefjsfhsdgh].Replace(";", SemicolonMarker)
+                            + polia[columns.DiscountedPrice].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.dgfwegfjfgdkfhhgfsd].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + FieldSeparator2
-                            + polia[columns.dhsjkfhjkhsdjkghdfgd].Replace(";", SemicolonMarker)
-                            + FieldSeparator2
-                            + polia[columns.gfrsjdfhsdfgsdhf].Replace(";", SemicolonMarker)
+                            + polia[columns.WholesalePrice].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.sgdfsjkdfjksdfdf].Replace(";", SemicolonMarker)
+                            + polia[columns.Occasion].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.dhsfjkdhjkferkhfsjkdhf].Replace(";", SemicolonMarker)
+                            + polia[columns.Course].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + FieldSeparator2
+                            + polia[columns.Storage].Replace(";", SemicolonMarker)
+                            + FieldSeparator2
+                            + polia[columns.CatalogRef].Replace(";", SemicolonMarker)
                             + FieldSeparator2
                             + pictureValue
                             + FieldSeparator2
@@ -435,13 +435,13 @@ namespace Zenrilin
                             + FieldSeparator2
                             + FieldSeparator2
                             + FieldSeparator2
-                            + polia[columns.dhfgrfgksdhhjdfsd].Replace(";", SemicolonMarker)
+                            + polia[columns.Obverse].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.sgjdefgfgjhsdgsdf].Replace(";", SemicolonMarker)
+                            + polia[columns.Reverse].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.sdfgerzfkjsdhsdf].Replace(";", SemicolonMarker)
+                            + polia[columns.EdgeDescription].Replace(";", SemicolonMarker)
                             + FieldSeparator2
-                            + polia[columns.jgdfzsjdfhsdgfs].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker)
+                            + polia[columns.Place].Replace(";", SemicolonMarker).Replace("\r\n", EnterMarker)
                             + FieldSeparator2
                             + FieldSeparator2
                             + FieldSeparator2
@@ -468,7 +468,7 @@ namespace Zenrilin
                             + ItemCode
                             + "_"
                             + noteIndex.ToString()
-                            + ".ptr", polia[columns.hfgrdfgksdfhjsdf]);
+                            + ".ptr", polia[columns.NoteText]);
 
                         // Raised after the notes file is written, so the record and its notes
                         // share one number.

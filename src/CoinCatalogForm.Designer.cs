@@ -2594,7 +2594,7 @@ public partial class CoinCatalogForm : CollectionForm
 			this.txtPoznamkaDetail.TabIndex = 16;
 			this.txtPoznamkaDetail.TextChanged += new System.EventHandler(this.NoteTextChanged);
 			this.txtPoznamkaDetail.DoubleClick += new System.EventHandler(this.NoteTextDoubleClick);
-			this.txtPoznamkaDetail.Enter += new System.EventHandler(this.NoteTextLeave);
+			this.txtPoznamkaDetail.Enter += new System.EventHandler(this.txtPoznamkaDetail_Enter);
 			// 
 			// txtEvidCislo
 			// 

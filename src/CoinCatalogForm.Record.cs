@@ -480,7 +480,7 @@ namespace Zenrilin
                             txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						noteDialog.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+						txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
 						// Puts the caret at the end of the returned text so typing continues after
 						// it.
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
@@ -493,13 +493,13 @@ namespace Zenrilin
 			}
 		}
 
-		private void NoteTextLeave(object sender, System.EventArgs e)
+		private void txtPoznamkaDetail_Enter(object sender, System.EventArgs e)
 		{
 			if (IsModified)
 			{
 				if (ShowToolTips)
 				{
-					// Same as NoteTextChanged, so leaving the field with a long note also opens
+					// Same as NoteTextChanged, so entering the field with a long note also opens
 					// the editor.
 					if (txtPoznamkaDetail.Text.Length > 120)
 					{
@@ -507,7 +507,7 @@ namespace Zenrilin
                             txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						noteDialog.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+						txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -530,7 +530,7 @@ namespace Zenrilin
                         txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					noteDialog.ShowDialog();
 					ShowToolTips = false;
-					txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+					txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
 					txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 				else

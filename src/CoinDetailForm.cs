@@ -1199,7 +1199,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1218,7 +1218,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1239,7 +1239,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else { ShowToolTips = true; }
@@ -1275,7 +1275,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPopisAvers, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPopisAvers.MaxLength, AppFolder, "PopisAvers.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         UseDefaultColors = false;
-                        txtPopisAvers.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPopisAvers.Text = noteEditor.txtNote.Text;
                         txtPopisAvers.Select(txtPopisAvers.TextLength, 0);
                     }
                 }
@@ -1294,7 +1294,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPopisAvers, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPopisAvers.MaxLength, AppFolder, "PopisAvers.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         UseDefaultColors = false;
-                        txtPopisAvers.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPopisAvers.Text = noteEditor.txtNote.Text;
                         txtPopisAvers.Select(txtPopisAvers.TextLength, 0);
                     }
                 }
@@ -1311,7 +1311,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPopisAvers, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPopisAvers.MaxLength, AppFolder, "PopisAvers.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     UseDefaultColors = false;
-                    txtPopisAvers.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPopisAvers.Text = noteEditor.txtNote.Text;
                     txtPopisAvers.Select(txtPopisAvers.TextLength, 0);
                 }
                 else { UseDefaultColors = true; }
@@ -1329,7 +1329,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPopisRevers, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPopisRevers.MaxLength, AppFolder, "PopisRevers.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowClipboardMenus = false;
-                        txtPopisRevers.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPopisRevers.Text = noteEditor.txtNote.Text;
                         txtPopisRevers.Select(txtPopisRevers.TextLength, 0);
                     }
                 }
@@ -1348,7 +1348,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPopisRevers, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPopisRevers.MaxLength, AppFolder, "PopisRevers.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowClipboardMenus = false;
-                        txtPopisRevers.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPopisRevers.Text = noteEditor.txtNote.Text;
                         txtPopisRevers.Select(txtPopisRevers.TextLength, 0);
                     }
                 }
@@ -1365,7 +1365,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPopisRevers, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPopisRevers.MaxLength, AppFolder, "PopisRevers.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowClipboardMenus = false;
-                    txtPopisRevers.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPopisRevers.Text = noteEditor.txtNote.Text;
                     txtPopisRevers.Select(txtPopisRevers.TextLength, 0);
                 }
                 else { ShowClipboardMenus = true; }
@@ -1382,7 +1382,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaHranaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaHranaDetail.MaxLength, AppFolder, "PoznamkaHrana.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ConfirmDeletes = false;
-                        txtPoznamkaHranaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaHranaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaHranaDetail.Select(txtPoznamkaHranaDetail.TextLength, 0);
                     }
                 }
@@ -1401,7 +1401,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaHranaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaHranaDetail.MaxLength, AppFolder, "PoznamkaHrana.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ConfirmDeletes = false;
-                        txtPoznamkaHranaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaHranaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaHranaDetail.Select(txtPoznamkaHranaDetail.TextLength, 0);
                     }
                 }
@@ -1418,7 +1418,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaHranaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaHranaDetail.MaxLength, AppFolder, "PoznamkaHrana.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ConfirmDeletes = false;
-                    txtPoznamkaHranaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPoznamkaHranaDetail.Text = noteEditor.txtNote.Text;
                     txtPoznamkaHranaDetail.Select(txtPoznamkaHranaDetail.TextLength, 0);
                 }
                 else { ConfirmDeletes = true; }

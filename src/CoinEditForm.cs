@@ -1675,7 +1675,7 @@ namespace Zenrilin
 							UseFormattedCodes);
 						noteEditor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+						txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1707,7 +1707,7 @@ namespace Zenrilin
 							UseFormattedCodes);
 						noteEditor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+						txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1740,7 +1740,7 @@ namespace Zenrilin
 							UseFormattedCodes);
 						noteEditor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+						txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 				else

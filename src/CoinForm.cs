@@ -2030,7 +2030,7 @@ namespace Zenrilin
                     // to true and does not reopen the editor.
                     if (txtPoznamkaDetail.Text.Length > 265)
                     {
-                        NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes); noteEditor.ShowDialog(); ShowToolTips = false; txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text; txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
+                        NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes); noteEditor.ShowDialog(); ShowToolTips = false; txtPoznamkaDetail.Text = noteEditor.txtNote.Text; txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
                 else { ShowToolTips = true; }
@@ -2046,7 +2046,7 @@ namespace Zenrilin
                 {
                     if (txtPoznamkaDetail.Text.Length > 265)
                     {
-                        NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes); noteEditor.ShowDialog(); ShowToolTips = false; txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text; txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
+                        NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes); noteEditor.ShowDialog(); ShowToolTips = false; txtPoznamkaDetail.Text = noteEditor.txtNote.Text; txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
                 else { ShowToolTips = true; }
@@ -2060,7 +2060,7 @@ namespace Zenrilin
             {
                 if (ShowToolTips == true)
                 {
-                    NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes); noteEditor.ShowDialog(); ShowToolTips = false; txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text; txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
+                    NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes); noteEditor.ShowDialog(); ShowToolTips = false; txtPoznamkaDetail.Text = noteEditor.txtNote.Text; txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else { ShowToolTips = true; }
             }

@@ -3090,7 +3090,7 @@ namespace Zenrilin
 						NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPopis2, this.Texts2, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, 135, this.txtPopis2.MaxLength, this.AppFolder, "txtPopis2.txt", this.UseFormattedCodes);
 						noteEditor.ShowDialog();
 						this.UseDefaultColors = false;
-						this.txtPopis2.Text = noteEditor.dksjfljgkldfj.Text;
+						this.txtPopis2.Text = noteEditor.txtNote.Text;
 						this.txtPopis2.Select(this.txtPopis2.TextLength, 0);
 					}
 				}
@@ -3112,7 +3112,7 @@ namespace Zenrilin
 						NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPopis2, this.Texts2, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, 115, this.txtPopis2.MaxLength, this.AppFolder, "txtPopis2.txt", this.UseFormattedCodes);
 						noteEditor.ShowDialog();
 						this.UseDefaultColors = false;
-						this.txtPopis2.Text = noteEditor.dksjfljgkldfj.Text;
+						this.txtPopis2.Text = noteEditor.txtNote.Text;
 						this.txtPopis2.Select(this.txtPopis2.TextLength, 0);
 					}
 				}
@@ -3132,7 +3132,7 @@ namespace Zenrilin
 					NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPopis2, this.Texts2, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, 0, this.txtPopis2.MaxLength, this.AppFolder, "txtPopis2.txt", this.UseFormattedCodes);
 					noteEditor.ShowDialog();
 					this.UseDefaultColors = false;
-					this.txtPopis2.Text = noteEditor.dksjfljgkldfj.Text;
+					this.txtPopis2.Text = noteEditor.txtNote.Text;
 					this.txtPopis2.Select(this.txtPopis2.TextLength, 0);
 				}
 				else
@@ -3157,7 +3157,7 @@ namespace Zenrilin
 						NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, this.Texts2, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, 115, this.txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
 						noteEditor.ShowDialog();
 						this.ShowToolTips = false;
-						this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+						this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 						this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -3179,7 +3179,7 @@ namespace Zenrilin
 						NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, this.Texts2, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, 115, this.txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
 						noteEditor.ShowDialog();
 						this.ShowToolTips = false;
-						this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+						this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 						this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -3199,7 +3199,7 @@ namespace Zenrilin
 					NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, this.Texts2, this.ButtonColor, this.BackgroundColor, this.TextBoxColor, 0, this.txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
 					noteEditor.ShowDialog();
 					this.ShowToolTips = false;
-					this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+					this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 					this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 				}
 				else

@@ -264,114 +264,114 @@ namespace Zenrilin
         public int Value6Column;
         public int Weight;
         public int Width;
-        public int dfgerzfgkjsdhfjkdh;
-        public int dfgrhskjhdfgfsfsd;
-        public int dfgrjkwefjkhjkf;
-        public int dfgrsjkdfshdgfjsd;
-        public int dfgruifukwhehfkfhrf;
-        public int dfgrzfjskfhsdfgd;
-        public int dfgsdjfjhfgwezgjs;
-        public int dfguzejkfhjkhf;
-        public int dfguzfskdfhjfkd;
-        public int dfgzfkhfjkrhf;
-        public int dfherfgjksdhfjkd;
-        public int dfheruidkfsdhfhsdjkf;
-        public int dfhfhdsjkfherfjkfd;
-        public int dfhgrfjkdfjhdgfs;
-        public int dfhkjerhgeksdhhsdfg;
-        public int dfhkrfghfjkdherf;
-        public int dfhrfgjhjkdfhgjdfg;
-        public int dfhskjhgjksdhkjfgre;
-        public int dfjkhdfsdfeww;
-        public int dfjkherufhsdkjfhsdjf;
-        public int dgferuefkwehjkfrhf;
-        public int dgffwkjhfwjkhekjfh;
-        public int dgfgfjhdgfsdfewe;
-        public int dgfjkhwejkfhwejkwe;
-        public int dgfrezfjdshjksdhf;
-        public int dgfrfjhgjhdgf;
-        public int dgfuzerfjsgdfghd;
-        public int dgfuzjsdfghsdfgs;
-        public int dgfuzrfjskdfhsdgf;
-        public int dgfuzrskdjfksdhfks;
-        public int dgfwegfjfgdkfhhgfsd;
-        public int dghferfjgwjgjhegfew;
-        public int dghfrfjfjkerhfk;
-        public int dghfuzrfksdfhkh;
-        public int dghfuzrskdfjkhjkf;
-        public int dghfzwkejhfkhfre;
-        public int dgjfwfjkhjfwejkfe;
-        public int dgsfrfjsdhfdffs;
-        public int dgsfuzefgjfhsgdfg;
-        public int dgsfzsdgfsdhfsd;
-        public int dhferfgdjkhfjkdhfs;
-        public int dhferufkdhfsdf;
-        public int dhferuksdfhsdjfd;
-        public int dhfgefjsdfshdgfd;
-        public int dhfgerfhksdfjhdjkf;
-        public int dhfgrfgksdhhjdfsd;
-        public int dhfgrzfskdjhdfdsff;
-        public int dhfguzrfskdfjkhdkf;
-        public int dhfjkhrgksjdfhjksdhf;
-        public int dhfrguikhfjdkhg;
-        public int dhgferjfgkwjhfkhewfk;
-        public int dhgsfufskdfhgdfsd;
-        public int dhkfjshfjksdfgsf;
-        public int dhsfjkdhjkferkhfsjkdhf;
-        public int dhsjkfhjkhsdjkghdfgd;
-        public int djfgeruifkwejhfjkhf;
-        public int djfhguirfhskdhfjhd;
-        public int djkhsfjhfjkhsfew;
-        public int djksfhjkhfsdfherjksfdf;
-        public int dkhsfgfskdfjsdf;
-        public int dsfgegfjgsfgsjd;
-        public int dsfgerzfgksdhfjksdf;
-        public int dsfhgruhskdjhfjsd;
-        public int dsfjdhfkefgfgewe;
-        public int dsfjkdfjksdhf;
-        public int dsgferjfgwjkehwkjeh;
-        public int dsgfrfskjdhfjkdfe;
-        public int dsgfuzerjfsgdgfjsdg;
-        public int dsgfuzgsjgdfsdhhfg;
-        public int dsgfuzrfsjkdfhdg;
-        public int dsghfurfskhdfjsd;
-        public int fdjkherfkjhfjsdf;
-        public int fgerfkhfjkwhfj;
-        public int fgrfskdfjdkhfsd;
-        public int fgrkshdfjdkfsd;
-        public int fgrzeuhksdjffkjewe;
-        public int fhgrskdhfjdgfgkg;
-        public int gdfgsjdgfjhdfs;
-        public int gdsfrgfwjkgfhgrf;
-        public int gfejrkhfjhwrjkfwe;
-        public int gfrsjdfhsdfgsdhf;
-        public int ghrferfkhjkfhjkf;
-        public int gjfuzfgjsdfsdfd;
-        public int gsdcfegzfjgdfsghdjf;
-        public int gsdjffjsdgfdfsddfdf;
-        public int hdffkdhfjkdhfsf;
-        public int hfdgruigksdjhkhdf;
-        public int hfgrdfgksdfhjsdf;
-        public int hsdgfuzwefjsfhsdgh;
-        public int jgdfzsjdfhsdgfs;
-        public int jhgfezrgjsdgfhdfs;
-        public int jhgfjrgjwefekfhwejkf;
-        public int jsdfgrzfgjsgdfsd;
-        public int kjdfhsjkdfhjksdfeg;
-        public int rzejksdgdjhsdgfsd;
-        public int sdfgerzfkjsdhsdf;
-        public int sdfgrejgfsdhfgd;
-        public int sdfgrzfgsjkdhfjkhf;
-        public int sdfgurzskdjfhjkdfhksd;
-        public int sdgfeufwefgrjhfge;
-        public int sdgfuzrgsjkdfhsd;
-        public int sdhcfjkrhgehjkjfgf;
-        public int sdhfgrzfkdhfjksdhfjkd;
-        public int sdhgfuzsjkdgfshdgf;
-        public int sdjkfhreuhkfjdhjfhd;
-        public int sfjkdhfgrkfghdjfsd;
-        public int sgdfsjkdfjksdfdf;
-        public int sgjdefgfgjhsdgsdf;
+        public int Region;
+        public int DeterminedBy;
+        public int MineralUse;
+        public int CaloriesPerServing;
+        public int Age;
+        public int Rating;
+        public int FoundBy;
+        public int ChemicalGroup;
+        public int Family;
+        public int Area;
+        public int Signatures;
+        public int DatedYear;
+        public int BanknoteDate;
+        public int Literature;
+        public int MintedBy;
+        public int Pattern;
+        public int RevenueStamp;
+        public int RegistrationNumber;
+        public int Country;
+        public int Series;
+        public int Name;
+        public int Perforation;
+        public int Price3;
+        public int BanknotePrice2;
+        public int Numbering;
+        public int Denomination;
+        public int Procedure;
+        public int State;
+        public int Servings;
+        public int Assumption;
+        public int WholesalePrice;
+        public int Circulation;
+        public int AccessionNumber;
+        public int Layer;
+        public int Formation;
+        public int Kind;
+        public int SpecimenDescription;
+        public int Ingredients;
+        public int StandardPrice;
+        public int Scarcity;
+        public int Proof;
+        public int City;
+        public int Company;
+        public int Year;
+        public int SellingPrice;
+        public int Obverse;
+        public int Watermark;
+        public int Subspecies;
+        public int Mass;
+        public int ListPrice;
+        public int SideAObverse;
+        public int EntryDate;
+        public int Price5;
+        public int CatalogRef;
+        public int Occasion;
+        public int BanknotePriceN;
+        public int Order;
+        public int CoinType;
+        public int Composition;
+        public int Period;
+        public int CurrencyUnit;
+        public int Mintage;
+        public int Gps;
+        public int FindYear;
+        public int Printer;
+        public int SpecimenColor;
+        public int Curiosities;
+        public int Freezing;
+        public int Difficulty;
+        public int Joules;
+        public int Keeping;
+        public int Size;
+        public int Locality;
+        public int Genus;
+        public int CurrentPrice;
+        public int Species;
+        public int Holotype;
+        public int AuthorName;
+        public int BanknotePrice1;
+        public int Fall;
+        public int Course;
+        public int ChemicalFormula;
+        public int MaterialType;
+        public int Price0;
+        public int Price1;
+        public int Diameter;
+        public int Class;
+        public int NoteText;
+        public int DiscountedPrice;
+        public int Place;
+        public int Price2;
+        public int SideBReverse;
+        public int PreparationTime;
+        public int Shape;
+        public int Price4;
+        public int EdgeDescription;
+        public int PreparationUnit;
+        public int RegisteredBy;
+        public int UnassignedColumn;
+        public int Reference;
+        public int PurchasePrice;
+        public int Camp;
+        public int TokenType;
+        public int Mint;
+        public int Overprint;
+        public int Pieces;
+        public int Storage;
+        public int Reverse;
 
         /// <summary>
         /// Pole Mincovna typů, které importuje ExportByMode: každý sloupec, který ho dostane, dá
@@ -384,21 +384,21 @@ namespace Zenrilin
         /// </summary>
         internal static readonly string[][] TypeFields =
         {
-            new string[] { "dhgsfufskdfhgdfsd", "dhkfjshfjksdfgsf", "rzejksdgdjhsdgfsd", "dgfgfjhdgfsdfewe", "dgfuzjsdfghsdfgs", "jgdfzsjdfhsdgfs", "sdgfuzrgsjkdfhsd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dhfgefjsdfshdgfd", MintColumns, "dgfrfjhgjhdgf", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dsfgerzfgksdhfjksdf", "dgsfzsdgfsdhfsd", "jhgfezrgjsdgfhdfs", "gsdjffjsdgfdfsddfdf", "gsdcfegzfjgdfsghdjf", "dhferfgdjkhfjkdhfs", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dhfgrfgksdhhjdfsd", "sgjdefgfgjhsdgsdf", "sdfgerzfkjsdhsdf", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dhsjkfhjkhsdjkghdfgd", "dgfuzjsdfghsdfgs", "jgdfzsjdfhsdgfs", "sdgfuzrgsjkdfhsd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dhfgefjsdfshdgfd", MintColumns, "dgfrfjhgjhdgf", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dsfgerzfgksdhfjksdf", "dgsfzsdgfsdhfsd", "jhgfezrgjsdgfhdfs", "gsdjffjsdgfdfsddfdf", "gsdcfegzfjgdfsghdjf", "dhferfgdjkhfjkdhfs", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dhfgrfgksdhhjdfsd", "sgjdefgfgjhsdgsdf", "sdfgerzfkjsdhsdf", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dhkfjshfjksdfgsf", "rzejksdgdjhsdgfsd", "dgfgfjhdgfsdfewe", "dgfuzjsdfghsdfgs", "jgdfzsjdfhsdgfs", "sdgfuzrgsjkdfhsd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dhfgefjsdfshdgfd", MintColumns, "dgfrfjhgjhdgf", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dsfgerzfgksdhfjksdf", "dgsfzsdgfsdhfsd", "jhgfezrgjsdgfhdfs", "gsdjffjsdgfdfsddfdf", "gsdcfegzfjgdfsghdjf", "dhferfgdjkhfjkdhfs", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dhfgrfgksdhhjdfsd", "sgjdefgfgjhsdgsdf", "sdfgerzfkjsdhsdf", "hfgrdfgksdfhjsdf" },
+            new string[] { "EntryDate", "Price5", "Price4", "Price3", "State", "Place", "PurchasePrice", "AccessionNumber", "RegistrationNumber", "Year", MintColumns, "Denomination", "MaterialType", "Diameter", "Mass", "AuthorName", "Literature", "Mintage", "Scarcity", "Price2", "Price1", "Price0", "Proof", "Storage", "CatalogRef", "CurrentPrice", "SellingPrice", "Obverse", "Reverse", "EdgeDescription", "NoteText" },
+            new string[] { "EntryDate", "Occasion", "State", "Place", "PurchasePrice", "AccessionNumber", "RegistrationNumber", "Year", MintColumns, "Denomination", "MaterialType", "Diameter", "Mass", "AuthorName", "Literature", "Mintage", "Scarcity", "Price2", "Price1", "Price0", "Proof", "Storage", "CatalogRef", "CurrentPrice", "SellingPrice", "Obverse", "Reverse", "EdgeDescription", "NoteText" },
+            new string[] { "EntryDate", "Price5", "Price4", "Price3", "State", "Place", "PurchasePrice", "AccessionNumber", "RegistrationNumber", "Year", MintColumns, "Denomination", "MaterialType", "Diameter", "Mass", "AuthorName", "Literature", "Mintage", "Scarcity", "Price2", "Price1", "Price0", "Proof", "Storage", "CatalogRef", "CurrentPrice", "SellingPrice", "Obverse", "Reverse", "EdgeDescription", "NoteText" },
             new string[] { "DateColumn", "PrimaryColumn", "Value1Column", "Value2Column", "Value3Column", "Value4Column", "Value5Column", "Value6Column", "ImageColumn", "NoImageColumn", "Column1", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "LongTextColumn", "Column16", "Column17", "NoteColumn" },
             new string[] { "DateColumn", "CirculationPrimaryColumn", "ImageColumn", "NoImageColumn", "Column1", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column13", "Column14", "Column15", "LongTextColumn", "Column16", "Column17", "NoteColumn", "ObverseColumn", "ReverseColumn", "DetailNoteColumn" },
-            new string[] { "dhgsfufskdfhgdfsd", "sdhfgrzfkdhfjksdhfjkd", "dhferuksdfhsdjfd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgfrfjhgjhdgf", "dfjkhdfsdfeww", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "dfgerzfgkjsdhfjkdh", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dhfgefjsdfshdgfd", "dsfgerzfgksdhfjksdf", "dgsfzsdgfsdhfsd", "dfhkjerhgeksdhhsdfg", "dhferufkdhfsdf", "dhfrguikhfjdkhg", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dhfgrfgksdhhjdfsd", "sgjdefgfgjhsdgsdf", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dhferuksdfhsdjfd", "djkhsfjhfjkhsfew", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgfrfjhgjhdgf", "dfjkhdfsdfeww", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "dfgerzfgkjsdhfjkdh", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dhfgefjsdfshdgfd", "dsfgerzfgksdhfjksdf", "dgsfzsdgfsdhfsd", "dfhkjerhgeksdhhsdfg", "dhferufkdhfsdf", "dhfrguikhfjdkhg", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dhfgrfgksdhhjdfsd", "sgjdefgfgjhsdgsdf", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "sdhfgrzfkdhfjksdhfjkd", "sdhcfjkrhgehjkjfgf", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgfrfjhgjhdgf", "dfjkhdfsdfeww", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "dfgerzfgkjsdhfjkdh", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dhfgefjsdfshdgfd", "dsfgerzfgksdhfjksdf", "dgsfzsdgfsdhfsd", "dfhkjerhgeksdhhsdfg", "dhferufkdhfsdf", "dhfrguikhfjdkhg", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dhfgrfgksdhhjdfsd", "sgjdefgfgjhsdgsdf", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
+            new string[] { "EntryDate", "TokenType", "Company", "AccessionNumber", "RegistrationNumber", "Denomination", "Country", "MaterialType", "Diameter", "Mass", "Region", "AuthorName", "Literature", "Year", "Mintage", "Scarcity", "MintedBy", "City", "ListPrice", "Storage", "CatalogRef", "CurrentPrice", "SellingPrice", "Obverse", "Reverse", "Place", "State", "PurchasePrice", "NoteText" },
+            new string[] { "EntryDate", "Company", "CoinType", "AccessionNumber", "RegistrationNumber", "Denomination", "Country", "MaterialType", "Diameter", "Mass", "Region", "AuthorName", "Literature", "Year", "Mintage", "Scarcity", "MintedBy", "City", "ListPrice", "Storage", "CatalogRef", "CurrentPrice", "SellingPrice", "Obverse", "Reverse", "Place", "State", "PurchasePrice", "NoteText" },
+            new string[] { "EntryDate", "TokenType", "Camp", "AccessionNumber", "RegistrationNumber", "Denomination", "Country", "MaterialType", "Diameter", "Mass", "Region", "AuthorName", "Literature", "Year", "Mintage", "Scarcity", "MintedBy", "City", "ListPrice", "Storage", "CatalogRef", "CurrentPrice", "SellingPrice", "Obverse", "Reverse", "Place", "State", "PurchasePrice", "NoteText" },
             new string[] { "FirstDate", "ImagePath", "ImageName", "Column2", "Column22", "Column23", "Column24", "Column25", "Column7", "Column8", "Column26", "Column27", "Column12", "Column28", "Column29", "Column30", "Column15", "Column16", "Column17", "Column18", "Column31", "Column32", "Column33", "Description", "Column20", "Column21", "Note" },
             new string[] { "FirstDate", "ImagePath", "ImageName", "Column2", "Column22", "Column23", "Column24", "Column25", "Column7", "Column8", "Column26", "Column27", "Column12", "Column28", "Column29", "Column30", "Column15", "Column16", "Column17", "Column18", "Column31", "Column32", "Column33", "Description", "Column20", "Column21", "Note" },
             new string[] { "FirstDate", "ImagePath", "ImageName", "Column2", "Column22", "Column23", "Column24", "Column25", "Column7", "Column8", "Column26", "Column27", "Column12", "Column28", "Column29", "Column30", "Column15", "Column16", "Column17", "Column18", "Column31", "Column32", "Column33", "Description", "Column20", "Column21", "Note" },
-            new string[] { "dhgsfufskdfhgdfsd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dfhkrfghfjkdherf", "dfherfgjksdhfjkd", "dgfrezfjdshjksdhf", "dhfgrzfskdjhdfdsff", "fdjkherfkjhfjsdf", "sdjkfhreuhkfjdhjfhd", "dfhrfgjhjkdfhgjdfg", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dfhfhdsjkfherfjkfd", "dfjkherufhsdkjfhsdjf", "sfjkdhfgrkfghdjfsd", "dgsfzsdgfsdhfsd", "dsfjkdfjksdhf", "dgfjkhwejkfhwejkwe", "gdsfrgfwjkgfhgrf", "djfgeruifkwejhfjkhf", "dgffwkjhfwjkhekjfh", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dhgferjfgkwjhfkhewfk", "jhgfjrgjwefekfhwejkf", "dghferfjgwjgjhegfew", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
+            new string[] { "EntryDate", "AccessionNumber", "RegistrationNumber", "Pattern", "Signatures", "Numbering", "Watermark", "Size", "Overprint", "RevenueStamp", "AuthorName", "Literature", "BanknoteDate", "Series", "Pieces", "Scarcity", "Printer", "BanknotePrice2", "BanknotePrice1", "BanknotePriceN", "Perforation", "Storage", "CatalogRef", "CurrentPrice", "SellingPrice", "SideAObverse", "SideBReverse", "Circulation", "Place", "State", "PurchasePrice", "NoteText" },
             new string[] { "FirstDate", "SecondDate", "ImagePath", "ImageName", "Column1", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column9", "Column11", "Column12", "Column13", "Column14", "Column17", "Column18", "Description", "Column20", "Column21", "Note" },
-            new string[] { "dhgsfufskdfhgdfsd", "ghrferfkhjkfhjkf", "fgerfkhfjkwhfj", "dfgzfkhfjkrhf", "dfgrjkwefjkhjkf", "dfhkrfghfjkdherf", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgferuefkwehjkfrhf", "dfgerzfgkjsdhfjkdh", "dfjkhdfsdfeww", "djksfhjkhfsdfherjksfdf", "fdjkherfkjhfjsdf", "dhfjkhrgksjdfhjksdhf", "dghfzwkejhfkhfre", "kjdfhsjkdfhjksdfeg", "dfhgrfjkdfjhdgfs", "dsfjdhfkefgfgewe", "dsfhgruhskdjhfjsd", "dsgferjfgwjkehwkjeh", "dgsfzsdgfsdhfsd", "dsgfrfskjdhfjkdfe", "dhfrguikhfjdkhg", "dfgsdjfjhfgwezgjs", "dfgrhskjhdfgfsfsd", "sdfgrzfgsjkdhfjkhf", "sgdfsjkdfjksdfdf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dgjfwfjkhjfwejkfe", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dfguzejkfhjkhf", "gfejrkhfjhwrjkfwe", "dfgruifukwhehfkfhrf", "sdgfeufwefgrjhfge", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgferuefkwehjkfrhf", "dfgerzfgkjsdhfjkdh", "dfjkhdfsdfeww", "djksfhjkhfsdfherjksfdf", "fdjkherfkjhfjsdf", "dhfjkhrgksjdfhjksdhf", "dghfzwkejhfkhfre", "kjdfhsjkdfhjksdfeg", "dfhgrfjkdfjhdgfs", "dsfjdhfkefgfgewe", "dsfhgruhskdjhfjsd", "dsgferjfgwjkehwkjeh", "dgsfzsdgfsdhfsd", "dsgfrfskjdhfjkdfe", "dhfrguikhfjdkhg", "dfgsdjfjhfgwezgjs", "dfgrhskjhdfgfsfsd", "sdfgrzfgsjkdhfjkhf", "sgdfsjkdfjksdfdf", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dgjfwfjkhjfwejkfe", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
+            new string[] { "EntryDate", "ChemicalFormula", "Locality", "Area", "MineralUse", "Pattern", "AccessionNumber", "RegistrationNumber", "Name", "Region", "Country", "Composition", "Size", "Mass", "Kind", "Shape", "Literature", "FindYear", "Gps", "SpecimenColor", "Scarcity", "Curiosities", "ListPrice", "FoundBy", "DeterminedBy", "RegisteredBy", "Storage", "CurrentPrice", "SellingPrice", "SpecimenDescription", "Place", "State", "PurchasePrice", "NoteText" },
+            new string[] { "EntryDate", "ChemicalGroup", "Fall", "Age", "Reference", "AccessionNumber", "RegistrationNumber", "Name", "Region", "Country", "Composition", "Size", "Mass", "Kind", "Shape", "Literature", "FindYear", "Gps", "SpecimenColor", "Scarcity", "Curiosities", "ListPrice", "FoundBy", "DeterminedBy", "RegisteredBy", "Storage", "CurrentPrice", "SellingPrice", "SpecimenDescription", "Place", "State", "PurchasePrice", "NoteText" },
             new string[] { "PurchaseDate", "Dimensions", "Material", "ImageName", "ImagePath", "Title", "Subtitle", "CatalogNumber", "Model", "Artist", "Theme", "Weight", "Width", "Finish", "Marking", "SerialNumber", "Quantity", "Price", "Rarity", "Origin", "Seller", "Description", "Value", "Currency", "Note" },
             new string[] { "PurchaseDate", "Dimensions", "Material", "ImageName", "ImagePath", "Title", "Subtitle", "CatalogNumber", "Model", "Artist", "Theme", "Weight", "Width", "Finish", "Marking", "SerialNumber", "Quantity", "Price", "Rarity", "Origin", "Seller", "Description", "Value", "Currency", "Note" },
             new string[] { "PurchaseDate", "FigurineDimensions", "FigurineMaterial", "ImageName", "ImagePath", "Title", "Subtitle", "CatalogNumber", "Model", "Artist", "Theme", "Weight", "Width", "Finish", "Marking", "SerialNumber", "Quantity", "Price", "Rarity", "Origin", "Seller", "Description", "Value", "Currency", "Note" },
@@ -408,9 +408,9 @@ namespace Zenrilin
             new string[] { "DateColumn", "ImageColorColumn", "ColorColumn", "Column20", "Column24", "Column25", "Column3", "Column26", "Column27", "Column28", "Column13", "Column29", "Column10", "Column30", "Column31", "Column32", "RepairColumn", "Column33", "Column9", "Column34", "Column35", "Column15", "Column16", "Column17", "Column18", "Column19", "DescriptionColumn", "Column22", "Column23", "NoteColumn" },
             new string[] { "DateColumn", "RepairColumn", "ReminderColumn", "ImageColorColumn", "ColorColumn", "Column1", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "Column16", "Column17", "Column18", "Column19", "Column20", "Column21", "DescriptionColumn", "Column22", "Column23", "NoteColumn" },
             new string[] { "DateColumn", "ReminderAltColumn", "ImageColorColumn", "ColorColumn", "Column1", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "Column16", "Column17", "Column18", "Column19", "Column20", "Column21", "DescriptionColumn", "Column22", "Column23", "NoteColumn" },
-            new string[] { "dhgsfufskdfhgdfsd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgferuefkwehjkfrhf", "dfgerzfgkjsdhfjkdh", "dfjkhdfsdfeww", "gjfuzfgjsdfsdfd", "fdjkherfkjhfjsdf", "dhfjkhrgksjdfhjksdhf", "dgfuzrskdjfksdhfks", "dkhsfgfskdfjsdf", "hfdgruigksdjhkhdf", "dfhgrfjkdfjhdgfs", "fgerfkhfjkwhfj", "dfgzfkhfjkrhf", "dsfhgruhskdjhfjsd", "dgsfzsdgfsdhfsd", "fgrfskdfjdkhfsd", "fgrzeuhksdjffkjewe", "dhfguzrfskdfjkhdkf", "dhfrguikhfjdkhg", "dghfuzrfksdfhkh", "dghfuzrskdfjkhjkf", "dfgsdjfjhfgwezgjs", "dfgrhskjhdfgfsfsd", "sdfgrzfgsjkdhfjkhf", "sgdfsjkdfjksdfdf", "fhgrskdhfjdgfgkg", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dgjfwfjkhjfwejkfe", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgferuefkwehjkfrhf", "dfgerzfgkjsdhfjkdh", "dfjkhdfsdfeww", "dsgferjfgwjkehwkjeh", "fdjkherfkjhfjsdf", "dhfjkhrgksjdfhjksdhf", "dgfuzrskdjfksdhfks", "djfhguirfhskdhfjhd", "hfdgruigksdjhkhdf", "dfhgrfjkdfjhdgfs", "fgerfkhfjkwhfj", "dfgzfkhfjkrhf", "dsfhgruhskdjhfjsd", "dgsfzsdgfsdhfsd", "fgrfskdfjdkhfsd", "fgrzeuhksdjffkjewe", "dhfguzrfskdfjkhdkf", "dhfrguikhfjdkhg", "dfguzfskdfhjfkd", "dfgsdjfjhfgwezgjs", "sgdfsjkdfjksdfdf", "fhgrskdhfjdgfgkg", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dgjfwfjkhjfwejkfe", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgferuefkwehjkfrhf", "dfgerzfgkjsdhfjkdh", "dfjkhdfsdfeww", "dsgferjfgwjkehwkjeh", "fdjkherfkjhfjsdf", "dhfjkhrgksjdfhjksdhf", "dgfuzrskdjfksdhfks", "djfhguirfhskdhfjhd", "hfdgruigksdjhkhdf", "dfhgrfjkdfjhdgfs", "fgerfkhfjkwhfj", "dfgzfkhfjkrhf", "dsfhgruhskdjhfjsd", "dgsfzsdgfsdhfsd", "fgrfskdfjdkhfsd", "fgrzeuhksdjffkjewe", "dhfguzrfskdfjkhdkf", "dhfrguikhfjdkhg", "dfguzfskdfhjfkd", "dfgsdjfjhfgwezgjs", "sgdfsjkdfjksdfdf", "fhgrskdhfjdgfgkg", "fgrkshdfjdkfsd", "dhfgerfhksdfjhdjkf", "dgjfwfjkhjfwejkfe", "jgdfzsjdfhsdgfs", "dgfuzjsdfghsdfgs", "sdgfuzrgsjkdfhsd", "hfgrdfgksdfhjsdf" },
+            new string[] { "EntryDate", "AccessionNumber", "RegistrationNumber", "Name", "Region", "Country", "MaterialType", "Size", "Mass", "Assumption", "Period", "Class", "Literature", "Locality", "Area", "Gps", "Scarcity", "Genus", "Species", "Subspecies", "ListPrice", "Layer", "Formation", "FoundBy", "DeterminedBy", "RegisteredBy", "Storage", "Holotype", "CurrentPrice", "SellingPrice", "SpecimenDescription", "Place", "State", "PurchasePrice", "NoteText" },
+            new string[] { "EntryDate", "AccessionNumber", "RegistrationNumber", "Name", "Region", "Country", "SpecimenColor", "Size", "Mass", "Assumption", "Order", "Class", "Literature", "Locality", "Area", "Gps", "Scarcity", "Genus", "Species", "Subspecies", "ListPrice", "Family", "FoundBy", "Storage", "Holotype", "CurrentPrice", "SellingPrice", "SpecimenDescription", "Place", "State", "PurchasePrice", "NoteText" },
+            new string[] { "EntryDate", "AccessionNumber", "RegistrationNumber", "Name", "Region", "Country", "SpecimenColor", "Size", "Mass", "Assumption", "Order", "Class", "Literature", "Locality", "Area", "Gps", "Scarcity", "Genus", "Species", "Subspecies", "ListPrice", "Family", "FoundBy", "Storage", "Holotype", "CurrentPrice", "SellingPrice", "SpecimenDescription", "Place", "State", "PurchasePrice", "NoteText" },
             new string[] { "IssueDate", "Picture", "AlternatePicture", "Column28", "Column5", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "Column16", "Column17", "Column29", "Column30", "Column18", "Column19", "Column20", "Column7", "Column8", "Column21", "Column22", "Column23", "Column24", "Column25", "Description", "Column26", "Column27", "Note" },
             new string[] { "IssueDate", "Column4", "Column5", "Column6", "Column7", "Column8", "Picture", "AlternatePicture", "Column9", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "Column16", "Column17", "Column18", "Column19", "Column20", "Column21", "Column22", "Column23", "Column24", "Column25", "Description", "Column26", "Column27", "Note" },
             new string[] { "IssueDate", "Column1", "Column2", "Column3", "Column4", "Picture", "AlternatePicture", "Column9", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "Column16", "Column17", "Column18", "Column19", "Column20", "Column21", "Column22", "Column23", "Column24", "Column25", "Description", "Column26", "Column27", "Note" },
@@ -427,9 +427,9 @@ namespace Zenrilin
             new string[] { "Date", "Marked", "MarkerB", "ImageFile", "ImageName", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column12", "Column13", "Column15", "Column16", "Column17", "Column18", "Column19", "Column20", "Column21", "Description", "Column22", "Column23", "Note" },
             new string[] { "DateColumn", "ImageColumn", "AltImageColumn", "Column1", "Column2", "Column3", "Column4", "Column21", "Column6", "Column22", "Column23", "Column7", "Column8", "Column24", "Column9", "Column10", "Column11", "Column12", "Column19", "Column20", "Column13", "Column14", "Column15", "Column16", "Column17", "Column18", "DescriptionColumn", "NoteColumn" },
             new string[] { "DateColumn", "ImageColumn", "AltImageColumn", "Column1", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "Column16", "Column17", "Column18", "Column19", "DescriptionColumn", "NoteColumn" },
-            new string[] { "dhgsfufskdfhgdfsd", "dgfrfjhgjhdgf", "dhfgefjsdfshdgfd", "sdhgfuzsjkdgfshdgf", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dsfgegfjgsfgsjd", "dsfgerzfgksdhfjksdf", "dgsfuzefgjfhsgdfg", "hsdgfuzwefjsfhsdgh", "dgfwegfjfgdkfhhgfsd", "dhsjkfhjkhsdjkghdfgd", "gfrsjdfhsdfgsdhf", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "dhfgrfgksdhhjdfsd", "sdfgerzfkjsdhsdf", "jgdfzsjdfhsdgfs", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dghfzwkejhfkhfre", "dfheruidkfsdhfhsdjkf", "dfhkjerhgeksdhhsdfg", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "gjfuzfgjsdfsdfd", "hdffkdhfjkdhfsf", "dhfjkhrgksjdfhjksdhf", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dsfgegfjgsfgsjd", "dsfgerzfgksdhfjksdf", "dgsfuzefgjfhsgdfg", "hsdgfuzwefjsfhsdgh", "dgfwegfjfgdkfhhgfsd", "dhsjkfhjkhsdjkghdfgd", "gfrsjdfhsdfgsdhf", "sgdfsjkdfjksdfdf", "dhsfjkdhjkferkhfsjkdhf", "dhfgrfgksdhhjdfsd", "sdfgerzfkjsdhsdf", "jgdfzsjdfhsdgfs", "hfgrdfgksdfhjsdf" },
-            new string[] { "dhgsfufskdfhgdfsd", "dfgrzfjskfhsdfgd", "dsgfuzgsjgdfsdhhfg", "dghfrfjfjkerhfk", "dfhskjhgjksdhkjfgre", "dgferuefkwehjkfrhf", "dfjkhdfsdfeww", "dfgrsjkdfshdgfjsd", "dsgfuzrfsjkdfhdg", "dgfuzrfjskdfhsdgf", "gdfgsjdgfjhdfs", "dfhgrfjkdfjhdgfs", "dsghfurfskhdfjsd", "dsgfuzerjfsgdgfjsdg", "jsdfgrzfgjsgdfsd", "sdfgrejgfsdhfgd", "jgdfzsjdfhsdgfs", "hfgrdfgksdfhjsdf", "dgsfrfjsdhfdffs", "dgfuzerfjsgdfghd" },
+            new string[] { "EntryDate", "Denomination", "Year", "Mint", "AccessionNumber", "RegistrationNumber", "MaterialType", "Diameter", "Mass", "AuthorName", "Literature", "CurrencyUnit", "Mintage", "StandardPrice", "DiscountedPrice", "WholesalePrice", "Occasion", "Course", "Storage", "CatalogRef", "Obverse", "EdgeDescription", "Place", "NoteText" },
+            new string[] { "EntryDate", "Kind", "DatedYear", "MintedBy", "AccessionNumber", "RegistrationNumber", "MaterialType", "Diameter", "Mass", "AuthorName", "Literature", "CurrencyUnit", "Mintage", "StandardPrice", "DiscountedPrice", "WholesalePrice", "Occasion", "Course", "Storage", "CatalogRef", "Obverse", "EdgeDescription", "Place", "NoteText" },
+            new string[] { "EntryDate", "Rating", "Difficulty", "AccessionNumber", "RegistrationNumber", "Name", "Country", "CaloriesPerServing", "Joules", "Servings", "AuthorName", "Literature", "Keeping", "Freezing", "PreparationTime", "PreparationUnit", "Place", "NoteText", "Ingredients", "Procedure" },
             new string[] { "DateColumn", "ImageColumn", "AlternateImageColumn", "Column1", "Column2", "Column3", "Column4", "Column5", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column12", "Column13", "Column14", "Column15", "Column16", "Column17", "DescriptionColumn", "Column18", "Column19", "NotesColumn", "PerformersColumn" },
         };
 

@@ -1289,7 +1289,7 @@ namespace Zenrilin {
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                         noteEditor = null;
                     }
@@ -1310,7 +1310,7 @@ namespace Zenrilin {
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                         noteEditor = null;
                     }
@@ -1329,7 +1329,7 @@ namespace Zenrilin {
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);                    
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;                    
+                    this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;                    
                     this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     noteEditor = null;
                 } else {

@@ -3610,7 +3610,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 184, this.txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3631,7 +3631,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 184, txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3653,7 +3653,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(this.txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, this.AppFolder, "Poznamka.txt", this.UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     this.txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

@@ -1282,7 +1282,7 @@ namespace Zenrilin
                         editor.ShowDialog();
                         ShowToolTips = false;
                         //
-                        txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = editor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1307,7 +1307,7 @@ namespace Zenrilin
                     editor.ShowDialog();
                     ShowToolTips = false;
                     //
-                    txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = editor.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else
@@ -1332,7 +1332,7 @@ namespace Zenrilin
                         editor.ShowDialog();
                         ShowToolTips = false;
                         //
-                        txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = editor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }

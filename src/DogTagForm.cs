@@ -1758,7 +1758,7 @@ namespace Zenrilin
                         okno.ShowDialog();
 
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = okno.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = okno.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1784,7 +1784,7 @@ namespace Zenrilin
                         okno.ShowDialog();
 
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = okno.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = okno.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1808,7 +1808,7 @@ namespace Zenrilin
                     okno.ShowDialog();
 
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = okno.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = okno.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

@@ -1520,7 +1520,7 @@ namespace Zenrilin
 						NoteEditorDialog rozsirit = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						rozsirit.ShowDialog();
 						ShowToolTips = false;
-						this.txtPoznamkaDetail.Text = rozsirit.dksjfljgkldfj.Text;
+						this.txtPoznamkaDetail.Text = rozsirit.txtNote.Text;
 						this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1542,7 +1542,7 @@ namespace Zenrilin
 						NoteEditorDialog rozsirit = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 265, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						rozsirit.ShowDialog();
 						ShowToolTips = false;
-						this.txtPoznamkaDetail.Text = rozsirit.dksjfljgkldfj.Text;
+						this.txtPoznamkaDetail.Text = rozsirit.txtNote.Text;
 						this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1565,7 +1565,7 @@ namespace Zenrilin
 					NoteEditorDialog rozsirit = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					rozsirit.ShowDialog();
 					ShowToolTips = false;
-					this.txtPoznamkaDetail.Text = rozsirit.dksjfljgkldfj.Text;
+					this.txtPoznamkaDetail.Text = rozsirit.txtNote.Text;
 					this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
 				}
 				else

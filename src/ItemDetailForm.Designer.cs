@@ -1220,7 +1220,7 @@ namespace Zenrilin
                         NoteEditorDialog pot = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 110, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         pot.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = pot.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = pot.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                         return;
                     }
@@ -1243,7 +1243,7 @@ namespace Zenrilin
                         NoteEditorDialog pot = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 110, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         pot.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = pot.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = pot.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                         return;
                     }
@@ -1265,7 +1265,7 @@ namespace Zenrilin
                     NoteEditorDialog pot = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     pot.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = pot.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = pot.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     return;
                 }
@@ -1303,7 +1303,7 @@ namespace Zenrilin
                         NoteEditorDialog pot = new NoteEditorDialog(txtHistorie, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 110, txtHistorie.MaxLength, AppFolder, "Historie.txt", UseFormattedCodes);
                         pot.ShowDialog();
                         UseDefaultColors = false;
-                        txtHistorie.Text = pot.dksjfljgkldfj.Text;
+                        txtHistorie.Text = pot.txtNote.Text;
                         txtHistorie.Select(txtHistorie.TextLength, 0);
                         return;
                     }
@@ -1326,7 +1326,7 @@ namespace Zenrilin
                         NoteEditorDialog pot = new NoteEditorDialog(txtHistorie, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 110, txtHistorie.MaxLength, AppFolder, "Historie.txt", UseFormattedCodes);
                         pot.ShowDialog();
                         UseDefaultColors = false;
-                        txtHistorie.Text = pot.dksjfljgkldfj.Text;
+                        txtHistorie.Text = pot.txtNote.Text;
                         txtHistorie.Select(txtHistorie.TextLength, 0);
                         return;
                     }
@@ -1347,7 +1347,7 @@ namespace Zenrilin
                     NoteEditorDialog pot = new NoteEditorDialog(txtHistorie, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtHistorie.MaxLength, AppFolder, "Historie.txt", UseFormattedCodes);
                     pot.ShowDialog();
                     UseDefaultColors = false;
-                    txtHistorie.Text = pot.dksjfljgkldfj.Text;
+                    txtHistorie.Text = pot.txtNote.Text;
                     txtHistorie.Select(txtHistorie.TextLength, 0);
                     return;
                 }

@@ -3680,7 +3680,7 @@ namespace Zenrilin
                         noteDialog.ShowDialog();
 
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3714,7 +3714,7 @@ namespace Zenrilin
                         noteDialog.ShowDialog();
 
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3748,7 +3748,7 @@ namespace Zenrilin
                     noteDialog.ShowDialog();
 
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

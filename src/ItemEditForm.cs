@@ -3303,7 +3303,7 @@ namespace Zenrilin
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     } 
                 }
@@ -3330,7 +3330,7 @@ namespace Zenrilin
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     } 
                 }
@@ -3355,7 +3355,7 @@ namespace Zenrilin
                     NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteDialog.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

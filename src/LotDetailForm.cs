@@ -2509,7 +2509,7 @@ namespace Zenrilin
                     NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else
@@ -2537,7 +2537,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -2559,7 +2559,7 @@ namespace Zenrilin
                         NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }

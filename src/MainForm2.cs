@@ -3238,7 +3238,7 @@ namespace Zenrilin
                         noteEditor.ShowDialog();
                         this.ShowToolTips = false;
 
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3261,7 +3261,7 @@ namespace Zenrilin
                         noteEditor.ShowDialog();
                         this.ShowToolTips = false;
 
-                        this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3284,7 +3284,7 @@ namespace Zenrilin
                     noteEditor.ShowDialog();
                     this.ShowToolTips = false;
 
-                    this.txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    this.txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     this.txtPoznamkaDetail.Select(this.txtPoznamkaDetail.TextLength, 0);
                     return;
                 }

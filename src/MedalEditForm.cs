@@ -1130,7 +1130,7 @@ namespace Zenrilin
             NoteEditorDialog dialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, minLength, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
             dialog.ShowDialog();
             ShowToolTips = false;
-            txtPoznamkaDetail.Text = dialog.dksjfljgkldfj.Text;
+            txtPoznamkaDetail.Text = dialog.txtNote.Text;
             txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
         }
 

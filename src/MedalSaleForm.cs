@@ -2053,18 +2053,18 @@ public partial class MedalSaleForm : CollectionForm
                     // Notes longer than 183 characters open the note editor.
                     if (txtPoznamkaDetail.Text.Length > 183)
                     {
-                        NoteEditorDialog pcdplhnj = new NoteEditorDialog(txtPoznamkaDetail,
+                        NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail,
                             Texts2, ButtonColor, BackgroundColor,
                             TextBoxColor, 183, txtPoznamkaDetail.MaxLength,
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
-                        pcdplhnj.ShowDialog();
+                        noteEditor.ShowDialog();
 
                         // Assigning Text below fires this handler again. ShowToolTips is switched
                         // off so the editor does not reopen, and the next change switches it back
                         // on.
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = pcdplhnj.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -2081,15 +2081,15 @@ public partial class MedalSaleForm : CollectionForm
             {
                 if (ShowToolTips)
                 {
-                    NoteEditorDialog pcdplhnj = new NoteEditorDialog(txtPoznamkaDetail,
+                    NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail,
                             Texts2, ButtonColor, BackgroundColor,
                             TextBoxColor, 0, txtPoznamkaDetail.MaxLength,
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
-                    pcdplhnj.ShowDialog();
+                    noteEditor.ShowDialog();
 
                     ShowToolTips = false;
 
-                    txtPoznamkaDetail.Text = pcdplhnj.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else
@@ -2106,15 +2106,15 @@ public partial class MedalSaleForm : CollectionForm
                 {
                     if (txtPoznamkaDetail.Text.Length > 183)
                     {
-                        NoteEditorDialog pcdplhnj = new NoteEditorDialog(txtPoznamkaDetail,
+                        NoteEditorDialog noteEditor = new NoteEditorDialog(txtPoznamkaDetail,
                             Texts2, ButtonColor, BackgroundColor,
                             TextBoxColor, 183, txtPoznamkaDetail.MaxLength,
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
-                        pcdplhnj.ShowDialog();
+                        noteEditor.ShowDialog();
 
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = pcdplhnj.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }

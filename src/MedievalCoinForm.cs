@@ -3001,7 +3001,7 @@ poznamka.ShowDialog();
 // Setting the text below fires TextChanged again. This flag makes that nested call only reset the
 // flag instead of reopening the editor.
 ShowToolTips = false;
-txtPoznamkaDetail.Text = poznamka.dksjfljgkldfj.Text;
+txtPoznamkaDetail.Text = poznamka.txtNote.Text;
 txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 return;
 }
@@ -3031,7 +3031,7 @@ NoteEditorDialog poznamka = new NoteEditorDialog(txtPoznamkaDetail, Texts2, Butt
 AppFolder, "Poznamka.txt", UseFormattedCodes);
 poznamka.ShowDialog();
 ShowToolTips = false;
-txtPoznamkaDetail.Text = poznamka.dksjfljgkldfj.Text;
+txtPoznamkaDetail.Text = poznamka.txtNote.Text;
 txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 return;
 }
@@ -3058,7 +3058,7 @@ NoteEditorDialog poznamka = new NoteEditorDialog(txtPoznamkaDetail, Texts2, Butt
 AppFolder, "Poznamka.txt", UseFormattedCodes);
 poznamka.ShowDialog();
 ShowToolTips = false;
-txtPoznamkaDetail.Text = poznamka.dksjfljgkldfj.Text;
+txtPoznamkaDetail.Text = poznamka.txtNote.Text;
 txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 return;
 }

@@ -1694,7 +1694,7 @@ BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength,
 AppFolder, "Poznamka.txt", UseFormattedCodes);
 noteDialog.ShowDialog();
 ShowToolTips = false;
-txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
 txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 }
 }
@@ -1719,7 +1719,7 @@ BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength,
 AppFolder, "Poznamka.txt", UseFormattedCodes);
 noteDialog.ShowDialog();
 ShowToolTips = false;
-txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
 txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 }
 }
@@ -1743,7 +1743,7 @@ NoteEditorDialog noteDialog = new NoteEditorDialog
 TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 noteDialog.ShowDialog();
 ShowToolTips = false;
-txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
 txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 }
 else

@@ -8,13 +8,13 @@ namespace Zenrilin
 {
     /// <summary>
     /// Větší okno pro úpravu dlouhé poznámky karty. Volající po ShowDialog() čte upravený text
-    /// z dksjfljgkldfj. Zkrátí-li se text na returnLength znaků nebo méně (returnLength > 0),
+    /// z txtNote. Zkrátí-li se text na returnLength znaků nebo méně (returnLength > 0),
     /// okno se zavře a psaní pokračuje v malém poli karty. Při zavření se text uloží do
     /// Temp\fileName. hideKeyboard skrývá v kontextové nabídce klávesnici (jako AddFullContextMenu).
     /// </summary>
     public class NoteEditorDialog : CollectionForm
     {
-        public TextBox dksjfljgkldfj;
+        public TextBox txtNote;
         private Button butZavrit;
         private readonly int returnLength;
         private readonly string fileName;
@@ -29,11 +29,11 @@ namespace Zenrilin
             this.returnLength = returnLength;
             this.fileName = fileName;
             InitializeComponent();
-            dksjfljgkldfj.MaxLength = maxLength;
-            dksjfljgkldfj.Text = sourceBox.Text;
-            dksjfljgkldfj.Select(dksjfljgkldfj.TextLength, 0);
-            AddFullContextMenu(dksjfljgkldfj, -1, texts, hideKeyboard);
-            dksjfljgkldfj.TextChanged += NoteTextChanged;
+            txtNote.MaxLength = maxLength;
+            txtNote.Text = sourceBox.Text;
+            txtNote.Select(txtNote.TextLength, 0);
+            AddFullContextMenu(txtNote, -1, texts, hideKeyboard);
+            txtNote.TextChanged += NoteTextChanged;
         }
 
         private void InitializeComponent()
@@ -41,15 +41,15 @@ namespace Zenrilin
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(NoteEditorDialog));
             smallImageList = new ImageList();
             smallImageList.ImageStream = (ImageListStreamer)resources.GetObject("smallImageList.ImageStream");
-            dksjfljgkldfj = new TextBox();
+            txtNote = new TextBox();
             butZavrit = new Button();
             SuspendLayout();
-            dksjfljgkldfj.Multiline = true;
-            dksjfljgkldfj.ScrollBars = ScrollBars.Vertical;
-            dksjfljgkldfj.Location = new Point(8, 8);
-            dksjfljgkldfj.Size = new Size(584, 320);
-            dksjfljgkldfj.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            dksjfljgkldfj.Name = "dksjfljgkldfj";
+            txtNote.Multiline = true;
+            txtNote.ScrollBars = ScrollBars.Vertical;
+            txtNote.Location = new Point(8, 8);
+            txtNote.Size = new Size(584, 320);
+            txtNote.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            txtNote.Name = "txtNote";
             butZavrit.Location = new Point(492, 336);
             butZavrit.Size = new Size(100, 28);
             butZavrit.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
@@ -57,7 +57,7 @@ namespace Zenrilin
             butZavrit.Text = Texts2.Close;
             butZavrit.Click += delegate { Close(); };
             ClientSize = new Size(600, 372);
-            Controls.Add(dksjfljgkldfj);
+            Controls.Add(txtNote);
             Controls.Add(butZavrit);
             Icon = (Icon)resources.GetObject("$this.Icon");
             StartPosition = FormStartPosition.CenterParent;
@@ -70,7 +70,7 @@ namespace Zenrilin
 
         private void NoteTextChanged(object sender, EventArgs e)
         {
-            if (returnLength > 0 && dksjfljgkldfj.TextLength <= returnLength)
+            if (returnLength > 0 && txtNote.TextLength <= returnLength)
             {
                 Close();
             }
@@ -80,7 +80,7 @@ namespace Zenrilin
         {
             try
             {
-                File.WriteAllText(AppFolder + "\\Temp\\" + fileName, dksjfljgkldfj.Text, Encoding.UTF8);
+                File.WriteAllText(AppFolder + "\\Temp\\" + fileName, txtNote.Text, Encoding.UTF8);
             }
             catch
             {

@@ -1171,7 +1171,7 @@ namespace Zenrilin
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 184, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1193,7 +1193,7 @@ namespace Zenrilin
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 184, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -1215,7 +1215,7 @@ namespace Zenrilin
                     NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteDialog.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else

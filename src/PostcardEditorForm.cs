@@ -1168,7 +1168,7 @@ namespace Zenrilin {
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 460, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 } else {
@@ -1183,7 +1183,7 @@ namespace Zenrilin {
                         NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 460, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteDialog.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 } else {
@@ -1197,7 +1197,7 @@ namespace Zenrilin {
                     NoteEditorDialog noteDialog = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteDialog.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteDialog.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteDialog.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 } else {
                     ShowToolTips = true;

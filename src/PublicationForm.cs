@@ -1454,7 +1454,7 @@ namespace Zenrilin
 
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 
@@ -1487,7 +1487,7 @@ namespace Zenrilin
 
                         ShowToolTips = false;
 
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 
@@ -1529,7 +1529,7 @@ namespace Zenrilin
 
                     ShowToolTips = false;
 
-                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
 
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }

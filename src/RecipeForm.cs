@@ -1952,7 +1952,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						editor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+						txtPoznamkaDetail.Text = editor.txtNote.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1975,7 +1975,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor,135, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 						editor.ShowDialog();
 						ShowToolTips = false;
-						txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+						txtPoznamkaDetail.Text = editor.txtNote.Text;
 						txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 					}
 				}
@@ -1998,7 +1998,7 @@ namespace Zenrilin
 					NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					ShowToolTips = false;
-					txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+					txtPoznamkaDetail.Text = editor.txtNote.Text;
 					txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 				else
@@ -2025,7 +2025,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPostup, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 600, txtPostup.MaxLength, AppFolder, "Postup.txt",UseFormattedCodes);
 						editor.ShowDialog();
 						UseDefaultColors = false;
-						txtPostup.Text = editor.dksjfljgkldfj.Text;
+						txtPostup.Text = editor.txtNote.Text;
 						txtPostup.Select(txtPostup.TextLength, 0);
 					}
 				}
@@ -2049,7 +2049,7 @@ namespace Zenrilin
 						NoteEditorDialog editor = new NoteEditorDialog(txtPostup, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 600, txtPostup.MaxLength, AppFolder, "Postup.txt", UseFormattedCodes);
 						editor.ShowDialog();
 						UseDefaultColors = false;
-						txtPostup.Text = editor.dksjfljgkldfj.Text;
+						txtPostup.Text = editor.txtNote.Text;
 						txtPostup.Select(txtPostup.TextLength, 0);
 					}
 				}
@@ -2070,7 +2070,7 @@ namespace Zenrilin
 					NoteEditorDialog editor = new NoteEditorDialog(txtPostup, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPostup.MaxLength, AppFolder, "Postup.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					UseDefaultColors = false;
-					txtPostup.Text = editor.dksjfljgkldfj.Text;
+					txtPostup.Text = editor.txtNote.Text;
 					txtPostup.Select(txtPostup.TextLength, 0);
 				}
 				else

@@ -96,7 +96,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					ShowToolTips = false;
-					txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+					txtPoznamkaDetail.Text = editor.txtNote.Text;
 					txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 			} else {
@@ -112,7 +112,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					ShowToolTips = false;
-					txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+					txtPoznamkaDetail.Text = editor.txtNote.Text;
 					txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 				}
 			} else {
@@ -129,7 +129,7 @@ public partial class RecordEditForm : CollectionForm
 				NoteEditorDialog editor = new NoteEditorDialog(txtPoznamkaDetail, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtPoznamkaDetail.MaxLength, AppFolder, "Poznamka.txt", UseFormattedCodes);
 				editor.ShowDialog();
 				ShowToolTips = false;
-				txtPoznamkaDetail.Text = editor.dksjfljgkldfj.Text;
+				txtPoznamkaDetail.Text = editor.txtNote.Text;
 				txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
 			} else {
 				ShowToolTips = true;
@@ -157,7 +157,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtSeznamInterpretu, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtSeznamInterpretu.MaxLength, AppFolder, "SeznamInterpretu.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					UseDefaultColors = false;
-					txtSeznamInterpretu.Text = editor.dksjfljgkldfj.Text;
+					txtSeznamInterpretu.Text = editor.txtNote.Text;
 					txtSeznamInterpretu.Select(txtSeznamInterpretu.TextLength, 0);
 				}
 			} else {
@@ -173,7 +173,7 @@ public partial class RecordEditForm : CollectionForm
 					NoteEditorDialog editor = new NoteEditorDialog(txtSeznamInterpretu, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 300, txtSeznamInterpretu.MaxLength, AppFolder, "SeznamInterpretu.txt", UseFormattedCodes);
 					editor.ShowDialog();
 					UseDefaultColors = false;
-					txtSeznamInterpretu.Text = editor.dksjfljgkldfj.Text;
+					txtSeznamInterpretu.Text = editor.txtNote.Text;
 					txtSeznamInterpretu.Select(txtSeznamInterpretu.TextLength, 0);
 				}
 			} else {
@@ -188,7 +188,7 @@ public partial class RecordEditForm : CollectionForm
 				NoteEditorDialog editor = new NoteEditorDialog(txtSeznamInterpretu, Texts2, ButtonColor, BackgroundColor, TextBoxColor, 0, txtSeznamInterpretu.MaxLength, AppFolder, "SeznamInterpretu.txt", UseFormattedCodes);
 				editor.ShowDialog();
 				UseDefaultColors = false;
-				txtSeznamInterpretu.Text = editor.dksjfljgkldfj.Text;
+				txtSeznamInterpretu.Text = editor.txtNote.Text;
 				txtSeznamInterpretu.Select(txtSeznamInterpretu.TextLength, 0);
 			} else {
 				UseDefaultColors = true;

@@ -3164,7 +3164,7 @@ namespace Zenrilin
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3187,7 +3187,7 @@ namespace Zenrilin
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         ShowToolTips = false;
-                        txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                         txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                     }
                 }
@@ -3211,7 +3211,7 @@ namespace Zenrilin
                             AppFolder, "Poznamka.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     ShowToolTips = false;
-                    txtPoznamkaDetail.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPoznamkaDetail.Text = noteEditor.txtNote.Text;
                     txtPoznamkaDetail.Select(txtPoznamkaDetail.TextLength, 0);
                 }
                 else
@@ -3378,7 +3378,7 @@ namespace Zenrilin
                             AppFolder, "Pouziti.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         UseDefaultColors = false;
-                        txtPouziti.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPouziti.Text = noteEditor.txtNote.Text;
                         txtPouziti.Select(txtPouziti.TextLength, 0);
                     }
                 }
@@ -3401,7 +3401,7 @@ namespace Zenrilin
                             AppFolder, "Pouziti.txt", UseFormattedCodes);
                         noteEditor.ShowDialog();
                         UseDefaultColors = false;
-                        txtPouziti.Text = noteEditor.dksjfljgkldfj.Text;
+                        txtPouziti.Text = noteEditor.txtNote.Text;
                         txtPouziti.Select(txtPouziti.TextLength, 0);
                     }
                 }
@@ -3422,7 +3422,7 @@ namespace Zenrilin
                             AppFolder, "Pouziti.txt", UseFormattedCodes);
                     noteEditor.ShowDialog();
                     UseDefaultColors = false;
-                    txtPouziti.Text = noteEditor.dksjfljgkldfj.Text;
+                    txtPouziti.Text = noteEditor.txtNote.Text;
                     txtPouziti.Select(txtPouziti.TextLength, 0);
                 }
                 else

@@ -209,7 +209,7 @@ namespace Zenrilin.Tests
             CollectionForm card = Card("CoinForm", folder, "MINCE", 0);
             Type(card, "txtNominal", "1 Kč");
             string note = new string('n', 300);
-            using (WhenOpen<NoteEditorDialog>(d => { d.dksjfljgkldfj.Text = note + " konec"; d.Close(); }))
+            using (WhenOpen<NoteEditorDialog>(d => { d.txtNote.Text = note + " konec"; d.Close(); }))
                 Type(card, "txtPoznamkaDetail", note);
             Click(card, "butUlozitAZavrit");
             Assert.Equal(note + " konec", File.ReadAllText(Path.Combine(folder, "Poznamky", "KSV_1.ptr")));

@@ -238,7 +238,7 @@ namespace Zenrilin.Tests
                 else if (open is CatalogImportForm && shown == null)
                 {
                     Find<CheckBox>(open, "chkImportovatPrvniRadek").Checked = false;
-                    MapColumns(open, Texts.Coin, "dgfrfjhgjhdgf", "gjfuzfgjsdfsdfd", "dhfgefjsdfshdgfd", ColumnMap.MintColumns, "sdgfuzrgsjkdfhsd", "dfhskjhgjksdhkjfgre");
+                    MapColumns(open, Texts.Coin, "Denomination", "MaterialType", "Year", ColumnMap.MintColumns, "PurchasePrice", "RegistrationNumber");
                     shown = FieldCombos(open).Select(combo => combo.Text).ToList();
                     // Clicked from the message loop, not from the timer, so the timer still closes
                     // a message box the import shows.
@@ -267,7 +267,7 @@ namespace Zenrilin.Tests
         {
             string folder = TestFolder.Create();
             CatalogImportForm form = OpenImport(folder, "1 Kčs;Kremnica", "2 Kčs;Praha");
-            MapColumns(form, Texts.CoinLists, "dgfrfjhgjhdgf", ColumnMap.MintColumns);
+            MapColumns(form, Texts.CoinLists, "Denomination", ColumnMap.MintColumns);
             Find<Button>(form, "butImportovat").PerformClick();
 
             string[] records = TestFolder.Lines(folder, "KnihyBeletrieKlasika");

@@ -20,10 +20,10 @@ namespace Zenrilin.Tests
         {
             string folder = TestFolder.Create();
             NoteEditorDialog editor = Open(folder, "Ražba z roku 1923", 0);
-            Assert.Equal("Ražba z roku 1923", editor.dksjfljgkldfj.Text);
-            editor.dksjfljgkldfj.Text = "Ražba z roku 1923, hrana vroubkovaná, patina";
+            Assert.Equal("Ražba z roku 1923", editor.txtNote.Text);
+            editor.txtNote.Text = "Ražba z roku 1923, hrana vroubkovaná, patina";
             editor.Close();
-            Assert.Equal("Ražba z roku 1923, hrana vroubkovaná, patina", editor.dksjfljgkldfj.Text);
+            Assert.Equal("Ražba z roku 1923, hrana vroubkovaná, patina", editor.txtNote.Text);
             Assert.Equal("Ražba z roku 1923, hrana vroubkovaná, patina", File.ReadAllText(Path.Combine(folder, "Temp", "Poznamka.txt")));
         }
 
@@ -31,9 +31,9 @@ namespace Zenrilin.Tests
         public void ANoteCutBackToTheCardsLengthReturnsToTheCard()
         {
             NoteEditorDialog editor = Open(TestFolder.Create(), new string('x', 20), 10);
-            editor.dksjfljgkldfj.Text = new string('x', 15);
+            editor.txtNote.Text = new string('x', 15);
             Assert.True(editor.Visible);
-            editor.dksjfljgkldfj.Text = new string('x', 10);
+            editor.txtNote.Text = new string('x', 10);
             Assert.False(editor.Visible);
         }
     }
