@@ -306,7 +306,7 @@ namespace Zenrilin
                                     {
                                         if (ulozPredmetTemp != null)
                                         {
-                                            ((IDisposable)ulozPredmetTemp).Dispose();
+                                            ulozPredmetTemp.Dispose();
                                         }
                                     }
 
@@ -343,7 +343,7 @@ namespace Zenrilin
                                     {
                                         if (ulozPredmet != null)
                                         {
-                                            ((IDisposable)ulozPredmet).Dispose();
+                                            ulozPredmet.Dispose();
                                         }
                                     }
                                 }

@@ -1030,7 +1030,7 @@ namespace Zenrilin
                     {
                         if (sw1 != null)
                         {
-                            ((IDisposable)sw1).Dispose();
+                            sw1.Dispose();
                         }
                     }
 
@@ -1133,7 +1133,7 @@ namespace Zenrilin
                     {
                         if (sw1 != null)
                         {
-                            ((IDisposable)sw1).Dispose();
+                            sw1.Dispose();
                         }
                     }
 

@@ -757,7 +757,7 @@ namespace Zenrilin
                     }
                     finally
                     {
-                        if (writer != null) ((IDisposable)writer).Dispose();
+                        if (writer != null) writer.Dispose();
                     }
                     
                     // The catalogue is replaced only after the writer is closed, so the copy sees
@@ -860,7 +860,7 @@ namespace Zenrilin
                     }
                     finally
                     {
-                        if (writer != null) ((IDisposable)writer).Dispose();
+                        if (writer != null) writer.Dispose();
                     }
 
                     // The file now exists, so a further new record from this form takes the next

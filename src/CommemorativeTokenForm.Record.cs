@@ -827,7 +827,7 @@ namespace Zenrilin {
                         writer.Close();
                     } finally {
                         if (writer != null) {
-                            ((IDisposable)writer).Dispose();
+                            writer.Dispose();
                         }
                     }
                     // The catalogue is replaced only after the temp file is fully written and
@@ -915,7 +915,7 @@ namespace Zenrilin {
                         SourceNotes = today;
                     } finally {
                         if (writer != null) {
-                            ((IDisposable)writer).Dispose();
+                            writer.Dispose();
                         }
                     }
                     // The catalogue file now exists, so later new records get computed numbers.

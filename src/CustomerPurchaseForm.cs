@@ -1795,7 +1795,7 @@ namespace Zenrilin
                             finally
                             {
                                 if (tempWriter != null)
-                                    ((IDisposable)tempWriter).Dispose();
+                                    tempWriter.Dispose();
                             }
 
                             // Writes to a temp file and then copies it over the real file, so the
@@ -3058,7 +3058,7 @@ namespace Zenrilin
                     finally
                     {
                         if (tempWriter != null)
-                            ((IDisposable)tempWriter).Dispose();
+                            tempWriter.Dispose();
                     }
 
                     // The temp file is copied over the catalogue file and then removed. Until the
@@ -3099,7 +3099,7 @@ namespace Zenrilin
                     finally
                     {
                         if (catalogWriter != null)
-                            ((IDisposable)catalogWriter).Dispose();
+                            catalogWriter.Dispose();
                     }
 
                     // The file now exists, so the next new record takes the next free number.

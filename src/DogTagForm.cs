@@ -1005,7 +1005,7 @@ namespace Zenrilin
                     }
                     finally
                     {
-                        if (writer != null) ((IDisposable)writer).Dispose();
+                        if (writer != null) writer.Dispose();
                     }
 
                     // The catalogue is replaced only after the Temp file has been fully written
@@ -1111,7 +1111,7 @@ namespace Zenrilin
                     }
                     finally
                     {
-                        if (writer != null) ((IDisposable)writer).Dispose();
+                        if (writer != null) writer.Dispose();
                     }
 
                     // After the first append the catalogue file exists, so the form leaves

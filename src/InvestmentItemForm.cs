@@ -834,7 +834,7 @@ namespace Zenrilin
 					}
 					finally
 					{
-						if (wrMainStorage != null) ((IDisposable)wrMainStorage).Dispose();
+						if (wrMainStorage != null) wrMainStorage.Dispose();
 					}
 					// The catalogue is overwritten from the temp copy only after the writer is
 					// closed.
@@ -868,7 +868,7 @@ namespace Zenrilin
 					}
 					finally
 					{
-						if (wrMainStorage != null) ((IDisposable)wrMainStorage).Dispose();
+						if (wrMainStorage != null) wrMainStorage.Dispose();
 					}
 					IsReadOnly = false;
 					WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", this.txtPoznamkaDetail.Text);

@@ -595,7 +595,7 @@ public partial class MedalSaleForm : CollectionForm
                             finally
                             {
                                 if (zapisovac != null)
-                                    ((IDisposable)zapisovac).Dispose();
+                                    zapisovac.Dispose();
                             }
                             string docasnySoubor = AppFolder + "\\" + "Temp" + "\\" + vybranyRadek.Cells[5].Value.ToString() + vybranyRadek.Cells[6].Value.ToString() + vybranyRadek.Cells[7].Value.ToString() + "_" + Convert.ToInt32(vybranyRadek.Cells[8].Value) + ".ptr";
 
@@ -1272,7 +1272,7 @@ public partial class MedalSaleForm : CollectionForm
                     finally
                     {
                         if (zapisovac != null)
-                            ((IDisposable)zapisovac).Dispose();
+                            zapisovac.Dispose();
                     }
 
                     CopyFile(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr", AppFolder + "\\" + "Katalogy" + "\\" + ItemCode + ".ptr");
@@ -1378,7 +1378,7 @@ public partial class MedalSaleForm : CollectionForm
                  finally
                     {
                         if (zapisovac != null)
-                            ((IDisposable)zapisovac).Dispose();
+                            zapisovac.Dispose();
                     }
                     IsReadOnly = false;
 

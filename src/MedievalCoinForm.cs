@@ -2021,7 +2021,7 @@ zapis.Close();
 }
 finally
 {
-if (zapis != null) ((IDisposable)zapis).Dispose();
+if (zapis != null) zapis.Dispose();
 }
 //zkopíruji temp do katalogu
 CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
@@ -2081,7 +2081,7 @@ SourceNotes = datumUlozeni;
 }
 finally
 {
-if (zapis != null) ((IDisposable)zapis).Dispose();
+if (zapis != null) zapis.Dispose();
 }
 // After the first append the catalogue exists, so later new coins in this session ask it for the
 // next number.

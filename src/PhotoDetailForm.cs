@@ -497,7 +497,7 @@ namespace Zenrilin
                     {
                         if (writer != null)
                         {
-                            ((IDisposable)writer).Dispose();
+                            writer.Dispose();
                         }
                     }
                     
@@ -537,7 +537,7 @@ namespace Zenrilin
                     {
                         if (newWriter != null)
                         {
-                            ((IDisposable)newWriter).Dispose();
+                            newWriter.Dispose();
                         }
                     }                    
                     // After the first append the file exists, so a later new save in this form

@@ -690,7 +690,7 @@ namespace Zenrilin
                     }
                     finally
                     {
-                        if (writer != null) ((IDisposable)writer).Dispose();
+                        if (writer != null) writer.Dispose();
                     }
 
                     // The catalog is replaced only after the temporary file has been fully written
@@ -794,7 +794,7 @@ namespace Zenrilin
                     }
                     finally
                     {
-                        if (writer != null) ((IDisposable)writer).Dispose();
+                        if (writer != null) writer.Dispose();
                     }
 
                     // The catalog file now exists, so later new records in this form are numbered

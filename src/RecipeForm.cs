@@ -752,7 +752,7 @@ namespace Zenrilin
 					}
 					finally
 					{
-						if (writer != null) ((IDisposable)writer).Dispose();
+						if (writer != null) writer.Dispose();
 					}
 		       		// The catalog is only replaced after the Temp file is completely written and
 		       		// closed.
@@ -821,7 +821,7 @@ namespace Zenrilin
 					}
 					finally
 					{
-						if (writer != null) ((IDisposable)writer).Dispose();
+						if (writer != null) writer.Dispose();
 					}
 					// The catalog exists from this point on, so the next new record is numbered
 					// from the file.

@@ -859,7 +859,7 @@ namespace Zenrilin
                     finally
                     {
                         if (tempWriter != null)
-                            ((IDisposable)tempWriter).Dispose();
+                            tempWriter.Dispose();
                     }
 
 
@@ -960,7 +960,7 @@ namespace Zenrilin
                     finally
                     {
                         if (catalogWriter != null)
-                            ((IDisposable)catalogWriter).Dispose();
+                            catalogWriter.Dispose();
                     }
                     // The catalogue file now exists.
                     IsReadOnly = false;

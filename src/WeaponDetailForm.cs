@@ -2319,7 +2319,7 @@ namespace Zenrilin
                     finally
                     {
                         if (sw != null)
-                            ((IDisposable)sw).Dispose();
+                            sw.Dispose();
                     }
                     // The catalogue is replaced only after the whole Temp file is written. If
                     // writing fails, the exception reaches the catch below before the catalogue is
@@ -2414,7 +2414,7 @@ namespace Zenrilin
                     finally
                     {
                         if (sw != null)
-                            ((IDisposable)sw).Dispose();
+                            sw.Dispose();
                     }
                     // The catalogue file now exists, so any later new record in this form is
                     // numbered from its contents.
