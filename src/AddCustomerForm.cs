@@ -267,17 +267,18 @@ namespace Zenrilin
                 lastSelectedIndex = listCheck.SelectedIndex;
                 // SelectedIndex is -1 when nothing is selected, and GetItemChecked throws in that
                 // case.
-                if (listCheck.SelectedIndex != -1)
+                if (listCheck.SelectedIndex == -1)
                 {
-                    bool vybrano = listCheck.GetItemChecked(listCheck.SelectedIndex);
-                    if (vybrano == true)
-                    {
-                        listCheck.SetItemChecked(listCheck.SelectedIndex, false);
-                    }
-                    else
-                    {
-                        listCheck.SetItemChecked(listCheck.SelectedIndex, true);
-                    }
+                    return;
+                }
+                bool vybrano = listCheck.GetItemChecked(listCheck.SelectedIndex);
+                if (vybrano == true)
+                {
+                    listCheck.SetItemChecked(listCheck.SelectedIndex, false);
+                }
+                else
+                {
+                    listCheck.SetItemChecked(listCheck.SelectedIndex, true);
                 }
             }
             ZkontrolovatPocet(false);

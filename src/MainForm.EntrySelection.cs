@@ -101,7 +101,7 @@ namespace Zenrilin
 
                 if (!append)
                 {
-                    File.WriteAllText(AppFolder + @"\\Katalogy\\Zenrilin.ptr", string.Empty);
+                    WriteTextFile(AppFolder + @"\\Katalogy\\Zenrilin.ptr", string.Empty);
                 }
             }
             catch (Exception ex)

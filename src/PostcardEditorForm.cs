@@ -378,10 +378,8 @@ namespace Zenrilin {
                             }
                             // Multiline text also has its line breaks stored as EnterMarker,
                             // because a raw CRLF would split the record.
-                            string notePath = AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr";
-                            if (IsFileMissing(notePath) == false) {
-                                txtPoznamkaDetail.Text = File.ReadAllText(notePath);
-                            } else {
+                            txtPoznamkaDetail.Text = ReadTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr");
+                            if (string.IsNullOrEmpty(txtPoznamkaDetail.Text)) {
                                 txtPoznamkaDetail.Text = Convert.ToString(parts[42]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
                             }
                             txtZiskanoKde.Text = Convert.ToString(parts[46]).Replace(SemicolonMarker, ";").Replace(EnterMarker, "\r\n");
