@@ -207,11 +207,11 @@ namespace Zenrilin
 
 			form.ShowDialog();
 
-			// The values are copied back whatever the dialog result was. Closing without saving
-			// still overwrites the coin with the dialog's current fields.
+			// The values are copied back only when the dialog holds a stored record, loaded or
+			// saved before it closed. They are that record's values, so unsaved edits are dropped.
 			foreach (CoinRecord coin in this.Coins)
 			{
-				if (label.Name == coin.LabelText)
+				if (label.Name == coin.LabelText && form.PageSize > 0)
 				{
 					coin.Supplement = Convert.ToString(form.PageSize);
 					coin.OutsideCollection = form.OffCollection;
@@ -235,7 +235,7 @@ namespace Zenrilin
 					coin.SalePrice = form.SalePrice;
 					coin.AcquiredWhere = form.AcquiredFrom;
 					coin.AcquiredCondition = form.AcquiredCondition;
-					coin.AcquiredOn = new DateTime?(form.AcquiredDate);
+					coin.AcquiredOn = form.AcquiredDate == DateTime.MinValue ? null : new DateTime?(form.AcquiredDate);
 					coin.Storage = form.StorageLocation;
 				}
 			}

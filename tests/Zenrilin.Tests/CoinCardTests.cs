@@ -250,6 +250,33 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void ClosingTheCoinDialogUnsavedKeepsTheCoin()
+        {
+            string folder = TestFolder.Create();
+            CollectionForm card = Card("CoinCatalogForm", folder, "MINCEKAPITOLA", 0);
+            Type(card, "txtNominal", "1 Kčs");
+            Type(card, "txtRocnik", "1957");
+            Type(card, "txtCena1", "100");
+            Click(card, "butAdd");
+            Click(card, "butUlozit");
+            System.Reflection.MethodInfo edit = typeof(CoinCatalogForm).GetMethod("EditCoinLabel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            Timer boxCloser = new Timer { Interval = 100 };
+            boxCloser.Tick += (s, e) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"))?.Close();
+            string[] line = null;
+            using (boxCloser)
+                foreach (string button in new[] { "butZavrit", "butUlozitAZavrit", "butZavrit" })
+                {
+                    boxCloser.Start();
+                    using (WhenOpen<CoinForm>(d => Click(d, button)))
+                        edit.Invoke(card, new object[] { Find<Label>(card, "lblItem1") });
+                    line = Lines(folder).Single(l => l.StartsWith("MINCEKAPITOLA")).Split(';');
+                    Assert.Equal(new[] { "1957", "100" }, new[] { line[20], line[27] });
+                }
+            Assert.Equal("", line[49]);
+            card.Close();
+        }
+
+        [Fact]
         public void ThePriceOverviewRecommendsFromTheSavedPrices()
         {
             string folder = TestFolder.Create();
