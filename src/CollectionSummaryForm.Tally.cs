@@ -18,8 +18,9 @@ namespace Zenrilin
         {
             // The empty catch ends the whole tally at the first exception and keeps whatever
             // totals were already added. This includes a missing Katalogy folder, a line with
-            // fewer than 55 fields, or a count or price the converters cannot read. In that case
-            // the totals step at the end does not run either.
+            // fewer than 55 fields, or a count the converters cannot read. In that case the totals
+            // step at the end does not run either. Prices go through ParseCzechNumber, which reads
+            // free text such as "150 Kč" or an empty field.
             try
             {
                 // The path is built by concatenation, so collectionName must not end with a
@@ -471,13 +472,13 @@ namespace Zenrilin
                                     // The product is computed in double and written back with
                                     // ToString. For example, a standard total of 200 plus a price
                                     // of 12.5 times a quantity of 2 becomes 225.
-                                    if (!string.IsNullOrEmpty(sloupce[26])) { this.txtCenaObchodniStandardni.Text = (System.Convert.ToDouble(this.txtCenaObchodniStandardni.Text) + System.Convert.ToDouble(sloupce[26]) * System.Convert.ToDouble(sloupce[47])).ToString(); }
+                                    if (!string.IsNullOrEmpty(sloupce[26])) { this.txtCenaObchodniStandardni.Text = (System.Convert.ToDouble(this.txtCenaObchodniStandardni.Text) + this.ParseCzechNumber(sloupce[26]) * System.Convert.ToDouble(sloupce[47])).ToString(); }
                                     // The discounted tier uses the same quantity as the standard
                                     // tier and is added independently of it.
-                                    if (!string.IsNullOrEmpty(sloupce[27])) { this.txtCenaObchodniZvyhodnena.Text = (System.Convert.ToDouble(this.txtCenaObchodniZvyhodnena.Text) + System.Convert.ToDouble(sloupce[27]) * System.Convert.ToDouble(sloupce[47])).ToString(); }
+                                    if (!string.IsNullOrEmpty(sloupce[27])) { this.txtCenaObchodniZvyhodnena.Text = (System.Convert.ToDouble(this.txtCenaObchodniZvyhodnena.Text) + this.ParseCzechNumber(sloupce[27]) * System.Convert.ToDouble(sloupce[47])).ToString(); }
                                     // The wholesale tier follows the same rule. The target box
                                     // keeps its own field name.
-                                    if (!string.IsNullOrEmpty(sloupce[28])) { this.txtCenaOchodniVelkoObchodni.Text = (System.Convert.ToDouble(this.txtCenaOchodniVelkoObchodni.Text) + System.Convert.ToDouble(sloupce[28]) * System.Convert.ToDouble(sloupce[47])).ToString(); }
+                                    if (!string.IsNullOrEmpty(sloupce[28])) { this.txtCenaOchodniVelkoObchodni.Text = (System.Convert.ToDouble(this.txtCenaOchodniVelkoObchodni.Text) + this.ParseCzechNumber(sloupce[28]) * System.Convert.ToDouble(sloupce[47])).ToString(); }
                                 }
                             }
                         }

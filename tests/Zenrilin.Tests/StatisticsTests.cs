@@ -89,6 +89,21 @@ namespace Zenrilin.Tests
             form.Close();
         }
 
+        // A shop item as the CSV import writes it: the standard price cell keeps its currency.
+        [Fact]
+        public void AShopPriceWithItsCurrencyIsTotalledAndTheOtherCataloguesStillCount()
+        {
+            string folder = FolderWithCoins();
+            string[] medal = Record("TYPVYZNAMENANIOBCHODNI", 1, "", "", "").Split(';');
+            medal[26] = "150 Kč"; medal[47] = "2";
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "Obchod.ptr"), string.Join(";", medal));
+            CollectionSummaryForm form = OpenSummary(folder);
+            Assert.Equal("300,00", Get<TextBox>(form, "txtCenaObchodniStandardni").Text);
+            Assert.Equal("2", Get<TextBox>(form, "txtPocetMince").Text);
+            Assert.Equal("5", Get<TextBox>(form, "txtPocetCelkem").Text);
+            form.Close();
+        }
+
         [Fact]
         public void TheCoinsButtonOpensTheDetailStatisticsWithTheSameFilter()
         {
