@@ -845,12 +845,17 @@ namespace Zenrilin
             // sourceFolder and targetFolder are appended to AppFolder directly, so they need their
             // own leading and trailing backslashes.
             DirectoryInfo directory = new DirectoryInfo(AppFolder + sourceFolder);
+            // The main files of the chapters on the same side (live or trash) as sourceFolder.
+            FileInfo[] chapters = new DirectoryInfo(AppFolder + (sourceFolder.StartsWith("\\Smazane\\") ? "\\Smazane\\Katalogy\\" : "\\Katalogy\\")).GetFiles("*.ptr");
             foreach (FileInfo file in directory.GetFiles())
             {
                 // The match is "prefix_" at the start of the name, ignoring case. The name must be
-                // longer than that, so a file named exactly "prefix_" is skipped.
+                // longer than that, so a file named exactly "prefix_" is skipped. Files of another
+                // chapter whose longer key starts with "prefix_" (chapter "A_B" beside "A") stay:
+                // its main file and the files named with its own key plus "_".
                 int prefixLength = (prefix + "_").Length;
-                if (file.Name.Length > prefixLength && (prefix + "_").ToUpper() == file.Name.ToUpper().Substring(0, prefixLength))
+                if (file.Name.Length > prefixLength && (prefix + "_").ToUpper() == file.Name.ToUpper().Substring(0, prefixLength)
+                    && !Array.Exists(chapters, c => c.Name.Length > prefixLength + 3 && ((sourceFolder.EndsWith("\\Katalogy\\") && file.Name.ToUpper() == c.Name.ToUpper()) || file.Name.ToUpper().StartsWith((Path.GetFileNameWithoutExtension(c.Name) + "_").ToUpper()))))
                 {
                     MoveFile(AppFolder + sourceFolder + file.Name, AppFolder + targetFolder + file.Name);
                 }

@@ -201,8 +201,7 @@ namespace Zenrilin
                     MoveMatchingFiles(comboSoubor.Text + comboKatalog.Text + comboKapitola.Text, "\\Skladby\\", "\\Smazane\\Skladby\\");
                     MoveMatchingFiles(comboSoubor.Text + comboKatalog.Text + comboKapitola.Text, "\\Ceny\\", "\\Smazane\\Ceny\\");
                     // Katalogy is swept by prefix after the exact chapter file has already been
-                    // moved, so any other file in that folder whose name starts with the same key
-                    // goes to the trash too.
+                    // moved; another chapter's file whose name starts with the same key stays.
                     MoveMatchingFiles(comboSoubor.Text + comboKatalog.Text + comboKapitola.Text, "\\Katalogy\\", "\\Smazane\\Katalogy\\");
                     // Clearing the text before refilling the combo keeps the deleted chapter from
                     // staying selected.

@@ -219,6 +219,26 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void DeletingAChapterLeavesTheChapterWhoseNameItBeginsInPlace()
+        {
+            string folder = Folder();
+            string chapter = Chapter(folder);
+            File.AppendAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"), "Sbirka;Katalog1;Kapitola1_B;\n");
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "SbirkaKatalog1Kapitola1_B.ptr"), File.ReadAllText(chapter).Replace("Kapitola1", "Kapitola1_B"));
+            File.WriteAllText(Path.Combine(folder, "Poznamky", "SbirkaKatalog1Kapitola1_1.ptr"), "A");
+            File.WriteAllText(Path.Combine(folder, "Poznamky", "SbirkaKatalog1Kapitola1_B_1.ptr"), "B");
+            MainForm main = Start(folder);
+            main.UseFormattedCodes = false;
+            Pick(main, "Sbirka", "Katalog1", "Kapitola1");
+            Timer ok = Answer(new List<string>());
+            Call(main, "DeleteChapterFiles", main, EventArgs.Empty);
+            ok.Stop();
+            Assert.True(File.Exists(Path.Combine(folder, "Smazane", "Poznamky", "SbirkaKatalog1Kapitola1_1.ptr")));
+            Assert.True(File.Exists(Path.Combine(folder, "Katalogy", "SbirkaKatalog1Kapitola1_B.ptr")));
+            Assert.True(File.Exists(Path.Combine(folder, "Poznamky", "SbirkaKatalog1Kapitola1_B_1.ptr")));
+        }
+
+        [Fact]
         public void RemovingTheLastChapterEmptiesTheNameFile()
         {
             string folder = Folder();
