@@ -418,8 +418,9 @@ namespace Zenrilin {
     				}
 
     				// The file now exists, so later saves of this form are not treated as
-    				// read-only.
+    				// read-only, and they write today back into field 55 as the insert date.
     				IsReadOnly = false;
+    				SourceNotes = today;
     			}
     		}
     		catch (Exception ex) {

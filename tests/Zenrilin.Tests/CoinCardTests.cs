@@ -250,6 +250,25 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void ANewChapterOfCoinsKeepsItsInsertDateWhenSavedAgain()
+        {
+            string folder = TestFolder.Create();
+            CollectionForm card = Card("CoinCatalogForm", folder, "MINCEKAPITOLA", 0);
+            Type(card, "txtNominal", "1 Kčs");
+            Type(card, "txtRocnik", "1957");
+            Click(card, "butAdd");
+            Click(card, "butUlozit");
+            Type(card, "txtRocnik", "1922");
+            Click(card, "butAdd");
+            Click(card, "butUlozitAZavrit");
+            string today = DateTime.Now.Day + "-" + DateTime.Now.Month + "-" + DateTime.Now.Year;
+            Assert.All(Lines(folder), l => Assert.Equal(today, l.Split(';')[55]));
+            card = Card("CoinCatalogForm", folder, "MINCEKAPITOLA", 1);
+            Assert.Contains(card.Texts2.EntryInsertedSuffix + today, card.Text);
+            card.Close();
+        }
+
+        [Fact]
         public void ClosingTheCoinDialogUnsavedKeepsTheCoin()
         {
             string folder = TestFolder.Create();
