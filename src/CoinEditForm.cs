@@ -761,8 +761,9 @@ namespace Zenrilin
                     }
                     
                     // The catalogue is replaced only after the writer is closed, so the copy sees
-                    // the complete Temp file.
-                    CopyFile(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", AppFolder + "\\\\" + "Katalogy" + "\\\\" + ItemCode + ".ptr");
+                    // the complete Temp file. A catalogue that cannot be replaced (locked) ends in
+                    // the catch below, so the save counts as failed.
+                    File.Copy(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", AppFolder + "\\\\" + "Katalogy" + "\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr");
                     // zapis poznamek
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
@@ -1543,7 +1544,14 @@ namespace Zenrilin
 			}
 			
 			chkSmazano.Checked = true;
+			saveFailed = false;
 			SaveRecord();
+			// If the original could not be saved as deleted, nothing is moved.
+			if (saveFailed)
+			{
+				chkSmazano.Checked = false;
+				return;
+			}
 			
             // ulozeni a kotrola spravnosti
 			string porovnaniK = ItemCode;

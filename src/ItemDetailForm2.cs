@@ -2366,10 +2366,12 @@ namespace Zenrilin
                     }
 
                     // The rebuilt file from Temp replaces the catalogue file, and the Temp copy is
-                    // removed afterwards.
-                    CopyFile(
+                    // removed afterwards. A catalogue that cannot be replaced (locked) ends in the
+                    // catch below, so the save counts as failed.
+                    File.Copy(
                         AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
-                        AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr"
+                        AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr",
+                        true
                         );
 
                     DeleteFile(
@@ -3483,7 +3485,14 @@ namespace Zenrilin
             // The move is a copy followed by a delete. The old record is saved as deleted first,
             // and its code and number are remembered so its images and price file can follow.
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
 
             string originalItemCode =
                 ItemCode;

@@ -1275,7 +1275,9 @@ public partial class MedalSaleForm : CollectionForm
                             zapisovac.Dispose();
                     }
 
-                    CopyFile(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr", AppFolder + "\\" + "Katalogy" + "\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr", AppFolder + "\\" + "Katalogy" + "\\" + ItemCode + ".ptr", true);
 
                     DeleteFile(AppFolder + "\\" + "Temp" + "\\" + ItemCode + ".ptr");
 
@@ -1658,7 +1660,14 @@ public partial class MedalSaleForm : CollectionForm
             {
                 return;
             }
+            saveFailed = false;
             SaveItem();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
 
             // The old code and number are kept so the price file and the pictures can be moved to
             // the new ones.

@@ -103,6 +103,35 @@ namespace Zenrilin.Tests
         }
 
         [Fact]
+        public void AMoveWhoseOriginalCannotBeRewrittenMakesNoCopy()
+        {
+            string folder = TestFolder.Create();
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"), "A;B;C\r\nA;B;D\r\n");
+            Form form = Open(typeof(ItemDetailForm2), folder, 0, "SVATOSTKA");
+            Type(form, "txtMisto", "Hostýn");
+            Click(form, "butUlozit");
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f != form);
+                if (dialog is ChapterSelectDialog)
+                {
+                    Get<ComboBox>(dialog, "comboKapitola").Text = "D";
+                    Get<Button>(dialog, "butOK").PerformClick();
+                }
+                else if (dialog != null) dialog.Close();
+            };
+            timer.Start();
+            // Another program holds the catalogue open, so the original cannot be marked deleted.
+            // (Mono empties a file it fails to overwrite; Windows leaves it, so only the copy is checked.)
+            using (new FileStream(Path.Combine(folder, "Katalogy", "ABC.ptr"), FileMode.Open, FileAccess.Read, FileShare.Read))
+                Click(form, "butPresunout");
+            timer.Stop();
+            form.Close();
+            Assert.False(File.Exists(Path.Combine(folder, "Katalogy", "ABD.ptr")));
+        }
+
+        [Fact]
         public void AClosedAndDeletedCardIsSavedWithItsFlagsAndLocked()
         {
             string folder = TestFolder.Create();
