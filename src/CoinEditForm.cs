@@ -715,7 +715,7 @@ namespace Zenrilin
                             txtVzacnost.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtMincovna.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 +
-                            SearchText + FieldSeparator2 +
+                            SearchText.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena2.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena1.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena0.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
@@ -819,7 +819,7 @@ namespace Zenrilin
                             txtVzacnost.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtMincovna.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             FieldSeparator2 +
-                            SearchText + FieldSeparator2 +
+                            SearchText.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena2.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena1.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +
                             txtCena0.Text.Replace(";", SemicolonMarker) + FieldSeparator2 +

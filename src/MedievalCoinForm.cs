@@ -1997,7 +1997,7 @@ sbVypocetRZaznamu.AppendLine(ItemKey + FieldSeparator2 + Manufacturer + FieldSep
 + FieldSeparator2 + txtTyp.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtCitace2.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtCitace3.Text.Replace(";", SemicolonMarker) + FieldSeparator2
 + FieldSeparator2 + FieldSeparator2 + txtRokRazby.Text.Replace(";", SemicolonMarker) + FieldSeparator2
 + FieldSeparator2 + FieldSeparator2 + txtMincovna.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2
-+ SearchText + FieldSeparator2
++ SearchText.Replace(";", SemicolonMarker) + FieldSeparator2
 + txtCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2
 + FieldSeparator2 + FieldSeparator2 + txtMincmistr.Text.Replace(";", SemicolonMarker)
 + FieldSeparator2 + txtVardajn.Text.Replace(";", SemicolonMarker)
@@ -2053,7 +2053,7 @@ sbVypocetRZaznamu.AppendLine(ItemKey + FieldSeparator2 + Manufacturer + FieldSep
 + FieldSeparator2 + txtTyp.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtCitace2.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + txtCitace3.Text.Replace(";", SemicolonMarker) + FieldSeparator2
 + FieldSeparator2 + FieldSeparator2 + txtRokRazby.Text.Replace(";", SemicolonMarker) + FieldSeparator2
 + FieldSeparator2 + FieldSeparator2 + txtMincovna.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2
-+ SearchText + FieldSeparator2
++ SearchText.Replace(";", SemicolonMarker) + FieldSeparator2
 + txtCena.Text.Replace(";", SemicolonMarker) + FieldSeparator2 + FieldSeparator2
 + FieldSeparator2 + FieldSeparator2 + txtMincmistr.Text.Replace(";", SemicolonMarker)
 + FieldSeparator2 + txtVardajn.Text.Replace(";", SemicolonMarker)

@@ -134,6 +134,19 @@ namespace Zenrilin.Tests
             Assert.Equal("20 Kč", Lines(folder).Single().Split(';')[7]);
         }
 
+        [Theory, InlineData("CoinEditForm", "TYPMINCEPAMETNI"), InlineData("MedievalCoinForm", "MINCESTREDOVEK")]
+        public void ASemicolonInTheSearchTextStaysInItsField(string form, string category)
+        {
+            string folder = TestFolder.Create();
+            string[] record = Enumerable.Repeat(string.Empty, 58).ToArray();
+            record[0] = category; record[1] = "K"; record[2] = "S"; record[3] = "V"; record[4] = "1"; record[25] = "Praha@SEMICOLON@Brno"; record[35] = "E-17";
+            File.WriteAllText(Path.Combine(folder, "Katalogy", "KSV.ptr"), string.Join(";", record) + "\r\n");
+            Click(Card(form, folder, category, 1), "butUlozitAZavrit");
+            string[] fields = Lines(folder).Single().Split(';');
+            Assert.Equal("Praha@SEMICOLON@Brno", fields[25]);
+            Assert.Equal("E-17", fields[35]);
+        }
+
         [Theory, InlineData("TYPMINCEPAMETNIOBCHODNI"), InlineData("MEDAILEOBCHODNI")]
         public void ATradeCoinOrMedalKeepsItsOccasionInField30(string category)
         {
