@@ -954,7 +954,9 @@ namespace Zenrilin
                     // The catalogue is replaced only after the whole Temp file has been written.
                     // Copy-then-delete leaves the old catalogue untouched if writing fails
                     // earlier.
-                    this.CopyFile(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", this.AppFolder + "\\\\Katalogy\\\\" + this.ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", this.AppFolder + "\\\\Katalogy\\\\" + this.ItemCode + ".ptr", true);
                     this.DeleteFile(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr");
 
                     this.WriteTextFile(this.AppFolder + "\\Poznamky\\" + this.ItemCode + "_" + this.PageSize.ToString() + ".ptr", this.txtPoznamkaDetail.Text);
@@ -1990,7 +1992,14 @@ namespace Zenrilin
             // The original record is first marked deleted and saved. If the user cancels the new
             // details, it is restored by saving it again with the flag cleared.
             this.chkSmazano.Checked = true;
+            this.saveFailed = false;
             this.SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (this.saveFailed)
+            {
+                this.chkSmazano.Checked = false;
+                return;
+            }
 
             // kopie
             string originalCode = this.ItemCode;

@@ -1035,7 +1035,9 @@ namespace Zenrilin
                     }
 
                     // Only after the temp file is complete does it replace the catalogue.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 
                     // The note goes to its own file, named like the images but without a slot
@@ -1749,7 +1751,14 @@ namespace Zenrilin
             // The old record is marked deleted before the details dialog, so if the user cancels,
             // the else branch must undo this and save again.
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
 
             // The old code and number are captured before EditItemDetails and the reset below
             // change them; the price file and image copying need them.

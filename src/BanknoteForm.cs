@@ -732,7 +732,9 @@ namespace Zenrilin
                         oStreamWriter.Close();
                     }
 
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
@@ -1422,7 +1424,14 @@ namespace Zenrilin
             // item-details edit, the else branch clears the flag and saves again, which restores
             // the source.
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
 
             // The old item code and record number are captured before EditItemDetails, because the
             // calls below use them to find the source's price file and images.

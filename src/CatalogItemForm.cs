@@ -1576,7 +1576,9 @@ namespace Zenrilin
                     }
                     // The Temp file replaces the catalogue file only after the writer has closed,
                     // so an exception while writing leaves the catalogue file as it was.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     // The note is not kept in the catalogue line, where column 42 is written
                     // empty. It lives in its own file per item, named code_number.ptr under
@@ -2183,7 +2185,14 @@ namespace Zenrilin
                 return;
             }
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number are captured before EditItemDetails changes ItemCode,
             // because the price file and image copies are looked up under the old names.
             string oldItemCode = ItemCode;

@@ -342,7 +342,9 @@ namespace Zenrilin {
     				
     				// The temporary file replaces the catalogue only after every line has been
     				// written. An exception before this point leaves the catalogue as it was.
-    				CopyFile(AppFolder + @"\\Temp\\" + ItemCode + ".ptr", AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr");
+    				// A catalogue that cannot be replaced (locked) ends in the catch below, so the
+    				// save counts as failed.
+    				File.Copy(AppFolder + @"\\Temp\\" + ItemCode + ".ptr", AppFolder + @"\\Katalogy\\" + ItemCode + ".ptr", true);
 
     				DeleteFile(AppFolder + @"\\Temp\\" + ItemCode + ".ptr");
 

@@ -661,7 +661,9 @@ namespace Zenrilin
                         writer.Write(builder.ToString().Replace("\n", "").Replace("\r", "") + "\r\n");
                         writer.Close();
                     }
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize + ".ptr", txtPoznamkaDetail.Text);
                     WriteTextFile(AppFolder + "\\PopisyAversu\\" + ItemCode + "_" + PageSize + ".ptr", txtPopisAvers.Text);
@@ -1082,7 +1084,14 @@ namespace Zenrilin
         {
             if (UseFormattedCodes && CountCatalogRecords() > 49) { MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             String oldItemCode = ItemCode;
             Int32 oldNumber = PageSize;
             // If the user cancels the choice, the deleted mark is removed and the record is saved

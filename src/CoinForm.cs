@@ -1654,7 +1654,9 @@ namespace Zenrilin
                         if (tempWriter != null)
                         { tempWriter.Dispose(); }
                     }
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr"); WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
                 else
@@ -1985,7 +1987,10 @@ namespace Zenrilin
             if (UseFormattedCodes == true && CountCatalogRecords() > 49) { MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             // A move marks the current record deleted and saves it before asking for the new item.
             // If the user cancels, the flag is cleared and the record saved again, restoring it.
-            chkSmazano.Checked = true; SaveRecord(); string oldItemCode = ItemCode; int oldNumber = PageSize; string oldManufacturer = Manufacturer; string oldSeries = Series; string oldVariant = Variant2; string oldSourceNotes = SourceNotes; if (EditItemDetails(Texts2) == true)
+            chkSmazano.Checked = true; saveFailed = false; SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed) { chkSmazano.Checked = false; return; }
+            string oldItemCode = ItemCode; int oldNumber = PageSize; string oldManufacturer = Manufacturer; string oldSeries = Series; string oldVariant = Variant2; string oldSourceNotes = SourceNotes; if (EditItemDetails(Texts2) == true)
             {
                 // The record is saved as new under the newly chosen item code. PageSize becomes
                 // its new number, which the image and price file names below depend on.

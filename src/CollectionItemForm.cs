@@ -1936,7 +1936,9 @@ namespace Zenrilin
 					}
 					// The Temp file is copied over the catalogue file only after it has been fully
 					// written and closed, so a failed write leaves the catalogue as it was.
-					this.CopyFile(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", this.AppFolder + "\\\\Katalogy\\\\" + this.ItemCode + ".ptr");
+					// A catalogue that cannot be replaced (locked) ends in the catch below, so the
+					// save counts as failed.
+					File.Copy(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", this.AppFolder + "\\\\Katalogy\\\\" + this.ItemCode + ".ptr", true);
 					this.DeleteFile(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr");
 					this.WriteTextFile(this.AppFolder + "\\Poznamky\\" + this.ItemCode + "_" + this.PageSize.ToString() + ".ptr", this.txtPoznamkaDetail.Text);
 					this.WriteTextFile(this.AppFolder + "\\Popisy\\" + this.ItemCode + "_" + this.PageSize.ToString() + ".ptr", this.txtPopis2.Text);
@@ -2918,7 +2920,14 @@ namespace Zenrilin
 			else
 			{
 				this.chkSmazano.Checked = true;
+				this.saveFailed = false;
 				this.SaveRecord();
+				// If the original could not be saved as deleted, nothing is moved.
+				if (this.saveFailed)
+				{
+					this.chkSmazano.Checked = false;
+					return;
+				}
 				// The old code and number are kept before EditItemDetails changes ItemCode,
 				// because the old files are found by them.
 				string text = this.ItemCode;

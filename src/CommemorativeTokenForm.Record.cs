@@ -832,7 +832,9 @@ namespace Zenrilin {
                     }
                     // The catalogue is replaced only after the temp file is fully written and
                     // closed.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     // The note always goes to its own file, keyed by record number. Field 42 is
                     // written empty.
@@ -1186,7 +1188,13 @@ namespace Zenrilin {
             }
 
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed) {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number are captured before EditItemDetails changes ItemCode,
             // because the price file and image formats are found under the old names.
             string oldItemCode = ItemCode;

@@ -3063,7 +3063,9 @@ namespace Zenrilin
 
                     // The temp file is copied over the catalogue file and then removed. Until the
                     // copy, the old file is untouched.
-                    CopyFile(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", this.AppFolder + "\\\\Katalogy\\\\" + this.ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr", this.AppFolder + "\\\\Katalogy\\\\" + this.ItemCode + ".ptr", true);
                     DeleteFile(this.AppFolder + "\\\\Temp\\\\" + this.ItemCode + ".ptr");
                     WriteTextFile(this.AppFolder + "\\Poznamky\\" + this.ItemCode + "_" + this.PageSize.ToString() + ".ptr", this.txtPoznamkaDetail.Text);
                 }
@@ -3539,7 +3541,14 @@ namespace Zenrilin
             {
                 return;
             }
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number are captured after the save and before EditItemDetails,
             // which may change ItemCode.
             String oldItemCode = this.ItemCode;

@@ -593,8 +593,10 @@ namespace Zenrilin
                         writer.Close();
                     }
                     //
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" +
-                                                     ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" +
+                                                     ItemCode + ".ptr", true);
                     //
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     // 
@@ -1172,7 +1174,14 @@ namespace Zenrilin
             if (UseFormattedCodes && CountCatalogRecords() > 49) { MessageBox.Show(Texts2.fdghtuighskhgkrtjgre, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information); return; }
             //
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             //
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;

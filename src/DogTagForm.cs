@@ -1010,7 +1010,9 @@ namespace Zenrilin
 
                     // The catalogue is replaced only after the Temp file has been fully written
                     // and closed. A failure while writing leaves the old catalogue untouched.
-                    CopyFile(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", AppFolder + "\\\\" + "Katalogy" + "\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr", AppFolder + "\\\\" + "Katalogy" + "\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\" + "Temp" + "\\\\" + ItemCode + ".ptr");
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
@@ -1646,7 +1648,14 @@ namespace Zenrilin
             }
 
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
 
             // The old code and number are captured before EditItemDetails, because it may change
             // ItemCode, and PageSize is reset to 0 below. Both are needed afterwards to find the

@@ -838,7 +838,9 @@ namespace Zenrilin
 					}
 					// The catalogue is overwritten from the temp copy only after the writer is
 					// closed.
-					CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+					// A catalogue that cannot be replaced (locked) ends in the catch below, so the
+					// save counts as failed.
+					File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
 					DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 					WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", this.txtPoznamkaDetail.Text);
 				}
@@ -1418,7 +1420,14 @@ namespace Zenrilin
 			// The old record is marked deleted before the dialog opens. If the dialog is
 			// cancelled, the flag is cleared and the record saved again.
 			this.chkSmazano.Checked = true;
+			saveFailed = false;
 			SaveItem();
+			// If the original could not be saved as deleted, nothing is moved.
+			if (saveFailed)
+			{
+				chkSmazano.Checked = false;
+				return;
+			}
 			string puvodniKatalog = this.ItemCode;
 			int puvodniCislo = this.PageSize;
 			string puvodniSoubor = this.Manufacturer;

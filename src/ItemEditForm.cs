@@ -2195,7 +2195,9 @@ namespace Zenrilin
                     // The catalogue file is replaced only after the Temp file has been fully
                     // written and closed. An exception before this line leaves the old catalogue
                     // file untouched.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 
                     // The note is saved to its own file named <ItemCode>_<record>.ptr in the
@@ -3168,7 +3170,14 @@ namespace Zenrilin
             }
 
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number must be captured before EditItemDetails and the new save
             // change ItemCode and PageSize. The price file and the image copy below are located by
             // the old values.

@@ -1674,7 +1674,9 @@ namespace Zenrilin
                         // EnterMarker before this point.
                         writer.Write(builder.ToString().Replace("\n","").Replace("\r","") + "\r\n");
                     }
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     // The note is saved only to its own file, never inline, so its line breaks
                     // survive.
@@ -2188,7 +2190,14 @@ namespace Zenrilin
                 }
             }
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number are captured before EditItemDetails changes them. They are
             // needed to find the price file and images to carry over.
             string oldItemCode = ItemCode;

@@ -2076,7 +2076,9 @@ namespace Zenrilin
 
                             tempWriter.Close();
                         }
-                        this.CopyFile(this.AppFolder + "\\" + "Temp" + "\\" + this.ItemCode + ".ptr", this.AppFolder + "\\" + "Katalogy" + "\\" + this.ItemCode + ".ptr");
+                        // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                        // save counts as failed.
+                        File.Copy(this.AppFolder + "\\" + "Temp" + "\\" + this.ItemCode + ".ptr", this.AppFolder + "\\" + "Katalogy" + "\\" + this.ItemCode + ".ptr", true);
 
                         //smažeme docasný soubor
                         this.DeleteFile(this.AppFolder + "\\" + "Temp" + "\\" + this.ItemCode + ".ptr");
@@ -3106,8 +3108,15 @@ namespace Zenrilin
                 //nastavi se chckbox 'Smazano', aby se dal pouzit kod pro realizaci mazani, musi se provest 'Presunuti'
                 this.chkSmazano.Checked = true;
 
+                this.saveFailed = false;
                 //jen pro preradění na index 1 pokud vložíme do prázdného souboru
                 this.SaveRecord();
+                // If the original could not be saved as deleted, nothing is moved.
+                if (this.saveFailed)
+                {
+                    this.chkSmazano.Checked = false;
+                    return;
+                }
 
                 //presunem stávající formulář, nejprve je ale treba ulozit soucasny index a prislusny soubor katalogizace, na kterem je doposud zarazen
                 string originalItemCode = this.ItemCode;

@@ -1910,7 +1910,9 @@ namespace Zenrilin
                     
                     // The temp file replaces the catalog file and is then deleted. Notes are
                     // written after the catalog under the same record number.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
 
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 
@@ -2675,7 +2677,14 @@ namespace Zenrilin
             // The old record is marked deleted and saved first, so it is already hidden if the
             // move is cancelled or fails later.
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
 
             // The old code and number are kept here because EditItemDetails and SaveRecord replace
             // them, and the price and image files are still named after them.

@@ -631,7 +631,9 @@ namespace Zenrilin
                         // takes exactly one line. Loading relies on one line per record.
                         writer.Write(record.Replace("\n", "").Replace("\r", "") + "\r\n");
                     }
-                    CopyFile(tempPath, AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(tempPath, AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(tempPath);
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
@@ -1064,7 +1066,14 @@ namespace Zenrilin
                 return;
             }
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveItem();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             string oldCode = ItemCode;
             int oldNumber = PageSize;
             string oldManufacturer = Manufacturer;

@@ -2024,7 +2024,9 @@ finally
 if (zapis != null) zapis.Dispose();
 }
 //zkopíruji temp do katalogu
-CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+// A catalogue that cannot be replaced (locked) ends in the catch below, so the
+// save counts as failed.
+File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
 //smažu temp
 DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 //uložím poznámku
@@ -2877,7 +2879,14 @@ return;
 // Moving first saves the original as deleted and remembers its code and number. Photos and the
 // price file are then renamed to the new code and number.
 chkSmazano.Checked = true;
+saveFailed = false;
 SaveCoin();
+// If the original could not be saved as deleted, nothing is moved.
+if (saveFailed)
+{
+chkSmazano.Checked = false;
+return;
+}
 //původní kód a číslo mince
 string puvodniKod = ItemCode;
 int puvodniCislo = PageSize;

@@ -680,9 +680,11 @@ tempWriter.Write(lineBuilder.ToString().Replace("\n", "").Replace("\r", "") + "\
 tempWriter.Close();
 }
 // The catalogue is replaced only after the temp file has been fully written and closed.
-CopyFile(
+// A catalogue that cannot be replaced (locked) ends in the catch below, so the
+// save counts as failed.
+File.Copy(
 AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
-AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
 DeleteFile(
 AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 WriteTextFile
@@ -1560,7 +1562,14 @@ return;
 else
 {
 chkSmazano.Checked = true;
+saveFailed = false;
 SaveRecord();
+// If the original could not be saved as deleted, nothing is moved.
+if (saveFailed)
+{
+chkSmazano.Checked = false;
+return;
+}
 string oldItemCode = ItemCode;
 int oldNumber = PageSize;
 // When the new details are cancelled, the deleted flag is cleared and saved again, which restores

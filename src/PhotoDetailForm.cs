@@ -503,7 +503,9 @@ namespace Zenrilin
                     
                     // The catalogue is replaced only after the temp file is fully written and
                     // closed.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
@@ -1093,7 +1095,14 @@ namespace Zenrilin
             // The old record is saved as deleted before asking for the new details, so it is
             // marked even if the later steps fail.
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();                     
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number are kept to find the price file and images that move with
             // the record.
             string oldItemCode = ItemCode;

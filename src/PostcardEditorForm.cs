@@ -522,7 +522,9 @@ namespace Zenrilin {
                     } finally {
                         if (writer != null) ((System.IDisposable)writer).Dispose();
                     }
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     // The note is saved to a separate file named after the item and number,
                     // outside the catalogue line.
@@ -1095,7 +1097,13 @@ namespace Zenrilin {
             // The delete is saved before asking for the new details. If the dialog is cancelled,
             // the flag is cleared and saved again below.
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed) {
+                chkSmazano.Checked = false;
+                return;
+            }
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
             string oldManufacturer = Manufacturer;

@@ -695,7 +695,9 @@ namespace Zenrilin
 
                     // The catalog is replaced only after the temporary file has been fully written
                     // and closed. An exception before this point leaves the catalog untouched.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
 
                     // The temporary file is removed after each save.
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
@@ -1368,7 +1370,14 @@ namespace Zenrilin
             // The original is saved as deleted before the user picks the target. If the dialog is
             // cancelled, the flag is cleared and saved again below.
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
 
             // Kept before EditItemDetails, which can change ItemCode, so the old price and picture
             // files can still be found.

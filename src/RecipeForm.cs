@@ -756,7 +756,9 @@ namespace Zenrilin
 					}
 		       		// The catalog is only replaced after the Temp file is completely written and
 		       		// closed.
-		       		CopyFile(AppFolder+"\\\\Temp\\\\"+ItemCode+".ptr",AppFolder+"\\\\Katalogy\\\\"+ItemCode+".ptr");
+		       		// A catalogue that cannot be replaced (locked) ends in the catch below, so the
+		       		// save counts as failed.
+		       		File.Copy(AppFolder+"\\\\Temp\\\\"+ItemCode+".ptr",AppFolder+"\\\\Katalogy\\\\"+ItemCode+".ptr", true);
 		       		DeleteFile(AppFolder+"\\\\Temp\\\\"+ItemCode+".ptr");
 
 					WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
@@ -1683,7 +1685,14 @@ namespace Zenrilin
 				return;
 			}
 			chkSmazano.Checked = true;
+			saveFailed = false;
 			SaveRecipe();
+			// If the original could not be saved as deleted, nothing is moved.
+			if (saveFailed)
+			{
+				chkSmazano.Checked = false;
+				return;
+			}
 			string oldItemCode = ItemCode;
 			// The old code and number are kept because the prices file and images are found by the
 			// old names.

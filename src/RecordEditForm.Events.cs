@@ -24,7 +24,13 @@ public partial class RecordEditForm : CollectionForm
 		// The record is saved once with this box checked and, on both outcomes below, saved again
 		// with it cleared, so it is never left checked.
 		chkSmazano.Checked = true;
+		saveFailed = false;
 		SaveRecord();
+		// If the original could not be saved as deleted, nothing is moved.
+		if (saveFailed) {
+			chkSmazano.Checked = false;
+			return;
+		}
 		string oldItemCode = ItemCode;
 		int oldPageSize = PageSize;
 		// Old code and page size are captured before editing because the price file and image

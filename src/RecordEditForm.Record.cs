@@ -413,7 +413,9 @@ namespace Zenrilin
 
                     //II. Step
                     //Prelovnikovat (VYHOZ ATOMICITA--- Nekdy se nestihl newCatalogFile zapsat) aktualni Editovany Katalog
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
 
                     //Vymaz Temp file
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");

@@ -1258,7 +1258,9 @@ namespace Zenrilin
                     }
 
                     // Nahrazení souboru katalogu a uložení poznámky
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr", AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
                     WriteTextFile(AppFolder + "\\Poznamky\\" + ItemCode + "_" + PageSize.ToString() + ".ptr", txtPoznamkaDetail.Text);
                 }
@@ -1846,7 +1848,14 @@ namespace Zenrilin
             {
                 return;
             }
+            saveFailed = false;
             SaveItem();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number are kept because EditItemDetails changes ItemCode, and the
             // files still have to be found under their old names.
             var oldItemCode = this.ItemCode;

@@ -865,8 +865,10 @@ namespace Zenrilin
 
                     // The temp file replaces the catalogue only after it was fully written and
                     // closed.
-                    CopyFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
-                        AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr");
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr",
+                        AppFolder + "\\\\Katalogy\\\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + "\\\\Temp\\\\" + ItemCode + ".ptr");
 
 
@@ -1539,7 +1541,14 @@ namespace Zenrilin
                     return;
                 }
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveItem();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             string oldItemCode = ItemCode;
             int oldNumber = PageSize;
             string oldManufacturer = Manufacturer;

@@ -2324,9 +2324,11 @@ namespace Zenrilin
                     // The catalogue is replaced only after the whole Temp file is written. If
                     // writing fails, the exception reaches the catch below before the catalogue is
                     // touched.
-                    CopyFile(AppFolder + @"\\Temp\\"
+                    // A catalogue that cannot be replaced (locked) ends in the catch below, so the
+                    // save counts as failed.
+                    File.Copy(AppFolder + @"\\Temp\\"
                         + ItemCode + ".ptr", AppFolder
-                        + @"\\Katalogy\\" + ItemCode + ".ptr");
+                        + @"\\Katalogy\\" + ItemCode + ".ptr", true);
                     DeleteFile(AppFolder + @"\\Temp\\"
                         + ItemCode + ".ptr");
                     WriteTextFile(AppFolder + @"\Poznamky\"
@@ -3237,7 +3239,14 @@ namespace Zenrilin
                 }
             }
             chkSmazano.Checked = true;
+            saveFailed = false;
             SaveRecord();
+            // If the original could not be saved as deleted, nothing is moved.
+            if (saveFailed)
+            {
+                chkSmazano.Checked = false;
+                return;
+            }
             // The old code and number must be captured before EditItemDetails and the new save
             // change them, because the price file and image copy need both.
             string oldItemCode = ItemCode;
