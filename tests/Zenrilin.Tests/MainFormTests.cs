@@ -205,25 +205,7 @@ namespace Zenrilin.Tests
             string folder = Folder();
             string chapter = Chapter(folder);
             File.AppendAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"), "Sbirka;Katalog1;Kapitola2;\n");
-            MainForm main = Start(folder);
-            main.UseFormattedCodes = false;
-            Pick(main, "Sbirka", "Katalog1", "Kapitola1");
-            Timer ok = Answer(new List<string>());
-            Call(main, "DeleteChapterFiles", main, EventArgs.Empty);
-            ok.Stop();
-            Assert.False(File.Exists(chapter));
-            Assert.True(File.Exists(Path.Combine(folder, "Smazane", "Katalogy", "SbirkaKatalog1Kapitola1.ptr")));
-            string names = File.ReadAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"));
-            Assert.DoesNotContain("Kapitola1", names);
-            Assert.Contains("Sbirka;Katalog1;Kapitola2;", names);
-        }
-
-        [Fact]
-        public void DeletingAChapterLeavesTheChapterWhoseNameItBeginsInPlace()
-        {
-            string folder = Folder();
-            string chapter = Chapter(folder);
-            File.AppendAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"), "Sbirka;Katalog1;Kapitola1_B;\n");
+            // A chapter whose name begins with the deleted one's keeps its files.
             File.WriteAllText(Path.Combine(folder, "Katalogy", "SbirkaKatalog1Kapitola1_B.ptr"), File.ReadAllText(chapter).Replace("Kapitola1", "Kapitola1_B"));
             File.WriteAllText(Path.Combine(folder, "Poznamky", "SbirkaKatalog1Kapitola1_1.ptr"), "A");
             File.WriteAllText(Path.Combine(folder, "Poznamky", "SbirkaKatalog1Kapitola1_B_1.ptr"), "B");
@@ -233,9 +215,14 @@ namespace Zenrilin.Tests
             Timer ok = Answer(new List<string>());
             Call(main, "DeleteChapterFiles", main, EventArgs.Empty);
             ok.Stop();
+            Assert.False(File.Exists(chapter));
+            Assert.True(File.Exists(Path.Combine(folder, "Smazane", "Katalogy", "SbirkaKatalog1Kapitola1.ptr")));
             Assert.True(File.Exists(Path.Combine(folder, "Smazane", "Poznamky", "SbirkaKatalog1Kapitola1_1.ptr")));
             Assert.True(File.Exists(Path.Combine(folder, "Katalogy", "SbirkaKatalog1Kapitola1_B.ptr")));
             Assert.True(File.Exists(Path.Combine(folder, "Poznamky", "SbirkaKatalog1Kapitola1_B_1.ptr")));
+            string names = File.ReadAllText(Path.Combine(folder, "Katalogy", "Zenrilin.ptr"));
+            Assert.DoesNotContain("Kapitola1", names);
+            Assert.Contains("Sbirka;Katalog1;Kapitola2;", names);
         }
 
         [Fact]
